@@ -1,0 +1,338 @@
+namespace FM.GamePlugin
+{
+    /// <summary>
+    /// Identifiers for the actions a player can pick on clubs, teams, people, competitions, nations
+    /// and fixtures. Every member has an explicit value, so the order of the declarations does not
+    /// matter and members can be moved or grouped freely. The values themselves are the identity of
+    /// each action: changing one breaks any comparison or stored value made with the old number.
+    /// The underlying type is uint, so casting a raw unsigned number gives a member even when no
+    /// member has that value; check with Enum.IsDefined before trusting a number from outside.
+    /// </summary>
+    public enum ActionID : uint
+    {
+        /// <summary>
+        /// Zero is the default of the type, so a field that was never assigned or a failed cast
+        /// from zero reads as None. Keep this member at zero so that "no action" and
+        /// "uninitialised" stay the same case.
+        /// </summary>
+        None = 0,
+        /// <summary>
+        /// The values are not sequential and do not follow the grouping by subject, so a new member
+        /// cannot take "the next number". Pick a value that no other member uses, because two
+        /// members with the same value compare equal and ToString returns only one of their names.
+        /// </summary>
+        Subscribe = 879964522,
+        Unsubscribe = 1315989792,
+
+        /// <summary>
+        /// Every value shown here is below 2,147,483,648, so each one also fits in a signed int. A
+        /// cast to int keeps the same number for these members, while a new value at or above that
+        /// limit would turn negative under such a cast.
+        /// </summary>
+        ScoutTeam = 1279735655,
+        NewsLink = 963664216,
+        Editor = 1227976564,
+        AddManager = 1967539569,
+        AddAiManager = 1815368267,
+        AddMultipleAiManager = 1786208564,
+        BecomeUnsackable = 1718707249,
+        CompetitionFixturesLink = 1830836336,
+        CompetitionTransferRumoursLink = 1164661572,
+        CompetitionTeamStatsLink = 1952544113,
+        CompetitionPlayerStatsLink = 1815176241,
+        CompetitionAwardsLink = 1734431545,
+        CompetitionDebug = 1934775918,
+        CompetitionAddAsPlayableLeague = 1363232082,
+        FixtureAnalysisLink = 1499818827,
+        FixturePlayerRatingsLink = 929189488,
+        FixtureMatchStatsLink = 1263620663,
+        /// <summary>
+        /// The TeamContainer members and the Team members further down have parallel names, for
+        /// example TeamContainerTakeControl and TeamTakeControl, but they are separate actions with
+        /// different values and are not interchangeable.
+        /// </summary>
+        TeamContainerSquadLink = 1719092290,
+        TeamContainerStaffLink = 1131427156,
+        TeamContainerResponsibilitiesLink = 862547818,
+        TeamContainerInformationLink = 1500201336,
+        TeamContainerReport = 1768642100,
+        TeamContainerTakeControl = 1228229716,
+        TeamContainerApplyForJob = 1180986945,
+        TeamContainerDeclareInterest = 1497918515,
+        TeamContainerPickForFriendly = 1853454137,
+        TeamContainerProposeFriendly = 1865959495,
+        TeamContainerExport = 1313828961,
+        ClubBoardLink = 879637359,
+        ClubRequestAffiliateLink = 1229607543,
+        ClubBudgetAdjustmentTransfersAndWages = 1885623898,
+        ClubBudgetAdjustmentTransfers = 894198379,
+        ClubBudgetAdjustmentScouting = 1332374646,
+        ClubBudgetAdjustmentWages = 1249469745,
+        ClubFinanceLink = 2050311236,
+        ClubTransfersLink = 807424100,
+        ClubMlsTradeLink = 1348691027,
+        ClubMlsEnquiryLink = 1751267396,
+        ClubAssignScout = 1196777815,
+        ClubAffiliatedClubLink = 1144223046,
+        ClubDebug = 844320081,
+        ClubPickAsFavourite = 1682125672,
+        ClubPlaceJobAdvert = 880036918,
+        ClubRequestManagerNewContract = 896087905,
+        ClubRequestIncreaseBudgets = 1497974126,
+        TeamContainerAllowLicensedKits = 1314546250,
+        TeamContainerAllowSquadRegistrationAnytime = 1466782261,
+        TeamContainerAllowSquadNumbersAnytime = 1832146535,
+        TeamContainerShowAllPlayersInSearch = 1768059002,
+        TeamContainerShowAllStaffInSearch = 1967421518,
+        ClubRemoveBoardObjective = 913722977,
+        ClubRemoveSupporterObjective = 1365792585,
+
+        /// <summary>
+        /// Person members cover both players and staff. Members are grouped by subject only for
+        /// reading, and the value carries no meaning about that group.
+        /// </summary>
+        PersonOfferContract = 2000111204,
+        PersonOfferVirtualContract = 1768435766,
+        PersonApproachToSign = 1749837424,
+        PersonWithdrawContractOffer = 1633109825,
+        PersonOfferToClubs = 1164992875,
+        PersonDeclareInterestInPlayer = 1882487373,
+        PersonInternalOfferForTrades = 1867724083,
+        PersonMutualTerminationContract = 1632134254,
+        PersonReleaseClubFreeTransfer = 1214855239,
+        PersonReleaseNationFreeTransfer = 829059169,
+        PersonChangePlayersClubSquad = 1516726887,
+        PersonChangeHumanTeam = 1345938506,
+        PersonMoveToChildTeamAffiliate = 829841985,
+        PersonRequestDesignatedPlayersReport = 1750037833,
+        PersonRequestLoanPlayersReport = 943290437,
+        PersonRequestTrainingReport = 1681151065,
+        PersonMakePlayersAvailableForReserves = 1245135978,
+        PersonMovePlayersToAffiliates = 1348090160,
+        PersonTrainingSchedule = 809720096,
+        PersonRestTrainingSchedule = 1265842037,
+        PersonCancelRestTrainingSchedule = 2000254752,
+        PersonScoutPlayersNational = 1346975862,
+        PersonScoutPlayersClub = 1467054661,
+        PersonAssignScoutToPlayersClub = 1363818831,
+        PersonStopScoutPlayersClub = 1198281291,
+        PersonKeepScoutReport = 1899055449,
+        PersonDiscardScoutReport = 1212444778,
+        PersonAddPlayersToShortlist = 1097488485,
+        PersonAddNonPlayersToShortlist = 2016504392,
+        PersonMoveToClubShortlistPlayer = 1447974220,
+        PersonMoveToClubShortlistNonPlayer = 926102344,
+        PersonRemovePlayersFromShortlist = 1500280650,
+        PersonRemoveNonPlayersFromShortlist = 1798789238,
+        PersonTrainingNewPreferredMove = 911493462,
+        PersonTrainingNewPosition = 1799516016,
+        PersonAddPlayersToClubSquadPlanner = 2002351944,
+        PersonAddPlayersToNationSquadPlanner = 1366191945,
+        PersonTogglePlayerFirstTeamTraining = 1766475058,
+        PersonFreezeAttributes = 1734561602,
+        PersonHasWorkPermit = 911306359,
+        PersonTerminateContract = 1701671793,
+        PersonAddPlayersAsTransferTargets = 1230532153,
+        PersonAddPlayersToUnwantedList = 944261209,
+        PersonAddPlayersToDevelopmentList = 1467180908,
+        PersonAddPlayersToClubDiscardList = 2053984359,
+        PersonAddPlayersToNationalTeamDiscardList = 1380870704,
+        PersonRemovePlayersAsTransferTargets = 1313370439,
+        PersonRemovePlayersFromUnwantedList = 1299607663,
+        PersonRemovePlayersFromDevelopmentList = 1383688241,
+        PersonRemovePlayersFromClubDiscardList = 1231121764,
+        PersonRemovePlayersFromNationalTeamDiscardList = 808873784,
+        PersonGetPlayersMatchReports = 862144371,
+        PersonGetPlayersInternationalMatchReports = 1730179148,
+        PersonComparePlayer = 2018001773,
+        PersonCompareStaff = 1716797765,
+        PersonCreateFilterFromPlayer = 1446003280,
+        PersonCreateFilterFromStaff = 544430200,
+        PersonAddPlayersToNationShortlist = 1867863883,
+        PersonRemovePlayersToNationShortlist = 842168695,
+        PersonCallUpToNationalSquad = 1450137705,
+        PersonOfferStaffNationalJob = 963262574,
+        PersonRemoveStaffNationalJob = 1262972466,
+        PersonPrivateNationalConversation = 1765898833,
+        PersonMakeOfferForPlayer = 1933656696,
+        PersonOfferTrialToPlayer = 1749513580,
+        PersonImmediateTransfer = 812546394,
+        PersonOfferExtendLoan = 1768114263,
+        PersonLoanForOneMatch = 1953320022,
+        PersonEnquireAboutPlayer = 1179743264,
+        PersonAskPlayerAgentAboutClientAvailability = 1999843434,
+        PersonRespondToPlayerAgentAboutClientAvailability = 1196114259,
+        /// <summary>
+        /// This name has no Person prefix although it sits among the Person actions. Renaming it
+        /// changes source code and the strings produced by ToString, but not the stored numeric
+        /// value.
+        /// </summary>
+        PersuadePlayerAgentToDisregardFailedContractNegotiations = 1462780538,
+        PersonAskAgentAboutClientContractRenewal = 1882353528,
+        PersonAskAgentToOfferClientToClubs = 1415861840,
+        PersonAskIntermediariesToOfferPlayerToClubs = 1517175660,
+        PersonClaimPlayersFromWaiverList = 912811333,
+        PersonWithdrawPlayerTransferOffer = 1951493231,
+        PersonCancelPlayerTransferOffer = 1467635527,
+        PersonChangePlayerTransferOffer = 1295532622,
+        PersonPickPlayerFromDraft = 1112821076,
+        PersonSendOnIntensiveLanguageCourse = 844776261,
+        PersonRecallPlayerFromLoan = 1917875764,
+        PersonRequestInjuryRiskUpdate = 1884122488,
+        PersonRequestPhysioReport = 1768890488,
+        PersonSetPlayersTransferStatus = 1766943801,
+        PersonRemovePlayersFromTransferList = 860959573,
+        PersonRemovePlayersFromLoanList = 862601504,
+        PersonSetPlayersPlayingTime = 1714897475,
+        PersonForceContinueUser = 1448364921,
+        PersonForceHolidayUser = 1817016684,
+        PersonSetAsAdmin = 2034447182,
+        PersonKickUser = 1831875408,
+        PersonBanUser = 1431457398,
+        PersonAllowAbsenceOfLeave = 1162375510,
+        PersonSendPlayerOnHoliday = 1882221897,
+        PersonRecallPlayerFromHoliday = 909145423,
+        PersonDisciplinePlayer = 2048932173,
+        PersonNickname = 1295398490,
+        PersonTerminateTrial = 1299399024,
+        PersonAskForConfirmation = 2018398280,
+        PersonTrainingFocus = 1816226680,
+        PersonTrainingOOPRole = 1380077924,
+        PersonTrainingIntensityRest = 895695220,
+        PersonCoachingCourse = 1900504944,
+        PersonLeadershipCourse = 1297173097,
+        PersonDebug = 1985104756,
+        PersonKeepRetiredPersonData = 1683049067,
+        PersonAskNotToRetire = 1986213738,
+        PersonApplyForWorkPermit = 1936343881,
+        PersonApplyForAllJobs = 1330989891,
+        PersonAskReconsiderInternationalRetirement = 1127499106,
+        PersonSuggestNationalSquad = 2018930027,
+        PersonChatToPlayerLink = 1228302162,
+        PersonCoachReportsLink = 1379160184,
+        PersonScoutReportsLink = 863196782,
+        PersonNationalReportsLink = 1400000367,
+        PersonScoutAssignmentsLink = 1847613032,
+        /// <summary>
+        /// The Player and Person prefixes are mixed in this part of the list. Go by the value, not
+        /// by the prefix, when matching an action.
+        /// </summary>
+        PlayerGetReport = 544766007,
+        PlayerInfoPanel = 1783187764,
+        PlayerMakeCaptain = 1349150752,
+        PlayerMakeViceCaptain = 944393847,
+        PersonPlaceMlsPlayerOnInjuryList = 2001955957,
+        SetForReleasePlayer = 1299390547,
+        SetForDofContractRenewalPlayer = 1819821377,
+        PersonApplyMagicSponge = 1229936953,
+        PersonLifetimeContract = 1479749978,
+        PersonApplyDreamTransfer = 860122969,
+        PersonTriggerAutoExtendContractClause = 911374935,
+
+        /// <summary>
+        /// Conversation, praise and warning actions follow. The Praise and Warn members pair by
+        /// subject, such as Performance, TrainingDevelopment, LoanSpell and Conduct, but each pair
+        /// still has two independent values.
+        /// </summary>
+        PlayerConcerned = 1146172753,
+        PlayerAdvice = 1398364259,
+        PlayerReduceWageDemands = 2032161092,
+        PlayerAmbassadorial = 1128743496,
+        PraisePlayerPerformance = 1517112644,
+        PraisePlayerTrainingDevelopment = 1800548932,
+        PraisePlayerLoanSpell = 1311993451,
+        PraisePlayerConduct = 961772120,
+        PraisePlayerInternational = 1114919768,
+
+        LoanPlayerFeedback = 1127369846,
+        PersonPromoteClubToAnotherPlayerByTalkingWithThePress = 1917742444,
+        WarnPlayerPerformance = 1684630650,
+        WarnPlayerTrainingDevelopment = 544892514,
+        WarnPlayerLoanSpell = 1129935460,
+        WarnPlayerConduct = 1684493637,
+        WarnPlayerRemoveCaptaincy = 1313297476,
+        TalkToOtherClubManager = 1263234889,
+        PersonRetire = 1299075670,
+        PersonGoOnHoliday = 1718053957,
+        PersonRelinquishControl = 1198478181,
+        HumanResign = 1196634484,
+        RestPlayerConversation = 1329025354,
+        PersonAssignPersonContractRenewalHandling = 1328903712,
+        TalkToPlayerAboutInjury = 1968202070,
+        TalkToPlayerAboutMissingCutForRoster = 1512077638,
+        AddOwnPlayerPressPraiseToCurrentTopTarget = 1648585013,
+        TalkToUnhappyTeammate = 1799508555,
+        TrialUntilFutureTransfer = 2037009741,
+        CommitToNation = 1366706789,
+        PlayerBuyDownMlsSalaryCapImpact = 2001367621,
+        DofSuggestTransferTargets = 1380863814,
+        SetPreemptivePlayingTimePathwayTarget = 1483424364,
+        PlayerUnhappinessRelatedTeamMeetings = 1162950521,
+        TeamTeamMeetingLink = 1818576694,
+        TeamFixturesLink = 1735161145,
+        TeamTakeControl = 1632457301,
+        TeamApplyForJob = 1801935176,
+        TeamDeclareInterest = 1983989850,
+        TeamPickAsFavourite = 1466386546,
+        TeamPickForFriendly = 1346454593,
+        TeamTeamTalkFeedback = 1648973397,
+        TeamDebug = 1516402720,
+        TeamSisterSquadsLink = 1316111429,
+        TeamParentTeamContainerLink = 1718375500,
+        TeamParentCompetitionLink = 1632655924,
+        TeamProposeFriendly = 1363750991,
+        TeamExport = 1719039301,
+        ServeDodgyLasagne = 1515680363,
+        TeamResign = 1516926576,
+        TeamResolveGroupUnhappiness = 894785614,
+        TeamSelectCaptain = 1112887921,
+        TeamSelectViceCaptain = 859991371,
+        TeamResolvePlayerConcerns = 1781610574,
+
+        /// <summary>
+        /// Team-wide actions follow, together with actions for nations and other objects. As
+        /// everywhere in this enum, members appended after this point still need their own unused
+        /// explicit value.
+        /// </summary>
+        TeamHoldTeamMeeting = 1950955128,
+        TeamRemoveAllInjuries = 1297509697,
+        TeamRemoveAllBans = 909134161,
+        TeamRemoveAllUnhappiness = 1800429932,
+        TeamSetRecommendedMentoringGroups = 1882280514,
+        TeamImproveTeamCohesion = 1714639460,
+        TeamMaximiseExistingTacticalFamiliarity = 1431582056,
+        TeamSetRecommendedTrainingIntensity = 2037149489,
+        TeamChangeAllMorale = 1131305292,
+        NationAssignScout = 1782863691,
+        NationDebug = 1750360641,
+        PersonNetworkGameOptions = 1431458868,
+        MakeBuyBackOffer = 1215788663,
+        ObjectLink = 1917865550,
+        TeamSquadLink = 2035108722,
+        PlayerFootednessTraitTraining = 1783658362,
+        ClubVisionDebug = 1902273328,
+        TeamPlaceCoachingJobAdvert = 1951295084,
+        TeamPlaceScoutingJobAdvert = 1852196152,
+        TeamPlaceMedicalJobAdvert = 1816937269,
+        PlayerAskStaffToSuggestPlayerTraitTraining = 1263235426,
+        PlayerViewTransferClauses = 1399614518,
+        PlayerCancelFutureTransfer = 2018451575,
+        PersonMoveToMyTeam = 1132098422,
+        PersonMoveToOtherTeam = 1934316104,
+        PersonMoveToMyTeamOnLoan = 1767273522,
+        PersonMoveToOtherTeamOnLoan = 2004504427,
+        ClubRequestSeniorAffiliateLink = 1349411447,
+        PlayerQuickScout = 943026793,
+        PersonViewPlayerTransferOffers = 1633829191,
+        PlayerSetInternationalInstructions = 812597624,
+        PlayerNotifyUpcomingMatchForInternationalManager = 543704888,
+        HumanEditManager = 1970423653,
+        /// <summary>
+        /// These three Player members mirror TeamRemoveAllUnhappiness, TeamRemoveAllBans and
+        /// TeamRemoveAllInjuries above, but each has its own value.
+        /// </summary>
+        PlayerRemoveAllUnhappiness = 1160786767,
+        PlayerRemoveAllBans = 1232033903,
+        PlayerRemoveAllInjuries = 1229680218,
+        }
+    }

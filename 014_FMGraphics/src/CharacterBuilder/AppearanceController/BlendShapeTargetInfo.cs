@@ -1,0 +1,15 @@
+using System;
+using UnityEngine;
+
+namespace FM.Graphics.CharacterBuilder.AppearanceController;
+
+/// <summary>
+/// Pairs the blend shape names driven in each direction of a control.
+/// </summary>
+[Serializable]
+public class BlendShapeTargetInfo
+{
+    public string IncreaseName;
+
+    public string DecreaseName;
+}

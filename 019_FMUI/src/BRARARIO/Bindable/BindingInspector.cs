@@ -1,0 +1,18 @@
+using FM.UI;
+using UnityEngine.UIElements;
+
+namespace BRARARIO.Bindable
+{
+    /// <summary>
+    /// Debug menu which hosts the binding inspector.
+    /// </summary>
+    public sealed partial class BindingInspectorDebugMenu : ScriptableDebugMenu
+    {
+        /// <summary>
+        /// UI component for the <see cref="BindingInspectorDebugMenu"/>.
+        /// </summary>
+        public sealed partial class BindingInspector : VisualElement
+        {
+        }
+    }
+}

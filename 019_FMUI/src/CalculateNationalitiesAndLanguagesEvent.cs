@@ -1,0 +1,23 @@
+#nullable enable
+
+using BRARARIO.Bindable;
+
+using Key = BRARARIO.Bindable.Bindings.Key;
+
+namespace FM.UI
+{
+    /// <summary>
+    /// Carries the two keys that name where the calculated results are stored.
+    /// </summary>
+    public sealed class CalculateNationalitiesAndLanguagesEvent : BRARARIO.Core.EventBase<CalculateNationalitiesAndLanguagesEvent>
+    {
+        public Key NationalitiesKey { get; set; }
+
+        public Key LanguagesKey { get; set; }
+
+        protected override void Reset()
+        {
+            base.Reset();
+        }
+    }
+}

@@ -1,0 +1,6 @@
+using BRARARIO.Core;
+
+// ReSharper disable once CheckNamespace
+public sealed class PersistenceSubsystem : Persistence
+{
+}

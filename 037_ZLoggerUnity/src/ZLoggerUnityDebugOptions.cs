@@ -1,0 +1,9 @@
+namespace ZLogger.Unity;
+
+public sealed class ZLoggerUnityDebugOptions : ZLoggerOptions
+{
+    /// <summary>
+    /// Defaults to true, so plain stack traces need an explicit false.
+    /// </summary>
+    public bool PrettyStacktrace { get; set; } = true;
+}
