@@ -1,0 +1,228 @@
+// Stand-in for UnityEngine.GameObject: a named object with a Transform, components and active state.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using UnityEngine.SceneManagement;
+
+namespace UnityEngine
+{
+    public sealed class GameObject : Object
+    {
+        public GameObject(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public GameObject() : this("New Game Object")
+        {
+        }
+
+        public GameObject(string name)
+        {
+            Native.Name = name ?? "";
+            Native.Scene = SceneManager.GetActiveScene().handle;
+            AddComponentOfType(typeof(Transform));
+        }
+
+        public GameObject(string name, params Il2CppSystem.Type[] components) : this(name)
+        {
+            foreach (Il2CppSystem.Type type in components)
+                AddComponent(type);
+        }
+
+        public Transform transform => Native.Transform;
+
+        public GameObject gameObject => this;
+
+        public bool activeSelf => Native.ActiveSelf;
+
+        public bool activeInHierarchy
+        {
+            get
+            {
+                for (Transform t = transform; t != null; t = t.parent)
+                    if (!t.gameObject.Native.ActiveSelf)
+                        return false;
+                return IsAlive;
+            }
+        }
+
+        public int layer
+        {
+            get => Native.Layer;
+            set => Native.Layer = value;
+        }
+
+        public string tag
+        {
+            get => Native.Tag;
+            set => Native.Tag = value;
+        }
+
+        public bool CompareTag(string tag) => Native.Tag == tag;
+
+        public Scene scene => new Scene(Native.Scene);
+
+        /// <summary>Activation sends OnEnable (and Awake the first time) down the hierarchy; deactivation OnDisable.</summary>
+        public void SetActive(bool value)
+        {
+            if (Native.ActiveSelf == value)
+                return;
+            bool wasActive = activeInHierarchy;
+            Native.ActiveSelf = value;
+            if (activeInHierarchy != wasActive)
+                PropagateActive(activeInHierarchy);
+        }
+
+        internal void PropagateActive(bool active)
+        {
+            foreach (Component c in Native.Components.ToArray())
+                if (c is Behaviour b)
+                    b.ActiveChanged(active);
+            foreach (Transform child in transform.Native.Children.ToArray())
+                if (child.gameObject.Native.ActiveSelf)
+                    child.gameObject.PropagateActive(active);
+        }
+
+        // ---- components ----
+
+        public T AddComponent<T>() where T : Component => (T)AddComponentOfType(typeof(T));
+
+        public Component AddComponent(Il2CppSystem.Type componentType)
+            => AddComponentOfType(componentType.ManagedType ?? throw new ArgumentException("no managed type for " + componentType));
+
+        /// <summary>
+        /// The engine makes the component from the native side: a native object of the type's class,
+        /// wrapped through the type's (IntPtr) constructor, as the real runtime does.
+        /// </summary>
+        internal Component AddComponentOfType(Type type)
+        {
+            if (type == typeof(Transform) && Native.Transform != null)
+                return Native.Transform;
+            IntPtr native = IL2CPP.il2cpp_object_new(IL2CPP.ClassPointerOf(type));
+            Component component = (Component)Activator.CreateInstance(type, native);
+            component.Track();
+            component.Native.GameObject = this;
+            Native.Components.Add(component);
+            if (component is Transform t)
+                Native.Transform = t;
+            if (component is Behaviour b && activeInHierarchy)
+                b.ActiveChanged(true);
+            return component;
+        }
+
+        public T GetComponent<T>() where T : Component => (T)GetComponent(typeof(T));
+
+        public Component GetComponent(Il2CppSystem.Type type) => type.ManagedType == null ? null : GetComponent(type.ManagedType);
+
+        public Component GetComponent(Type type) => Native.Components.FirstOrDefault(c => type.IsInstanceOfType(c) && c.IsAlive);
+
+        public bool TryGetComponent<T>(out T component) where T : Component => (component = GetComponent<T>()) != null;
+
+        public Il2CppArrayBase<T> GetComponents<T>() where T : Component
+            => new Il2CppReferenceArray<T>(Native.Components.OfType<T>().Where(c => c.IsAlive).ToArray());
+
+        public T GetComponentInChildren<T>() where T : Component => GetComponentInChildren<T>(false);
+
+        public T GetComponentInChildren<T>(bool includeInactive) where T : Component
+            => GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
+
+        public Il2CppArrayBase<T> GetComponentsInChildren<T>() where T : Component => GetComponentsInChildren<T>(false);
+
+        public Il2CppArrayBase<T> GetComponentsInChildren<T>(bool includeInactive) where T : Component
+            => new Il2CppReferenceArray<T>(InChildren<T>(includeInactive).ToArray());
+
+        internal IEnumerable<T> InChildren<T>(bool includeInactive) where T : Component
+        {
+            if (!includeInactive && !activeInHierarchy)
+                yield break;
+            foreach (T c in Native.Components.OfType<T>())
+                if (c.IsAlive)
+                    yield return c;
+            foreach (Transform child in transform.Native.Children.ToArray())
+                foreach (T c in child.gameObject.InChildren<T>(includeInactive))
+                    yield return c;
+        }
+
+        public T GetComponentInParent<T>() where T : Component
+        {
+            for (Transform t = transform; t != null; t = t.parent)
+                if (t.gameObject.GetComponent<T>() is T found)
+                    return found;
+            return null;
+        }
+
+        // ---- finding ----
+
+        /// <summary>An active game object by name, or by path from a root ("A/B").</summary>
+        public static GameObject Find(string name)
+        {
+            if (name.Contains('/'))
+            {
+                string[] parts = name.Trim('/').Split('/');
+                foreach (GameObject root in Find(typeof(GameObject), false).Cast<GameObject>().Where(g => g.transform.parent == null && g.name == parts[0]))
+                {
+                    Transform found = root.transform.Find(string.Join("/", parts.Skip(1)));
+                    if (parts.Length == 1)
+                        return root;
+                    if (found != null && found.gameObject.activeInHierarchy)
+                        return found.gameObject;
+                }
+                return null;
+            }
+            return Find(typeof(GameObject), false).Cast<GameObject>().FirstOrDefault(g => g.name == name);
+        }
+
+        public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
+
+        public static GameObject FindGameObjectWithTag(string tag)
+            => Find(typeof(GameObject), false).Cast<GameObject>().FirstOrDefault(g => g.Native.Tag == tag);
+
+        public static Il2CppReferenceArray<GameObject> FindGameObjectsWithTag(string tag)
+            => new Il2CppReferenceArray<GameObject>(Find(typeof(GameObject), false).Cast<GameObject>().Where(g => g.Native.Tag == tag).ToArray());
+
+        // ---- lifetime ----
+
+        internal override void DestroyNow()
+        {
+            if (!IsAlive)
+                return;
+            if (activeInHierarchy)
+                PropagateActive(false);
+            foreach (Transform child in transform.Native.Children.ToArray())
+                child.gameObject.DestroyNow();
+            foreach (Component c in Native.Components.ToArray())
+                c.DestroyComponent();
+            transform.Native.Parent?.Native.Children.Remove(transform);
+            base.DestroyNow();
+        }
+
+        /// <summary>Copies this object and its children, components with their native fields.</summary>
+        internal GameObject CloneTree(Transform parent)
+        {
+            GameObject copy = new GameObject(name);
+            copy.Native.ActiveSelf = false;
+            copy.Native.Layer = Native.Layer;
+            copy.Native.Tag = Native.Tag;
+            if (parent != null)
+                copy.transform.SetParent(parent, false);
+            foreach (Component c in Native.Components)
+            {
+                if (c is Transform || !c.IsAlive)
+                    continue;
+                IntPtr native = IL2CPP.il2cpp_object_new(c.ObjectClass);
+                Component cc = (Component)Activator.CreateInstance(c.GetType(), native);
+                cc.Track();
+                c.CopyNativeTo(cc);
+                cc.Native.GameObject = copy;
+                cc.Native.Enabled = c.Native.Enabled;
+                copy.Native.Components.Add(cc);
+            }
+            foreach (Transform child in transform.Native.Children)
+                child.gameObject.CloneTree(copy.transform);
+            copy.SetActive(Native.ActiveSelf);
+            return copy;
+        }
+    }
+}

@@ -1,0 +1,143 @@
+// Stand-in for UnityEngine.MonoBehaviour: messages (Awake, OnEnable, Start, Update, LateUpdate,
+// OnDisable, OnDestroy), coroutines and Invoke/InvokeRepeating, driven by the player loop stand-in.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine
+{
+    public class MonoBehaviour : Behaviour
+    {
+        private static readonly Dictionary<(Type, string), MethodInfo> Messages = new Dictionary<(Type, string), MethodInfo>();
+
+        public MonoBehaviour(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public MonoBehaviour()
+        {
+        }
+
+        internal override void Send(string message)
+        {
+            MethodInfo method = MessageOf(GetType(), message);
+            if (method == null)
+                return;
+            try
+            {
+                method.Invoke(this, null);
+            }
+            catch (TargetInvocationException e)
+            {
+                // As in Unity, an exception in a message is logged and the loop goes on.
+                Debug.LogException(e.InnerException ?? e);
+            }
+        }
+
+        internal bool HasMessage(string message) => MessageOf(GetType(), message) != null;
+
+        private static MethodInfo MessageOf(Type type, string message)
+        {
+            lock (Messages)
+            {
+                if (!Messages.TryGetValue((type, message), out MethodInfo method))
+                {
+                    for (Type t = type; t != null && t != typeof(MonoBehaviour) && method == null; t = t.BaseType)
+                        method = t.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+                    Messages[(type, message)] = method;
+                }
+                return method;
+            }
+        }
+
+        // ---- coroutines ----
+
+        public Coroutine StartCoroutine(Il2CppSystem.Collections.IEnumerator routine)
+        {
+            if (routine == null)
+                throw new NullReferenceException("routine is null");
+            Coroutine coroutine = new Coroutine(this, routine);
+            PlayerLoopRunner.Start(coroutine);
+            return coroutine;
+        }
+
+        public void StopCoroutine(Coroutine routine)
+        {
+            if (routine != null)
+                routine.Stopped = true;
+        }
+
+        public void StopAllCoroutines() => PlayerLoopRunner.StopAll(this);
+
+        // ---- invoke ----
+
+        public void Invoke(string methodName, float time) => InvokeRepeating(methodName, time, 0f);
+
+        public void InvokeRepeating(string methodName, float time, float repeatRate)
+            => PlayerLoopRunner.AddInvoke(this, methodName, time, repeatRate);
+
+        public void CancelInvoke() => PlayerLoopRunner.CancelInvoke(this, null);
+
+        public void CancelInvoke(string methodName) => PlayerLoopRunner.CancelInvoke(this, methodName);
+
+        public bool IsInvoking(string methodName) => PlayerLoopRunner.IsInvoking(this, methodName);
+
+        /// <summary>Calls a method of this behaviour by name, as Invoke does when its time comes.</summary>
+        internal void CallByName(string methodName) => Send(methodName);
+    }
+
+    public class YieldInstruction : Il2CppSystem.Object
+    {
+        public YieldInstruction(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public YieldInstruction()
+        {
+        }
+    }
+
+    public sealed class Coroutine : YieldInstruction
+    {
+        public Coroutine(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        internal Coroutine(MonoBehaviour owner, Il2CppSystem.Collections.IEnumerator routine)
+        {
+            Owner = owner;
+            Routine = routine;
+        }
+
+        internal MonoBehaviour Owner;
+        internal Il2CppSystem.Collections.IEnumerator Routine;
+        internal bool Stopped, Done;
+        internal float WaitUntil;
+        internal Coroutine Waiting;
+    }
+
+    public sealed class WaitForSeconds : YieldInstruction
+    {
+        public WaitForSeconds(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public WaitForSeconds(float seconds)
+        {
+            Seconds = seconds;
+        }
+
+        internal float Seconds;
+    }
+
+    public sealed class WaitForEndOfFrame : YieldInstruction
+    {
+        public WaitForEndOfFrame(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public WaitForEndOfFrame()
+        {
+        }
+    }
+}

@@ -1,0 +1,27 @@
+// Stand-in for UnityEngine.Renderer and MeshRenderer: components that draw nothing.
+using System;
+
+namespace UnityEngine
+{
+    public class Renderer : Component
+    {
+        public Renderer(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public bool enabled
+        {
+            get => Native.Enabled;
+            set => Native.Enabled = value;
+        }
+
+        public bool isVisible => enabled && gameObject.activeInHierarchy;
+    }
+
+    public class MeshRenderer : Renderer
+    {
+        public MeshRenderer(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

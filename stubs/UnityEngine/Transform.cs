@@ -1,0 +1,98 @@
+// Stand-in for UnityEngine.Transform: the hierarchy of game objects (parent, children, Find).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Transform : Component, IEnumerable
+    {
+        public Transform(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Transform parent
+        {
+            get => Native.Parent;
+            set => SetParent(value);
+        }
+
+        public void SetParent(Transform p) => SetParent(p, true);
+
+        /// <summary>Moves this object under another; a root object joins the parent's scene.</summary>
+        public void SetParent(Transform p, bool worldPositionStays)
+        {
+            if (p == Native.Parent)
+                return;
+            for (Transform t = p; t != null; t = t.parent)
+                if (t == this)
+                    return;
+            bool wasActive = gameObject.activeInHierarchy;
+            Native.Parent?.Native.Children.Remove(this);
+            Native.Parent = p;
+            if (p != null)
+            {
+                p.Native.Children.Add(this);
+                SetScene(p.gameObject.Native.Scene);
+            }
+            if (gameObject.activeInHierarchy != wasActive)
+                gameObject.PropagateActive(!wasActive);
+        }
+
+        internal void SetScene(int scene)
+        {
+            gameObject.Native.Scene = scene;
+            foreach (Transform child in Native.Children)
+                child.SetScene(scene);
+        }
+
+        public Transform root
+        {
+            get
+            {
+                Transform t = this;
+                while (t.parent != null)
+                    t = t.parent;
+                return t;
+            }
+        }
+
+        public int childCount => Native.Children.Count;
+
+        public Transform GetChild(int index) => Native.Children[index];
+
+        public int GetSiblingIndex() => parent == null ? 0 : parent.Native.Children.IndexOf(this);
+
+        public bool IsChildOf(Transform p)
+        {
+            for (Transform t = this; t != null; t = t.parent)
+                if (t == p)
+                    return true;
+            return false;
+        }
+
+        /// <summary>A child by name, or by path ("A/B"), inactive ones included.</summary>
+        public Transform Find(string n)
+        {
+            Transform current = this;
+            foreach (string part in n.Split('/'))
+            {
+                Transform next = null;
+                foreach (Transform child in current.Native.Children)
+                    if (child.IsAlive && child.name == part)
+                    {
+                        next = child;
+                        break;
+                    }
+                if (next == null)
+                    return null;
+                current = next;
+            }
+            return current;
+        }
+
+        public Transform FindChild(string n) => Find(n);
+
+        public IEnumerator GetEnumerator() => new List<Transform>(Native.Children).GetEnumerator();
+    }
+}
