@@ -1,0 +1,200 @@
+// Stand-ins for the game's corlib generic collections as Il2CppInterop wraps them. The items are
+// held for real (managed, per native object), because plug-ins read what the game put in them.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem.Collections.Generic
+{
+    /// <summary>The managed items of one native collection; every wrapper of it shares them.</summary>
+    internal static class Items
+    {
+        private static readonly Dictionary<IntPtr, object> ByPointer = new Dictionary<IntPtr, object>();
+
+        public static TStore Of<TStore>(IntPtr pointer) where TStore : new()
+        {
+            lock (ByPointer)
+            {
+                if (!ByPointer.TryGetValue(pointer, out object items) || !(items is TStore))
+                    ByPointer[pointer] = items = new TStore();
+                return (TStore)items;
+            }
+        }
+    }
+
+    public class List<T> : Object
+    {
+        public List(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public List()
+        {
+        }
+
+        private System.Collections.Generic.List<T> Store => Items.Of<System.Collections.Generic.List<T>>(Pointer);
+
+        public int Count => Store.Count;
+
+        public T this[int index]
+        {
+            get => Store[index];
+            set => Store[index] = value;
+        }
+
+        public void Add(T item) => Store.Add(item);
+
+        public void Insert(int index, T item) => Store.Insert(index, item);
+
+        public bool Remove(T item) => Store.Remove(item);
+
+        public void RemoveAt(int index) => Store.RemoveAt(index);
+
+        public void Clear() => Store.Clear();
+
+        public bool Contains(T item) => Store.Contains(item);
+
+        public int IndexOf(T item) => Store.IndexOf(item);
+
+        public System.Collections.Generic.IEnumerator<T> GetEnumerator() => Store.ToArray().AsEnumerable().GetEnumerator();
+    }
+
+    public class Dictionary<TKey, TValue> : Object
+    {
+        public Dictionary(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Dictionary()
+        {
+        }
+
+        private System.Collections.Generic.Dictionary<TKey, TValue> Store => Items.Of<System.Collections.Generic.Dictionary<TKey, TValue>>(Pointer);
+
+        public int Count => Store.Count;
+
+        public TValue this[TKey key]
+        {
+            get => Store[key];
+            set => Store[key] = value;
+        }
+
+        public void Add(TKey key, TValue value) => Store.Add(key, value);
+
+        public bool Remove(TKey key) => Store.Remove(key);
+
+        public void Clear() => Store.Clear();
+
+        public bool ContainsKey(TKey key) => Store.ContainsKey(key);
+
+        public bool TryGetValue(TKey key, out TValue value) => Store.TryGetValue(key, out value);
+
+        public System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<TKey, TValue>> GetEnumerator()
+            => new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<TKey, TValue>>(Store).GetEnumerator();
+    }
+
+    public class HashSet<T> : Object
+    {
+        public HashSet(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public HashSet()
+        {
+        }
+
+        private System.Collections.Generic.HashSet<T> Store => Items.Of<System.Collections.Generic.HashSet<T>>(Pointer);
+
+        public int Count => Store.Count;
+
+        public bool Add(T item) => Store.Add(item);
+
+        public bool Remove(T item) => Store.Remove(item);
+
+        public void Clear() => Store.Clear();
+
+        public bool Contains(T item) => Store.Contains(item);
+
+        public System.Collections.Generic.IEnumerator<T> GetEnumerator() => new System.Collections.Generic.List<T>(Store).GetEnumerator();
+    }
+
+    public class Queue<T> : Object
+    {
+        public Queue(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Queue()
+        {
+        }
+
+        private System.Collections.Generic.Queue<T> Store => Items.Of<System.Collections.Generic.Queue<T>>(Pointer);
+
+        public int Count => Store.Count;
+
+        public void Enqueue(T item) => Store.Enqueue(item);
+
+        public T Dequeue() => Store.Dequeue();
+    }
+
+    public sealed class KeyValuePair<TKey, TValue> : ValueType
+    {
+        private static readonly IntPtr NativeFieldInfoPtr_key, NativeFieldInfoPtr_value;
+
+        static KeyValuePair()
+        {
+            NativeFieldInfoPtr_key = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr, "key");
+            NativeFieldInfoPtr_value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr, "value");
+        }
+
+        public KeyValuePair(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public KeyValuePair(TKey key, TValue value)
+        {
+            ValueStore.Write(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key), key);
+            ValueStore.Write(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value), value);
+        }
+
+        public TKey Key => IL2CPP.PointerToValueGeneric<TKey>(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key), true, false);
+
+        public TValue Value => IL2CPP.PointerToValueGeneric<TValue>(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value), true, false);
+    }
+
+    public class IEnumerable<T> : Object
+    {
+        public IEnumerable(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class IEnumerator<T> : Object
+    {
+        public IEnumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class IList<T> : Object
+    {
+        public IList(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class IReadOnlyList<T> : Object
+    {
+        public IReadOnlyList(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed class LinkedListNode<T> : Object
+    {
+        public LinkedListNode(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,125 @@
+// Stand-ins for Unity's assets: ScriptableObject, Texture/Texture2D, Material, Shader, Mesh and
+// MeshFilter. They hold what they are given and draw nothing; art is blank.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class ScriptableObject : Object
+    {
+        public ScriptableObject(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public ScriptableObject()
+        {
+        }
+
+        public static T CreateInstance<T>() where T : ScriptableObject => (T)Activator.CreateInstance(typeof(T));
+    }
+
+    [AttributeUsage(AttributeTargets.Field)]
+    public sealed class SerializeField : Attribute
+    {
+    }
+
+    public class Texture : Object
+    {
+        public Texture(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Texture()
+        {
+        }
+
+        public virtual int width { get; set; }
+
+        public virtual int height { get; set; }
+    }
+
+    public sealed class Texture2D : Texture
+    {
+        public Texture2D(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Texture2D(int width, int height)
+        {
+            this.width = width;
+            this.height = height;
+        }
+    }
+
+    public sealed class Shader : Object
+    {
+        private static readonly Dictionary<string, int> PropertyIds = new Dictionary<string, int>();
+
+        public Shader(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        private Shader()
+        {
+        }
+
+        /// <summary>A blank shader of that name: there is no renderer to compile it for.</summary>
+        public static Shader Find(string name) => new Shader { name = name };
+
+        public static int PropertyToID(string name)
+        {
+            lock (PropertyIds)
+            {
+                if (!PropertyIds.TryGetValue(name, out int id))
+                    PropertyIds[name] = id = PropertyIds.Count + 1;
+                return id;
+            }
+        }
+    }
+
+    public class Material : Object
+    {
+        public Material(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Material(Shader shader)
+        {
+            this.shader = shader;
+        }
+
+        public Material(Material source)
+        {
+            shader = source.shader;
+            name = source.name;
+        }
+
+        public Shader shader { get; set; }
+    }
+
+    public sealed class Mesh : Object
+    {
+        public Mesh(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Mesh()
+        {
+        }
+    }
+
+    public sealed class MeshFilter : Component
+    {
+        public MeshFilter(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Mesh sharedMesh { get; set; }
+
+        public Mesh mesh
+        {
+            get => sharedMesh;
+            set => sharedMesh = value;
+        }
+    }
+}
