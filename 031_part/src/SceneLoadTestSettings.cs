@@ -1,5 +1,7 @@
 public sealed partial class SceneLoadTestSettings : global::UnityEngine.ScriptableObject
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static SceneLoadTestSettings()
     {
         global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SceneLoadTestSettings>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SceneLoadTest.dll", "", "SceneLoadTestSettings");

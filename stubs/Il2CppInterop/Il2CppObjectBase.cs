@@ -12,6 +12,9 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
         public Il2CppObjectBase(IntPtr pointer)
         {
+            // A value the game's code did not return (null from a native call) reads as a zeroed value.
+            if (pointer == IntPtr.Zero && this is Il2CppSystem.ValueType)
+                pointer = IL2CPP.il2cpp_object_new(IL2CPP.ClassPointerOf(GetType()));
             if (pointer == IntPtr.Zero)
                 throw new NullReferenceException("a wrapper needs a native object");
             this.pointer = pointer;

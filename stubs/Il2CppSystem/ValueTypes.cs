@@ -16,7 +16,7 @@ namespace Il2CppSystem
         }
 
         /// <summary>A null pointer (a native call that returned no value) reads as an empty nullable.</summary>
-        public Nullable(IntPtr pointer) : base(pointer == IntPtr.Zero ? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr) : pointer)
+        public Nullable(IntPtr pointer) : base(pointer)
         {
         }
 
