@@ -5,10 +5,12 @@ using Xunit;
 
 namespace Tests.BepInEx
 {
-    public class ConfigFileTests
+    public class ConfigFileTests : System.IDisposable
     {
         private readonly string path = Path.Combine(Path.GetTempPath(), "fm26-" + System.Guid.NewGuid().ToString("N"), "test.cfg");
         private readonly BepInPlugin owner = new BepInPlugin("test.cfg", "Cfg", "2.0");
+
+        public void Dispose() => Directory.Delete(Path.GetDirectoryName(path), true);
 
         [Fact]
         public void WritesDefaultsWithTheirDescriptions()

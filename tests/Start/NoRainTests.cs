@@ -13,7 +13,7 @@ namespace Tests.Start
         [Fact]
         public void DisablesRainInTheMatchAndLeavesTheRest()
         {
-            HostRun run = new HostRun().Run();
+            using HostRun run = new HostRun().Run();
 
             Assert.True(File.Exists(run.ConfigFile(Guid)));
             foreach (string name in Rain)
@@ -30,7 +30,7 @@ namespace Tests.Start
         [InlineData("EnablePlugin")]
         public void SwitchedOffInTheConfigDisablesNothing(string key)
         {
-            HostRun run = new HostRun().Run();
+            using HostRun run = new HostRun().Run();
             run.SetConfig(Guid, key, "false");
 
             run.Run();
