@@ -55,7 +55,6 @@ namespace Tests.BepInEx
             string log = File.ReadAllText(Path.Combine(root, "BepInEx", "LogOutput.log"));
             Assert.Contains("Could not load [Orphan 1.0] because it has missing dependencies: test.not.installed", log);
             Assert.True(File.Exists(Path.Combine(root, "BepInEx", "config", "test.a.late.cfg")));
-            Directory.Delete(root, true);
         }
     }
 }
