@@ -18,19 +18,23 @@ namespace Il2CppInterop.Runtime
             if (!type.ContainsGenericParameters)
                 RuntimeHelpers.RunClassConstructor(type.TypeHandle);
             if (nativeClassPtr == IntPtr.Zero)
-            {
-                string ns = type.Namespace ?? "";
-                if (type == typeof(string) || type.IsPrimitive || type == typeof(object))
-                    NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", ns, type.Name);
-                else
-                    NativeClassPtr = IL2CPP.GetIl2CppClass(type.Assembly.GetName().Name + ".dll", ns, type.ToString().Substring(ns.Length).TrimStart('.'));
-            }
+                NativeClassPtr = ByName(type);
+        }
+
+        private static IntPtr ByName(Type type)
+        {
+            string ns = type.Namespace ?? "";
+            if (type == typeof(string) || type.IsPrimitive || type == typeof(object))
+                return IL2CPP.GetIl2CppClass("mscorlib.dll", ns, type.Name);
+            return IL2CPP.GetIl2CppClass(type.Assembly.GetName().Name + ".dll", ns, type.ToString().Substring(ns.Length).TrimStart('.'));
         }
 
         /// <summary>Setting it records which managed type the class handle is.</summary>
         public static IntPtr NativeClassPtr
         {
-            get => nativeClassPtr;
+            // A type that sets none and makes one of its own in its static constructor (a singleton)
+            // asks before the store has finished starting: it gets its handle by name then.
+            get => nativeClassPtr != IntPtr.Zero ? nativeClassPtr : NativeClassPtr = ByName(typeof(T));
             set
             {
                 nativeClassPtr = value;

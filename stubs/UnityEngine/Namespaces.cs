@@ -54,3 +54,8 @@ namespace UnityEngine.Experimental.Rendering
 {
     internal static class NamespaceMarker { }
 }
+
+namespace Unity.Mathematics
+{
+    internal static class NamespaceMarker { }
+}
