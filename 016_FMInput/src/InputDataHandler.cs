@@ -5,6 +5,7 @@ using UnityEngine;
 using BRARARIO.Core;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Bindings;
+using Key = UnityEngine.InputSystem.Key;
 
 namespace FM.Input
 {

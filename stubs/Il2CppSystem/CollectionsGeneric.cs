@@ -10,7 +10,7 @@ namespace Il2CppSystem.Collections.Generic
     /// <summary>The managed items of one native collection; every wrapper of it shares them.</summary>
     internal static class Items
     {
-        private static readonly Dictionary<IntPtr, object> ByPointer = new Dictionary<IntPtr, object>();
+        private static readonly System.Collections.Generic.Dictionary<IntPtr, object> ByPointer = new System.Collections.Generic.Dictionary<IntPtr, object>();
 
         public static TStore Of<TStore>(IntPtr pointer) where TStore : new()
         {

@@ -1,0 +1,7 @@
+// Stand-in for the game's BRARARIO.Bindable.Reference.Core.PropertyID: a blittable native struct.
+namespace BRARARIO.Bindable.Reference.Core
+{
+    public struct PropertyID
+    {
+    }
+}
