@@ -1,0 +1,35 @@
+using Il2CppInterop.Runtime;
+using Il2CppSystem.Collections.Generic;
+using Il2CppSystem.Collections.Immutable;
+using Xunit;
+
+namespace Tests.Parts
+{
+    /// <summary>Parts 022 to 026: the Il2CppSystem wrappers of .NET libraries on the runtime stand-in.</summary>
+    public class Il2CppSystemPartsTests
+    {
+        private static T New<T>(System.Func<System.IntPtr, T> wrap) => wrap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+        [Fact]
+        public void DictionaryEnumeratorKeepsItsInnerEnumeratorAndEndsWhereNativeGivesNothing()
+        {
+            IEnumerator<KeyValuePair<string, int>> inner = New(p => new IEnumerator<KeyValuePair<string, int>>(p));
+            DictionaryEnumerator<string, int> enumerator = new DictionaryEnumerator<string, int>(inner);
+
+            enumerator._inner = inner;
+
+            Assert.Same(inner, enumerator._inner);
+            Assert.False(enumerator.MoveNext());
+            Assert.Null(enumerator.Key);
+            Assert.Null(enumerator.Current);
+        }
+
+        [Fact]
+        public void ImmutableDictionaryCreateRangeClosesItsGenericMethodAndGivesNullForNoNativeResult()
+        {
+            IEnumerable<KeyValuePair<string, int>> items = New(p => new IEnumerable<KeyValuePair<string, int>>(p));
+
+            Assert.Null(ImmutableDictionary.CreateRange(items));
+        }
+    }
+}
