@@ -110,7 +110,7 @@ public sealed class DiagEnumerator<T> : ValueType
             // managed exception before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             // The result is read as a value of T at the returned address.
-            return IL2CPP.PointerToValueGeneric<T>(intPtr, valueTypeWasReferenceType: false, isFieldPointer: true);
+            return IL2CPP.PointerToValueGeneric<T>(intPtr, valueTypeWouldBeBoxed: false, isFieldPointer: true);
         }
     }
 

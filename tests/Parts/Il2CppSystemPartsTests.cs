@@ -1,6 +1,7 @@
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Collections.Immutable;
+using Il2CppSystem.Diagnostics;
 using Xunit;
 
 namespace Tests.Parts
@@ -30,6 +31,30 @@ namespace Tests.Parts
             IEnumerable<KeyValuePair<string, int>> items = New(p => new IEnumerable<KeyValuePair<string, int>>(p));
 
             Assert.Null(ImmutableDictionary.CreateRange(items));
+        }
+
+        [Fact]
+        public void DiagEnumeratorKeepsItsNodesInItsBoxedValue()
+        {
+            DiagNode<int> head = New(p => new DiagNode<int>(p)), next = New(p => new DiagNode<int>(p));
+            DiagEnumerator<int> enumerator = new DiagEnumerator<int>(head);
+
+            enumerator._currentNode = head;
+            enumerator._nextNode = next;
+
+            Assert.Same(head, enumerator._currentNode);
+            Assert.Same(next, enumerator._nextNode);
+            Assert.False(enumerator.MoveNext());
+        }
+
+        [Fact]
+        public void DiagEnumeratorKeepsItsStaticEmptyNode()
+        {
+            DiagNode<string> empty = New(p => new DiagNode<string>(p));
+
+            DiagEnumerator<string>.s_Empty = empty;
+
+            Assert.Same(empty, DiagEnumerator<string>.s_Empty);
         }
     }
 }
