@@ -2,6 +2,7 @@ using Il2CppInterop.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Collections.Immutable;
 using Il2CppSystem.Diagnostics;
+using Il2CppSystem.Resources;
 using Xunit;
 
 namespace Tests.Parts
@@ -55,6 +56,16 @@ namespace Tests.Parts
             DiagEnumerator<string>.s_Empty = empty;
 
             Assert.Same(empty, DiagEnumerator<string>.s_Empty);
+        }
+
+        [Fact]
+        public void SystemSRKeepsItsStaticResourceManager()
+        {
+            ResourceManager manager = New(p => new ResourceManager(p));
+
+            Il2CppSystem.SR.s_resourceManager = manager;
+
+            Assert.Same(manager, Il2CppSystem.SR.s_resourceManager);
         }
     }
 }
