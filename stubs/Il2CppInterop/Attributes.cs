@@ -16,10 +16,11 @@ namespace Il2CppInterop.Common.Attributes
     {
         public long MetadataInitFlagRva;
         public long MetadataInitTokenRva;
-        public int RefRangeEnd;
-        public int RefRangeStart;
-        public int XrefRangeEnd;
-        public int XrefRangeStart;
+        // Some wrappers write these as long literals.
+        public long RefRangeEnd;
+        public long RefRangeStart;
+        public long XrefRangeEnd;
+        public long XrefRangeStart;
     }
 
     [AttributeUsage(AttributeTargets.All, Inherited = false)]
