@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using T05da3ad_2 = Beldenix.VastLoader;
 
 namespace Beldenix
 {

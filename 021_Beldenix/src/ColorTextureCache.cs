@@ -38,7 +38,7 @@ public sealed class ColorTextureCache : Il2CppSystem.Object
 		// initialised dictionary.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ColorTextureCache>.NativeClassPtr);
 		NativeFieldInfoPtr_Textures = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ColorTextureCache>.NativeClassPtr, "F141");
-		NativeMethodInfoPtr_LanguageName_Internal_Static_String_SystemLanguage_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ColorTextureCache>.NativeClassPtr, 100663538u);
+		NativeMethodInfoPtr_LanguageName_Internal_Static_String_SystemLanguage_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ColorTextureCache>.NativeClassPtr, 100663538);
 	}
 
 	public ColorTextureCache(IntPtr pointer)

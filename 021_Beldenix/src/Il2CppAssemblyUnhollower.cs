@@ -363,7 +363,6 @@ namespace Beldenix.Extensions
         /// Holds the method pointer per generic argument T, since each instantiation of the generic
         /// SafeInvoke has its own native method.
         /// </summary>
-        [StructLayout(LayoutKind.Explicit, Size = 1)]
         private sealed class MethodInfoStoreGeneric_SafeInvoke_Public_Static_Void_Action_1_T_T_0<T>
         {
             internal static IntPtr Pointer;

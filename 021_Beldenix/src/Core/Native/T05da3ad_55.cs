@@ -18,11 +18,11 @@ public class T05da3ad_55 : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<T05da3ad_55>.NativeClassPtr = IL2CPP.GetIl2CppClass("Beldenix.dll", "Beldenix.Core.Native", "T05da3ad_55");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<T05da3ad_55>.NativeClassPtr);
-		T05da3ad_55.NativeMethodInfoPtr_M171_Public_Static_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T05da3ad_55>.NativeClassPtr, 100663610u);
+		T05da3ad_55.NativeMethodInfoPtr_M171_Public_Static_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T05da3ad_55>.NativeClassPtr, 100663610);
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 927208L, XrefRangeEnd = 927218L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 927208, XrefRangeEnd = 927218)]
 	public unsafe static string M171()
 	{
 		// The method is static, so no instance is passed (IntPtr.Zero) and no argument array is

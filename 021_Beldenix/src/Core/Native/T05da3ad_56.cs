@@ -86,14 +86,14 @@ public class T05da3ad_56 : Il2CppSystem.Object
 		T05da3ad_56.NativeFieldInfoPtr_F208 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T05da3ad_56>.NativeClassPtr, "F208");
 		T05da3ad_56.NativeFieldInfoPtr_F209 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T05da3ad_56>.NativeClassPtr, "F209");
 		T05da3ad_56.NativeFieldInfoPtr_F210 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T05da3ad_56>.NativeClassPtr, "F210");
-		T05da3ad_56.NativeMethodInfoPtr_M173_Internal_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T05da3ad_56>.NativeClassPtr, 100663611u);
-		T05da3ad_56.NativeMethodInfoPtr_M174_Internal_Static_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T05da3ad_56>.NativeClassPtr, 100663612u);
-		T05da3ad_56.NativeMethodInfoPtr_M175_Internal_Static_Void_Boolean_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T05da3ad_56>.NativeClassPtr, 100663613u);
-		T05da3ad_56.NativeMethodInfoPtr_M176_Internal_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T05da3ad_56>.NativeClassPtr, 100663614u);
+		T05da3ad_56.NativeMethodInfoPtr_M173_Internal_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T05da3ad_56>.NativeClassPtr, 100663611);
+		T05da3ad_56.NativeMethodInfoPtr_M174_Internal_Static_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T05da3ad_56>.NativeClassPtr, 100663612);
+		T05da3ad_56.NativeMethodInfoPtr_M175_Internal_Static_Void_Boolean_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T05da3ad_56>.NativeClassPtr, 100663613);
+		T05da3ad_56.NativeMethodInfoPtr_M176_Internal_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T05da3ad_56>.NativeClassPtr, 100663614);
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 927218L, XrefRangeEnd = 927224L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 927218, XrefRangeEnd = 927224)]
 	public unsafe static string M173(string input)
 	{
 		// The call takes a pointer to an array holding one pointer per parameter. Here there is
@@ -108,7 +108,7 @@ public class T05da3ad_56 : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 927243L, XrefRangeEnd = 927249L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 927243, XrefRangeEnd = 927249)]
 	public unsafe static void M176(string message)
 	{
 		// This uses the same one-slot argument layout as M173, and nothing is returned.

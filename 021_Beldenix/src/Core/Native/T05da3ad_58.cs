@@ -15,7 +15,7 @@ public class T05da3ad_58 : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<T05da3ad_58>.NativeClassPtr = IL2CPP.GetIl2CppClass("Beldenix.dll", "Beldenix.Core.Native", "T05da3ad_58");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<T05da3ad_58>.NativeClassPtr);
-		T05da3ad_58.NativeMethodInfoPtr_M184_Public_Static_Boolean_Boolean_Action_3_String_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T05da3ad_58>.NativeClassPtr, 100663624u);
+		T05da3ad_58.NativeMethodInfoPtr_M184_Public_Static_Boolean_Boolean_Action_3_String_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T05da3ad_58>.NativeClassPtr, 100663624);
 	}
 
 	public T05da3ad_58(IntPtr pointer)

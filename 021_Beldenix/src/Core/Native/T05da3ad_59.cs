@@ -37,12 +37,12 @@ public class T05da3ad_59 : Il2CppSystem.Object
 		Il2CppClassPointerStore<T05da3ad_59>.NativeClassPtr = IL2CPP.GetIl2CppClass("Beldenix.dll", "Beldenix.Core.Native", "T05da3ad_59");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<T05da3ad_59>.NativeClassPtr);
 		T05da3ad_59.NativeFieldInfoPtr_F211 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T05da3ad_59>.NativeClassPtr, "F211");
-		T05da3ad_59.NativeMethodInfoPtr__ctor_Public_Void_Action_3_String_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T05da3ad_59>.NativeClassPtr, 100663625u);
-		T05da3ad_59.NativeMethodInfoPtr_HandleNativeMessage_Public_Virtual_Final_New_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T05da3ad_59>.NativeClassPtr, 100663626u);
+		T05da3ad_59.NativeMethodInfoPtr__ctor_Public_Void_Action_3_String_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T05da3ad_59>.NativeClassPtr, 100663625);
+		T05da3ad_59.NativeMethodInfoPtr_HandleNativeMessage_Public_Virtual_Final_New_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T05da3ad_59>.NativeClassPtr, 100663626);
 	}
 
 	[CallerCount(149)]
-	[CachedScanResults(RefRangeStart = 200599L, RefRangeEnd = 200748L, XrefRangeStart = 200599L, XrefRangeEnd = 200748L)]
+	[CachedScanResults(RefRangeStart = 200599, RefRangeEnd = 200748, XrefRangeStart = 200599, XrefRangeEnd = 200748)]
 	public unsafe T05da3ad_59(Il2CppSystem.Action<string, int, string> callback)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T05da3ad_59>.NativeClassPtr))
 	{
@@ -53,7 +53,7 @@ public class T05da3ad_59 : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)]
 	public unsafe virtual void HandleNativeMessage(string message)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -1,0 +1,7 @@
+// Stand-in for the ad SDK's value type T05da3ad_29, which no part holds; the SDK is not rebuilt.
+namespace Beldenix
+{
+    public enum T05da3ad_29
+    {
+    }
+}
