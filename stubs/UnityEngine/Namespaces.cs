@@ -54,3 +54,8 @@ namespace UnityEngine.Experimental.Rendering
 {
     internal static class NamespaceMarker { }
 }
+
+namespace Unity.Collections.LowLevel.Unsafe
+{
+    internal static class NamespaceMarker { }
+}
