@@ -13,7 +13,7 @@ namespace ZLogger;
 /// Wraps a boxed native struct: every instance holds a pointer to a native object, and property
 /// reads, equality, hashing and text output all run in native code.
 /// </summary>
-public sealed class MessageTemplateChunk : Il2CppSystem.ValueType
+public sealed unsafe class MessageTemplateChunk : Il2CppSystem.ValueType
 {
 	private static readonly IntPtr NativeFieldInfoPtr__Literal_k__BackingField;
 

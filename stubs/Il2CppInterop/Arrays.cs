@@ -49,6 +49,17 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         }
 
         public static implicit operator T[](Il2CppArrayBase<T> array) => array?.ToArray();
+
+        /// <summary>Wraps a native array of T in the array wrapper that fits T (strings, references or values).</summary>
+        public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+        {
+            if (pointer == IntPtr.Zero)
+                return null;
+            Type wrapper = typeof(T) == typeof(string) ? typeof(Il2CppStringArray)
+                : typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T)) ? typeof(Il2CppReferenceArray<>).MakeGenericType(typeof(T))
+                : typeof(Il2CppStructArray<>).MakeGenericType(typeof(T));
+            return (Il2CppArrayBase<T>)Activator.CreateInstance(wrapper, pointer);
+        }
     }
 
     public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase

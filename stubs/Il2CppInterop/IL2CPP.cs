@@ -213,6 +213,9 @@ namespace Il2CppInterop.Runtime
             }
         }
 
+        /// <summary>The same lookup for wrappers that write the token as an unsigned literal.</summary>
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
 
         public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass) => method;

@@ -23,6 +23,9 @@ namespace Il2CppSystem
         {
         }
 
+        /// <summary>The game's Object.Equals, which wrappers of value types and records override.</summary>
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+
         public virtual Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(ObjectClass));
 
         public override string ToString() => IL2CPP.GetClassName(ObjectClass) ?? base.ToString();

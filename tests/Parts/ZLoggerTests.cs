@@ -1,7 +1,11 @@
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppMicrosoft.Extensions.Logging;
+using Il2CppSystem.Runtime.InteropServices;
 using Utf8StringInterpolation.Internal;
 using Xunit;
+using ZLogger;
 
 namespace Tests.Parts
 {
@@ -17,6 +21,36 @@ namespace Tests.Parts
             Assert.Same(queue, ArrayBufferWriterPool.cache);
             ArrayBufferWriterPool.cache = null;
             Assert.Null(ArrayBufferWriterPool.cache);
+        }
+
+        [Fact]
+        public void LogInfoKeepsItsFieldsInTheNativeBox()
+        {
+            var scope = new LogScopeState();
+            var info = new LogInfo { LogLevel = (LogLevel)3, LineNumber = 42, MemberName = "Load", ScopeState = scope };
+
+            Assert.Equal((LogLevel)3, info.LogLevel);
+            Assert.Equal(42, info.LineNumber);
+            Assert.Equal("Load", info.MemberName);
+            Assert.Same(scope, info.ScopeState);
+            Assert.Null(info.Exception);
+
+            var handler = new ZLoggerInterpolatedStringHandler { _IsLoggerEnabled_k__BackingField = true };
+            Assert.True(handler._IsLoggerEnabled_k__BackingField);
+            handler._IsLoggerEnabled_k__BackingField = false;
+            Assert.False(handler._IsLoggerEnabled_k__BackingField);
+        }
+
+        [Fact]
+        public void GenericWrapperClosesItsClassAndReadsItsArrayField()
+        {
+            var dummy = new CollectionsMarshal.ListDummy<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CollectionsMarshal.ListDummy<int>>.NativeClassPtr));
+
+            dummy.Items = new Il2CppStructArray<int>(new[] { 1, 2, 3 });
+
+            Assert.Equal(new[] { 1, 2, 3 }, dummy.Items.ToArray());
+            Assert.NotEqual(Il2CppClassPointerStore<CollectionsMarshal.ListDummy<int>>.NativeClassPtr,
+                Il2CppClassPointerStore<CollectionsMarshal.ListDummy<long>>.NativeClassPtr);
         }
     }
 }
