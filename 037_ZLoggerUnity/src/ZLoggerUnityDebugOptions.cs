@@ -1,3 +1,6 @@
+extern alias ZLoggerPackage;
+using ZLoggerOptions = ZLoggerPackage::ZLogger.ZLoggerOptions;
+
 namespace ZLogger.Unity;
 
 public sealed class ZLoggerUnityDebugOptions : ZLoggerOptions

@@ -52,5 +52,11 @@ namespace Tests.Parts
             Assert.NotEqual(Il2CppClassPointerStore<CollectionsMarshal.ListDummy<int>>.NativeClassPtr,
                 Il2CppClassPointerStore<CollectionsMarshal.ListDummy<long>>.NativeClassPtr);
         }
+
+        [Fact]
+        public void UnityDebugOptionsPrettyStacktraceDefaultsToTrue()
+        {
+            Assert.True(new ZLogger.Unity.ZLoggerUnityDebugOptions().PrettyStacktrace);
+        }
     }
 }
