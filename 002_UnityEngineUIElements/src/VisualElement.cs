@@ -332,4 +332,123 @@ public unsafe partial class VisualElement : Focusable
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddBindingRequest_Internal_Void_BindingId_Binding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
+
+    public enum RenderTargetMode
+    {
+        None = 0,
+        NoColorConversion = 1,
+        LinearToGamma = 2,
+        GammaToLinear = 3
+    }
+
+    public unsafe VisualElement.RenderTargetMode m_SubRenderTargetMode
+    {
+        get => *(VisualElement.RenderTargetMode*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_SubRenderTargetMode));
+        set => *(VisualElement.RenderTargetMode*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_SubRenderTargetMode)) = value;
+    }
+
+    public unsafe UnityEngine.Material m_defaultMaterial
+    {
+        get
+        {
+            System.IntPtr ptr = *(System.IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_defaultMaterial));
+            return ptr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Material>(ptr);
+        }
+        set
+        {
+            System.IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_defaultMaterial), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Binding> m_Bindings
+    {
+        get
+        {
+            System.IntPtr ptr = *(System.IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Bindings));
+            return ptr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Binding>>(ptr);
+        }
+        set
+        {
+            System.IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Bindings), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public void IncrementVersion(VersionChangeType changeType)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        args[0] = (System.IntPtr)(&changeType);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IncrementVersion_Internal_Void_VersionChangeType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public VisualElement(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_m_SubRenderTargetMode;
+    private static readonly System.IntPtr NativeFieldInfoPtr_m_defaultMaterial;
+    private static readonly System.IntPtr NativeFieldInfoPtr_m_Bindings;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RemoveFromClassList_Public_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ToggleInClassList_Public_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ClassListContains_Public_Boolean_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_subRenderTargetMode_Internal_get_RenderTargetMode_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_defaultMaterial_Internal_get_Material_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetAnimationSystem_Private_VisualElementAnimationSystem_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RegisterAnimation_Internal_Void_IValueAnimationUpdate_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnregisterAnimation_Internal_Void_IValueAnimationUpdate_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnregisterRunningAnimations_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RegisterRunningAnimations_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AssignStyleValues_Private_Static_Void_VisualElement_StyleValues_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReadCurrentValues_Private_StyleValues_VisualElement_StyleValues_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_dataSource_Public_get_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_dataSource_Public_set_Void_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_dataSourceUnityObject_Internal_set_Void_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_dataSourcePath_Public_get_PropertyPath_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_dataSourcePath_Public_set_Void_PropertyPath_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_dataSourcePathString_Internal_set_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_bindings_Private_get_List_1_Binding_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetBinding_Public_Void_BindingId_Binding_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RegisterBinding_Private_Void_BindingId_Binding_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AddBindingRequest_Internal_Void_BindingId_Binding_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IncrementVersion_Internal_Void_VersionChangeType_0;
+
+    /// <summary>
+    /// The metadata tokens of these methods are not known here, so they are resolved by name and
+    /// signature; the class is resolved and initialised first, as every lookup reads it.
+    /// </summary>
+    static VisualElement()
+    {
+        Il2CppClassPointerStore<VisualElement>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UIElementsModule.dll", "UnityEngine.UIElements", "VisualElement");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VisualElement>.NativeClassPtr);
+        System.IntPtr klass = Il2CppClassPointerStore<VisualElement>.NativeClassPtr;
+        NativeFieldInfoPtr_m_SubRenderTargetMode = IL2CPP.GetIl2CppField(klass, "m_SubRenderTargetMode");
+        NativeFieldInfoPtr_m_defaultMaterial = IL2CPP.GetIl2CppField(klass, "m_defaultMaterial");
+        NativeFieldInfoPtr_m_Bindings = IL2CPP.GetIl2CppField(klass, "m_Bindings");
+        NativeMethodInfoPtr_RemoveFromClassList_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "RemoveFromClassList", "System.Void", "System.String");
+        NativeMethodInfoPtr_ToggleInClassList_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ToggleInClassList", "System.Void", "System.String");
+        NativeMethodInfoPtr_ClassListContains_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ClassListContains", "System.Boolean", "System.String");
+        NativeMethodInfoPtr_get_subRenderTargetMode_Internal_get_RenderTargetMode_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_subRenderTargetMode", "UnityEngine.UIElements.VisualElement/RenderTargetMode");
+        NativeMethodInfoPtr_get_defaultMaterial_Internal_get_Material_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_defaultMaterial", "UnityEngine.Material");
+        NativeMethodInfoPtr_GetAnimationSystem_Private_VisualElementAnimationSystem_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetAnimationSystem", "UnityEngine.UIElements.VisualElementAnimationSystem");
+        NativeMethodInfoPtr_RegisterAnimation_Internal_Void_IValueAnimationUpdate_0 = IL2CPP.GetIl2CppMethod(klass, false, "RegisterAnimation", "System.Void", "UnityEngine.UIElements.Experimental.IValueAnimationUpdate");
+        NativeMethodInfoPtr_UnregisterAnimation_Internal_Void_IValueAnimationUpdate_0 = IL2CPP.GetIl2CppMethod(klass, false, "UnregisterAnimation", "System.Void", "UnityEngine.UIElements.Experimental.IValueAnimationUpdate");
+        NativeMethodInfoPtr_UnregisterRunningAnimations_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "UnregisterRunningAnimations", "System.Void");
+        NativeMethodInfoPtr_RegisterRunningAnimations_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "RegisterRunningAnimations", "System.Void");
+        NativeMethodInfoPtr_AssignStyleValues_Private_Static_Void_VisualElement_StyleValues_0 = IL2CPP.GetIl2CppMethod(klass, false, "AssignStyleValues", "System.Void", "UnityEngine.UIElements.VisualElement", "UnityEngine.UIElements.Experimental.StyleValues");
+        NativeMethodInfoPtr_ReadCurrentValues_Private_StyleValues_VisualElement_StyleValues_0 = IL2CPP.GetIl2CppMethod(klass, false, "ReadCurrentValues", "UnityEngine.UIElements.Experimental.StyleValues", "UnityEngine.UIElements.VisualElement", "UnityEngine.UIElements.Experimental.StyleValues");
+        NativeMethodInfoPtr_get_dataSource_Public_get_Object_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_dataSource", "System.Object");
+        NativeMethodInfoPtr_set_dataSource_Public_set_Void_Object_0 = IL2CPP.GetIl2CppMethod(klass, false, "set_dataSource", "System.Void", "System.Object");
+        NativeMethodInfoPtr_set_dataSourceUnityObject_Internal_set_Void_Object_0 = IL2CPP.GetIl2CppMethod(klass, false, "set_dataSourceUnityObject", "System.Void", "UnityEngine.Object");
+        NativeMethodInfoPtr_get_dataSourcePath_Public_get_PropertyPath_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_dataSourcePath", "Unity.Properties.PropertyPath");
+        NativeMethodInfoPtr_set_dataSourcePath_Public_set_Void_PropertyPath_0 = IL2CPP.GetIl2CppMethod(klass, false, "set_dataSourcePath", "System.Void", "Unity.Properties.PropertyPath");
+        NativeMethodInfoPtr_set_dataSourcePathString_Internal_set_Void_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "set_dataSourcePathString", "System.Void", "System.String");
+        NativeMethodInfoPtr_get_bindings_Private_get_List_1_Binding_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_bindings", "System.Collections.Generic.List<UnityEngine.UIElements.Binding>");
+        NativeMethodInfoPtr_SetBinding_Public_Void_BindingId_Binding_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetBinding", "System.Void", "UnityEngine.UIElements.BindingId", "UnityEngine.UIElements.Binding");
+        NativeMethodInfoPtr_RegisterBinding_Private_Void_BindingId_Binding_0 = IL2CPP.GetIl2CppMethod(klass, false, "RegisterBinding", "System.Void", "UnityEngine.UIElements.BindingId", "UnityEngine.UIElements.Binding");
+        NativeMethodInfoPtr_AddBindingRequest_Internal_Void_BindingId_Binding_0 = IL2CPP.GetIl2CppMethod(klass, false, "AddBindingRequest", "System.Void", "UnityEngine.UIElements.BindingId", "UnityEngine.UIElements.Binding");
+        NativeMethodInfoPtr_IncrementVersion_Internal_Void_VersionChangeType_0 = IL2CPP.GetIl2CppMethod(klass, false, "IncrementVersion", "System.Void", "UnityEngine.UIElements.VersionChangeType");
+    }
 }

@@ -25,6 +25,7 @@ namespace Il2CppInterop.Runtime
             public readonly List<FieldInfo> Fields = new List<FieldInfo>();
             public readonly Dictionary<string, FieldInfo> FieldsByName = new Dictionary<string, FieldInfo>();
             public readonly Dictionary<int, IntPtr> Methods = new Dictionary<int, IntPtr>();
+            public readonly Dictionary<string, IntPtr> MethodsBySignature = new Dictionary<string, IntPtr>();
             public int Start = -1;
             public int End => (Start < 0 ? HeaderSize : Start) + Fields.Count * FieldSlot;
             public string FullName => DeclaringClass != null ? DeclaringClass.FullName + "+" + Name
@@ -209,6 +210,21 @@ namespace Il2CppInterop.Runtime
             {
                 if (!info.Methods.TryGetValue(token, out IntPtr method))
                     info.Methods[token] = method = Alloc(16);
+                return method;
+            }
+        }
+
+        /// <summary>A method handle per (class, name and signature), for wrappers that resolve by name.</summary>
+        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
+        {
+            ClassInfo info = GetClass(clazz);
+            if (info == null)
+                return IntPtr.Zero;
+            string key = (isGeneric ? "<>" : "") + returnTypeName + " " + methodName + "(" + string.Join(",", argTypes) + ")";
+            lock (Sync)
+            {
+                if (!info.MethodsBySignature.TryGetValue(key, out IntPtr method))
+                    info.MethodsBySignature[key] = method = Alloc(16);
                 return method;
             }
         }

@@ -54,3 +54,13 @@ namespace UnityEngine.Experimental.Rendering
 {
     internal static class NamespaceMarker { }
 }
+
+namespace UnityEngine.UIElements.StyleSheets
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace UnityEngine.Scripting.APIUpdating
+{
+    internal static class NamespaceMarker { }
+}

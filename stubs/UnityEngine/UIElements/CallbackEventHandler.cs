@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.UIElements.CallbackEventHandler as Il2CppInterop wraps it: the base of Focusable.
+using System;
+
+namespace UnityEngine.UIElements
+{
+    public abstract class CallbackEventHandler : Il2CppSystem.Object
+    {
+        public CallbackEventHandler(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
