@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UnityEngine.UIElements;
-using UITKInternal.TemplateBridge;
 
 namespace UITKInternal;
 
@@ -36,15 +35,15 @@ public class IVisualTreeBridgeContext : Il2CppInterop.Runtime.InteropTypes.Il2Cp
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public unsafe virtual void AssignStyleSheetFromAssetToElement(UITKInternal.TemplateBridge.TemplateResourceHandleBase templateHandle, Il2CppSystem.Object root, UnityEngine.UIElements.VisualElement target)
+    public unsafe virtual void AssignStyleSheetFromAssetToElement(UITKInternal.TemplateResourceHandleBase templateHandle, Il2CppSystem.Object root, UnityEngine.UIElements.VisualElement target)
     {
         // Throws before marshalling if this wrapper has no native object.
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         var __args = stackalloc void*[3];
-        __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(templateHandle);
-        __args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(root);
-        __args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
+        __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(templateHandle);
+        __args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(root);
+        __args[2] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
         // Virtual dispatch, so the native object's own implementation receives the call.
         IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AssignStyleSheetFromAssetToElement_Public_Abstract_Virtual_New_Void_TemplateResourceHandleBase_Object_VisualElement_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -56,23 +55,23 @@ public class IVisualTreeBridgeContext : Il2CppInterop.Runtime.InteropTypes.Il2Cp
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         var __args = stackalloc void*[2];
-        __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(root);
-        __args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
+        __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(root);
+        __args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
         // Dispatches the call through the native object's own override.
         IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AssignClassListFromAssetToElement_Public_Abstract_Virtual_New_Void_Object_VisualElement_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public unsafe virtual void CloneChildren(UITKInternal.TemplateBridge.TemplateResourceHandleBase visualTreeBridgeContext, ref VisualTreeAssetBridge.CreationContext visualTreeAsset, UnityEngine.UIElements.VisualElement target)
+    public unsafe virtual void CloneChildren(UITKInternal.TemplateResourceHandleBase visualTreeBridgeContext, ref VisualTreeAssetBridge.CreationContext visualTreeAsset, UnityEngine.UIElements.VisualElement target)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         var __args = stackalloc void*[3];
-        __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(visualTreeBridgeContext);
+        __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(visualTreeBridgeContext);
         // Unlike the other arguments, the context goes through the non-null conversion.
-        __args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(visualTreeAsset);
-        __args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
+        __args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(visualTreeAsset);
+        __args[2] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
         // Invokes the concrete native CloneChildren on this object.
         IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CloneChildren_Public_Abstract_Virtual_New_Void_TemplateResourceHandleBase_byref_CreationContext_VisualElement_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         // Any native exception raised while cloning is rethrown here.
@@ -85,8 +84,8 @@ public class IVisualTreeBridgeContext : Il2CppInterop.Runtime.InteropTypes.Il2Cp
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         var __args = stackalloc void*[2];
-        __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(parentSlot);
-        __args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(childVe);
+        __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(parentSlot);
+        __args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(childVe);
         // Dispatches to the native object's own AddChild.
         IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddChild_Public_Abstract_Virtual_New_Void_VisualElement_VisualElement_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

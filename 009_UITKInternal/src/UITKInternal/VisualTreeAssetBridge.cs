@@ -771,7 +771,7 @@ namespace UITKInternal
 
 		public VisualTreeAssetBridge(IntPtr pointer) : base(pointer) {}
 
-		public static unsafe global::UITKInternal.VisualTreeAssetBridge.IVisualTreeBridgeDebug _Dbg_k__BackingField
+		public static unsafe global::UITKInternal.IVisualTreeBridgeDebug _Dbg_k__BackingField
 		{
 			get
 			{
@@ -779,7 +779,7 @@ namespace UITKInternal
 				// Static fields are copied out by value into a local pointer rather than read from
 				// an instance offset.
 				IL2CPP.il2cpp_field_static_get_value(VisualTreeAssetBridge.NativeFieldInfoPtr__Dbg_k__BackingField, (void*)(&ptr));
-				return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UITKInternal.VisualTreeAssetBridge.IVisualTreeBridgeDebug>(ptr);
+				return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UITKInternal.IVisualTreeBridgeDebug>(ptr);
 			}
 			set
 			{
@@ -789,13 +789,13 @@ namespace UITKInternal
 			}
 		}
 
-		public static unsafe global::UITKInternal.VisualTreeAssetBridge.IVisualTreeBridgeContext _MethodContext_k__BackingField
+		public static unsafe global::UITKInternal.IVisualTreeBridgeContext _MethodContext_k__BackingField
 		{
 			get
 			{
 				IntPtr ptr;
 				IL2CPP.il2cpp_field_static_get_value(VisualTreeAssetBridge.NativeFieldInfoPtr__MethodContext_k__BackingField, (void*)(&ptr));
-				return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UITKInternal.VisualTreeAssetBridge.IVisualTreeBridgeContext>(ptr);
+				return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UITKInternal.IVisualTreeBridgeContext>(ptr);
 			}
 			set
 			{

@@ -32,9 +32,9 @@ public abstract class VisualTreeAssetQuery : Il2CppSystem.Object
         // Method handles are found by metadata token, so these tokens must match the loaded native
         // assembly.
         NativeMethodInfoPtr_Q_Public_Static_TResult_VisualTreeAsset_TemplateResourceHandleBase_List_1_SerializedDataOverrideRange_List_1_Int32_0 =
-            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<VisualTreeAssetQuery>.NativeClassPtr, 100665196u);
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<VisualTreeAssetQuery>.NativeClassPtr, 100665196);
         NativeMethodInfoPtr_Q_Private_Static_Boolean_TemplateAsset_VisualTreeAsset_TemplateResourceHandleBase_byref_TResult_List_1_SerializedDataOverrideRange_List_1_Int32_0 =
-            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<VisualTreeAssetQuery>.NativeClassPtr, 100665197u);
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<VisualTreeAssetQuery>.NativeClassPtr, 100665197);
     }
 
     [CachedScanResults(RefRangeStart = 833861, RefRangeEnd = 833863, XrefRangeStart = 833838, XrefRangeEnd = 833861)]
@@ -120,9 +120,9 @@ public abstract class VisualTreeAssetQuery : Il2CppSystem.Object
             NativeFieldInfoPtr_templateSource =
                 IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VisualTreeAssetQuery.__c__DisplayClass1_0<TResult>>.NativeClassPtr, "templateSource");
             NativeMethodInfoPtr__ctor_Public_Void_0 =
-                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<VisualTreeAssetQuery.__c__DisplayClass1_0<TResult>>.NativeClassPtr, 100665198u);
+                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<VisualTreeAssetQuery.__c__DisplayClass1_0<TResult>>.NativeClassPtr, 100665198);
             NativeMethodInfoPtr__Q_b__0_Internal_Void_TemplateResourceHandleBase_VisualTreeAsset_VisualTreeAsset_0 =
-                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<VisualTreeAssetQuery.__c__DisplayClass1_0<TResult>>.NativeClassPtr, 100665199u);
+                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<VisualTreeAssetQuery.__c__DisplayClass1_0<TResult>>.NativeClassPtr, 100665199);
         }
 
         [CachedScanResults(RefRangeStart = 980, RefRangeEnd = 1370, XrefRangeStart = 980, XrefRangeEnd = 1370)]

@@ -21,8 +21,8 @@ public static class VisualTreeAssetUtils
     {
         IntPtr exc = default(IntPtr);
         var __args = stackalloc void*[2];
-        __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
-        __args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
+        __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
+        __args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
         // The static method has no receiver, so the instance argument is zero. The method pointer
         // is read per closed TKey/TValue pair.
         IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CopyFrom_Internal_Static_Void_Dictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0<TKey, TValue>.Pointer, (IntPtr) 0, __args, out exc);
