@@ -59,3 +59,13 @@ namespace Unity.Collections.LowLevel.Unsafe
 {
     internal static class NamespaceMarker { }
 }
+
+namespace UnityEngine.UIElements.StyleSheets
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace UnityEngine.Scripting.APIUpdating
+{
+    internal static class NamespaceMarker { }
+}
