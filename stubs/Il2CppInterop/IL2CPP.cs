@@ -388,6 +388,9 @@ namespace Il2CppInterop.Runtime
 
         public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
         {
+            // A native call that returned nothing gives the default value.
+            if (objectPointer == IntPtr.Zero)
+                return default;
             if (isFieldPointer)
                 objectPointer = typeof(T).IsValueType ? objectPointer : *(IntPtr*)objectPointer;
             if (typeof(T) == typeof(string))

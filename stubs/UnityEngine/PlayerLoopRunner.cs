@@ -159,6 +159,10 @@ namespace UnityEngine
                 case Coroutine inner:
                     c.Waiting = inner;
                     break;
+                case Il2CppSystem.Collections.IEnumerator nested:
+                    // A yielded enumerator runs as a coroutine of its own, and this one waits for it.
+                    c.Waiting = c.Owner.StartCoroutine(nested);
+                    break;
             }
         }
     }
