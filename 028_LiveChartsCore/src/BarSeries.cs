@@ -9,7 +9,7 @@ namespace LiveChartsCore;
 /// Managed view of a native generic bar series. Each instance wraps an existing native object, and
 /// every read or write goes to native memory, so values are never cached on the managed side.
 /// </summary>
-public class BarSeries<TModel, TVisual, TLabel, TDrawingContext> : StrokeAndFillCartesianSeries<TModel, TVisual, TLabel, TDrawingContext>
+public abstract class BarSeries<TModel, TVisual, TLabel, TDrawingContext> : StrokeAndFillCartesianSeries<TModel, TVisual, TLabel, TDrawingContext>
     where TVisual : class, new()
     where TLabel : class, new()
     where TDrawingContext : global::LiveChartsCore.Drawing.DrawingContext

@@ -30,6 +30,11 @@ public abstract class CartesianSeries<TModel, TVisual, TLabel, TDrawingContext> 
     {
     }
 
+    protected CartesianSeries(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Gets the scales at.
     /// </summary>
@@ -74,8 +79,8 @@ public abstract class CartesianSeries<TModel, TVisual, TLabel, TDrawingContext> 
     {
         // IndexOf returns -1 when the axis is not in the chart's collection, and that value is
         // stored as is.
-        _scalesXAt = chart.XAxes.ToList().IndexOf(secondaryAxis);
-        _scalesYAt = chart.YAxes.ToList().IndexOf(primaryAxis);
+        _scalesXAt = chart.XAxes.ToList<ICartesianAxis>().IndexOf(secondaryAxis);
+        _scalesYAt = chart.YAxes.ToList<ICartesianAxis>().IndexOf(primaryAxis);
 
         var secondary = secondaryAxis.DataBounds;
         var fetched = false;
@@ -217,7 +222,7 @@ public abstract class CartesianSeries<TModel, TVisual, TLabel, TDrawingContext> 
     /// Gets the requested geometry size.
     /// </summary>
     /// <returns>The size.</returns>
-    protected virtual double GetRequestedGeometrySize()
+    public virtual double GetRequestedGeometrySize()
     {
         // This is zero by default, so series without geometry get no size padding.
         return 0;
@@ -227,7 +232,7 @@ public abstract class CartesianSeries<TModel, TVisual, TLabel, TDrawingContext> 
     /// Gets the requested secondary offset.
     /// </summary>
     /// <returns></returns>
-    protected virtual double GetRequestedSecondaryOffset()
+    public virtual double GetRequestedSecondaryOffset()
     {
         return 0;
     }
@@ -262,7 +267,7 @@ public abstract class CartesianSeries<TModel, TVisual, TLabel, TDrawingContext> 
             // Every point must belong to the chart being left, because its scalers come from that
             // chart's context. A series shared across charts makes this throw partway through,
             // which leaves everFetched uncleared.
-            if (point.Context.Chart != chart.Core)
+            if (point.Context.Chart.CoreChart != chart.CoreChart)
                 throw new Exception("Unable to find the chart context, there seems to be an issue where to series wan added to more than one chart.");
             SoftDeleteOrDisposePoint(point, point.Context.PrimaryScale, point.Context.SecondaryScale);
         }
@@ -276,7 +281,7 @@ public abstract class CartesianSeries<TModel, TVisual, TLabel, TDrawingContext> 
     /// <param name="point">The point.</param>
     /// <param name="primaryScale">The primary scale.</param>
     /// <param name="secondaryScale">The secondary scale.</param>
-    protected internal abstract void SoftDeleteOrDisposePoint(ChartPoint point, Scaler primaryScale, Scaler secondaryScale);
+    public abstract void SoftDeleteOrDisposePoint(ChartPoint point, Scaler primaryScale, Scaler secondaryScale);
 
     /// <summary>
     /// The scales at.

@@ -399,5 +399,37 @@ namespace LiveChartsCore
 				return *(global::LiveChartsCore.Measure.LegendPosition*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
+
+		public Chart(global::System.IntPtr pointer) : base(pointer)
+		{
+		}
+
+		protected unsafe Chart(global::LiveChartsCore.Motion.MotionCanvas<TDrawingContext> canvas, global::Il2CppSystem.Action<global::LiveChartsCore.Kernel.LiveChartsSettings> defaultPlatformConfig, global::LiveChartsCore.Kernel.Sketches.IChartView view)
+			: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Chart<TDrawingContext>>.NativeClassPtr))
+		{
+			global::System.IntPtr* intPtr = stackalloc global::System.IntPtr[3];
+			intPtr[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(canvas);
+			intPtr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(defaultPlatformConfig);
+			intPtr[2] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(view);
+			global::System.IntPtr exc;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_MotionCanvas_1_TDrawingContext_Action_1_LiveChartsSettings_IChartView_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public virtual unsafe void Measure()
+		{
+			global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr exc;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(obj, NativeMethodInfoPtr_Measure_FamOrAssem_Abstract_Virtual_New_Void_0), obj, null, out exc);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public virtual unsafe void Unload()
+		{
+			global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr exc;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(obj, NativeMethodInfoPtr_Unload_Public_Virtual_New_Void_0), obj, null, out exc);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 }

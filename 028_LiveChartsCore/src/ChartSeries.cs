@@ -192,6 +192,15 @@ public class ChartSeries<TModel, TVisual, TLabel, TDrawingContext> : Series<TMod
     {
     }
 
+    protected unsafe ChartSeries(global::LiveChartsCore.Kernel.SeriesProperties properties)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::LiveChartsCore.ChartSeries<TModel, TVisual, TLabel, TDrawingContext>>.NativeClassPtr))
+    {
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&properties);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SeriesProperties_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     public unsafe global::LiveChartsCore.Drawing.IPaint<TDrawingContext> _dataLabelsPaint
     {
         get

@@ -13,10 +13,14 @@ public abstract class DrawMarginFrame<TDrawingContext> : Kernel.ChartElement<TDr
     {
     }
 
+    protected DrawMarginFrame(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public Drawing.IPaint<TDrawingContext>? Stroke { get => _stroke; set => _stroke = value; }
     public Drawing.IPaint<TDrawingContext>? Fill { get => _fill; set => _fill = value; }
 
-    internal override Drawing.IPaint<TDrawingContext>?[] GetPaintTasks()
+    public override Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Drawing.IPaint<TDrawingContext>> GetPaintTasks()
     {
         // Both slots are always returned, even when null, so callers get a two-element array and
         // must skip null entries; stroke comes before fill.

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using LiveChartsCore.Drawing;
 using LiveChartsCore.Kernel;
 using LiveChartsCore.Kernel.Drawing;
-using LiveChartsCore.Kernel.Extensions;
+using static LiveChartsCore.Kernel.Extensions;
 using LiveChartsCore.Kernel.Sketches;
 using LiveChartsCore.Measure;
 using Il2CppSystem.Collections.Generic;

@@ -48,8 +48,8 @@ public partial class DrawMarginFrame<TSizedGeometry, TDrawingContext> : DrawMarg
         NativeFieldInfoPtr__isInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DrawMarginFrame<TSizedGeometry, TDrawingContext>>.NativeClassPtr, "_isInitialized");
         // Methods are looked up by metadata token, so these numbers must match the native image
         // this wrapper runs against.
-        NativeMethodInfoPtr_Invalidate_Public_Virtual_Void_Chart_1_TDrawingContext_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DrawMarginFrame<TSizedGeometry, TDrawingContext>>.NativeClassPtr, 100663597u);
-        NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DrawMarginFrame<TSizedGeometry, TDrawingContext>>.NativeClassPtr, 100663598u);
+        NativeMethodInfoPtr_Invalidate_Public_Virtual_Void_Chart_1_TDrawingContext_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DrawMarginFrame<TSizedGeometry, TDrawingContext>>.NativeClassPtr, 100663597);
+        NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DrawMarginFrame<TSizedGeometry, TDrawingContext>>.NativeClassPtr, 100663598);
     }
 
     [CallerCount(0)]
@@ -95,7 +95,7 @@ public partial class DrawMarginFrame<TSizedGeometry, TDrawingContext> : DrawMarg
             IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fillSizedGeometry));
             // The value is read from field storage in place; for value-type arguments it is
             // unboxed, not a boxed reference.
-            return IL2CPP.PointerToValueGeneric<TSizedGeometry>(pointer, isFieldPointer: true, valueTypeWboxed: false);
+            return IL2CPP.PointerToValueGeneric<TSizedGeometry>(pointer, isFieldPointer: true, valueTypeWouldBeBoxed: false);
         }
     }
 
@@ -104,7 +104,7 @@ public partial class DrawMarginFrame<TSizedGeometry, TDrawingContext> : DrawMarg
         get
         {
             IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__strokeSizedGeometry));
-            return IL2CPP.PointerToValueGeneric<TSizedGeometry>(pointer, isFieldPointer: true, valueTypeWboxed: false);
+            return IL2CPP.PointerToValueGeneric<TSizedGeometry>(pointer, isFieldPointer: true, valueTypeWouldBeBoxed: false);
         }
     }
 

@@ -1,6 +1,7 @@
 using LiveChartsCore.Drawing;
 using LiveChartsCore.Kernel;
 using LiveChartsCore.Kernel.Sketches;
+using LiveChartsCore.Motion;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -30,7 +31,7 @@ public class PolarChart<TDrawingContext> : Chart<TDrawingContext>
         Action<LiveChartsSettings> defaultPlatformConfig,
         MotionCanvas<TDrawingContext> canvas,
         bool isSolid = false)
-            : base(view, defaultPlatformConfig, canvas, isSolid)
+            : base(canvas, defaultPlatformConfig, (IChartView)view)
     {
         _chartView = view;
     }
@@ -90,13 +91,13 @@ public class PolarChart<TDrawingContext> : Chart<TDrawingContext>
     public float InitialRotation { get; private set; }
 
     /// <inheritdoc cref="IChart{TDrawingContext}.ChartSeries" />
-    public override IEnumerable<IChartSeries<TDrawingContext>> ChartSeries => Series;
+    public new IEnumerable<IPolarSeries<TDrawingContext>> ChartSeries => Series;
 
     /// <inheritdoc cref="IChart{TDrawingContext}.View" />
-    public override IChartView<TDrawingContext> View => _chartView;
+    public override IChartView<TDrawingContext> View => (IChartView<TDrawingContext>)_chartView;
 
     /// <inheritdoc cref="Chart{TDrawingContext}.FindHoveredPointsBy(LvcPoint)" />
-    public override IEnumerable<ChartPoint> FindHoveredPointsBy(LvcPoint pointerPosition)
+    public IEnumerable<ChartPoint> FindHoveredPointsBy(LvcPoint pointerPosition)
     {
         // Only hoverable series are asked for hits, and the points of all of them are merged into
         // one sequence.
@@ -106,14 +107,14 @@ public class PolarChart<TDrawingContext> : Chart<TDrawingContext>
     }
 
     /// <inheritdoc cref="Chart{TDrawingContext}.Measure" />
-    protected internal override void Measure()
+    public override void Measure()
     {
         // View settings are copied once per measure, so the chart keeps the values from the last
         // pass until the next Measure call.
         FitToBounds = _chartView.FitToBounds;
-        TotalAnge = _chartView.TotalAngle;
-        InnerRadius = _chartView.InnerRadius;
-        InitialRotation = _chartView.InitialRotation;
+        TotalAnge = (float)_chartView.TotalAngle;
+        InnerRadius = (float)_chartView.InnerRadius;
+        InitialRotation = (float)_chartView.InitialRotation;
 
         // The axis collections are copied into arrays so this pass and later hover calls work on
         // one fixed set even if the view's collections change.
@@ -140,8 +141,8 @@ public class PolarChart<TDrawingContext> : Chart<TDrawingContext>
 
             // The secondary bounds of a series go to the angle axis and the primary bounds to the
             // radius axis; swapping them would scale each series against the wrong axis.
-            angleAxis.DataBounds.AppendValue(seriesBounds.SecondaryBounds);
-            radiusAxis.DataBounds.AppendValue(seriesBounds.PrimaryBounds);
+            angleAxis.DataBounds.AppendValue(seriesBounds.Bounds.SecondaryBounds);
+            radiusAxis.DataBounds.AppendValue(seriesBounds.Bounds.PrimaryBounds);
         }
     }
 

@@ -19,6 +19,65 @@ public partial class PolarLineSeries<TModel, TVisual, TLabel, TDrawingContext, T
     where TPathGeometry : new()
     where TVisualPoint : BezierVisualPoint<TDrawingContext, TVisual>, new()
 {
+    private static readonly IntPtr NativeFieldInfoPtr__fillPathHelperDictionary,
+        NativeFieldInfoPtr__strokePathHelperDictionary, NativeFieldInfoPtr__lineSmoothness,
+        NativeFieldInfoPtr__geometrySize, NativeFieldInfoPtr__enableNullSplitting, NativeFieldInfoPtr__geometryFill,
+        NativeFieldInfoPtr__geometryStroke, NativeFieldInfoPtr__stroke, NativeFieldInfoPtr__fill,
+        NativeFieldInfoPtr__scalesAngleAt, NativeFieldInfoPtr__scalesRadiusAt, NativeFieldInfoPtr__isClosed,
+        NativeFieldInfoPtr__labelsPosition, NativeFieldInfoPtr_m_FixedOuterRadiusScaleFactor,
+        NativeMethodInfoPtr_get_Stroke_Public_Virtual_Final_New_get_IPaint_1_TDrawingContext_0,
+        NativeMethodInfoPtr_set_Stroke_Public_Virtual_Final_New_set_Void_IPaint_1_TDrawingContext_0,
+        NativeMethodInfoPtr_get_Fill_Public_Virtual_Final_New_get_IPaint_1_TDrawingContext_0,
+        NativeMethodInfoPtr_set_Fill_Public_Virtual_Final_New_set_Void_IPaint_1_TDrawingContext_0,
+        NativeMethodInfoPtr_get_GeometrySize_Public_Virtual_Final_New_get_Double_0,
+        NativeMethodInfoPtr_get_ScalesAngleAt_Public_Virtual_Final_New_get_Int32_0,
+        NativeMethodInfoPtr_get_ScalesRadiusAt_Public_Virtual_Final_New_get_Int32_0,
+        NativeMethodInfoPtr_get_GeometryFill_Public_Virtual_Final_New_get_IPaint_1_TDrawingContext_0,
+        NativeMethodInfoPtr_set_GeometryFill_Public_Virtual_Final_New_set_Void_IPaint_1_TDrawingContext_0,
+        NativeMethodInfoPtr_get_GeometryStroke_Public_Virtual_Final_New_get_IPaint_1_TDrawingContext_0,
+        NativeMethodInfoPtr_set_GeometryStroke_Public_Virtual_Final_New_set_Void_IPaint_1_TDrawingContext_0,
+        NativeMethodInfoPtr_get_IsClosed_Public_Virtual_Final_New_get_Boolean_0,
+        NativeMethodInfoPtr_get_DataLabelsPosition_Public_Virtual_Final_New_get_PolarLabelsPosition_0,
+        NativeMethodInfoPtr_get_FixedOuterRadiusScaleFactor_Public_get_Single_0,
+        NativeMethodInfoPtr_Invalidate_Public_Virtual_Void_Chart_1_TDrawingContext_0,
+        NativeMethodInfoPtr_GetBounds_Public_Virtual_New_SeriesBounds_PolarChart_1_TDrawingContext_IPolarAxis_IPolarAxis_0,
+        NativeMethodInfoPtr_MiniatureEquals_Public_Virtual_Boolean_IChartSeries_1_TDrawingContext_0,
+        NativeMethodInfoPtr_GetSpline_FamOrAssem_IEnumerable_1_BezierData_Il2CppReferenceArray_1_ChartPoint_PolarScaler_StackPosition_1_TDrawingContext_0,
+        NativeMethodInfoPtr_SetDefaultPointTransitions_Protected_Virtual_Void_ChartPoint_0,
+        NativeMethodInfoPtr_SoftDeleteOrDisposePoint_Protected_Virtual_New_Void_ChartPoint_PolarScaler_0,
+        NativeMethodInfoPtr_SoftDeleteOrDispose_Public_Virtual_Void_IChartView_0,
+        NativeMethodInfoPtr_GetPaintTasks_Internal_Virtual_Il2CppReferenceArray_1_IPaint_1_TDrawingContext_0,
+        NativeMethodInfoPtr_SplitEachNull_Private_IEnumerable_1_Il2CppReferenceArray_1_ChartPoint_Il2CppReferenceArray_1_ChartPoint_PolarScaler_0;
+
+    static PolarLineSeries()
+    {
+        Il2CppClassPointerStore<PolarLineSeries<TModel, TVisual, TLabel, TDrawingContext, TPathGeometry, TVisualPoint>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("LiveChartsCore.dll", "LiveChartsCore", "PolarLineSeries`6"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TModel>.NativeClassPtr)),
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TVisual>.NativeClassPtr)),
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TLabel>.NativeClassPtr)),
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TDrawingContext>.NativeClassPtr)),
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TPathGeometry>.NativeClassPtr)),
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TVisualPoint>.NativeClassPtr))
+        })).TypeHandle.value);
+        IntPtr classPtr = Il2CppClassPointerStore<PolarLineSeries<TModel, TVisual, TLabel, TDrawingContext, TPathGeometry, TVisualPoint>>.NativeClassPtr;
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeFieldInfoPtr__fillPathHelperDictionary = IL2CPP.GetIl2CppField(classPtr, "_fillPathHelperDictionary");
+        NativeFieldInfoPtr__strokePathHelperDictionary = IL2CPP.GetIl2CppField(classPtr, "_strokePathHelperDictionary");
+        NativeFieldInfoPtr__lineSmoothness = IL2CPP.GetIl2CppField(classPtr, "_lineSmoothness");
+        NativeFieldInfoPtr__geometrySize = IL2CPP.GetIl2CppField(classPtr, "_geometrySize");
+        NativeFieldInfoPtr__enableNullSplitting = IL2CPP.GetIl2CppField(classPtr, "_enableNullSplitting");
+        NativeFieldInfoPtr__geometryFill = IL2CPP.GetIl2CppField(classPtr, "_geometryFill");
+        NativeFieldInfoPtr__geometryStroke = IL2CPP.GetIl2CppField(classPtr, "_geometryStroke");
+        NativeFieldInfoPtr__stroke = IL2CPP.GetIl2CppField(classPtr, "_stroke");
+        NativeFieldInfoPtr__fill = IL2CPP.GetIl2CppField(classPtr, "_fill");
+        NativeFieldInfoPtr__scalesAngleAt = IL2CPP.GetIl2CppField(classPtr, "_scalesAngleAt");
+        NativeFieldInfoPtr__scalesRadiusAt = IL2CPP.GetIl2CppField(classPtr, "_scalesRadiusAt");
+        NativeFieldInfoPtr__isClosed = IL2CPP.GetIl2CppField(classPtr, "_isClosed");
+        NativeFieldInfoPtr__labelsPosition = IL2CPP.GetIl2CppField(classPtr, "_labelsPosition");
+        NativeFieldInfoPtr_m_FixedOuterRadiusScaleFactor = IL2CPP.GetIl2CppField(classPtr, "m_FixedOuterRadiusScaleFactor");
+    }
+
     public unsafe Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Object, Il2CppSystem.Collections.Generic.List<TPathGeometry>> _fillPathHelperDictionary
     {
         get

@@ -18,10 +18,10 @@ namespace LiveChartsCore;
 /// <typeparam name="TLabel">The type of the label.</typeparam>
 /// <typeparam name="TDrawingContext">The type of the drawing context.</typeparam>
 /// <seealso cref="CartesianSeries{TModel, TVisual, TLabel, TDrawingContext}" />
-public class StrokeAndFillCartesianSeries<TModel, TVisual, TLabel, TDrawingContext>
+public abstract class StrokeAndFillCartesianSeries<TModel, TVisual, TLabel, TDrawingContext>
     : CartesianSeries<TModel, TVisual, TLabel, TDrawingContext>
     where TVisual : class, new()
-    where TLabel : class, IVisualElement<TDrawingContext>, new()
+    where TLabel : class, new()
     where TDrawingContext : DrawingContext
 {
     private IPaint<TDrawingContext> _stroke;
@@ -30,6 +30,9 @@ public class StrokeAndFillCartesianSeries<TModel, TVisual, TLabel, TDrawingConte
     /// <inheritdoc cref="CartesianSeries{TModel, TVisual, TLabel, TDrawingContext}.CartesianSeries(SeriesProperties)"/>
     protected StrokeAndFillCartesianSeries(SeriesProperties properties)
         : base(properties) { }
+
+    protected StrokeAndFillCartesianSeries(IntPtr pointer)
+        : base(pointer) { }
 
     /// <summary>
     /// Gets or sets the stroke.
@@ -59,7 +62,7 @@ public class StrokeAndFillCartesianSeries<TModel, TVisual, TLabel, TDrawingConte
     /// Gets the paint tasks.
     /// </summary>
     /// <returns></returns>
-    protected internal override IPaint<TDrawingContext>[] GetPaintTasks()
+    public override Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<IPaint<TDrawingContext>> GetPaintTasks()
     {
         // Stroke comes first and Fill second; either entry may be null when that paint was never
         // set.
@@ -75,7 +78,7 @@ public class StrokeAndFillCartesianSeries<TModel, TVisual, TLabel, TDrawingConte
         return
             series is not null &&
             base.Equals(series) &&
-            Stroke == ((StrokeAndFillCartesianSeries<TModel, TVisual, TLabel, TDrawingContext>)series)?.Stroke &&
-            Fill == ((StrokeAndFillCartesianSeries<TModel, TVisual, TLabel, TDrawingContext>)series)?.Fill;
+            Stroke == series.Cast<StrokeAndFillCartesianSeries<TModel, TVisual, TLabel, TDrawingContext>>()?.Stroke &&
+            Fill == series.Cast<StrokeAndFillCartesianSeries<TModel, TVisual, TLabel, TDrawingContext>>()?.Fill;
     }
 }

@@ -16,10 +16,10 @@ namespace Il2CppInterop.Common.Attributes
     {
         public long MetadataInitFlagRva;
         public long MetadataInitTokenRva;
-        public int RefRangeEnd;
-        public int RefRangeStart;
-        public int XrefRangeEnd;
-        public int XrefRangeStart;
+        public long RefRangeEnd;
+        public long RefRangeStart;
+        public long XrefRangeEnd;
+        public long XrefRangeStart;
     }
 
     [AttributeUsage(AttributeTargets.All, Inherited = false)]

@@ -15,6 +15,11 @@ public class BezierVisualPoint<TDrawingContext, TVisual> : IVisualChartPoint<TDr
     where TVisual : new()
     where TDrawingContext : DrawingContext
 {
+    public BezierVisualPoint()
+        : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<BezierVisualPoint<TDrawingContext, TVisual>>.NativeClassPtr))
+    {
+    }
+
     /// <summary>
     /// Get-only, so the marker geometry cannot be replaced after construction.
     /// </summary>
@@ -33,5 +38,5 @@ public class BezierVisualPoint<TDrawingContext, TVisual> : IVisualChartPoint<TDr
     /// The cast yields null when TVisual does not implement IGeometry, so callers of MainGeometry
     /// must handle a missing geometry.
     /// </summary>
-    IGeometry<TDrawingContext>? IVisualChartPoint<TDrawingContext>.MainGeometry => Geometry as IGeometry<TDrawingContext>;
+    public override IGeometry<TDrawingContext>? MainGeometry => Geometry as IGeometry<TDrawingContext>;
 }

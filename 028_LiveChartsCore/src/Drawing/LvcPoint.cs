@@ -31,6 +31,10 @@ public struct LvcPoint
     [FieldOffset(4)]
     public float _Y_k__BackingField;
 
+    public float X => _X_k__BackingField;
+
+    public float Y => _Y_k__BackingField;
+
     static LvcPoint()
     {
         Il2CppClassPointerStore<LvcPoint>.NativeClassPtr = IL2CPP.GetIl2CppClass("LiveChartsCore.dll", "LiveChartsCore.Drawing", "LvcPoint");

@@ -41,6 +41,10 @@ namespace LiveChartsCore.Drawing
 		[FieldOffset(4)]
 		public float _Height_k__BackingField;
 
+		public float Width => _Width_k__BackingField;
+
+		public float Height => _Height_k__BackingField;
+
 		/// <summary>
 		/// Runs once on first use; the class pointer has to be stored before any field or method
 		/// lookup below can use it.

@@ -283,6 +283,13 @@ public class ChartPoint : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
+        set
+        {
+            nint* ptr = stackalloc nint[1];
+            *ptr = (nint)(&value);
+            IL2CPP.il2cpp_runtime_invoke(ChartPoint.NativeMethodInfoPtr_set_SecondaryValue_Public_set_Void_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
     }
 
     public unsafe double TertiaryValue

@@ -17,7 +17,7 @@ namespace LiveChartsCore.Kernel
     /// code or reads native memory, so the object must stay alive and valid natively for as long as
     /// the wrapper is used.
     /// </summary>
-    public class ChartPointContext : Il2CppSystem.Object
+    public partial class ChartPointContext : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr__Chart_k__BackingField;
         private static readonly IntPtr NativeFieldInfoPtr__Series_k__BackingField;
@@ -83,7 +83,7 @@ namespace LiveChartsCore.Kernel
         /// </summary>
         [CallerCount(5)]
         [CachedScanResults(RefRangeStart = 573619, RefRangeEnd = 573624, XrefRangeStart = 573619, XrefRangeEnd = 573624, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe ChartPointContext(global::LiveChartsCore.Kernel.Sketches.IChartView chart, global::LiveChartsCore.ISeries series, global::LiveChartsCore.IChartEntity entity) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChartPointContext>.NativeClassPtr)) {
+        public unsafe ChartPointContext(global::LiveChartsCore.Kernel.Sketches.IChartView chart, global::LiveChartsCore.ISeries series, global::LiveChartsCore.Kernel.IChartEntity entity) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChartPointContext>.NativeClassPtr)) {
             var il2cppException = IntPtr.Zero;
             // One pointer slot per argument, in the native parameter order: chart, series, entity.
             // Null arguments pass as zero pointers; whether the native constructor accepts them is
@@ -159,7 +159,7 @@ namespace LiveChartsCore.Kernel
         /// Read-only from this wrapper; it has no setter, so it changes only through the backing
         /// field.
         /// </summary>
-        public unsafe global::LiveChartsCore.IChartEntity Entity {
+        public unsafe global::LiveChartsCore.Kernel.IChartEntity Entity {
             [CallerCount(83)]
             [CachedScanResults(RefRangeStart = 127, RefRangeEnd = 210, XrefRangeStart = 127, XrefRangeEnd = 210, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get {
@@ -167,11 +167,11 @@ namespace LiveChartsCore.Kernel
                 var il2cppException = IntPtr.Zero;
                 var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Entity_Public_get_IChartEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-                global::LiveChartsCore.IChartEntity result;
+                global::LiveChartsCore.Kernel.IChartEntity result;
                 if (num == IntPtr.Zero) {
                     result = null;
                 } else {
-                    result = Il2CppObjectPool.Get<global::LiveChartsCore.IChartEntity>(num);
+                    result = Il2CppObjectPool.Get<global::LiveChartsCore.Kernel.IChartEntity>(num);
                 }
                 return result;
             }
@@ -375,19 +375,19 @@ namespace LiveChartsCore.Kernel
         /// Direct field access; the only way to change the entity from managed code after
         /// construction.
         /// </summary>
-        public unsafe global::LiveChartsCore.IChartEntity _Entity_k__BackingField
+        public unsafe global::LiveChartsCore.Kernel.IChartEntity _Entity_k__BackingField
         {
             get
             {
                 var num = *(IntPtr*)((ulong)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Entity_k__BackingField));
-                global::LiveChartsCore.IChartEntity result;
+                global::LiveChartsCore.Kernel.IChartEntity result;
                 if (num == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<global::LiveChartsCore.IChartEntity>(num);
+                    result = Il2CppObjectPool.Get<global::LiveChartsCore.Kernel.IChartEntity>(num);
                 }
                 return result;
             }

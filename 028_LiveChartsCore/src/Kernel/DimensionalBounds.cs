@@ -13,7 +13,7 @@ namespace LiveChartsCore.Kernel
 	/// writes the native instance through the runtime, so the managed side keeps only the object
 	/// pointer.
 	/// </summary>
-	public class DimensionalBounds : Il2CppSystem.Object
+	public partial class DimensionalBounds : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Field handles for the auto-property backing fields. They are resolved once in the static

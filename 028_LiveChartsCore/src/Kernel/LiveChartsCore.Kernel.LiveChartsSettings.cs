@@ -11,7 +11,7 @@ namespace LiveChartsCore.Kernel;
 /// <summary>
 /// The live charts settings class.
 /// </summary>
-public class LiveChartsSettings
+public class LiveChartsSettings : Il2CppSystem.Object
 {
     private object? _currentProvider;
     private readonly Dictionary<Type, object> _mappers = new();

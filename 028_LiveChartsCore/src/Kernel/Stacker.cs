@@ -17,7 +17,7 @@ namespace LiveChartsCore.Kernel;
 /// Wraps a native object; the instance holds only a pointer, and all state lives on the native
 /// side.
 /// </summary>
-public class Stacker<TDrawingContext> : Il2CppSystem.Object where TDrawingContext : LiveChartsCore.Drawing.DrawingContext
+public partial class Stacker<TDrawingContext> : Il2CppSystem.Object where TDrawingContext : LiveChartsCore.Drawing.DrawingContext
 {
     /// <summary>
     /// Used to wrap an existing native object without running its constructor.

@@ -5,12 +5,15 @@ namespace LiveChartsCore.Measure;
 /// <summary>
 /// Bounds class.
 /// </summary>
-public class Bounds
+public class Bounds : Il2CppSystem.Object
 {
     /// <summary>
     /// Initializes a new instance of the <see cref="Bounds"/> class.
     /// </summary>
     public Bounds()
+    { }
+
+    public Bounds(System.IntPtr pointer) : base(pointer)
     { }
 
     /// <summary>

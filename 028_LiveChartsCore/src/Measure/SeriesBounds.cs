@@ -15,7 +15,7 @@ namespace LiveChartsCore.Measure;
 /// Managed proxy over a native SeriesBounds, which pairs a DimensionalBounds with an _isPrevious
 /// flag.
 /// </summary>
-public class SeriesBounds : Il2CppSystem.Object
+public partial class SeriesBounds : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr__isPrevious;
 

@@ -101,7 +101,7 @@ namespace LiveChartsCore.Drawing.Segments
 
         [CallerCount(2)]
         [CachedScanResults(RefRangeStart = 811383, RefRangeEnd = 811385, XrefRangeStart = 811346, XrefRangeEnd = 811383, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public StepLineSegment() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StepLineSegment>.NativeClassPtr))
+        public unsafe StepLineSegment() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StepLineSegment>.NativeClassPtr))
         {
             nint num;
             IL2CPP.il2cpp_runtime_invoke(StepLineSegment.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);

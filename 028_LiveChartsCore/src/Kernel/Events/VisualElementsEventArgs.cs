@@ -7,7 +7,7 @@ namespace LiveChartsCore.Kernel.Events
     /// <summary>
     /// Defines the visual element event arguments.
     /// </summary>
-    public class VisualElementsEventArgs<TDrawingContext>
+    public class VisualElementsEventArgs<TDrawingContext> : Il2CppSystem.Object
         where TDrawingContext : DrawingContext
     {
         /// <summary>

@@ -7,7 +7,7 @@ using LiveChartsCore.Drawing;
 
 namespace LiveChartsCore.Kernel.Sketches
 {
-    public class ICartesianAxis<TDrawingContext> : Il2CppObjectBase where TDrawingContext : DrawingContext
+    public class ICartesianAxis<TDrawingContext> : ICartesianAxis where TDrawingContext : DrawingContext
     {
         private static readonly nint NativeMethodInfoPtr_get_CrosshairPaint_Public_Abstract_Virtual_New_get_IPaint_1_TDrawingContext_0;
         private static readonly nint NativeMethodInfoPtr_InvalidateCrosshair_Public_Abstract_Virtual_New_Void_Chart_1_TDrawingContext_LvcPoint_0;

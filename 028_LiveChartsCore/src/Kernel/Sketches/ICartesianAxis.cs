@@ -6,7 +6,7 @@ using LiveChartsCore.Measure;
 
 namespace LiveChartsCore.Kernel.Sketches
 {
-    public class ICartesianAxis : Il2CppObjectBase
+    public partial class ICartesianAxis : Il2CppObjectBase
     {
         private static readonly nint NativeMethodInfoPtr_get_Orientation_Public_Abstract_Virtual_New_get_AxisOrientation_0;
         private static readonly nint NativeMethodInfoPtr_set_Padding_Public_Abstract_Virtual_New_set_Void_Padding_0;

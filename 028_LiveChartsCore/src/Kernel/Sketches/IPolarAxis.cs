@@ -6,7 +6,7 @@ using Il2CppInterop.Common.Attributes;
 
 namespace LiveChartsCore.Kernel.Sketches;
 
-public unsafe class IPolarAxis : Il2CppObjectBase
+public unsafe class IPolarAxis : IPlane
 {
 	static IPolarAxis()
 	{

@@ -13,7 +13,7 @@ namespace LiveChartsCore.Kernel.Sketches;
 /// Defines a polar series.
 /// </summary>
 /// <typeparam name="TDrawingContext">The type of the drawing context.</typeparam>
-public class IPolarSeries<TDrawingContext> : Il2CppObjectBase
+public partial class IPolarSeries<TDrawingContext> : ISeries
     where TDrawingContext : DrawingContext
 {
     private static readonly IntPtr ScalesAngleAtGetter;

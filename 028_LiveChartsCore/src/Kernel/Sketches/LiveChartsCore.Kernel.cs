@@ -6,7 +6,7 @@ using LiveChartsCore.Measure;
 
 namespace LiveChartsCore.Kernel.Sketches
 {
-    public abstract class IChart
+    public abstract class IChart : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
         public abstract object Canvas { get; }
         public abstract IChartView View { get; }
@@ -19,11 +19,11 @@ namespace LiveChartsCore.Kernel.Sketches
     /// Legend contract, generic over the drawing context so a legend only draws for charts that
     /// share its context type.
     /// </summary>
-    public abstract class IChartLegend<TDrawingContext> where TDrawingContext : DrawingContext
+    public abstract class IChartLegend<TDrawingContext> : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase where TDrawingContext : DrawingContext
     {
         public abstract void Draw(Chart<TDrawingContext> chart);
     }
-    public abstract class IChartSeries<TDrawingContext> where TDrawingContext : DrawingContext
+    public abstract class IChartSeries<TDrawingContext> : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase where TDrawingContext : DrawingContext
     {
         /// <summary>
         /// Write-only: implementers accept the paint but expose no getter.
@@ -35,7 +35,7 @@ namespace LiveChartsCore.Kernel.Sketches
         /// </summary>
         public abstract bool MiniatureEquals(IChartSeries<TDrawingContext> instance);
     }
-    public abstract class IChartTooltip<TDrawingContext> where TDrawingContext : DrawingContext
+    public abstract class IChartTooltip<TDrawingContext> : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase where TDrawingContext : DrawingContext
     {
         public abstract void Show(IEnumerable<ChartPoint> foundPoints, Chart<TDrawingContext> chart);
         public abstract void Hide();

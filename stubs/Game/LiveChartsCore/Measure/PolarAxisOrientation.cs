@@ -1,0 +1,6 @@
+// Stand-in for LiveChartsCore's PolarAxisOrientation enum (native values are read into it); the part names none of its members.
+namespace LiveChartsCore.Measure;
+
+public enum PolarAxisOrientation
+{
+}
