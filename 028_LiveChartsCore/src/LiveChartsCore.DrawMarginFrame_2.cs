@@ -95,7 +95,7 @@ public partial class DrawMarginFrame<TSizedGeometry, TDrawingContext> : DrawMarg
             IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fillSizedGeometry));
             // The value is read from field storage in place; for value-type arguments it is
             // unboxed, not a boxed reference.
-            return IL2CPP.PointerToValueGeneric<TSizedGeometry>(pointer, isFieldPointer: true, valueTypeWboxed: false);
+            return IL2CPP.PointerToValueGeneric<TSizedGeometry>(pointer, isFieldPointer: true, valueTypeWouldBeBoxed: false);
         }
     }
 
@@ -104,7 +104,7 @@ public partial class DrawMarginFrame<TSizedGeometry, TDrawingContext> : DrawMarg
         get
         {
             IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__strokeSizedGeometry));
-            return IL2CPP.PointerToValueGeneric<TSizedGeometry>(pointer, isFieldPointer: true, valueTypeWboxed: false);
+            return IL2CPP.PointerToValueGeneric<TSizedGeometry>(pointer, isFieldPointer: true, valueTypeWouldBeBoxed: false);
         }
     }
 

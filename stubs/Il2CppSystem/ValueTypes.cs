@@ -1,5 +1,5 @@
-// Stand-ins for the game's corlib value types that Il2CppInterop wraps as classes: Nullable<T>,
-// ValueTuple<...> and TimeSpan, each a boxed native value.
+// Stand-ins for the game's corlib value types: Nullable<T> and ValueTuple<...>, which Il2CppInterop
+// wraps as classes over a boxed native value, and the blittable TimeSpan.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -93,19 +93,11 @@ namespace Il2CppSystem
         }
     }
 
-    public sealed class TimeSpan : ValueType
+    /// <summary>A blittable struct, which the wrappers copy out of its box.</summary>
+    public struct TimeSpan
     {
-        private static readonly IntPtr NativeFieldInfoPtr__ticks;
+        private long _ticks;
 
-        static TimeSpan()
-        {
-            NativeFieldInfoPtr__ticks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeSpan>.NativeClassPtr, "_ticks");
-        }
-
-        public TimeSpan(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public unsafe long Ticks => *(long*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ticks));
+        public long Ticks => _ticks;
     }
 }
