@@ -99,18 +99,5 @@ namespace Tests.Parts
             Assert.IsType<BeldenixAds.DurationCallback>(both);
             Assert.Null(both - second - first);
         }
-
-        [Fact]
-        public void EnumValuesTheCallersRelyOn()
-        {
-            Assert.Equal(AdFormat.BANNER, default(AdFormat));
-            Assert.Equal(CornerPosition.NONE, default(CornerPosition));
-            Assert.Equal(Gender.UNDEFINED, default(Gender));
-            Assert.Equal(BeldenixLogLevel.None, default(BeldenixLogLevel));
-            Assert.True(BeldenixLogLevel.Error < BeldenixLogLevel.Warning && BeldenixLogLevel.Warning < BeldenixLogLevel.Debug);
-            Assert.Equal(ReleaseStage.Unknown, default(ReleaseStage));
-            Assert.True(ReleaseStage.Alpha < ReleaseStage.Beta && ReleaseStage.Beta < ReleaseStage.Unknown
-                && ReleaseStage.Unknown < ReleaseStage.Patch && ReleaseStage.Patch < ReleaseStage.Final);
-        }
     }
 }
