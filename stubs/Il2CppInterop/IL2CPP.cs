@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Text;
 using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppInterop.Runtime
@@ -46,17 +45,11 @@ namespace Il2CppInterop.Runtime
         private static readonly Dictionary<IntPtr, ClassInfo> Classes = new Dictionary<IntPtr, ClassInfo>();
         private static readonly Dictionary<IntPtr, ClassInfo> ClassesByType = new Dictionary<IntPtr, ClassInfo>();
         private static readonly Dictionary<IntPtr, FieldInfo> Fields = new Dictionary<IntPtr, FieldInfo>();
-        private static readonly Dictionary<IntPtr, (ClassInfo Class, int Size)> Objects = new Dictionary<IntPtr, (ClassInfo, int)>();
+        private static readonly HashSet<IntPtr> Objects = new HashSet<IntPtr>();
         private static readonly IntPtr ZeroBlock = Alloc(4096);
-        private static bool gcDisabled;
-
-        /// <summary>True while il2cpp_gc_disable is in force.</summary>
-        public static bool GcDisabled => gcDisabled;
-
         internal static IntPtr Alloc(int size)
         {
-            IntPtr p = (IntPtr)NativeMemory.AllocZeroed((nuint)Math.Max(size, 8));
-            return p;
+            return (IntPtr)NativeMemory.AllocZeroed((nuint)Math.Max(size, 8));
         }
 
         private static ClassInfo NewClass(string key, string assembly, string ns, string name, ClassInfo declaring)
@@ -272,7 +265,7 @@ namespace Il2CppInterop.Runtime
             IntPtr obj = Alloc(size);
             *(IntPtr*)obj = info.Handle;
             lock (Sync)
-                Objects[obj] = (info, size);
+                Objects.Add(obj);
             return obj;
         }
 
@@ -293,7 +286,7 @@ namespace Il2CppInterop.Runtime
         public static bool IsObject(IntPtr pointer)
         {
             lock (Sync)
-                return Objects.ContainsKey(pointer);
+                return Objects.Contains(pointer);
         }
 
         public static IntPtr il2cpp_object_get_class(IntPtr obj) => obj == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)obj;
@@ -330,9 +323,14 @@ namespace Il2CppInterop.Runtime
             *(IntPtr*)targetAddress = value;
         }
 
-        public static void il2cpp_gc_disable() => gcDisabled = true;
+        /// <summary>The stand-in collects nothing, so pausing the collector changes nothing.</summary>
+        public static void il2cpp_gc_disable()
+        {
+        }
 
-        public static void il2cpp_gc_enable() => gcDisabled = false;
+        public static void il2cpp_gc_enable()
+        {
+        }
 
         public static IntPtr il2cpp_class_get_type(IntPtr klass) => GetClass(klass)?.TypeHandle ?? IntPtr.Zero;
 

@@ -16,12 +16,6 @@ namespace Il2CppInterop.Runtime.Runtime
                 Wrappers.TryAdd(wrapper.Pointer, wrapper);
         }
 
-        internal static void Forget(IntPtr pointer)
-        {
-            lock (Wrappers)
-                Wrappers.Remove(pointer);
-        }
-
         public static T Get<T>(IntPtr ptr) => ptr == IntPtr.Zero ? default : (T)Get(ptr, typeof(T));
 
         /// <summary>The wrapper already made where it is of the type asked, else a new one through (IntPtr).</summary>

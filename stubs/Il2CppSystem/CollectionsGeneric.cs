@@ -45,11 +45,7 @@ namespace Il2CppSystem.Collections.Generic
 
         public void Add(T item) => Store.Add(item);
 
-        public void Insert(int index, T item) => Store.Insert(index, item);
-
         public bool Remove(T item) => Store.Remove(item);
-
-        public void RemoveAt(int index) => Store.RemoveAt(index);
 
         public void Clear() => Store.Clear();
 
@@ -134,8 +130,6 @@ namespace Il2CppSystem.Collections.Generic
         public int Count => Store.Count;
 
         public void Enqueue(T item) => Store.Enqueue(item);
-
-        public T Dequeue() => Store.Dequeue();
     }
 
     public sealed class KeyValuePair<TKey, TValue> : ValueType

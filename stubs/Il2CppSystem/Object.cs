@@ -23,8 +23,6 @@ namespace Il2CppSystem
         {
         }
 
-        public virtual Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(ObjectClass));
-
         /// <summary>The native System.Object.Equals: the same object, as the wrapper's Equals(object) tells.</summary>
         public virtual bool Equals(Object obj) => Equals((object)obj);
 

@@ -48,8 +48,6 @@ namespace Il2CppSystem
 
         private IntPtr Class => IL2CPP.il2cpp_class_from_type(Handle);
 
-        public string Name => IL2CPP.GetClassName(Class) is string full ? full.Substring(full.LastIndexOfAny(new[] { '.', '+' }) + 1) : null;
-
         public string FullName => IL2CPP.GetClassName(Class);
 
         /// <summary>The managed wrapper type the class handle was recorded for, if any.</summary>
@@ -63,14 +61,6 @@ namespace Il2CppSystem
                 names.Add(argument?.FullName ?? "?");
             IntPtr klass = IL2CPP.GetIl2CppNestedType(Class, "[" + string.Join(",", names) + "]");
             return internal_from_handle(IL2CPP.il2cpp_class_get_type(klass));
-        }
-
-        public bool IsAssignableFrom(Type c)
-        {
-            if (c == null)
-                return false;
-            System.Type mine = ManagedType, theirs = c.ManagedType;
-            return c.Pointer == Pointer || mine != null && theirs != null && mine.IsAssignableFrom(theirs);
         }
 
         public override string ToString() => FullName;

@@ -40,8 +40,6 @@ namespace Il2CppSystem
                 HasValue = true;
             }
         }
-
-        public T GetValueOrDefault() => HasValue ? Value : default;
     }
 
     /// <summary>Writes a managed value into a native field: value types by their bytes, objects by pointer.</summary>

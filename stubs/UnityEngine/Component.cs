@@ -28,19 +28,7 @@ namespace UnityEngine
             }
         }
 
-        public string tag
-        {
-            get => gameObject.tag;
-            set => gameObject.tag = value;
-        }
-
-        public bool CompareTag(string tag) => gameObject.CompareTag(tag);
-
         public T GetComponent<T>() where T : Component => gameObject.GetComponent<T>();
-
-        public Component GetComponent(Il2CppSystem.Type type) => gameObject.GetComponent(type);
-
-        public Component GetComponent(Type type) => gameObject.GetComponent(type);
 
         public bool TryGetComponent<T>(out T component) where T : Component => gameObject.TryGetComponent(out component);
 

@@ -25,12 +25,6 @@ namespace UnityEngine
             AddComponentOfType(typeof(Transform));
         }
 
-        public GameObject(string name, params Il2CppSystem.Type[] components) : this(name)
-        {
-            foreach (Il2CppSystem.Type type in components)
-                AddComponent(type);
-        }
-
         public Transform transform => Native.Transform;
 
         public GameObject gameObject => this;
@@ -53,16 +47,6 @@ namespace UnityEngine
             get => Native.Layer;
             set => Native.Layer = value;
         }
-
-        public string tag
-        {
-            get => Native.Tag;
-            set => Native.Tag = value;
-        }
-
-        public bool CompareTag(string tag) => Native.Tag == tag;
-
-        public Scene scene => new Scene(Native.Scene);
 
         /// <summary>Activation sends OnEnable (and Awake the first time) down the hierarchy; deactivation OnDisable.</summary>
         public void SetActive(bool value)
@@ -113,8 +97,6 @@ namespace UnityEngine
         }
 
         public T GetComponent<T>() where T : Component => (T)GetComponent(typeof(T));
-
-        public Component GetComponent(Il2CppSystem.Type type) => type.ManagedType == null ? null : GetComponent(type.ManagedType);
 
         public Component GetComponent(Type type) => Native.Components.FirstOrDefault(c => type.IsInstanceOfType(c) && c.IsAlive);
 
@@ -174,14 +156,6 @@ namespace UnityEngine
             return Find(typeof(GameObject), false).Cast<GameObject>().FirstOrDefault(g => g.name == name);
         }
 
-        public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
-
-        public static GameObject FindGameObjectWithTag(string tag)
-            => Find(typeof(GameObject), false).Cast<GameObject>().FirstOrDefault(g => g.Native.Tag == tag);
-
-        public static Il2CppReferenceArray<GameObject> FindGameObjectsWithTag(string tag)
-            => new Il2CppReferenceArray<GameObject>(Find(typeof(GameObject), false).Cast<GameObject>().Where(g => g.Native.Tag == tag).ToArray());
-
         // ---- lifetime ----
 
         internal override void DestroyNow()
@@ -204,7 +178,6 @@ namespace UnityEngine
             GameObject copy = new GameObject(name);
             copy.Native.ActiveSelf = false;
             copy.Native.Layer = Native.Layer;
-            copy.Native.Tag = Native.Tag;
             if (parent != null)
                 copy.transform.SetParent(parent, false);
             foreach (Component c in Native.Components)

@@ -34,8 +34,6 @@ namespace UnityEngine
             }
         }
 
-        internal bool HasMessage(string message) => MessageOf(GetType(), message) != null;
-
         private static MethodInfo MessageOf(Type type, string message)
         {
             lock (Messages)
@@ -67,8 +65,6 @@ namespace UnityEngine
                 routine.Stopped = true;
         }
 
-        public void StopAllCoroutines() => PlayerLoopRunner.StopAll(this);
-
         // ---- invoke ----
 
         public void Invoke(string methodName, float time) => InvokeRepeating(methodName, time, 0f);
@@ -79,11 +75,6 @@ namespace UnityEngine
         public void CancelInvoke() => PlayerLoopRunner.CancelInvoke(this, null);
 
         public void CancelInvoke(string methodName) => PlayerLoopRunner.CancelInvoke(this, methodName);
-
-        public bool IsInvoking(string methodName) => PlayerLoopRunner.IsInvoking(this, methodName);
-
-        /// <summary>Calls a method of this behaviour by name, as Invoke does when its time comes.</summary>
-        internal void CallByName(string methodName) => Send(methodName);
     }
 
     public class YieldInstruction : Il2CppSystem.Object
@@ -128,16 +119,5 @@ namespace UnityEngine
         }
 
         internal float Seconds;
-    }
-
-    public sealed class WaitForEndOfFrame : YieldInstruction
-    {
-        public WaitForEndOfFrame(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public WaitForEndOfFrame()
-        {
-        }
     }
 }

@@ -24,7 +24,6 @@ namespace UnityEngine
             public readonly List<Component> Components = new List<Component>();
             public bool ActiveSelf = true;
             public int Layer;
-            public string Tag = "Untagged";
             public int Scene;
             // Component
             public GameObject GameObject;
@@ -119,9 +118,7 @@ namespace UnityEngine
             PlayerLoopRunner.QueueDestroy(obj, t);
         }
 
-        public static void DestroyImmediate(Object obj) => DestroyImmediate(obj, false);
-
-        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets)
+        public static void DestroyImmediate(Object obj)
         {
             if (obj != null)
                 obj.DestroyNow();
@@ -155,12 +152,6 @@ namespace UnityEngine
         public static Il2CppArrayBase<T> FindObjectsOfType<T>(bool includeInactive) where T : Object
             => new Il2CppReferenceArray<T>(Find(typeof(T), includeInactive).Cast<T>().ToArray());
 
-        public static Il2CppReferenceArray<Object> FindObjectsOfType(Il2CppSystem.Type type)
-            => FindObjectsOfType(type, false);
-
-        public static Il2CppReferenceArray<Object> FindObjectsOfType(Il2CppSystem.Type type, bool includeInactive)
-            => new Il2CppReferenceArray<Object>(Find(type.ManagedType ?? typeof(Object), includeInactive).ToArray());
-
         /// <summary>Live objects of a type; inactive game objects and their components only where asked.</summary>
         internal static IEnumerable<Object> Find(Type type, bool includeInactive)
         {
@@ -177,16 +168,11 @@ namespace UnityEngine
 
         // ---- instantiation ----
 
-        public static T Instantiate<T>(T original) where T : Object => (T)Clone(original, null, false);
+        public static T Instantiate<T>(T original) where T : Object => (T)Clone(original, null);
 
-        public static T Instantiate<T>(T original, Transform parent) where T : Object => Instantiate(original, parent, false);
+        public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Clone(original, parent);
 
-        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object
-            => (T)Clone(original, parent, worldPositionStays);
-
-        public static Object Instantiate(Object original) => Clone(original, null, false);
-
-        private static Object Clone(Object original, Transform parent, bool worldPositionStays)
+        private static Object Clone(Object original, Transform parent)
         {
             if (original == null)
                 throw new ArgumentException("The Object you want to instantiate is null.");

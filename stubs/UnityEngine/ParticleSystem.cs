@@ -18,10 +18,6 @@ namespace UnityEngine
         // A particle system plays on awake until it is stopped.
         public bool isPlaying => !Native.Stopped && gameObject.activeInHierarchy;
 
-        public bool isEmitting => isPlaying;
-
-        public bool isStopped => !isPlaying;
-
         public void Play() => Play(true);
 
         public void Play(bool withChildren)

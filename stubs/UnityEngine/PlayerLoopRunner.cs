@@ -77,9 +77,6 @@ namespace UnityEngine
         internal static void CancelInvoke(MonoBehaviour target, string method)
             => Invocations.RemoveAll(i => i.Target == (object)target && (method == null || i.Method == method));
 
-        internal static bool IsInvoking(MonoBehaviour target, string method)
-            => Invocations.Any(i => i.Target == (object)target && i.Method == method);
-
         private static void RunInvocations()
         {
             foreach (Invocation inv in Invocations.ToArray())
@@ -95,7 +92,7 @@ namespace UnityEngine
                     inv.Due += inv.Repeat;
                 else
                     Invocations.Remove(inv);
-                inv.Target.CallByName(inv.Method);
+                inv.Target.Send(inv.Method);
             }
         }
 
@@ -106,13 +103,6 @@ namespace UnityEngine
         {
             Coroutines.Add(coroutine);
             Step(coroutine);
-        }
-
-        internal static void StopAll(MonoBehaviour owner)
-        {
-            foreach (Coroutine c in Coroutines)
-                if (c.Owner == (object)owner)
-                    c.Stopped = true;
         }
 
         private static void RunCoroutines()
@@ -171,10 +161,8 @@ namespace UnityEngine
     {
         public static float time { get; private set; }
         public static float deltaTime { get; private set; }
-        public static float unscaledTime => time;
         public static float unscaledDeltaTime => deltaTime;
         public static float realtimeSinceStartup => time;
-        public static float timeSinceLevelLoad => time - SceneManager.LevelLoadTime;
         public static int frameCount { get; private set; }
         public static float timeScale { get; set; } = 1f;
 

@@ -27,23 +27,13 @@ namespace UnityEngine.SceneManagement
 
         public string name => SceneManager.NameOf(m_Handle);
 
-        public string path => name;
-
-        public int buildIndex => SceneManager.BuildIndexOf(m_Handle);
-
         public bool isLoaded => SceneManager.IsLoaded(m_Handle);
 
-        public bool IsValid() => SceneManager.NameOf(m_Handle) != null;
-
-        public int rootCount => Roots().Length;
-
-        public Il2CppReferenceArray<GameObject> GetRootGameObjects() => new Il2CppReferenceArray<GameObject>(Roots());
-
-        private GameObject[] Roots()
+        public Il2CppReferenceArray<GameObject> GetRootGameObjects()
         {
             int h = m_Handle;
-            return Object.Find(typeof(GameObject), true).Cast<GameObject>()
-                .Where(g => g.transform.parent == null && g.Native.Scene == h).ToArray();
+            return new Il2CppReferenceArray<GameObject>(Object.Find(typeof(GameObject), true).Cast<GameObject>()
+                .Where(g => g.transform.parent == null && g.Native.Scene == h).ToArray());
         }
 
         public static bool operator ==(Scene a, Scene b) => a.m_Handle == b.m_Handle;
@@ -60,58 +50,30 @@ namespace UnityEngine.SceneManagement
         private sealed class SceneInfo
         {
             public string Name;
-            public int BuildIndex;
             public bool Loaded;
         }
 
         internal const int DontDestroyOnLoadHandle = -1;
         private static readonly Dictionary<int, SceneInfo> Scenes = new Dictionary<int, SceneInfo>
         {
-            [DontDestroyOnLoadHandle] = new SceneInfo { Name = "DontDestroyOnLoad", BuildIndex = -1, Loaded = true },
-            [1] = new SceneInfo { Name = "Untitled", BuildIndex = 0, Loaded = true }
+            [DontDestroyOnLoadHandle] = new SceneInfo { Name = "DontDestroyOnLoad", Loaded = true },
+            [1] = new SceneInfo { Name = "Untitled", Loaded = true }
         };
         private static readonly List<(int Handle, LoadSceneMode Mode)> PendingLoads = new List<(int, LoadSceneMode)>();
-        private static readonly List<string> BuildScenes = new List<string>();
         private static int activeScene = 1, nextHandle = 2;
 
-        internal static float LevelLoadTime;
-
         public static UnityAction<Scene, LoadSceneMode> sceneLoaded { get; set; }
-
-        public static UnityAction<Scene> sceneUnloaded { get; set; }
-
-        public static UnityAction<Scene, Scene> activeSceneChanged { get; set; }
 
         public static int sceneCount => Scenes.Count(s => s.Key != DontDestroyOnLoadHandle && s.Value.Loaded);
 
         internal static string NameOf(int handle) => Scenes.TryGetValue(handle, out SceneInfo s) ? s.Name : null;
 
-        internal static int BuildIndexOf(int handle) => Scenes.TryGetValue(handle, out SceneInfo s) ? s.BuildIndex : -1;
-
         internal static bool IsLoaded(int handle) => Scenes.TryGetValue(handle, out SceneInfo s) && s.Loaded;
 
         public static Scene GetActiveScene() => new Scene(activeScene);
 
-        public static bool SetActiveScene(Scene scene)
-        {
-            if (!scene.isLoaded || scene.handle == DontDestroyOnLoadHandle)
-                return false;
-            Scene previous = GetActiveScene();
-            activeScene = scene.handle;
-            activeSceneChanged?.Invoke(previous, scene);
-            return true;
-        }
-
         public static Scene GetSceneAt(int index)
             => new Scene(Scenes.Where(s => s.Key != DontDestroyOnLoadHandle && s.Value.Loaded).Select(s => s.Key).ElementAt(index));
-
-        public static Scene GetSceneByName(string name)
-            => new Scene(Scenes.FirstOrDefault(s => s.Value.Loaded && s.Value.Name == name && s.Key != DontDestroyOnLoadHandle).Key);
-
-        public static void LoadScene(int sceneBuildIndex) => LoadScene(sceneBuildIndex, LoadSceneMode.Single);
-
-        public static void LoadScene(int sceneBuildIndex, LoadSceneMode mode)
-            => LoadScene(sceneBuildIndex < BuildScenes.Count ? BuildScenes[sceneBuildIndex] : "Scene" + sceneBuildIndex, mode);
 
         public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
 
@@ -127,17 +89,10 @@ namespace UnityEngine.SceneManagement
                     Unload(handle);
                 PlayerLoopRunner.FlushDestroys(true);
             }
-            if (!BuildScenes.Contains(sceneName))
-                BuildScenes.Add(sceneName);
             int newHandle = nextHandle++;
-            Scenes[newHandle] = new SceneInfo { Name = sceneName, BuildIndex = BuildScenes.IndexOf(sceneName), Loaded = true };
+            Scenes[newHandle] = new SceneInfo { Name = sceneName, Loaded = true };
             if (mode == LoadSceneMode.Single)
-            {
-                Scene previous = GetActiveScene();
                 activeScene = newHandle;
-                LevelLoadTime = Time.time;
-                activeSceneChanged?.Invoke(previous, new Scene(newHandle));
-            }
             PendingLoads.Add((newHandle, mode));
         }
 
@@ -146,7 +101,6 @@ namespace UnityEngine.SceneManagement
             foreach (GameObject root in new Scene(handle).GetRootGameObjects())
                 root.DestroyNow();
             Scenes[handle].Loaded = false;
-            sceneUnloaded?.Invoke(new Scene(handle));
         }
 
         internal static void FirePendingLoads()

@@ -61,16 +61,6 @@ namespace UnityEngine
 
         public Transform GetChild(int index) => Native.Children[index];
 
-        public int GetSiblingIndex() => parent == null ? 0 : parent.Native.Children.IndexOf(this);
-
-        public bool IsChildOf(Transform p)
-        {
-            for (Transform t = this; t != null; t = t.parent)
-                if (t == p)
-                    return true;
-            return false;
-        }
-
         /// <summary>A child by name, or by path ("A/B"), inactive ones included.</summary>
         public Transform Find(string n)
         {
@@ -90,8 +80,6 @@ namespace UnityEngine
             }
             return current;
         }
-
-        public Transform FindChild(string n) => Find(n);
 
         public IEnumerator GetEnumerator() => new List<Transform>(Native.Children).GetEnumerator();
     }
