@@ -20,9 +20,7 @@ using SI.MatchTypes;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using Enum = Il2CppSystem.Enum;
-using Exception = Il2CppSystem.Exception;
 using IntPtr = System.IntPtr;
-using Object = Il2CppSystem.Object;
 using String = Il2CppSystem.String;
 
 namespace FM.Match;

@@ -7,8 +7,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
-using _MatchClientStatus_Mirror = BRARARIO.Match.MatchClientStatus;
-using _MatchPeriod_Mirror = BRARARIO.Match.MatchPeriod;
+using _MatchClientStatus_Mirror = SI.Match.MatchClientStatus;
+using _MatchPeriod_Mirror = SI.Match.MatchPeriod;
 
 namespace FM.Match
 {

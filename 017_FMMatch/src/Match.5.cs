@@ -31,7 +31,6 @@ using BRARARIO.MatchTypes;
 using BRARARIO.Util;
 using JallaFen.Skinning;
 using Math = System.Math;
-using Object = Il2CppSystem.Object;
 using String = System.String;
 
 namespace FM.Match;
@@ -142,7 +141,7 @@ public sealed partial class Match : MonoBehaviour
     /// Original name: FM.Match.Match+&lt;&gt;c__DisplayClass114_0
     /// </remarks>
     [ObfuscatedName("FM.Match.Match+<>c__DisplayClass114_0")]
-    public sealed partial class __c__DisplayClass114_0 : Object
+    public sealed partial class __c__DisplayClass114_0 : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_newLatestTimeSlice;
 

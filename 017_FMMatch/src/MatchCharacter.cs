@@ -94,7 +94,7 @@ public class MatchCharacter : MonoBehaviour
     /// <summary>
     /// Returns null when the native getter returns no object.
     /// </summary>
-    public virtual unsafe BRARARIO.Anim.Character AnimCharacter
+    public virtual unsafe SI.Anim.Character AnimCharacter
     {
         [CallerCount(0)]
         get
@@ -107,14 +107,14 @@ public class MatchCharacter : MonoBehaviour
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AnimCharacter_Public_Abstract_Virtual_New_get_Character_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var intPtr2 = intPtr;
-            BRARARIO.Anim.Character result;
+            SI.Anim.Character result;
             if (intPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<BRARARIO.Anim.Character>(intPtr2);
+                result = Il2CppObjectPool.Get<SI.Anim.Character>(intPtr2);
             }
             return result;
         }

@@ -8,7 +8,6 @@ using FM.Graphics.CharacterBuilder;
 using SI.Match;
 using BRARARIO.Core;
 using UnityEngine;
-using Object = UnityEngine.Object;
 
 namespace FM.Match
 {

@@ -100,11 +100,11 @@ namespace FM.Match
 		/// imported, so handlers must be IL2CPP delegates rather than managed System.Action values.
 		/// Each Key holds one callback.
 		/// </summary>
-		public Dictionary<Key, Action<int, bool>> m_onChannelEnabledChangedCallbacks
+		public Dictionary<Key, Il2CppSystem.Action<int, bool>> m_onChannelEnabledChangedCallbacks
 		{
 			get; set;
 		}
-		public Action<bool> m_onMasterEnabledChangedCallback
+		public Il2CppSystem.Action<bool> m_onMasterEnabledChangedCallback
 		{
 			get; set;
 		}

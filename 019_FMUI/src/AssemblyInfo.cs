@@ -1,6 +1,4 @@
 global using System;
-global using System.Collections;
-global using System.Collections.Generic;
 global using System.Linq;
 global using System.Reflection;
 global using System.Text;
@@ -27,7 +25,6 @@ global using UnityEngine.SceneManagement;
 global using UnityEngine.Serialization;
 global using UnityEngine.UIElements;
 global using UnityEngine.Windows;
-global using System.Collections.Concurrent;
 global using System.IO;
 global using System.Text.RegularExpressions;
 global using SI.Services;

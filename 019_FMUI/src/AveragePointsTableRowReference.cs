@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable.Reference.Core;
 using System;
-using Object = Il2CppSystem.Object;
 
 namespace FM.UI;
 
@@ -12,7 +11,7 @@ namespace FM.UI;
 /// object, and this wrapper only forwards calls to it.
 /// </summary>
 [Serializable]
-public class AveragePointsTableRowReference : Object
+public class AveragePointsTableRowReference : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0;
     private static readonly IntPtr NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0;

@@ -1,7 +1,7 @@
 namespace FM.UI;
 
 [System.Serializable]
-public class ContractReference : BRARARIO.Interop.InteropReference
+public class ContractReference : SI.Interop.InteropReference
 {
     /// <summary>
     /// Method info pointers, set only in the static constructor and read-only afterwards.

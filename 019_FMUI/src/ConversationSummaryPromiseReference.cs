@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable.Reference.Core;
-using Object = Il2CppSystem.Object;
 
 namespace FM.UI;
 
@@ -17,7 +16,7 @@ namespace FM.UI;
 /// native side.
 /// </summary>
 [Serializable]
-public class ConversationSummaryPromiseReference : Object
+public class ConversationSummaryPromiseReference : Il2CppSystem.Object
 {
     /// <summary>
     /// The static constructor fills these handles once, and they stay fixed afterwards. Each one

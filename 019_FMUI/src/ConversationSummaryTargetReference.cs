@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable.Reference.Core;
-using Object = Il2CppSystem.Object;
 
 namespace FM.UI;
 
@@ -16,7 +15,7 @@ namespace FM.UI;
 /// native method resolved in the static constructor, so the native side decides the results.
 /// </summary>
 [Serializable]
-public class ConversationSummaryTargetReference : Object
+public class ConversationSummaryTargetReference : Il2CppSystem.Object
 {
     /// <summary>
     /// The static constructor assigns these handles once. A handle paired with the wrong native

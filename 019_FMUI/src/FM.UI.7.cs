@@ -17,9 +17,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Array = Il2CppSystem.Array;
 using IntPtr = System.IntPtr;
-using Object = Il2CppSystem.Object;
 using String = Il2CppSystem.String;
-using Type = Il2CppSystem.Type;
 
 namespace FM.UI {
 
@@ -29,7 +27,7 @@ namespace FM.UI {
 	/// Provides a reference through which to access the binding to the players' registration status.
 	/// </summary>
 	[Serializable]
-	public class PlayersChangeRegistrationStatusReference : Object {
+	public class PlayersChangeRegistrationStatusReference : Il2CppSystem.Object {
 #pragma warning disable CS0169
 #pragma warning disable CS0649
 	#region Fields

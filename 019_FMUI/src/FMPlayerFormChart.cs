@@ -8,14 +8,13 @@ using SI.Library.Bindable.Abstractions.Charts;
 using SI.Library.Charts.Abstractions.Geoemtry;
 using UnityEngine.UIElements;
 using Color = UnityEngine.Color;
-using Object = Il2CppSystem.Object;
 
 namespace FM.UI
 {
     [UxmlElement]
     public sealed partial class FMPlayerFormChart : SICartesianChart
     {
-        public sealed class DataPoint : Object
+        public sealed class DataPoint : Il2CppSystem.Object
         {
             public int MatchIndex { get; set; } = default;
 

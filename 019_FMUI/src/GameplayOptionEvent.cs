@@ -44,7 +44,7 @@ namespace FM.UI
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-		public unsafe BRARARIO.Interop.InteropReference Target
+		public unsafe SI.Interop.InteropReference Target
 		{
 			[CallerCount(99)]
 			[CachedScanResults(RefRangeStart = 2170, RefRangeEnd = 2269, XrefRangeStart = 2170, XrefRangeEnd = 2269, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -174,7 +174,7 @@ namespace FM.UI
 		/// Raw access to the native field behind Target. The Data and Arguments backing members
 		/// below follow the same rules.
 		/// </summary>
-		public unsafe BRARARIO.Interop.InteropReference _Target_k__BackingField
+		public unsafe SI.Interop.InteropReference _Target_k__BackingField
 		{
 			get
 			{

@@ -6,7 +6,6 @@ using BRARARIO.Core;
 using BRARARIO.VisualScripting;
 using UnityEngine;
 using UnityEngine.UIElements;
-using Object = UnityEngine.Object;
 
 namespace FM.UI
 {

@@ -14,7 +14,6 @@ using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using UnityEngine;
-using Object = UnityEngine.Object;
 
 namespace FM.UI;
 

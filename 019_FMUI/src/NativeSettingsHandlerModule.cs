@@ -154,29 +154,29 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     /// Value-typed field: read and written in place at its offset, with no null case and no write
     /// barrier.
     /// </summary>
-    public unsafe BRARARIO.Translation.TranslationID m_changingLanguageTitle
+    public unsafe SI.Translation.TranslationID m_changingLanguageTitle
     {
         get
         {
             // Returns a copy of the struct, so changing the returned value does not change the
             // field; assign through the setter instead.
-            return *(BRARARIO.Translation.TranslationID*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_changingLanguageTitle));
+            return *(SI.Translation.TranslationID*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_changingLanguageTitle));
         }
         set
         {
-            *(BRARARIO.Translation.TranslationID*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_changingLanguageTitle)) = value;
+            *(SI.Translation.TranslationID*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_changingLanguageTitle)) = value;
         }
     }
 
-    public unsafe BRARARIO.Translation.TranslationID m_loadingLanguageDataDescription
+    public unsafe SI.Translation.TranslationID m_loadingLanguageDataDescription
     {
         get
         {
-            return *(BRARARIO.Translation.TranslationID*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loadingLanguageDataDescription));
+            return *(SI.Translation.TranslationID*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loadingLanguageDataDescription));
         }
         set
         {
-            *(BRARARIO.Translation.TranslationID*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loadingLanguageDataDescription)) = value;
+            *(SI.Translation.TranslationID*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loadingLanguageDataDescription)) = value;
         }
     }
 

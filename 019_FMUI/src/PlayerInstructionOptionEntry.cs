@@ -118,7 +118,7 @@ public class PlayerInstructionOptionEntry : Il2CppSystem.Object
 	/// <summary>
 	/// The TranslationID struct is copied out of the box, the same as for InstructionID.
 	/// </summary>
-	public unsafe BRARARIO.Translation.TranslationID InstructionTranslation
+	public unsafe SI.Translation.TranslationID InstructionTranslation
 	{
 		[CallerCount(59)]
 		[CachedScanResults(RefRangeStart = 28, RefRangeEnd = 87, XrefRangeStart = 28, XrefRangeEnd = 87, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -128,11 +128,11 @@ public class PlayerInstructionOptionEntry : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstructionTranslation_Public_get_TranslationID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(BRARARIO.Translation.TranslationID*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(SI.Translation.TranslationID*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
-	public unsafe BRARARIO.Translation.TranslationID FullContextName
+	public unsafe SI.Translation.TranslationID FullContextName
 	{
 		[CallerCount(31)]
 		[CachedScanResults(RefRangeStart = 87, RefRangeEnd = 118, XrefRangeStart = 87, XrefRangeEnd = 118, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -142,11 +142,11 @@ public class PlayerInstructionOptionEntry : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FullContextName_Public_get_TranslationID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(BRARARIO.Translation.TranslationID*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(SI.Translation.TranslationID*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
-	public unsafe BRARARIO.Translation.TranslationID InstructionDescriptionTranslation
+	public unsafe SI.Translation.TranslationID InstructionDescriptionTranslation
 	{
 		[CallerCount(9)]
 		[CachedScanResults(RefRangeStart = 118, RefRangeEnd = 127, XrefRangeStart = 118, XrefRangeEnd = 127, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -156,7 +156,7 @@ public class PlayerInstructionOptionEntry : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstructionDescriptionTranslation_Public_get_TranslationID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(BRARARIO.Translation.TranslationID*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(SI.Translation.TranslationID*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -165,7 +165,7 @@ public class PlayerInstructionOptionEntry : Il2CppSystem.Object
 	/// callers must handle a missing list. The object pool may hand back an existing wrapper for
 	/// the same native list.
 	/// </summary>
-	public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.Translation.TranslationID> DescriptionTranslationIDList
+	public unsafe Il2CppSystem.Collections.Generic.List<SI.Translation.TranslationID> DescriptionTranslationIDList
 	{
 		[CallerCount(83)]
 		[CachedScanResults(RefRangeStart = 127, RefRangeEnd = 210, XrefRangeStart = 127, XrefRangeEnd = 210, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -176,11 +176,11 @@ public class PlayerInstructionOptionEntry : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptionTranslationIDList_Public_get_List_1_TranslationID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer maps to null rather than to a wrapper around address zero.
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.Translation.TranslationID>>(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.Translation.TranslationID>>(intPtr) : null;
 		}
 	}
 
-	public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.Translation.TranslationID> InstructionProsTranslations
+	public unsafe Il2CppSystem.Collections.Generic.List<SI.Translation.TranslationID> InstructionProsTranslations
 	{
 		[CallerCount(4)]
 		[CachedScanResults(RefRangeStart = 88328, RefRangeEnd = 88332, XrefRangeStart = 88323, XrefRangeEnd = 88328, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -190,11 +190,11 @@ public class PlayerInstructionOptionEntry : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstructionProsTranslations_Public_get_List_1_TranslationID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.Translation.TranslationID>>(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.Translation.TranslationID>>(intPtr) : null;
 		}
 	}
 
-	public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.Translation.TranslationID> InstructionConsTranslations
+	public unsafe Il2CppSystem.Collections.Generic.List<SI.Translation.TranslationID> InstructionConsTranslations
 	{
 		[CallerCount(4)]
 		[CachedScanResults(RefRangeStart = 88337, RefRangeEnd = 88341, XrefRangeStart = 88332, XrefRangeEnd = 88337, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -204,7 +204,7 @@ public class PlayerInstructionOptionEntry : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstructionConsTranslations_Public_get_List_1_TranslationID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.Translation.TranslationID>>(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.Translation.TranslationID>>(intPtr) : null;
 		}
 	}
 
@@ -458,45 +458,45 @@ public class PlayerInstructionOptionEntry : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe BRARARIO.Translation.TranslationID m_instructionTranslation
+	public unsafe SI.Translation.TranslationID m_instructionTranslation
 	{
 		get
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instructionTranslation);
-			return *(BRARARIO.Translation.TranslationID*)(void*)ptr;
+			return *(SI.Translation.TranslationID*)(void*)ptr;
 		}
 		set
 		{
 			IntPtr destination = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instructionTranslation);
-			*(BRARARIO.Translation.TranslationID*)(void*)destination = value;
+			*(SI.Translation.TranslationID*)(void*)destination = value;
 		}
 	}
 
-	public unsafe BRARARIO.Translation.TranslationID m_fullContextNameTranslationID
+	public unsafe SI.Translation.TranslationID m_fullContextNameTranslationID
 	{
 		get
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fullContextNameTranslationID);
-			return *(BRARARIO.Translation.TranslationID*)(void*)ptr;
+			return *(SI.Translation.TranslationID*)(void*)ptr;
 		}
 		set
 		{
 			IntPtr destination = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fullContextNameTranslationID);
-			*(BRARARIO.Translation.TranslationID*)(void*)destination = value;
+			*(SI.Translation.TranslationID*)(void*)destination = value;
 		}
 	}
 
-	public unsafe BRARARIO.Translation.TranslationID m_instructionDescriptionTranslation
+	public unsafe SI.Translation.TranslationID m_instructionDescriptionTranslation
 	{
 		get
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instructionDescriptionTranslation);
-			return *(BRARARIO.Translation.TranslationID*)(void*)ptr;
+			return *(SI.Translation.TranslationID*)(void*)ptr;
 		}
 		set
 		{
 			IntPtr destination = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instructionDescriptionTranslation);
-			*(BRARARIO.Translation.TranslationID*)(void*)destination = value;
+			*(SI.Translation.TranslationID*)(void*)destination = value;
 		}
 	}
 
@@ -504,13 +504,13 @@ public class PlayerInstructionOptionEntry : Il2CppSystem.Object
 	/// Reading wraps the list stored in the field, or returns null when the field is empty. The
 	/// setter stores the wrapper's native pointer, so a null value clears the field.
 	/// </summary>
-	public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.Translation.TranslationID> m_optionDescriptionTranslationIDList
+	public unsafe Il2CppSystem.Collections.Generic.List<SI.Translation.TranslationID> m_optionDescriptionTranslationIDList
 	{
 		get
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_optionDescriptionTranslationIDList);
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.Translation.TranslationID>>(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.Translation.TranslationID>>(intPtr) : null;
 		}
 		set
 		{
@@ -522,13 +522,13 @@ public class PlayerInstructionOptionEntry : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.Translation.TranslationID> m_instructionProsTranslations
+	public unsafe Il2CppSystem.Collections.Generic.List<SI.Translation.TranslationID> m_instructionProsTranslations
 	{
 		get
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instructionProsTranslations);
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.Translation.TranslationID>>(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.Translation.TranslationID>>(intPtr) : null;
 		}
 		set
 		{
@@ -537,13 +537,13 @@ public class PlayerInstructionOptionEntry : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.Translation.TranslationID> m_instructionConsTranslations
+	public unsafe Il2CppSystem.Collections.Generic.List<SI.Translation.TranslationID> m_instructionConsTranslations
 	{
 		get
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instructionConsTranslations);
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.Translation.TranslationID>>(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.Translation.TranslationID>>(intPtr) : null;
 		}
 		set
 		{

@@ -73,7 +73,7 @@ namespace FM.UI {
 
         [CallerCount(123)]
         [CachedScanResults(RefRangeStart = 91898, RefRangeEnd = 92021, XrefRangeStart = 91898, XrefRangeEnd = 92021, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe PlayerReportReference(Il2CppSystem.Collections.Generic.List<BRARARIO.Interop.InteropReference.Pair> ids) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerReportReference>.NativeClassPtr)) {
+        public unsafe PlayerReportReference(Il2CppSystem.Collections.Generic.List<SI.Interop.InteropReference.Pair> ids) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerReportReference>.NativeClassPtr)) {
             (global::System.IntPtr returnValue, global::System.IntPtr exception) __result = default;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             // Unlike "this", ids goes through the conversion without the not-null check, so a null

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using BRARARIO.Bindable.Reference.Core;
-using Object = Il2CppSystem.Object;
 
 namespace FM.UI
 {
@@ -13,7 +12,7 @@ namespace FM.UI
 	/// native method of the same name through the IL2CPP runtime.
 	/// </summary>
 	[Serializable]
-	public class PolygonSegmentReference : Object
+	public class PolygonSegmentReference : Il2CppSystem.Object
 	{
 		public static unsafe ReferenceID Identifier
 		{

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using BRARARIO.Bindable.Reference.Core;
-using Object = Il2CppSystem.Object;
 
 namespace FM.UI
 {
@@ -13,7 +12,7 @@ namespace FM.UI
 	/// the native methods of the same names, and native exceptions surface as managed ones.
 	/// </summary>
 	[Serializable]
-	public class PositionalAbilitiesInfoReference : Object
+	public class PositionalAbilitiesInfoReference : Il2CppSystem.Object
 	{
 		public static unsafe ReferenceID Identifier
 		{

@@ -10,7 +10,7 @@ namespace FM.UI
     /// the static constructor, so behaviour lives on the native side.
     /// </summary>
     [Serializable]
-    public class PreviousStageTeamLinkReference : BRARARIO.Interop.InteropReference
+    public class PreviousStageTeamLinkReference : SI.Interop.InteropReference
     {
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         
@@ -86,7 +86,7 @@ namespace FM.UI
 
         [CallerCount(123)]
         [CachedScanResults(RefRangeStart = 91898, RefRangeEnd = 92021, XrefRangeStart = 91898, XrefRangeEnd = 92021, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe PreviousStageTeamLinkReference(Il2CppSystem.Collections.Generic.List<BRARARIO.Interop.InteropReference.Pair> ids) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FM.UI.PreviousStageTeamLinkReference>.NativeClassPtr))
+        public unsafe PreviousStageTeamLinkReference(Il2CppSystem.Collections.Generic.List<SI.Interop.InteropReference.Pair> ids) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FM.UI.PreviousStageTeamLinkReference>.NativeClassPtr))
         {
             IntPtr ex;
             // One slot per native argument. The stack memory only has to live until the invoke

@@ -12,7 +12,7 @@ namespace FM.UI
 	/// native method whose handle the static constructor resolves.
 	/// </summary>
 	[Serializable]
-	public class RuleGroupReference : BRARARIO.Interop.InteropReference
+	public class RuleGroupReference : SI.Interop.InteropReference
 	{
 		/// <summary>
 		/// Method handles are resolved once per process in the static constructor and then reused

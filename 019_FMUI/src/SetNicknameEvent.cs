@@ -9,7 +9,7 @@ namespace FM.UI
     /// </summary>
     public unsafe sealed class SetNicknameEvent : global::BRARARIO.Core.EventBase<global::FM.UI.SetNicknameEvent>
     {
-        public global::BRARARIO.Interop.InteropReference Target
+        public global::SI.Interop.InteropReference Target
         {
             [CallerCount(99)]
             [CachedScanResults(RefRangeStart = 2170, RefRangeEnd = 2269, XrefRangeStart = 2170, XrefRangeEnd = 2269, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -22,7 +22,7 @@ namespace FM.UI
                 // The pending native exception is rethrown as a managed exception before the
                 // result is used. A zero result maps to null, and any other pointer comes back as
                 // a managed wrapper from the object pool.
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception_); return il2cppMethodPointer == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BRARARIO.Interop.InteropReference>(il2cppMethodPointer);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception_); return il2cppMethodPointer == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SI.Interop.InteropReference>(il2cppMethodPointer);
             }
 
             [CallerCount(13)]
@@ -123,7 +123,7 @@ namespace FM.UI
             }
         }
 
-        public global::BRARARIO.Interop.InteropReference _Target_k__BackingField
+        public global::SI.Interop.InteropReference _Target_k__BackingField
         {
             get
             {
@@ -131,7 +131,7 @@ namespace FM.UI
                 // without going through the getter method. Any logic in the native getter is
                 // therefore skipped.
                 var fieldValue = *(global::System.IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Target_k__BackingField));
-                return fieldValue == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BRARARIO.Interop.InteropReference>(fieldValue);
+                return fieldValue == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SI.Interop.InteropReference>(fieldValue);
             }
             set
             {

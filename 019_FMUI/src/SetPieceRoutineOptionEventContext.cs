@@ -274,7 +274,7 @@ public class SetPieceRoutineOptionEventContext : BRARARIO.Bindable.Events.EventC
     /// <summary>
     /// A reference field. The slot holds a pointer to another native object, not the object itself.
     /// </summary>
-    public unsafe BRARARIO.Interop.InteropReference m_targetReference
+    public unsafe SI.Interop.InteropReference m_targetReference
     {
         get
         {
@@ -283,7 +283,7 @@ public class SetPieceRoutineOptionEventContext : BRARARIO.Bindable.Events.EventC
             // returned here.
             System.IntPtr objectPtr = *fieldPtr;
             // A zero slot reads as null. Otherwise the pool supplies the wrapper for that pointer.
-            return (objectPtr == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BRARARIO.Interop.InteropReference>(objectPtr);
+            return (objectPtr == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SI.Interop.InteropReference>(objectPtr);
         }
         set
         {

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Events;
 using BRARARIO.Core;
-using Object = UnityEngine.Object;
 
 namespace FM.UI
 {

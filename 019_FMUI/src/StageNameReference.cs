@@ -98,7 +98,7 @@ public class StageNameReference : DatabaseRecordReference
 	/// </summary>
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 92500, RefRangeEnd = 92502, XrefRangeStart = 92500, XrefRangeEnd = 92502, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe StageNameReference(Il2CppSystem.Collections.Generic.List<BRARARIO.Interop.InteropReference.Pair> ids)
+	public unsafe StageNameReference(Il2CppSystem.Collections.Generic.List<SI.Interop.InteropReference.Pair> ids)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StageNameReference>.NativeClassPtr))
 	{
 		System.IntPtr exc;

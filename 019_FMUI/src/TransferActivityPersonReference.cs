@@ -14,7 +14,7 @@ using BRARARIO.Interop;
 namespace FM.UI
 {
     [Serializable]
-    public class TransferActivityPersonReference : BRARARIO.Interop.InteropReference
+    public class TransferActivityPersonReference : SI.Interop.InteropReference
     {
         /// <summary>
         /// Runs once, before any member here is used. The class pointer must be stored first,

@@ -7,7 +7,7 @@ namespace FM.UI {
     /// must stay in step.
     /// </summary>
     [global::System.Serializable]
-    public class TransferActivityReference : global::BRARARIO.Interop.InteropReference {
+    public class TransferActivityReference : global::SI.Interop.InteropReference {
         [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 173134, XrefRangeEnd = 173137, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe TransferActivityReference() : this((global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TransferActivityReference>.NativeClassPtr)) {
@@ -23,7 +23,7 @@ namespace FM.UI {
 
         [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(123)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 91898, RefRangeEnd = 92021, XrefRangeStart = 91898, XrefRangeEnd = 92021, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe TransferActivityReference(global::Il2CppSystem.Collections.Generic.List<global::BRARARIO.Interop.InteropReference.Pair> ids) : this((global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TransferActivityReference>.NativeClassPtr)) {
+        public unsafe TransferActivityReference(global::Il2CppSystem.Collections.Generic.List<global::SI.Interop.InteropReference.Pair> ids) : this((global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TransferActivityReference>.NativeClassPtr)) {
             global::System.IntPtr exc;
             // One slot per native parameter. Stack memory is enough because the invoke finishes
             // before this method returns.

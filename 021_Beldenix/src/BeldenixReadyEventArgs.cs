@@ -16,14 +16,11 @@ using UnityEngine.Networking;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Video;
-using Object = System.Object;
 using IntPtr = System.IntPtr;
-using Random = System.Random;
 using Enum = System.Enum;
 using Console = System.Console;
 using ValueType = System.ValueType;
 using STAThreadAttribute = System.STAThreadAttribute;
-using Exception = System.Exception;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 

@@ -19,7 +19,7 @@ namespace Beldenix
             }
         }
 
-        public static unsafe PropertyInfo F63
+        public static unsafe Il2CppSystem.Reflection.PropertyInfo F63
         {
             get
             {

@@ -5,9 +5,9 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using Object = Il2CppSystem.Object;
 
 namespace Beldenix;
+using Object = Il2CppSystem.Object;
 
 /// <summary>
 /// Managed proxy for a native MonoBehaviour. Each member forwards to the native object or reads its

@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
-using Object = Il2CppSystem.Object;
 using Il2CppInterop.Common.Attributes;
 
 namespace Beldenix

@@ -7,6 +7,7 @@ using LiveChartsCore.Drawing;
 using LiveChartsCore.Kernel;
 using LiveChartsCore.Kernel.Sketches;
 using LiveChartsCore.Measure;
+using Bounds = LiveChartsCore.Measure.Bounds;
 
 namespace LiveChartsCore;
 

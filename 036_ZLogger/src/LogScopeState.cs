@@ -9,10 +9,10 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppMicrosoft.Extensions.Logging;
 using Il2CppSystem.Collections.Concurrent;
 using Il2CppSystem.Collections.Generic;
-using Object = Il2CppSystem.Object;
 
 namespace ZLogger
 {
+    using Object = Il2CppSystem.Object;
     /// <summary>
     /// Managed wrapper over a native LogScopeState object. Every member forwards to native code
     /// through pointers resolved once in the static constructor, so this class keeps no state of

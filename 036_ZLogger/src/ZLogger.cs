@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem;
 using Il2CppSystem.Collections.Concurrent;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
@@ -12,6 +11,7 @@ using IntPtr = System.IntPtr;
 
 namespace ZLogger
 {
+    using Il2CppSystem;
 	/// <summary>
 	/// Wrapper for a native value type: every instance member reads or writes the payload inside a
 	/// native box held by this object.

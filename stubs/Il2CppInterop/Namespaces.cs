@@ -69,3 +69,8 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Type
 {
     internal static class NamespaceMarker { }
 }
+
+namespace Il2CppInterop.Runtime.Il2CppDataStructures
+{
+    internal static class NamespaceMarker { }
+}

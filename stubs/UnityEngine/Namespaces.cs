@@ -69,3 +69,98 @@ namespace UnityEngine.Scripting.APIUpdating
 {
     internal static class NamespaceMarker { }
 }
+
+namespace AOT
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace Unity.Burst
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace Unity.Jobs
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace Unity.Profiling
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace Unity.Profiling.LowLevel
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace Unity.Profiling.LowLevel.Unsafe
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace UnityEngine.InputSystem.Processors
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace UnityEngine.InputSystem.UI
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace UnityEngine.InputSystem.Utilities
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace UnityEngine.Playables
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace UnityEngine.Profiling
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace UnityEngine.Rendering.RenderGraphModule
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace UnityEngine.Rendering.Universal
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace UnityEngine.ResourceManagement.ResourceLocations
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace UnityEngine.TextCore
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace UnityEngine.Timeline
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace UnityEngine.UIElements.UIR
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace UnityEngine.VFX
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace UnityEngine.Windows
+{
+    internal static class NamespaceMarker { }
+}

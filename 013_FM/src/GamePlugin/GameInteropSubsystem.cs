@@ -9,7 +9,6 @@ using BRARARIO.Core;
 using SI.Interop;
 using System;
 using UnityEngine;
-using Object = Il2CppSystem.Object;
 using System.Runtime.CompilerServices;
 
 namespace FM.GamePlugin
@@ -19,7 +18,7 @@ namespace FM.GamePlugin
     /// object through field offsets or il2cpp_runtime_invoke. None of them work until the static
     /// constructor has resolved the class, field and method handles.
     /// </summary>
-    public sealed class GameInteropSubsystem : Object
+    public sealed class GameInteropSubsystem : Il2CppSystem.Object
     {
         /// <summary>
         /// Direct access to the native handler table keyed by ActionID. Setting it replaces the

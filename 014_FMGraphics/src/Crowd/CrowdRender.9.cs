@@ -9,14 +9,12 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UnityEngine;
-using Object = UnityEngine.Object;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine.Rendering;
 using Unity.Collections;
 using Unity.Jobs;
 using System.Runtime.CompilerServices;
-using Random = Unity.Mathematics.Random;
 
 namespace FM.Graphics.Crowd
 {

@@ -731,7 +731,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
   /// Each element pairs a keyword string with a FullScreenFogMode value. Returns null when the
   /// native field is empty. The setter replaces the whole native array for every pass.
   /// </summary>
-  public static unsafe Il2CppReferenceArray<ValueTuple<string, FullScreenFogMode>> s_distanceModeShaderKeywords
+  public static unsafe Il2CppReferenceArray<Il2CppSystem.ValueTuple<string, FullScreenFogMode>> s_distanceModeShaderKeywords
   {
     get
     {
@@ -749,7 +749,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
   /// Same shape as the distance-mode table, keyed by FullScreenFogNoiseMode. Null when the native
   /// field is empty.
   /// </summary>
-  public static unsafe Il2CppReferenceArray<ValueTuple<string, FullScreenFogNoiseMode>> s_noiseModeShaderKeywords
+  public static unsafe Il2CppReferenceArray<Il2CppSystem.ValueTuple<string, FullScreenFogNoiseMode>> s_noiseModeShaderKeywords
   {
     get
     {

@@ -16,7 +16,6 @@ using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
 using Action = System.Action;
 using Material = UnityEngine.Material;
-using Random = System.Random;
 
 namespace FM.Graphics.StadiumBuilder
 {

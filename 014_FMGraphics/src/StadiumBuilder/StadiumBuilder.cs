@@ -8,9 +8,9 @@ using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
-using Random = Il2CppSystem.Random;
 
 namespace FM.Graphics.StadiumBuilder;
+using Random = Il2CppSystem.Random;
 
 /// <summary>
 /// This is the managed view of the native StadiumBuilder component. The m_* accessors read and

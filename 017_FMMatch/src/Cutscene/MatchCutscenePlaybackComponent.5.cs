@@ -7,9 +7,9 @@ using Il2CppSystem;
 using Il2CppSystem.Reflection;
 using SI.Match;
 using UnityEngine.Playables;
-using Object = Il2CppSystem.Object;
 
 namespace FM.Match.Cutscene;
+using Object = Il2CppSystem.Object;
 
 public sealed partial class MatchCutscenePlaybackComponent : MatchComponent
 {

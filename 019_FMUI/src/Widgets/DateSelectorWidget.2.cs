@@ -9,7 +9,6 @@ using BRARARIO.Core;
 using SI.UI;
 using UnityEngine.Assertions;
 using UnityEngine.UIElements;
-using Button = UnityEngine.UIElements.Button;
 using UnityEngine.AddressableAssets;
 using UnityEngine;
 using BRARARIO.VisualScripting;

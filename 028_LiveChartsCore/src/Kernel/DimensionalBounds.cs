@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using LiveChartsCore.Measure;
+using Bounds = LiveChartsCore.Measure.Bounds;
 using System;
 
 namespace LiveChartsCore.Kernel

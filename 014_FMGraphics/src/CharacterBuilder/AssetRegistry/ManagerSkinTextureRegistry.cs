@@ -10,7 +10,6 @@ using Il2CppSystem.Collections.Generic;
 using SI.Match;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
-using Object = Il2CppSystem.Object;
 
 namespace FM.Graphics.CharacterBuilder.AssetRegistry;
 

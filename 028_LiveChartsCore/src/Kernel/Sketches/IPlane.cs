@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using LiveChartsCore.Measure;
+using Bounds = LiveChartsCore.Measure.Bounds;
 using LiveChartsCore.Motion;
 
 namespace LiveChartsCore.Kernel.Sketches

@@ -4,12 +4,11 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
-using Object = Il2CppSystem.Object;
 
 namespace FM.Graphics.CharacterBuilder.AssetRegistry.Data;
 
 [Serializable]
-public class ColourSet : Object
+public class ColourSet : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_m_colours;
 

@@ -2,12 +2,11 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using Object = Il2CppSystem.Object;
 
 namespace FM.Graphics.CharacterBuilder.AssetRegistry.Data;
 
 [Serializable]
-public class OutfitSubPartColoursSet : Object
+public class OutfitSubPartColoursSet : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_m_subPartSlot;
 

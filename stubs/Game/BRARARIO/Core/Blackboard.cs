@@ -1,0 +1,12 @@
+// Stand-in for the game's BRARARIO.Core.Blackboard<T>: a native class that the wrappers reach by pointer.
+using System;
+
+namespace BRARARIO.Core
+{
+    public class Blackboard<T> : Il2CppSystem.Object
+    {
+        public Blackboard(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for the game's BRARARIO.Core.ResourcesSubsystem: a native class that the wrappers reach by pointer, with the nested types the parts name.
+using System;
+
+namespace BRARARIO.Core
+{
+    public class ResourcesSubsystem : Il2CppSystem.Object
+    {
+        public ResourcesSubsystem(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public class AssetReferenceSubsystem : Il2CppSystem.Object
+        {
+            public AssetReferenceSubsystem(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+
+        public sealed class LoadComplete<T> : Il2CppSystem.MulticastDelegate
+        {
+            public LoadComplete(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+    }
+}

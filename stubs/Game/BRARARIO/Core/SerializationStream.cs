@@ -1,0 +1,12 @@
+// Stand-in for the game's BRARARIO.Core.SerializationStream: a native class that the wrappers reach by pointer.
+using System;
+
+namespace BRARARIO.Core
+{
+    public class SerializationStream : Il2CppSystem.Object
+    {
+        public SerializationStream(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

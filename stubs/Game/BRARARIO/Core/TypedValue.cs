@@ -1,0 +1,12 @@
+// Stand-in for the game's BRARARIO.Core.TypedValue: a native class that the wrappers reach by pointer.
+using System;
+
+namespace BRARARIO.Core
+{
+    public class TypedValue : Il2CppSystem.Object
+    {
+        public TypedValue(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the game's FM.Graphics.Lighting.PresetLightingSystem: a native class that the wrappers reach by pointer.
+using System;
+
+namespace FM.Graphics.Lighting
+{
+    public class PresetLightingSystem : Il2CppSystem.Object
+    {
+        public PresetLightingSystem(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

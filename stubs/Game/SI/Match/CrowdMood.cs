@@ -1,0 +1,43 @@
+// Stand-in for the game's SI.Match.CrowdMood: a native enum.
+namespace SI.Match
+{
+    public enum CrowdMood
+    {
+        Neutral,
+        Aggressive,
+        Annoyance,
+        Applause,
+        Appreciative,
+        AwkwardApplause,
+        Billow,
+        Bored,
+        Celebratory,
+        Chanting,
+        CrowdPlease,
+        Dejection,
+        Discontent,
+        Displeased,
+        Ecstasy,
+        Engaged,
+        Exultation,
+        FairyTale,
+        Frustrated,
+        Hopeful,
+        Indignation,
+        Lull,
+        Muted,
+        Optimistic,
+        Passive,
+        Quiet,
+        Rapture,
+        RefereeWitchHunt,
+        Reserved,
+        Sad,
+        Seated,
+        Supportive,
+        Triumph,
+        Unimpressed,
+        Upheaval,
+        VoiceBehindTeam,
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for Unity's UnityEngine.RenderTexture: a native class that the wrappers reach by pointer.
+using System;
+
+namespace UnityEngine
+{
+    public class RenderTexture : Il2CppSystem.Object
+    {
+        public RenderTexture(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

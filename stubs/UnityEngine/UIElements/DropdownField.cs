@@ -1,0 +1,12 @@
+// Stand-in for Unity's UnityEngine.UIElements.DropdownField: a native class that the wrappers reach by pointer.
+using System;
+
+namespace UnityEngine.UIElements
+{
+    public class DropdownField : Il2CppSystem.Object
+    {
+        public DropdownField(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for Unity's UnityEngine.UIElements.UIDocument: a native class that the wrappers reach by pointer.
+using System;
+
+namespace UnityEngine.UIElements
+{
+    public class UIDocument : Il2CppSystem.Object
+    {
+        public UIDocument(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

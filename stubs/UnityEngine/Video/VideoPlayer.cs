@@ -1,0 +1,12 @@
+// Stand-in for Unity's UnityEngine.Video.VideoPlayer: a native class that the wrappers reach by pointer.
+using System;
+
+namespace UnityEngine.Video
+{
+    public class VideoPlayer : Il2CppSystem.Object
+    {
+        public VideoPlayer(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
