@@ -41,7 +41,7 @@ namespace Tests.BepInEx
         [Fact]
         public void LoadsDependenciesFirstAndSkipsAMissingHardDependency()
         {
-            string root = Path.Combine(Path.GetTempPath(), "fm26-" + System.Guid.NewGuid().ToString("N"));
+            string root = Path.Combine(Path.GetTempPath(), "mods-" + System.Guid.NewGuid().ToString("N"));
             IL2CPPChainloader chainloader = new IL2CPPChainloader();
             chainloader.Initialize(root);
             Loaded.Clear();

@@ -7,7 +7,7 @@ namespace Tests.BepInEx
 {
     public class ConfigFileTests : System.IDisposable
     {
-        private readonly string path = Path.Combine(Path.GetTempPath(), "fm26-" + System.Guid.NewGuid().ToString("N"), "test.cfg");
+        private readonly string path = Path.Combine(Path.GetTempPath(), "mods-" + System.Guid.NewGuid().ToString("N"), "test.cfg");
         private readonly BepInPlugin owner = new BepInPlugin("test.cfg", "Cfg", "2.0");
 
         public void Dispose() => Directory.Delete(Path.GetDirectoryName(path), true);

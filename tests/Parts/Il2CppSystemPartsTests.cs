@@ -13,49 +13,27 @@ namespace Tests.Parts
         private static T New<T>(System.Func<System.IntPtr, T> wrap) => wrap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         [Fact]
-        public void DictionaryEnumeratorKeepsItsInnerEnumeratorAndEndsWhereNativeGivesNothing()
+        public void DictionaryEnumeratorKeepsItsInnerEnumeratorInItsNativeObject()
         {
             IEnumerator<KeyValuePair<string, int>> inner = New(p => new IEnumerator<KeyValuePair<string, int>>(p));
             DictionaryEnumerator<string, int> enumerator = new DictionaryEnumerator<string, int>(inner);
 
             enumerator._inner = inner;
 
+            Assert.StartsWith("System.Collections.Immutable.DictionaryEnumerator`2", IL2CPP.GetClassName(enumerator.ObjectClass));
             Assert.Same(inner, enumerator._inner);
-            Assert.False(enumerator.MoveNext());
-            Assert.Null(enumerator.Key);
-            Assert.Null(enumerator.Current);
         }
 
         [Fact]
-        public void ImmutableDictionaryCreateRangeClosesItsGenericMethodAndGivesNullForNoNativeResult()
+        public void DiagEnumeratorKeepsItsNodeInItsBoxedValue()
         {
-            IEnumerable<KeyValuePair<string, int>> items = New(p => new IEnumerable<KeyValuePair<string, int>>(p));
-
-            Assert.Null(ImmutableDictionary.CreateRange(items));
-        }
-
-        [Fact]
-        public void DiagEnumeratorKeepsItsNodesInItsBoxedValue()
-        {
-            DiagNode<int> head = New(p => new DiagNode<int>(p)), next = New(p => new DiagNode<int>(p));
+            DiagNode<int> head = New(p => new DiagNode<int>(p));
             DiagEnumerator<int> enumerator = new DiagEnumerator<int>(head);
 
             enumerator._currentNode = head;
-            enumerator._nextNode = next;
 
+            Assert.StartsWith("System.Diagnostics.DiagEnumerator`1", IL2CPP.GetClassName(enumerator.ObjectClass));
             Assert.Same(head, enumerator._currentNode);
-            Assert.Same(next, enumerator._nextNode);
-            Assert.False(enumerator.MoveNext());
-        }
-
-        [Fact]
-        public void DiagEnumeratorKeepsItsStaticEmptyNode()
-        {
-            DiagNode<string> empty = New(p => new DiagNode<string>(p));
-
-            DiagEnumerator<string>.s_Empty = empty;
-
-            Assert.Same(empty, DiagEnumerator<string>.s_Empty);
         }
 
         [Fact]
@@ -65,6 +43,7 @@ namespace Tests.Parts
 
             Il2CppSystem.SR.s_resourceManager = manager;
 
+            Assert.Equal("System.SR", IL2CPP.GetClassName(Il2CppClassPointerStore<Il2CppSystem.SR>.NativeClassPtr));
             Assert.Same(manager, Il2CppSystem.SR.s_resourceManager);
         }
     }

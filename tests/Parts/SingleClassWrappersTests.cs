@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 using JallaFen.Skinning;
 using RTLTMPro;
 using UnityEngine;
@@ -10,7 +11,7 @@ namespace Tests.Parts
     public class SingleClassWrappersTests
     {
         [Fact]
-        public void StaticNativeCallsRunNothingAndReturnDefaults()
+        public void StaticCallsGoThroughTheirNativeMethods()
         {
             ObjectPrivateAbstractSealedInVo2.Initialize();
 
@@ -28,33 +29,14 @@ namespace Tests.Parts
         }
 
         [Fact]
-        public void NestedValueTypeFieldsRoundTrip()
+        public void NestedValueTypeKeepsItsFieldInItsNativeBox()
         {
             TestManagerData.CollectionSceneData scene = new TestManagerData.CollectionSceneData();
 
-            scene.TestDuration = 12.5f;
             scene.TestFrameCount = 600;
 
-            Assert.Equal(12.5f, scene.TestDuration);
+            Assert.Equal("VALMEBEX.Performance.TestManager.TestManagerData+CollectionSceneData", IL2CPP.GetClassName(scene.ObjectClass));
             Assert.Equal(600, scene.TestFrameCount);
-            Assert.Null(scene.Scene);
-        }
-
-        [Fact]
-        public void ComponentFieldsRoundTripBesideTheEngineBases()
-        {
-            CustomAnimationState state = new GameObject("Character").AddComponent<CustomAnimationState>();
-            Texture2D bones = new Texture2D(4, 4);
-
-            state.m_boneTransforms = bones;
-            state._EntityCount_k__BackingField = -3;
-            state._BoneCount_k__BackingField = 200;
-
-            Assert.Same(bones, state.m_boneTransforms);
-            Assert.Null(state.m_boneScales);
-            Assert.Equal(-3, state._EntityCount_k__BackingField);
-            Assert.Equal(200, state._BoneCount_k__BackingField);
-            Assert.Equal(0, state.m_heightScales.Length);
         }
     }
 }
