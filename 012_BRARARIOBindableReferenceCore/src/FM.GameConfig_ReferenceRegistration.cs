@@ -27,6 +27,9 @@ public abstract partial class FM_GameConfig_ReferenceRegistration : Il2CppSystem
     /// </summary>
     public static unsafe bool s_initialised { get {bool ret; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_initialised, &ret); return ret;} }
 
+    private static readonly nint NativeFieldInfoPtr_s_initialised;
+    private static readonly nint NativeMethodInfoPtr_Initialise_Public_Static_Void_0;
+
 
     static FM_GameConfig_ReferenceRegistration()
     {

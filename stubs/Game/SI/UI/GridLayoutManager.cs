@@ -1,0 +1,16 @@
+// Stand-in for the game's SI.UI.GridLayoutManager: the manager of the UI's grid layout.
+using System;
+
+namespace SI.UI
+{
+    public class GridLayoutManager : Il2CppSystem.Object
+    {
+        public GridLayoutManager(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public GridLayoutManager()
+        {
+        }
+    }
+}
