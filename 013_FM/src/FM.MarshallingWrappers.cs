@@ -12,8 +12,8 @@ using BRARARIO.Marshalling;
 using SI.Match;
 using SI.Services;
 using UnityEngine;
-using static BRARARIO.Marshalling.MarshallingHelpers;
-using static BRARARIO.Marshalling.MarshallingHelpers.Structs;
+using BRARARIO.Marshalling.MarshallingHelpers;
+using BRARARIO.Marshalling.MarshallingHelpers.Structs;
 
 namespace FM {
     namespace GamePlugin {

@@ -10,6 +10,7 @@ using SI.Interop;
 using System;
 using UnityEngine;
 using System.Runtime.CompilerServices;
+using VALMEBEX.GamePlugin;
 
 namespace FM.GamePlugin
 {

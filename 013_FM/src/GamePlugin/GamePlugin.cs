@@ -7,6 +7,7 @@ using Il2CppSystem.Collections.Generic;
 using BRARARIO.Core;
 using SI.Interop;
 using BRARARIO.Marshalling;
+using VALMEBEX.GamePlugin;
 
 namespace FM.GamePlugin
 {
@@ -43,11 +44,9 @@ namespace FM.GamePlugin
         }
 
         [SpecialName]
-        public event ValueChangedWithSizeCallback OnChannelDataChange
-        {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 834510, XrefRangeEnd = 834518)]
-            add
+            public void add_OnChannelDataChange(ValueChangedWithSizeCallback value)
             {
                 unsafe
                 {
@@ -65,7 +64,7 @@ namespace FM.GamePlugin
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 834518, XrefRangeEnd = 834526)]
-            remove
+            public void remove_OnChannelDataChange(ValueChangedWithSizeCallback value)
             {
                 unsafe
                 {
@@ -77,7 +76,6 @@ namespace FM.GamePlugin
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
             }
-        }
 
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 834562, RefRangeEnd = 834563, XrefRangeStart = 834526, XrefRangeEnd = 834562)]

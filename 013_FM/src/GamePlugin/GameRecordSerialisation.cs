@@ -7,6 +7,8 @@ using BRARARIO.Core;
 using BRARARIO.Bindable.Reference.Core;
 using Il2CppSystem.IO;
 using PropofRecordSerialisation = BRARARIO.Core.RecordSerialisation;
+using BinaryReader = Il2CppSystem.IO.BinaryReader;
+using BinaryWriter = Il2CppSystem.IO.BinaryWriter;
 
 // ReSharper disable ArgumentsStyleLiteral
 // ReSharper disable ArgumentsStyleOther

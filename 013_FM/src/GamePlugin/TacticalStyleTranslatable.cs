@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable;
-using SI.Interop.InteropReference;
+using static SI.Interop.InteropReference;
 using UnityEngine;
 
 namespace FM.GamePlugin;

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using SI.Interop.InteropReference;
+using static SI.Interop.InteropReference;
 
 namespace FM.GamePlugin;
 

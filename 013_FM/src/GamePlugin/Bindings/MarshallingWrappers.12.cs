@@ -4,6 +4,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Core;
 using BRARARIO.Marshalling;
+using VALMEBEX.GamePlugin;
+using MarshallingHelpers = BRARARIO.Marshalling.MarshallingHelpers;
 
 namespace FM.GamePlugin.Bindings
 {

@@ -7,15 +7,12 @@ using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Core;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Reference.Core;
-using CoreScriptable = BRARARIO.Core.Object;
 using SI.Interop;
 using BRARARIO.Marshalling;
 
 using SI.Placement;
 using UnityEngine;
-using IL2CppReflArray = Il2CppReflectionArray;
 using DotNetArray = global::System.Array;
-using InteropByteTypeArrayWrapper = SI.Interop.IL2CppByteArrayWrapper;
 using SI.Object;
 using SI.Enums;
 using SI.Anim;

@@ -24,7 +24,6 @@ using SI.Translation;
 using SI.Translation.Marshalling;
 using SI.Translation.Native.Managed;
 using Unity.Mathematics;
-using static BRARARIO.Marshalling.IL2CPP.Core.DirectBy2MarshallingHelper;
 
 namespace FM.GamePlugin.Bindings
 {

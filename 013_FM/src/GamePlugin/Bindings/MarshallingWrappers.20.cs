@@ -26,6 +26,7 @@ using SI.Services.Api.RunSubmission;
 using SI.Services.Api.RunWatcher.Abstractions;
 using SI.Services.Api.Serialization;
 using SI.Services.Api.SpeedrunnerIGT;
+using VALMEBEX.GamePlugin;
 
 namespace FM.GamePlugin.Bindings;
 

@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Unity.Mathematics;
+using VALMEBEX.GamePlugin;
 
 namespace FM.GamePlugin.Bindings
 {

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
+using FM.GamePlugin;
 namespace VALMEBEX.GamePlugin;
 
 /// <summary>

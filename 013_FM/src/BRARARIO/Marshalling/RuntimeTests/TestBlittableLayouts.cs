@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace BRARARIO.Marshalling.RuntimeTests
 {
+    using IL2CPP = global::Il2CppInterop.Runtime.IL2CPP;
     // BRARARIO.Marshalling.RuntimeTests.TestBlittableLayouts
     public abstract class TestBlittableLayouts : Il2CppSystem.Object
     {
