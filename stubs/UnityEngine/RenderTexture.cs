@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine
 {
-    public class RenderTexture : Il2CppSystem.Object
+    public class RenderTexture : Texture
     {
         public RenderTexture(IntPtr pointer) : base(pointer)
         {

@@ -8,5 +8,9 @@ namespace UnityEngine.AddressableAssets
         public AssetReference(IntPtr pointer) : base(pointer)
         {
         }
+
+        public AssetReference()
+        {
+        }
     }
 }

@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine.AddressableAssets
 {
-    public class AssetReferenceT<T> : Il2CppSystem.Object
+    public class AssetReferenceT<T> : AssetReference
     {
         public AssetReferenceT(IntPtr pointer) : base(pointer)
         {

@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine.UIElements
 {
-    public class DropdownField : Il2CppSystem.Object
+    public class DropdownField : VisualElement
     {
         public DropdownField(IntPtr pointer) : base(pointer)
         {

@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine.UIElements
 {
-    public class UIDocument : Il2CppSystem.Object
+    public class UIDocument : MonoBehaviour
     {
         public UIDocument(IntPtr pointer) : base(pointer)
         {

@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine.Video
 {
-    public class VideoPlayer : Il2CppSystem.Object
+    public class VideoPlayer : Behaviour
     {
         public VideoPlayer(IntPtr pointer) : base(pointer)
         {

@@ -3,7 +3,7 @@ using System;
 
 namespace FM.Graphics.Lighting
 {
-    public class PresetLightingSystem : Il2CppSystem.Object
+    public class PresetLightingSystem : UnityEngine.MonoBehaviour
     {
         public PresetLightingSystem(IntPtr pointer) : base(pointer)
         {
