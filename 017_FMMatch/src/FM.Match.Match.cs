@@ -165,34 +165,6 @@ namespace FM.Match
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);
         }
 
-        public unsafe FM.Match.Replays.ReplayBehaviour CurrentReplay
-        {
-            // CallerCount(0)
-            get
-            {
-                var __this = this;
-                System.IntPtr **__args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentReplay_Public_get_ReplayBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out var __e);
-                Il2CppException.RaiseExceptionIfNecessary(__e);
-                // A zero pointer maps to null, so callers must expect no current replay.
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<FM.Match.Replays.ReplayBehaviour>(__result);
-            }
-        }
-
-        public unsafe FM.Match.Replays.ReplayContextData CurrentReplayContextData
-        {
-            // CallerCount(0)
-            get
-            {
-                var __this = this;
-                System.IntPtr **__args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentReplayContextData_Public_get_ReplayContextData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out var __e);
-                Il2CppException.RaiseExceptionIfNecessary(__e);
-                // A zero pointer maps to null, so callers must expect no replay context.
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<FM.Match.Replays.ReplayContextData>(__result);
-            }
-        }
-
         // CallerCount(0)
         public unsafe void InitialiseReplays()
         {
@@ -238,63 +210,8 @@ namespace FM.Match
         {
             var __this = this;
             System.IntPtr **__args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out var __e);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GeneratedPrivateMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out var __e);
             Il2CppException.RaiseExceptionIfNecessary(__e);
-        }
-
-        public static unsafe System.Int32 MaxCycleCount
-        {
-            get
-            {
-                System.Int32 __result = default;
-                // The static value is copied into a local of matching four-byte width; reads never
-                // go through an instance.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxCycleCount, &__result);
-                return __result;
-            }
-        }
-
-        public unsafe System.Int32 m_maxMatchTimeSlice
-        {
-            // Reads and writes go straight to native memory at the field's offset, with no native
-            // method run, so no engine-side logic sees the change. The managed type must match the
-            // native field's width.
-            get => *(System.Int32*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_maxMatchTimeSlice));
-            set => *(System.Int32*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_maxMatchTimeSlice)) = value;
-        }
-
-        public unsafe System.Int32 m_lastSyncStopTimeTimeSlice
-        {
-            get => *(System.Int32*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSyncStopTimeTimeSlice));
-            set => *(System.Int32*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSyncStopTimeTimeSlice)) = value;
-        }
-
-        public unsafe SI.Match.MatchStopReason m_lastSyncStopTimeReason
-        {
-            // The stop reason is read and written as the enum's raw native storage; its underlying
-            // type must match the native field.
-            get => *(SI.Match.MatchStopReason*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSyncStopTimeReason));
-            set => *(SI.Match.MatchStopReason*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSyncStopTimeReason)) = value;
-        }
-
-        public unsafe System.Int32 m_lastSyncTimeSlice
-        {
-            get => *(System.Int32*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSyncTimeSlice));
-            set => *(System.Int32*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSyncTimeSlice)) = value;
-        }
-
-        public unsafe System.Int32 m_lastSkipDeadSimTime
-        {
-            get => *(System.Int32*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSkipDeadSimTime));
-            set => *(System.Int32*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSkipDeadSimTime)) = value;
-        }
-
-        public unsafe System.Boolean m_sentSyncRequest
-        {
-            // Written as a raw byte-sized Boolean in native memory; no engine code runs when this
-            // flag changes.
-            get => *(System.Boolean*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sentSyncRequest));
-            set => *(System.Boolean*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sentSyncRequest)) = value;
         }
 
         /// <summary>

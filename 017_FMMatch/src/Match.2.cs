@@ -551,12 +551,4 @@ public sealed partial class Match : MonoBehaviour
         // method added after it needs offset 92.
         NativeMethodInfoPtr_GeneratedPrivateMethod = IL2CPP.GetIl2CppMethodByToken(classPtr, FirstMethodToken + 91);
     }
-
-    /// <summary>
-    /// This wraps an existing native object at the given pointer and does not create a new one. The
-    /// object's lifetime is owned by the native side and by Unity.
-    /// </summary>
-    public Match(IntPtr pointer) : base(pointer)
-    {
-    }
 }

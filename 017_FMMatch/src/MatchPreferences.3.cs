@@ -7,7 +7,7 @@ using UnityEngine.AddressableAssets;
 
 namespace FM.Match
 {
-	public class MatchPreferences : ManualSingleton<MatchPreferences>
+	public partial class MatchPreferences : ManualSingleton<MatchPreferences>
 	{
 		/// <summary>
 		/// These keys are static, so every instance shares them, and each stays null until it is

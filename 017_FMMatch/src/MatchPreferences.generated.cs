@@ -53,11 +53,6 @@ public partial class MatchPreferences
             }
         }
 
-        /// <summary>
-        /// Native field handle for this key. Its offset is resolved at each access, never cached
-        /// here.
-        /// </summary>
-        private static readonly nint NativeFieldInfoPtr_m_reverseCameraKey;
         public unsafe BRARARIO.Bindable.Bindings.Key m_reverseCameraKey
         {
             get
@@ -76,7 +71,6 @@ public partial class MatchPreferences
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_m_reverseCameraEnabledKey;
         public unsafe BRARARIO.Bindable.Bindings.Key m_reverseCameraEnabledKey
         {
             get
@@ -89,7 +83,6 @@ public partial class MatchPreferences
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_m_cameraHeightKey;
         public unsafe BRARARIO.Bindable.Bindings.Key m_cameraHeightKey
         {
             get
@@ -102,7 +95,6 @@ public partial class MatchPreferences
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_m_cameraHeightMinKey;
         public unsafe BRARARIO.Bindable.Bindings.Key m_cameraHeightMinKey
         {
             get
@@ -115,7 +107,6 @@ public partial class MatchPreferences
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_m_cameraHeightMaxKey;
         public unsafe BRARARIO.Bindable.Bindings.Key m_cameraHeightMaxKey
         {
             get
@@ -128,7 +119,6 @@ public partial class MatchPreferences
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_m_cameraHeightStepKey;
         public unsafe BRARARIO.Bindable.Bindings.Key m_cameraHeightStepKey
         {
             get
@@ -141,7 +131,6 @@ public partial class MatchPreferences
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_m_cameraHeightEnabledKey;
         public unsafe BRARARIO.Bindable.Bindings.Key m_cameraHeightEnabledKey
         {
             get
@@ -154,7 +143,6 @@ public partial class MatchPreferences
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_m_cameraZoomKey;
         public unsafe BRARARIO.Bindable.Bindings.Key m_cameraZoomKey
         {
             get
@@ -167,7 +155,6 @@ public partial class MatchPreferences
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_m_cameraZoomMinKey;
         public unsafe BRARARIO.Bindable.Bindings.Key m_cameraZoomMinKey
         {
             get
@@ -180,7 +167,6 @@ public partial class MatchPreferences
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_m_cameraZoomMaxKey;
         public unsafe BRARARIO.Bindable.Bindings.Key m_cameraZoomMaxKey
         {
             get
@@ -193,7 +179,6 @@ public partial class MatchPreferences
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_m_cameraZoomStepKey;
         public unsafe BRARARIO.Bindable.Bindings.Key m_cameraZoomStepKey
         {
             get
@@ -206,7 +191,6 @@ public partial class MatchPreferences
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_m_cameraZoomEnabledKey;
         public unsafe BRARARIO.Bindable.Bindings.Key m_cameraZoomEnabledKey
         {
             get
@@ -219,7 +203,6 @@ public partial class MatchPreferences
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_m_speedDuringHighlightsMaxKey;
         public unsafe BRARARIO.Bindable.Bindings.Key m_speedDuringHighlightsMaxKey
         {
             get
@@ -232,7 +215,6 @@ public partial class MatchPreferences
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_m_speedDuringHighlightsIndexKey;
         public unsafe BRARARIO.Bindable.Bindings.Key m_speedDuringHighlightsIndexKey
         {
             get
@@ -245,7 +227,6 @@ public partial class MatchPreferences
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_m_speedDuringHighlightsKey;
         public unsafe BRARARIO.Bindable.Bindings.Key m_speedDuringHighlightsKey
         {
             get
@@ -258,7 +239,6 @@ public partial class MatchPreferences
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_m_speedBetweenHighlightsKey;
         public unsafe BRARARIO.Bindable.Bindings.Key m_speedBetweenHighlightsKey
         {
             get
@@ -271,7 +251,6 @@ public partial class MatchPreferences
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_m_callbacks;
         /// <summary>
         /// Maps each binding key to the action tied to it. Keys compare by their value, because Key
         /// is stored inline.
@@ -296,7 +275,6 @@ public partial class MatchPreferences
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_s_handlers;
         public unsafe BRARARIO.Core.StringDictionary<BRARARIO.Bindable.PropertyHandler> s_handlers
         {
             get
@@ -313,7 +291,6 @@ public partial class MatchPreferences
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_m_matchPreferences;
         public unsafe MatchPreferences m_matchPreferences
         {
             get
@@ -331,14 +308,5 @@ public partial class MatchPreferences
             }
         }
 
-        /// <summary>
-        /// Native method handle for the Priority getter, used only by that property.
-        /// </summary>
-        private static readonly nint NativeMethodInfoPtr_get_Priority_Public_Virtual_get_HandlerPriority_0;
-
-        /// <summary>
-        /// Native method handle for the Handlers getter, used only by that property.
-        /// </summary>
-        private static readonly nint NativeMethodInfoPtr_get_Handlers_Protected_Virtual_get_StringDictionary_1_PropertyHandler_0;
     }
 }
