@@ -206,13 +206,13 @@ public sealed class DynamicHighlights : MatchComponent
         }
     }
 
-    public unsafe AssetReferenceT<FM.Match.Highlights.DynamicHighlightSettings> m_dynamicHighlightSettingsReference
+    public unsafe AssetReferenceT<FM.Match.DynamicHighlightSettings> m_dynamicHighlightSettingsReference
     {
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dynamicHighlightSettingsReference));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            AssetReferenceT<FM.Match.Highlights.DynamicHighlightSettings> result;
+            AssetReferenceT<FM.Match.DynamicHighlightSettings> result;
             // A zero native pointer maps to null instead of a wrapper around nothing.
             if (intPtr2 == IntPtr.Zero)
             {
@@ -220,7 +220,7 @@ public sealed class DynamicHighlights : MatchComponent
             }
             else
             {
-                AssetReferenceT<FM.Match.Highlights.DynamicHighlightSettings> obj = Il2CppObjectPool.Get<AssetReferenceT<FM.Match.Highlights.DynamicHighlightSettings>>(intPtr2);
+                AssetReferenceT<FM.Match.DynamicHighlightSettings> obj = Il2CppObjectPool.Get<AssetReferenceT<FM.Match.DynamicHighlightSettings>>(intPtr2);
                 result = obj;
             }
             return result;
@@ -394,14 +394,14 @@ public sealed class DynamicHighlights : MatchComponent
         }
     }
 
-    public unsafe ResourceHandle<FM.Match.Highlights.DynamicHighlightSettings> m_dynamicHighlightSettingsHandle
+    public unsafe ResourceHandle<FM.Match.DynamicHighlightSettings> m_dynamicHighlightSettingsHandle
     {
         get
         {
             IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dynamicHighlightSettingsHandle));
             // As with m_currentFrame, the handle is a boxed copy of the native struct, so changes
             // to the returned value do not reach the stored field.
-            return new ResourceHandle<FM.Match.Highlights.DynamicHighlightSettings>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ResourceHandle<FM.Match.Highlights.DynamicHighlightSettings>>.NativeClassPtr, value));
+            return new ResourceHandle<FM.Match.DynamicHighlightSettings>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ResourceHandle<FM.Match.DynamicHighlightSettings>>.NativeClassPtr, value));
         }
     }
 
@@ -506,7 +506,7 @@ public sealed class DynamicHighlights : MatchComponent
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 713052L, XrefRangeEnd = 713057L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void OnSettingsLoaded(ref ResourceHandle<FM.Match.Highlights.DynamicHighlightSettings> handle)
+    public unsafe void OnSettingsLoaded(ref ResourceHandle<FM.Match.DynamicHighlightSettings> handle)
     {
         // Called only for its check, which throws if this wrapper has no native object. The
         // pointer it returns is discarded and fetched again for the invoke.

@@ -19,9 +19,7 @@ using SI.Interop;
 using SI.MatchTypes;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
-using Enum = Il2CppSystem.Enum;
 using IntPtr = System.IntPtr;
-using String = Il2CppSystem.String;
 
 namespace FM.Match;
 
@@ -223,7 +221,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 714332, XrefRangeEnd = 714343, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void OnEventFromPlugin(EventFromPlugin evt)
+    public unsafe void OnEventFromPlugin(BRARARIO.Interop.EventFromPlugin evt)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;

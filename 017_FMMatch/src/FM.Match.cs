@@ -509,5 +509,13 @@ namespace FM.Match
             {
             }
         }
+
+        [global::Il2CppInterop.Common.Attributes.ObfuscatedName("FM.Match.MatchCharacterFactory+<>c__DisplayClass76_0")]
+        public sealed class __c__DisplayClass76_0 : global::Il2CppSystem.Object
+        {
+            public __c__DisplayClass76_0(global::System.IntPtr pointer) : base(pointer)
+            {
+            }
+        }
     }
 }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 namespace FM.Match;
 
-public sealed partial class FMMatchUIComponent : SI.MatchTypes.MatchUIComponent
+public sealed partial class FMMatchUIComponent : FM.Match.MatchUIComponent
 {
     public sealed partial class MatchUIEvent : Il2CppSystem.ValueType
     {

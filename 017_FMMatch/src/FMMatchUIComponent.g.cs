@@ -1,6 +1,6 @@
 namespace FM.Match
 {
-    public sealed partial class FMMatchUIComponent : global::SI.Match.MatchUIComponent
+    public sealed partial class FMMatchUIComponent : global::FM.Match.MatchUIComponent
     {
         private static readonly System.IntPtr NativeFieldInfoPtr_m_currentMatchFrame;
         private static readonly System.IntPtr NativeFieldInfoPtr_m_cameraDirectorComponent;

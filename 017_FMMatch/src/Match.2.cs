@@ -3,6 +3,10 @@ using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
+using BRARARIO.Core;
+using FM.Match.Replays;
+using SI.Match;
+using SI.MatchTypes;
 
 namespace FM.Match;
 

@@ -84,7 +84,7 @@ namespace FM.Match
 		}
 
 		[CallerCount(0)]
-		public unsafe void OnEventFromPlugin(EventFromPlugin evt)
+		public unsafe void OnEventFromPlugin(BRARARIO.Interop.EventFromPlugin evt)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr2 = stackalloc void*[1];

@@ -2,6 +2,7 @@ using System;
 using FM.Graphics.CharacterBuilder;
 using FM.Graphics.CharacterBuilder.AppearanceController;
 using FM.Graphics.CharacterBuilder.AssetRegistry;
+using KitBuilderRegistry = VALMEBEX.Graphics.CharacterBuilder.AssetRegistry.KitBuilderRegistry;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

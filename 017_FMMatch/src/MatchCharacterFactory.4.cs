@@ -9,7 +9,6 @@ namespace FM.Match;
 
 public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 {
-	[ObfuscatedName("FM.Match.MatchCharacterFactory+<CreateKitAndCopyToTextureArray>d__36")]
 	public sealed partial class _CreateKitAndCopyToTextureArray_d__36 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___1__state;

@@ -33,6 +33,7 @@ using UnityEngine.EventSystems;
 using UnityEngine.Playables;
 using static FM.InteractiveUtilities;
 using static BRARARIO.Bindable.Binders;
+using static FM.ContinueManagerModule;
 using Panel = BRARARIO.Bindable.Panel;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -264,7 +265,7 @@ namespace FM.Match
             IsHotSeat = (bool) ((BooleanValue) (_value.Value)).Value;
         }
 
-        private void OnEventFromPlugin(EventFromPlugin evt)
+        private void OnEventFromPlugin(BRARARIO.Interop.EventFromPlugin evt)
         {
             switch (evt.Type)
             {

@@ -185,6 +185,13 @@ namespace Il2CppSystem.Collections.Generic
         }
     }
 
+    public class IReadOnlyDictionary<TKey, TValue> : Object
+    {
+        public IReadOnlyDictionary(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
     public sealed class LinkedListNode<T> : Object
     {
         public LinkedListNode(IntPtr pointer) : base(pointer)

@@ -67,7 +67,7 @@ public sealed class OnCameraStateChangedEvent : BRARARIO.Core.EventBase<OnCamera
 	/// <summary>
 	/// The native setter is private, but this wrapper still exposes it publicly through invoke.
 	/// </summary>
-	public unsafe List<global::FM.Match.Camera.MatchStandsRoofs> Roofs
+	public unsafe List<global::FM.Match.MatchStandsRoofs> Roofs
 	{
 		[CallerCount(83)]
 		[CachedScanResults(RefRangeStart = 127, RefRangeEnd = 210, XrefRangeStart = 127, XrefRangeEnd = 210, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -81,7 +81,7 @@ public sealed class OnCameraStateChangedEvent : BRARARIO.Core.EventBase<OnCamera
 			nint value = num;
 			// A zero pointer from native code becomes null. Otherwise the pool hands back a
 			// wrapper for that native list.
-			return (num != 0) ? Il2CppObjectPool.Get<List<global::FM.Match.Camera.MatchStandsRoofs>>(value) : null;
+			return (num != 0) ? Il2CppObjectPool.Get<List<global::FM.Match.MatchStandsRoofs>>(value) : null;
 		}
 		[CallerCount(884)]
 		[CachedScanResults(RefRangeStart = 179196, RefRangeEnd = 180080, XrefRangeStart = 179196, XrefRangeEnd = 180080, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -213,13 +213,13 @@ public sealed class OnCameraStateChangedEvent : BRARARIO.Core.EventBase<OnCamera
 	/// <summary>
 	/// The getter returns null when the native field is zero.
 	/// </summary>
-	public unsafe List<global::FM.Match.Camera.MatchStandsRoofs> _Roofs_k__BackingField
+	public unsafe List<global::FM.Match.MatchStandsRoofs> _Roofs_k__BackingField
 	{
 		get
 		{
 			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OnCameraStateChangedEvent.NativeFieldInfoPtr__Roofs_k__BackingField));
 			nint value = *(nint*)ptr;
-			return (value != 0) ? Il2CppObjectPool.Get<List<global::FM.Match.Camera.MatchStandsRoofs>>(value) : null;
+			return (value != 0) ? Il2CppObjectPool.Get<List<global::FM.Match.MatchStandsRoofs>>(value) : null;
 		}
 		set
 		{

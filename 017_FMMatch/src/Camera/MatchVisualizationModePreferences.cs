@@ -6,7 +6,7 @@ using UnityEngine.AddressableAssets;
 using FM.GamePlugin;
 using BRARARIO.Bindable;
 using BRARARIO.Core;
-using BRARARIO.Core.ResourcesSubsystem;
+using static BRARARIO.Core.ResourcesSubsystem;
 
 namespace FM.Match.Camera
 {

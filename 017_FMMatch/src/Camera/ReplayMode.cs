@@ -34,7 +34,7 @@ namespace FM.Match.Camera
 
         }
 
-        public override void MatchTick(in MatchFrame frame)
+        public override void MatchTick([System.Runtime.InteropServices.In] ref MatchFrame frame)
         {
  
         }

@@ -156,20 +156,20 @@ namespace FM.Match.CharacterBuilder
             }
         }
 
-        public unsafe Camera m_camera
+        public unsafe UnityEngine.Camera m_camera
         {
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KitDecal.NativeFieldInfoPtr_m_camera);
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                Camera result;
+                UnityEngine.Camera result;
                 if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Camera>(intPtr2);
+                    result = Il2CppObjectPool.Get<UnityEngine.Camera>(intPtr2);
                 }
                 return result;
             }

@@ -30,7 +30,7 @@ namespace FM.Match.Cutscene
 
         public CinemachineBrain m_cinemachineBrain;
 
-        public Camera m_outputCamera;
+        public UnityEngine.Camera m_outputCamera;
 
         public PlayableDirector m_playableDirector;
 

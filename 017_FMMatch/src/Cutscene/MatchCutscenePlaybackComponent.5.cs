@@ -124,6 +124,9 @@ public sealed partial class MatchCutscenePlaybackComponent : MatchComponent
         private static readonly nint NativeMethodInfoPtr__ProcessPlayableDirector_b__10_Internal_Void_AppearanceController_0;
     }
 
+    [ObfuscatedName("FM.Match.Cutscene.MatchCutscenePlaybackComponent+<>c__DisplayClass68_1")]
+    public sealed class __c__DisplayClass68_1(nint pointer) : Object(pointer);
+
     /// <summary>
     /// State machine of the PlayIE iterator; fields mirror the iterator's locals and parameters,
     /// and MoveNext advances playback one step.

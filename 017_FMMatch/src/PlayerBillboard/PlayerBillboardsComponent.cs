@@ -129,13 +129,13 @@ namespace FM.Match.PlayerBillboard
         /// Same reference-field pattern. A null camera reads back as null, not as a
         /// destroyed-object wrapper.
         /// </summary>
-        public unsafe Camera m_camera
+        public unsafe UnityEngine.Camera m_camera
         {
             get
             {
                 IntPtr num = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_camera));
                 IntPtr intPtr = *(IntPtr*)num;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Camera>(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Camera>(intPtr);
             }
             set
             {

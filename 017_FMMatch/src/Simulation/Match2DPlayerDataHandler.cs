@@ -15,7 +15,7 @@ namespace FM.Match.Simulation
         /// </summary>
         public override IDataHandler.HandlerPriority Priority => default;
 
-        protected override StringDictionary<PropertyHandler> Handlers => s_handlers;
+        public override StringDictionary<PropertyHandler> Handlers => s_handlers;
 
         public Match2DPlayerDataHandler()
         {

@@ -47,7 +47,7 @@ public sealed class StadiumBuilderTest_Gameplay : MonoBehaviour
 	{
 	}
 
-	public unsafe StadiumBuilder m_stadiumBuilder
+	public unsafe FM.Graphics.StadiumBuilder.StadiumBuilder m_stadiumBuilder
 	{
 		get
 		{
@@ -59,7 +59,7 @@ public sealed class StadiumBuilderTest_Gameplay : MonoBehaviour
 			{
 				return null;
 			}
-			return Il2CppObjectPool.Get<StadiumBuilder>(result);
+			return Il2CppObjectPool.Get<FM.Graphics.StadiumBuilder.StadiumBuilder>(result);
 		}
 		set
 		{

@@ -13,5 +13,7 @@ namespace BRARARIO.Bindable
         public abstract IDataHandler.HandlerPriority Priority { get; }
 
         public abstract StringDictionary<PropertyHandler> Handlers { get; }
+
+        public virtual bool CanHandle(TypedValue source, Bindings.Property property, Il2CppSystem.Collections.Generic.List<string> outRequiredContext) => false;
     }
 }

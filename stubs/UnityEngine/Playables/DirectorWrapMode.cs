@@ -1,0 +1,7 @@
+// Stand-in for Unity's UnityEngine.Playables.DirectorWrapMode: a native enum.
+namespace UnityEngine.Playables
+{
+    public enum DirectorWrapMode
+    {
+    }
+}
