@@ -3,6 +3,10 @@ using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
+using BRARARIO.Core;
+using FM.Match.Replays;
+using SI.Match;
+using SI.MatchTypes;
 
 namespace FM.Match;
 
@@ -550,13 +554,5 @@ public sealed partial class Match : MonoBehaviour
         // This is the last token, offset 91, so the class spans 92 method tokens in total. A
         // method added after it needs offset 92.
         NativeMethodInfoPtr_GeneratedPrivateMethod = IL2CPP.GetIl2CppMethodByToken(classPtr, FirstMethodToken + 91);
-    }
-
-    /// <summary>
-    /// This wraps an existing native object at the given pointer and does not create a new one. The
-    /// object's lifetime is owned by the native side and by Unity.
-    /// </summary>
-    public Match(IntPtr pointer) : base(pointer)
-    {
     }
 }
