@@ -9,7 +9,7 @@ namespace FM.Graphics
 {
 	public sealed class PrecipitationSystem : MonoBehaviour
 	{
-		public Camera m_camera;
+		public UnityEngine.Camera m_camera;
 
 		public PrecipitationType m_precipitationType;
 

@@ -54,6 +54,14 @@ namespace Il2CppSystem.Collections.Generic
         public int IndexOf(T item) => Store.IndexOf(item);
 
         public System.Collections.Generic.IEnumerator<T> GetEnumerator() => Store.ToArray().AsEnumerable().GetEnumerator();
+
+        // The list's boxed native enumerator, as a wrapper holds it (a field of an iterator's state machine).
+        public sealed class Enumerator : ValueType
+        {
+            public Enumerator(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
     }
 
     public class Dictionary<TKey, TValue> : Object

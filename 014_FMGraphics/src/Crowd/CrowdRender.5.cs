@@ -12,15 +12,9 @@ namespace FM.Graphics.Crowd
 {
     public partial class CrowdRender : MonoBehaviour
     {
-        public int m_homeFansCount;
-
-        public int m_awayFansCount;
 
         public Material m_primarySeatMaterialInstance;
         public Material m_secondarySeatMaterialInstance;
-        public CrowdMood m_moodHome;
-
-        public CrowdMood m_moodAway;
 
         public static readonly int s_personColour;
 
@@ -33,8 +27,6 @@ namespace FM.Graphics.Crowd
         private ResourceHandle<Texture2D> m_animTextureHandle;
 
         private ResourceHandle<IList<Material>> m_materialHandle;
-
-        private Camera m_camera;
 
         public const int NumberOfPlanes = 6;
 

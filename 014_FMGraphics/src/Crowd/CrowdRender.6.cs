@@ -108,12 +108,6 @@ namespace FM.Graphics.Crowd
             }
         }
 
-        [Serializable]
-        public partial struct CrowdMetadataOverrideEntry
-        {
-        }
-
-		public CrowdRender.CrowdOptions m_options;
 		public List<int> m_animationOptions;
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
-using ILogger = Microsoft.Extensions.Logging.ILogger;
+using ILogger = Il2CppMicrosoft.Extensions.Logging.ILogger;
 
 namespace FM.Graphics.Crowd
 {
@@ -40,7 +40,7 @@ namespace FM.Graphics.Crowd
         /// </summary>
         [Header("Configuration")]
         [SerializeField]
-        private CrowdRenderConfig m_config;
+        private AssetReferenceT<CrowdConfig> m_config;
 
         /// <summary>
         /// Renaming a serialized field drops the value saved in scenes and prefabs unless the old
@@ -87,7 +87,7 @@ namespace FM.Graphics.Crowd
 
         private CrowdMood m_moodAway;
 
-        private Camera m_camera;
+        private UnityEngine.Camera m_camera;
 
         private CrowdOptions m_options;
     }

@@ -13,62 +13,8 @@ namespace FM.Graphics.Environment;
 /// place, and each method runs the native method of the same name, so no state is kept on the
 /// managed side.
 /// </summary>
-public sealed class EnvironmentRenderer : MonoBehaviour
+public sealed partial class EnvironmentRenderer : MonoBehaviour
 {
-	/// <summary>
-	/// Each handle names one native field. Every property below uses it to look up that field's
-	/// offset, so it must be resolved before the first property access.
-	/// </summary>
-	private static readonly nint NativeFieldInfoPtr_m_managerCreatorScene;
-
-	private static readonly nint NativeFieldInfoPtr_m_managerEnvironmentScene;
-
-	private static readonly nint NativeFieldInfoPtr_m_managerEnvironmentScene2DRenders;
-
-	private static readonly nint NativeFieldInfoPtr_m_managerEnvironmentCamera;
-
-	private static readonly nint NativeFieldInfoPtr_m_managerEditAnimator;
-
-	private static readonly nint NativeFieldInfoPtr_m_environmentSelectorScene;
-
-	private static readonly nint NativeFieldInfoPtr_m_managerPortraitCamera;
-
-	private static readonly nint NativeFieldInfoPtr_m_managerEnvironmentScene2DRendersTextureHandle;
-
-	private static readonly nint NativeFieldInfoPtr_m_managerEnvironmentSceneCameraHandle;
-
-	private static readonly nint NativeFieldInfoPtr_m_managerLocator;
-
-	private static readonly nint NativeFieldInfoPtr_m_ballManager;
-
-	private static readonly nint NativeFieldInfoPtr_m_managerCamera;
-
-	/// <summary>
-	/// Each handle names one native method. The wrappers below pass it to the runtime, so it must
-	/// be resolved before the first call.
-	/// </summary>
-	private static readonly nint NativeMethodInfoPtr_SetupManagerEditEnvironment_Public_IEnumerator_0;
-
-	private static readonly nint NativeMethodInfoPtr_OnReadyForRender_Private_IEnumerator_0;
-
-	private static readonly nint NativeMethodInfoPtr_RenderEnvironment_Private_IEnumerator_0;
-
-	private static readonly nint NativeMethodInfoPtr_MoveCamera_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_SetCamera_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_OnDestroy_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_EnablePortraitCamera_Public_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_DisablePortraitCamera_Public_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_HideManagerRenderTexture_Public_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr__RenderEnvironment_b__43_0_Private_Boolean_0;
-
 	public unsafe AssetReference m_managerCreatorScene
 	{
 		get
@@ -165,7 +111,7 @@ public sealed class EnvironmentRenderer : MonoBehaviour
 		}
 	}
 
-	public unsafe Camera m_managerPortraitCamera
+	public unsafe UnityEngine.Camera m_managerPortraitCamera
 	{
 		get
 		{
@@ -231,7 +177,7 @@ public sealed class EnvironmentRenderer : MonoBehaviour
 		}
 	}
 
-	public unsafe Camera m_managerCamera
+	public unsafe UnityEngine.Camera m_managerCamera
 	{
 		get
 		{

@@ -14,7 +14,7 @@ namespace FM.Graphics.Environment
 {
 	public sealed partial class EnvironmentRenderer : MonoBehaviour
 	{
-		public unsafe Camera ManagerCamera
+		public unsafe UnityEngine.Camera ManagerCamera
 		{
 			[CallerCount(0)]
 			get

@@ -151,7 +151,7 @@ namespace FM.Graphics.Environment
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 702160, XrefRangeStart = 702156)]
-        public unsafe Camera FindCamera(Il2CppReferenceArray<GameObject> gameObjects)
+        public unsafe UnityEngine.Camera FindCamera(Il2CppReferenceArray<GameObject> gameObjects)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
@@ -167,7 +167,7 @@ namespace FM.Graphics.Environment
 
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 702186, RefRangeStart = 702185, XrefRangeEnd = 702185, XrefRangeStart = 702160)]
-        public unsafe void RenderEnvironment(Camera cam, RenderTexture targetTexture)
+        public unsafe void RenderEnvironment(UnityEngine.Camera cam, RenderTexture targetTexture)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;

@@ -21,7 +21,7 @@ namespace FM.Graphics.Lighting
         [SerializeField] private ComputeShader m_accumulatorShader;
 
         private Bounds m_boundaries;
-        private Camera m_camera;
+        private UnityEngine.Camera m_camera;
         private RenderTexture m_renderTexture;
         private RenderTexture m_voxelTexture;
         /// <summary>

@@ -9,29 +9,6 @@ namespace FM.Graphics.StadiumBuilder;
 
 public sealed partial class AdboardsGenerator : MonoBehaviour
 {
-    /// <summary>
-    /// Every member here forwards to the native method of the same name, so IsBuilding reports the
-    /// native building state and holds no managed copy of it.
-    /// </summary>
-    public unsafe bool IsBuilding
-    {
-        [CallerCount(0)]
-        get
-        {
-            // This first call makes the getter throw if the wrapper no longer points at a native
-            // object. The same pointer is fetched again as the instance argument below.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            // The getter takes no arguments, so a null argument array is passed.
-            nint* args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBuilding_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
-            // A native exception is only reported through the out value. Skipping this check would
-            // unbox a result that may not be valid.
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            // A native bool comes back boxed, so it is unboxed and read in place.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-        }
-    }
-
     public unsafe bool UseAnimatedAds
     {
         [CallerCount(0)]

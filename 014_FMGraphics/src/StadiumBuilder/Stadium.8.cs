@@ -3,14 +3,10 @@ using System.Runtime.CompilerServices;
 using Beldenix;
 using MatchSimulation;
 using BRARARIO.Core;
-using BRARARIO.Core.ResourcesSubsystem;
-using BRARARIO.Core.ResourcesSubsystem.AssetReferenceSubsystem;
 using SI.RallaNia;
 using BRARARIO.VisualScripting;
 using Unity.Mathematics;
 using UnityEngine;
-using AssetReference = BRARARIO.Core.ResourcesSubsystem.AssetReferenceSubsystem.AssetReference;
-using CornerFlag = BRARARIO.Core.ResourcesSubsystem.AssetReferenceSubsystem.CornerFlag;
 using VisualEffect = UnityEngine.VFX.VisualEffect;
 using VisualEffectAsset = UnityEngine.VFX.VisualEffectAsset;
 
@@ -18,7 +14,6 @@ namespace FM.Graphics.StadiumBuilder;
 
 public sealed partial class Stadium : MonoBehaviour
 {
-    [Serializable]
     public partial class StandData
     {
         /// <summary>
@@ -31,11 +26,6 @@ public sealed partial class Stadium : MonoBehaviour
         public bool m_hasTunnel;
         public bool m_hasLeftCorner;
         public bool m_hasRightCorner;
-
-        /// <summary>
-        /// Placed instance of Stand in the scene.
-        /// </summary>
-        public Transform StandInstance { get; set; }
 
         public StandScriptableObject Stand { get; set; }
 

@@ -13,7 +13,7 @@ public sealed partial class AppearanceController
     /// Holds only field declarations, so the rules for how parts move between these collections are
     /// not enforced here.
     /// </summary>
-    public sealed class AssetLoadManager : Il2CppSystem.Object
+    public sealed partial class AssetLoadManager : Il2CppSystem.Object
     {
         /// <summary>
         /// Static, so these category sets are shared by every manager instance rather than kept per
