@@ -4,12 +4,14 @@ using SI.Match;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 
+namespace FM.Graphics.StadiumBuilder;
+
 /// <summary>
 /// DynamicPitch overwrites these references at runtime from the current surface, pattern and
 /// precipitation.
 /// </summary>
 [CreateAssetMenu(fileName = "Pitch Textures", menuName = "FM/Graphics/Stadium/Pitch Textures", order = 0)]
-public class PitchTextures : ScriptableObject
+public partial class PitchTextures : ScriptableObject
 {
     public bool bakedIsInitialised = false;
 

@@ -212,7 +212,7 @@ namespace FM.Graphics.Crowd
         /// <summary>
         /// The mesh list is returned by reference, the same way as the other lists.
         /// </summary>
-        public unsafe global::Il2CppSystem.Collections.Generic.List<global::FM.Graphics.Crowd.MeshData> Meshes
+        public unsafe global::Il2CppSystem.Collections.Generic.List<global::VALMEBEX.Graphics.Crowd.MeshData> Meshes
         {
             get
             {

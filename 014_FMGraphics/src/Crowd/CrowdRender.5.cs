@@ -67,7 +67,7 @@ namespace FM.Graphics.Crowd
 
         private bool m_culled;
 
-        private ConfigCache m_configCache;
+        private VALMEBEX.Graphics.Crowd.CrowdRender.ConfigCache m_configCache;
 
         /// <summary>
         /// Unity's Graphics.DrawMeshInstanced accepts at most 1023 instances per call, so visible

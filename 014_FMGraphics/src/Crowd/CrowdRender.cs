@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
+using SI.Match;
 using ILogger = Il2CppMicrosoft.Extensions.Logging.ILogger;
 
 namespace FM.Graphics.Crowd

@@ -675,12 +675,12 @@ namespace FM.Graphics.Environment
         /// <summary>
         /// Registry reference read from its field; zero reads as null, so check before use.
         /// </summary>
-        public unsafe FM.Graphics.CharacterBuilder.AssetRegistry.KitBuilderRegistry m_kitBuilderRegistry
+        public unsafe VALMEBEX.Graphics.CharacterBuilder.AssetRegistry.KitBuilderRegistry m_kitBuilderRegistry
         {
             get
             {
                 IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EnvironmentRecolouring.NativeFieldInfoPtr_m_kitBuilderRegistry));
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<FM.Graphics.CharacterBuilder.AssetRegistry.KitBuilderRegistry>(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<VALMEBEX.Graphics.CharacterBuilder.AssetRegistry.KitBuilderRegistry>(intPtr);
             }
             // Reference field, so the store goes through the write barrier like the material
             // arrays.

@@ -7,6 +7,7 @@ using Beldenix.Util;
 using Il2CppSystem.Collections.Immutable;
 using SI.CityGen;
 using SI.Match.Data;
+using SI.Match;
 using UnityEngine;
 
 namespace FM.Graphics.EnvironmentBuilder;

@@ -11,6 +11,7 @@ using BRARARIO.VisualScripting;
 using BRARARIO.Core;
 using Il2CppSystem.Collections.Generic;
 using BRARARIO.CityGen;
+using SI.CityGen;
 namespace FM.Graphics.EnvironmentBuilder;
 
 /// <summary>

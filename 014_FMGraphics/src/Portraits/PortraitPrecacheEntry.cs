@@ -17,6 +17,7 @@ using Beldenix;
 using BRARARIO.Bindable;
 using BRARARIO.Core;
 using FM.Graphics.Portraits;
+using SI.Match;
 namespace FM.Graphics.Portraits;
 
 [Serializable]

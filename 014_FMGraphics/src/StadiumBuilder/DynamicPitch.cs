@@ -453,7 +453,7 @@ namespace FM.Graphics.StadiumBuilder
             }
         }
 
-        private bool SelectPrecipitationTexture(PrecipitationType precipitationType, PitchTexture<PrecipitationType>[] particleTextures, out AssetReferenceTexture2D texture)
+        private bool SelectPrecipitationTexture(PrecipitationType precipitationType, PitchTextures.PitchTexture<PrecipitationType>[] particleTextures, out AssetReferenceTexture2D texture)
         {
             // Ice crystals and hail are matched against the snow particle entry. Hail keeps its
             // own mask below because the original type is checked again: Hail finds the Snow entry

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using SI.Match;
+using FM.Graphics.Lighting;
 
 namespace FM.Graphics.StadiumBuilder
 {

@@ -10,7 +10,7 @@ using UnityEngine.AddressableAssets;
 
 namespace FM.Graphics.StadiumBuilder;
 
-public sealed class PitchTextures : ScriptableObject
+public sealed partial class PitchTextures : ScriptableObject
 {
 	public unsafe Il2CppReferenceArray<PitchTextureGroup<PitchSurface>> SurfaceTextures
 	{

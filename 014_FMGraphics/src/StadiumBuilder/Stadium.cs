@@ -14,6 +14,8 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Collections;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
+using BRARARIO.Core;
+using FM.Graphics.Crowd;
 using Action = System.Action;
 using Material = UnityEngine.Material;
 

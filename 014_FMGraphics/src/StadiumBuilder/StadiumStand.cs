@@ -307,7 +307,7 @@ public sealed class StadiumStand : MonoBehaviour
 	/// Native getter call for the map of integer keys to culling modes. Null comes back when the
 	/// native dictionary is unset.
 	/// </summary>
-	public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<int, global::ICullFromCameraContainer.CullingMode> CullingModeMapping
+	public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<int, global::FM.Graphics.StadiumBuilder.ICullFromCameraContainer.CullingMode> CullingModeMapping
 	{
 		[CallerCount(0)]
 		get
@@ -317,7 +317,7 @@ public sealed class StadiumStand : MonoBehaviour
 			intPtr = IL2CPP.il2cpp_runtime_invoke(StadiumStand.NativeMethodInfoPtr_get_CullingModeMapping_Public_Virtual_Final_New_get_Dictionary_2_Int32_CullingMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			IntPtr intPtr2 = intPtr;
-			return (!(intPtr == default(IntPtr))) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::ICullFromCameraContainer.CullingMode>>(intPtr2) : null;
+			return (!(intPtr == default(IntPtr))) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::FM.Graphics.StadiumBuilder.ICullFromCameraContainer.CullingMode>>(intPtr2) : null;
 		}
 	}
 
@@ -2015,13 +2015,13 @@ public sealed class StadiumStand : MonoBehaviour
 	/// Raw backing field behind CullingModeMapping. Writing null here leaves the native dictionary
 	/// unset for every later reader.
 	/// </summary>
-	public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<int, global::ICullFromCameraContainer.CullingMode> _CullingModeMapping_k__BackingField
+	public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<int, global::FM.Graphics.StadiumBuilder.ICullFromCameraContainer.CullingMode> _CullingModeMapping_k__BackingField
 	{
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StadiumStand.NativeFieldInfoPtr__CullingModeMapping_k__BackingField);
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			return (!(intPtr2 == default(IntPtr))) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::ICullFromCameraContainer.CullingMode>>(intPtr2) : null;
+			return (!(intPtr2 == default(IntPtr))) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::FM.Graphics.StadiumBuilder.ICullFromCameraContainer.CullingMode>>(intPtr2) : null;
 		}
 		[param: In]
 		set

@@ -8,7 +8,7 @@ using UnityEngine.Rendering;
 using Il2CppSI.Gameplay.CharacterBuilder;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppBeldenix.AppearanceControl;
-using static Il2CppBeldenix.AppearanceControl.AppearanceController;
+using static FM.Graphics.CharacterBuilder.AppearanceController.AppearanceController;
 using Il2CppSystem.Security.Policy;
 using FM.Graphics.Override;
 

@@ -9,6 +9,7 @@ using FM.Graphics.CharacterBuilder.AssetRegistry.Identification;
 using FM.Graphics.CharacterBuilder.AssetRegistry.Query;
 using UnityEngine.SceneManagement;
 using FM.CharacterBuilder.Colour;
+using BRARARIO.Core;
 
 namespace FM.Graphics.CharacterBuilder.AppearanceController
 {

@@ -7,7 +7,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController;
 /// Pairs the blend shape names driven in each direction of a control.
 /// </summary>
 [Serializable]
-public class BlendShapeTargetInfo
+public class BlendShapeTargetInfo : Il2CppSystem.Object
 {
     public string IncreaseName;
 

@@ -8,7 +8,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController;
 /// Bone counterpart of ControlData; Min and Max cover every listed bone target.
 /// </summary>
 [Serializable]
-public class BoneControlData
+public class BoneControlData : Il2CppSystem.Object
 {
     public string Name;
 

@@ -7,7 +7,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController;
 /// Names a bone and the single MorphAxis it is adjusted along.
 /// </summary>
 [Serializable]
-public class BoneShapeTargetInfo
+public class BoneShapeTargetInfo : Il2CppSystem.Object
 {
     public string Name;
 

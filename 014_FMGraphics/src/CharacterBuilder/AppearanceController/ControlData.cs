@@ -5,7 +5,7 @@ using UnityEngine;
 namespace FM.Graphics.CharacterBuilder.AppearanceController;
 
 [Serializable]
-public class ControlData
+public class ControlData : Il2CppSystem.Object
 {
     public string Name;
 

@@ -371,13 +371,13 @@ public abstract class KitMaterials : Il2CppSystem.Object
 		}
 
 		// VISIBILITY: public
-		public unsafe FM.Graphics.CharacterBuilder.AssetRegistry.KitBuilderRegistry textureRegistry
+		public unsafe VALMEBEX.Graphics.CharacterBuilder.AssetRegistry.KitBuilderRegistry textureRegistry
 		{
 			get
 			{
 				// The registry reference is read at its offset. Zero gives null.
 				IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(KitMaterials._ApplyGenericKitToTextureArray_d__12.NativeFieldInfoPtr_textureRegistry));
-				return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<FM.Graphics.CharacterBuilder.AssetRegistry.KitBuilderRegistry>(intPtr);
+				return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<VALMEBEX.Graphics.CharacterBuilder.AssetRegistry.KitBuilderRegistry>(intPtr);
 			}
 			set
 			{

@@ -58,11 +58,11 @@ public sealed class ManagerRotator : UnityEngine.MonoBehaviour
     /// The value is computed by the native getter on each read and is not cached on the managed
     /// side.
     /// </summary>
-    public bool HasValidManagerRoot
+    public unsafe bool HasValidManagerRoot
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 692943, XrefRangeEnd = 692944, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(ManagerRotator.NativeMethodInfoPtr_get_HasValidManagerRoot_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
             // A native exception comes back in exc and is rethrown here as a managed

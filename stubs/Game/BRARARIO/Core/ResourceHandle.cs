@@ -1,8 +1,15 @@
-// Stand-in for the game's BRARARIO.Core.ResourceHandle<T>: a native struct that the wrappers box.
+// Stand-in for the game's BRARARIO.Core.ResourceHandle and ResourceHandle<T>: native structs that the wrappers box.
 using System;
 
 namespace BRARARIO.Core
 {
+    public sealed class ResourceHandle : Il2CppSystem.ValueType
+    {
+        public ResourceHandle(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
     public sealed class ResourceHandle<T> : Il2CppSystem.ValueType
     {
         public ResourceHandle(IntPtr pointer) : base(pointer)

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using FM.Graphics.Settings;
 using UnityEngine.AddressableAssets;
 using VALMEBEX.Graphics;
 using VALMEBEX.Graphics.Settings;

@@ -1,0 +1,7 @@
+// Stand-in for the game's SI.Match.OutfitTendency: a native enum.
+namespace SI.Match
+{
+    public enum OutfitTendency
+    {
+    }
+}

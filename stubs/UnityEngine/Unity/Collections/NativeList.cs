@@ -1,0 +1,12 @@
+// Stand-in for Unity's Unity.Collections.NativeList<T>: a native struct that the wrappers box.
+using System;
+
+namespace Unity.Collections
+{
+    public sealed class NativeList<T> : Il2CppSystem.ValueType
+    {
+        public NativeList(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
