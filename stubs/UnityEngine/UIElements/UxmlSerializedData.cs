@@ -13,5 +13,17 @@ namespace UnityEngine.UIElements
         public UxmlSerializedData()
         {
         }
+
+        /// <summary>Makes the element that the data describes; the native base makes none.</summary>
+        public virtual Il2CppSystem.Object CreateInstance() => null;
+
+        /// <summary>Applies the data to an element; the native base applies nothing.</summary>
+        public virtual void Deserialize(Il2CppSystem.Object obj)
+        {
+        }
+
+        public enum UxmlAttributeFlags
+        {
+        }
     }
 }

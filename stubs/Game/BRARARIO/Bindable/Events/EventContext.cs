@@ -3,7 +3,7 @@ using System;
 
 namespace BRARARIO.Bindable.Events
 {
-    public abstract class EventContext<T> : Il2CppSystem.Object
+    public abstract class EventContext<T> : EventContextBase
     {
         public EventContext(IntPtr pointer) : base(pointer)
         {
