@@ -16,7 +16,7 @@ namespace FM.UI
 
 		public bool SetRandom { get; set; }
 
-		protected override void Reset()
+		public override void Reset()
 		{
 			IndexKey = Key.Unbound;
 
@@ -64,7 +64,7 @@ namespace FM.UI
 			stream.Serialize(ref m_setRandom);
 		}
 
-		protected override void BindDataBeforeQueue()
+		public override void BindDataBeforeQueue()
 		{
 			base.BindDataBeforeQueue();
 

@@ -15,7 +15,7 @@ namespace FM.UI
 
         public Key LanguagesKey { get; set; }
 
-        protected override void Reset()
+        public override void Reset()
         {
             base.Reset();
         }

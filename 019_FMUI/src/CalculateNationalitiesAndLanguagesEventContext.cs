@@ -43,7 +43,7 @@ namespace FM.UI
         {
         }
 
-        protected override void BindDataBeforeQueue()
+        public override void BindDataBeforeQueue()
         {
         }
 

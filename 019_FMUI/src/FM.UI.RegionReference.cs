@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using BRARARIO.Bindable.Reference.Core;
-using SI.Interop.InteropReference;
+using static SI.Interop.InteropReference;
 using System;
 
 namespace FM.UI

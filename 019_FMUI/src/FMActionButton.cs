@@ -50,7 +50,7 @@ namespace FM.UI
             public UxmlAttributeFlags GrowToWidth_UxmlAttributeFlags;
             public UxmlAttributeFlags ButtonListDirection_UxmlAttributeFlags;
 
-            public override System.Object CreateInstance() => new FMActionButton();
+            public override Il2CppSystem.Object CreateInstance() => new FMActionButton();
         }
 
         //============================================================================================================//

@@ -1,7 +1,7 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable.Bindings;
-using BRARARIO.Core.EventDispatcher;
+using static BRARARIO.Core.EventDispatcher;
 using UnityEngine;
 
 namespace FM.UI

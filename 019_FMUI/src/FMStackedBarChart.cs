@@ -72,9 +72,9 @@ namespace FM.UI
             public UnityEngine.Color BorderColor;
             public UxmlSerializedData.UxmlAttributeFlags BorderColor_UxmlAttributeFlags;
 
-            public override object CreateInstance() => new FMStackedBarChart();
+            public override Il2CppSystem.Object CreateInstance() => new FMStackedBarChart();
 
-            public override void Deserialize(object obj)
+            public override void Deserialize(Il2CppSystem.Object obj)
             {
                 base.Deserialize(obj);
                 var e = (FMStackedBarChart) obj;

@@ -7,7 +7,7 @@ using BRARARIO.Bindable.BuildCustomization;
 using BRARARIO.Bindable.Impl;
 using BRARARIO.Bindable.ListView.Impl;
 using BRARARIO.Core;
-using BRARARIO.Core.EventDispatcher;
+using static BRARARIO.Core.EventDispatcher;
 using BRARARIO.Core.Runtime;
 using BRARARIO.Core.Unity.Operations;
 using SI.Entity;

@@ -44,7 +44,7 @@ public class JoinOnlineLobbyWithPasswordEventContext : EventContext<JoinOnlineLo
     }
 
     /// <inheritdoc/>
-    protected override void OnSetup()
+    public override void OnSetup()
     {
     }
 }

@@ -15,7 +15,7 @@ public sealed class KickPlayerEvent : EventBase<KickPlayerEvent>
 {
     public Record KickPlayerDataRecord;
 
-    protected override void Reset()
+    public override void Reset()
     {
     }
 }

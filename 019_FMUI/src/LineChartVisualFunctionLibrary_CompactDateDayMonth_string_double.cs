@@ -1,5 +1,5 @@
 using System;
-using System.Collections.Generic;
+using Il2CppSystem.Collections.Generic;
 using FM.Graphics;
 using FM.UI.Elements;
 using BRARARIO.Core;
@@ -37,7 +37,7 @@ namespace FM.UI
         public override IReadOnlyList<IInputDataSocket> DataInputs { get; }
         public override IReadOnlyList<IOutputDataSocket> DataOutputs { get; }
 
-        protected override void Setup()
+        public override void Setup()
         {
             m_outputExecutes = new List<IOutputExecSocket>();
             m_asyncExecutes = new List<IOutputAsyncExecSocket>();
@@ -109,7 +109,7 @@ namespace FM.UI
             /// Output Data Socket Accessor End
         }
 
-        protected override void ExecuteInternal(Blackboard<DataID> context)
+        public override void ExecuteInternal(Blackboard<DataID> context)
         {
             // The input is read as DateTime ticks (100 ns units since 0001-01-01), not Unix
             // seconds. The fraction is truncated. A negative value or one above

@@ -14,7 +14,7 @@ namespace FM.UI
         /// Clears both properties so a reused instance never carries the previous caller or
         /// dropdown name.
         /// </summary>
-        protected override void Reset()
+        public override void Reset()
         {
             this.EventCaller = null;
             this.OptionalDropdownName = null;
@@ -52,7 +52,7 @@ namespace FM.UI
                 stream.Write(this.m_optionalDropdownName);
             }
 
-            protected override void BindDataBeforeQueue()
+            public override void BindDataBeforeQueue()
             {
                 base.BindDataBeforeQueue();
                 base.LogArgumentChanged("optionalDropdownName", null, this.m_optionalDropdownName);

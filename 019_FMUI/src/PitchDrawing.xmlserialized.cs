@@ -50,12 +50,12 @@ namespace FM.UI
             /// Builds a new element with its own defaults. Deserialize then overlays only the
             /// attributes the markup set.
             /// </summary>
-            public override global::System.Object CreateInstance()
+            public override global::Il2CppSystem.Object CreateInstance()
             {
                 return new global::FM.UI.PitchDrawing();
             }
 
-            public override void Deserialize( global::System.Object obj)
+            public override void Deserialize( global::Il2CppSystem.Object obj)
             {
                 // Runs first so that the base VisualElement attributes are applied before the
                 // pitch settings.

@@ -49,7 +49,7 @@ public class RandomiseManagerMorphValuesEventContext : EventContext<RandomiseMan
         base.Serialize(stream);
     }
 
-    protected override void OnSetup()
+    public override void OnSetup()
     {
         base.OnSetup();
     }

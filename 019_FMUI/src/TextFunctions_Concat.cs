@@ -1,4 +1,4 @@
-using System.Collections.Generic;
+using Il2CppSystem.Collections.Generic;
 using FM.Graphics;
 using BRARARIO.Core;
 using BRARARIO.VisualScripting;
@@ -46,7 +46,7 @@ namespace FM.UI
         /// <summary>
         /// The lists must be created before AssignSocketInfo adds to them.
         /// </summary>
-        protected override void Setup()
+        public override void Setup()
         {
             m_outputExecutes = new();
             m_asyncExecutes  = new();
@@ -100,7 +100,7 @@ namespace FM.UI
         {
         }
 
-        protected override void ExecuteInternal(Blackboard<DataID> context)
+        public override void ExecuteInternal(Blackboard<DataID> context)
         {
             // C# string concatenation treats a null operand as empty, so "ab" + null gives "ab"
             // and null + null gives "", never null. This is why the tooltips say null inputs are

@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using BRARARIO.Core.EventDispatcher;
+using static BRARARIO.Core.EventDispatcher;
 using UnityEngine;
 
 namespace FM.UI;

@@ -34,7 +34,7 @@ namespace FM.UI
         {
         }
 
-        protected override void OnSetup()
+        public override void OnSetup()
         {
             // Both branches leave a fresh handle for m_panelID; only an existing equal handle
             // first gets PrepareToReload.

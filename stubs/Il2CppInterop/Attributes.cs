@@ -49,7 +49,7 @@ namespace Il2CppInterop.Common.Attributes
 
 namespace Il2CppInterop.Runtime.Attributes
 {
-    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event | AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event | AttributeTargets.Class)]
     public class HideFromIl2CppAttribute : Attribute
     {
     }
