@@ -76,26 +76,5 @@ namespace FM.UI {
 		static Action s_tryProcessProjectedPositions;
 		static Action<ProjectedPositionInfo, bool> s_positionElement;
 
-		public BindingPath ProjectedPositionsBinding { get; set; }
-		public BindingPath ProjectionXPositionBinding { get; set; }
-		public BindingPath ProjectionYPositionBinding { get; set; }
-		public BindingPath SelectedPhaseBinding { get; set; }
-		public BindingPath SelectedZoneBinding { get; set; }
-
-		public AssetReferenceT<VisualTreeAsset> InteractableTooltipAsset { get; set; }
-		public AssetReferenceT<VisualTreeAsset> ProjectedPositionTemplateAsset { get; set; }
-
-		public float PositionWidth { get; set; }
-		public float PositionHeight { get; set; }
-
-		public SIInputActionReference InputActionRef { get; set; }
-
-		public ShortcutIconPlacement ShortcutIconPlacement { get; set; }
-
-		public bool Interactable { get; set; }
-
-		public bool RegisteredAsShortcutElement { get; set; }
-
-		public bool IsScopeValid { get; set; }
 	}
 }

@@ -173,17 +173,17 @@ public sealed class ILineChart_SetLineChartMultipleSeriesData : global::BRARARIO
     /// <summary>
     /// Data input that supplies the list of series to write to the chart.
     /// </summary>
-    public unsafe global::BRARARIO.VisualScripting.InputDataSocket<Il2CppSystem.Collections.Generic.List<global::FMLineChart.SeriesData>> m_dataInSeriesDataList
+    public unsafe global::BRARARIO.VisualScripting.InputDataSocket<Il2CppSystem.Collections.Generic.List<global::FM.UI.FMLineChart.SeriesData>> m_dataInSeriesDataList
     {
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ILineChart_SetLineChartMultipleSeriesData.NativeFieldInfoPtr_m_dataInSeriesDataList);
             // A zero pointer maps to null here, the same as for the other sockets.
             IntPtr pointer = *(IntPtr*)intPtr;
-            global::BRARARIO.VisualScripting.InputDataSocket<Il2CppSystem.Collections.Generic.List<global::FMLineChart.SeriesData>> result;
+            global::BRARARIO.VisualScripting.InputDataSocket<Il2CppSystem.Collections.Generic.List<global::FM.UI.FMLineChart.SeriesData>> result;
             if (pointer != IntPtr.Zero)
             {
-                result = Il2CppObjectPool.Get<global::BRARARIO.VisualScripting.InputDataSocket<Il2CppSystem.Collections.Generic.List<global::FMLineChart.SeriesData>>>(pointer);
+                result = Il2CppObjectPool.Get<global::BRARARIO.VisualScripting.InputDataSocket<Il2CppSystem.Collections.Generic.List<global::FM.UI.FMLineChart.SeriesData>>>(pointer);
             }
             else
             {

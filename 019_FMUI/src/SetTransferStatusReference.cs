@@ -8,7 +8,7 @@ namespace FM.UI;
 /// the native runtime, and the wrapper holds no state beyond the native object pointer.
 /// </summary>
 [Serializable]
-public unsafe class SetTransferStatusReference : SI.UI.EditSessionUndoBufferReference
+public unsafe class SetTransferStatusReference : FM.UI.EditSessionUndoBufferReference
 {
 	/// <summary>
 	/// Creates a new native object and then runs its parameterless native constructor on it. The

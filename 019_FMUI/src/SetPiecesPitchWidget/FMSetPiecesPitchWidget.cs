@@ -16,7 +16,7 @@ using UnityEngine.UIElements;
 
 namespace FM.UI.SetPiecesPitchWidget
 {
-    public sealed class FMSetPiecesPitchWidget : VisualElement
+    public sealed partial class FMSetPiecesPitchWidget : VisualElement
     {
         #region Fields
 

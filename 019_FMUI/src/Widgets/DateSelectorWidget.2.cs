@@ -53,13 +53,5 @@ namespace FM.UI.Widgets
         /// Starts true, so an empty selection is accepted until this flag is set otherwise.
         /// </summary>
         public bool m_allowNoSelectedDate = true;
-        public AssetReferenceT<VisualTreeAsset> MainComponentTemplate { get; set; }
-        public BindingPath DataLink { get; set; }
-        public string MainComponentParamName { get; set; }
-        public BindingPath AllowNoSelectedDateBindingPath { get; set; }
-        public bool IsFloatingWidget { get; set; }
-        public string ItemParamName { get; set; }
-        public AssetReferenceT<DateSelectorDataConfig> ConfigAsset { get; set; }
-        public AssetReferenceT<VisualTreeAsset> ItemTemplate { get; set; }
     }
 }

@@ -5,7 +5,7 @@ using UnityEngine.AddressableAssets;
 using UnityEngine.UIElements;
 namespace FM.UI.Widgets
 {
-    public sealed class DateSelectorWidget : NavigatableVisualElement
+    public sealed partial class DateSelectorWidget : NavigatableVisualElement
     {
 
         #region Template

@@ -134,7 +134,7 @@ namespace BRARARIO.Bindable
             public TreeView m_tree;
             public ClippedTreeView m_free;
             public BindingsMap m_mapping;
-            public Bindings m_bindings;
+            public IBindings m_bindings;
 
             public Picking m_picking;
             public UiToolkitVisuals m_pickerVisuals;
