@@ -9,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using BRARARIO.Bindable.Reference.Core;
 using BRARARIO.Interop;
+using SI.Interop;
 
 namespace FM.UI
 {

@@ -12,6 +12,8 @@ using BRARARIO.Bindable;
 using BRARARIO.Bindable.Reference.Core;
 using BRARARIO.Core;
 using BRARARIO.Interop;
+using SI.Interop;
+using static SI.Interop.InteropReference;
 using BRARARIO.UI;
 using UnityEngine;
 

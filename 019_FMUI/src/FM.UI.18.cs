@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Core;
 using BRARARIO.Interop;
+using SI.Interop;
 
 namespace FM.UI
 {

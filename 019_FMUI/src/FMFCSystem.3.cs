@@ -1,11 +1,11 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable.Bindings;
-using static BRARARIO.Core.EventDispatcher;
 using UnityEngine;
 
 namespace FM.UI
 {
+    using static BRARARIO.Core.EventDispatcher;
     /// <summary>
     /// manages http calls to the api for login/out and password resets etc.
     /// </summary>

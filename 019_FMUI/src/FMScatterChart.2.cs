@@ -5,6 +5,7 @@ using Color = UnityEngine.Color;
 using BRARARIO.Bindable;
 using Il2CppInterop.Runtime;
 using BRARARIO.UI;
+using SI.UI;
 using LvcEasing = BRARARIO.Bindable.Charts.EasingFunctionHelper.LvcEasing;
 using UxmlAttributeFlags = UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags;
 

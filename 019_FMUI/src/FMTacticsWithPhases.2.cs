@@ -32,6 +32,7 @@ using BRARARIO.Services;
 using BRARARIO.Services.I18N;
 using BRARARIO.Services.Styling;
 using BRARARIO.UI;
+using SI.Input;
 
 namespace FM.UI {
     public partial class FMTacticsWithPhases : PitchDrawing {

@@ -4,6 +4,7 @@ using Cysharp.Text;
 using FM.UI.Reference.Match;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Reference;
+using BRARARIO.Core;
 using SI.Extensions;
 using SI.UI;
 using Unity.Mathematics;

@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using BRARARIO.Bindable.Reference.Core;
 using BRARARIO.Interop;
+using SI.Interop;
 
 namespace FM.UI {
     /// <summary>

@@ -7,7 +7,6 @@ using BRARARIO.Bindable.BuildCustomization;
 using BRARARIO.Bindable.Impl;
 using BRARARIO.Bindable.ListView.Impl;
 using BRARARIO.Core;
-using static BRARARIO.Core.EventDispatcher;
 using BRARARIO.Core.Runtime;
 using BRARARIO.Core.Unity.Operations;
 using SI.Entity;
@@ -20,6 +19,7 @@ using UnityEngine.AddressableAssets;
 
 namespace FM.UI
 {
+    using static BRARARIO.Core.EventDispatcher;
     public sealed class GameplayOptionsHandlerModule : ScriptableObject
     {
         /// <summary>

@@ -3,10 +3,10 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using static BRARARIO.Core.EventDispatcher;
 using UnityEngine;
 
 namespace FM.UI;
+using static BRARARIO.Core.EventDispatcher;
 
 /// <summary>
 /// Managed wrapper over the native module. All state lives in the native object, and every member

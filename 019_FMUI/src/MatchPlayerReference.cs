@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable.Reference.Core;
 using BRARARIO.Interop;
+using SI.Interop;
 using System;
 
 namespace FM.UI

@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using BRARARIO.Bindable.Reference.Core;
 
 namespace FM.UI
 {

@@ -15,37 +15,37 @@ namespace FM.UI
             /// "_UxmlAttributeFlags", because Deserialize checks the flag before it copies the
             /// value.
             /// </summary>
-            public UnityEngine.UIElements.UxmlAttributeFlags PitchLengthBinding_UxmlAttributeFlags;
+            public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags PitchLengthBinding_UxmlAttributeFlags;
             public BRARARIO.Bindable.BindingPath PitchLengthBinding;
-            public UnityEngine.UIElements.UxmlAttributeFlags PitchWidthBinding_UxmlAttributeFlags;
+            public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags PitchWidthBinding_UxmlAttributeFlags;
             public BRARARIO.Bindable.BindingPath PitchWidthBinding;
-            public UnityEngine.UIElements.UxmlAttributeFlags PitchLength_UxmlAttributeFlags;
+            public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags PitchLength_UxmlAttributeFlags;
             public float PitchLength;
-            public UnityEngine.UIElements.UxmlAttributeFlags PitchWidth_UxmlAttributeFlags;
+            public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags PitchWidth_UxmlAttributeFlags;
             public float PitchWidth;
-            public UnityEngine.UIElements.UxmlAttributeFlags ShouldDrawPitchOutline_UxmlAttributeFlags;
+            public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags ShouldDrawPitchOutline_UxmlAttributeFlags;
             public bool ShouldDrawPitchOutline;
-            public UnityEngine.UIElements.UxmlAttributeFlags UsePerspectiveDrawing_UxmlAttributeFlags;
+            public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags UsePerspectiveDrawing_UxmlAttributeFlags;
             public bool UsePerspectiveDrawing;
-            public UnityEngine.UIElements.UxmlAttributeFlags FillAllAvailableSpace_UxmlAttributeFlags;
+            public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags FillAllAvailableSpace_UxmlAttributeFlags;
             public bool FillAllAvailableSpace;
-            public UnityEngine.UIElements.UxmlAttributeFlags UseParentRectForOutline_UxmlAttributeFlags;
+            public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags UseParentRectForOutline_UxmlAttributeFlags;
             public bool UseParentRectForOutline;
-            public UnityEngine.UIElements.UxmlAttributeFlags DrawGoalLine_UxmlAttributeFlags;
+            public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags DrawGoalLine_UxmlAttributeFlags;
             public bool DrawGoalLine;
-            public UnityEngine.UIElements.UxmlAttributeFlags GrassStripesCount_UxmlAttributeFlags;
+            public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags GrassStripesCount_UxmlAttributeFlags;
             public int GrassStripesCount;
-            public UnityEngine.UIElements.UxmlAttributeFlags GrassOrientation_UxmlAttributeFlags;
+            public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags GrassOrientation_UxmlAttributeFlags;
             public FM.UI.PitchDrawing.PitchOrientation GrassOrientation;
-            public UnityEngine.UIElements.UxmlAttributeFlags GrassWrapping_UxmlAttributeFlags;
+            public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags GrassWrapping_UxmlAttributeFlags;
             public bool GrassWrapping;
-            public UnityEngine.UIElements.UxmlAttributeFlags SetInitialDimensionsFromBindings_UxmlAttributeFlags;
+            public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags SetInitialDimensionsFromBindings_UxmlAttributeFlags;
             public bool SetInitialDimensionsFromBindings;
-            public UnityEngine.UIElements.UxmlAttributeFlags SetIgnorePickingMode_UxmlAttributeFlags;
-            public UnityEngine.UIElements.UxmlAttributeFlags OrientationBindingPath_UxmlAttributeFlags;
-            public UnityEngine.UIElements.UxmlAttributeFlags ZoneBindingPath_UxmlAttributeFlags;
-            public UnityEngine.UIElements.UxmlAttributeFlags Orientation_UxmlAttributeFlags;
-            public UnityEngine.UIElements.UxmlAttributeFlags Zone_UxmlAttributeFlags;
+            public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags SetIgnorePickingMode_UxmlAttributeFlags;
+            public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags OrientationBindingPath_UxmlAttributeFlags;
+            public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags ZoneBindingPath_UxmlAttributeFlags;
+            public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags Orientation_UxmlAttributeFlags;
+            public UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags Zone_UxmlAttributeFlags;
             /// <summary>
             /// Builds a new element with its own defaults. Deserialize then overlays only the
             /// attributes the markup set.

@@ -5,6 +5,7 @@ using UnityEngine.InputSystem.Utilities;
 using Il2CppSystem.Collections.Generic;
 using FM.UI;
 using BRARARIO.Interop;
+using SI.Interop;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

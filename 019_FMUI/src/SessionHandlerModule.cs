@@ -6,7 +6,6 @@ using SI.UI;
 using UnityEngine.AddressableAssets;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using static BRARARIO.Core.EventDispatcher;
 using FM.Input;
 using FM.GamePlugin;
 using System.Threading.Tasks;
@@ -21,6 +20,7 @@ using SI.Debug;
 
 namespace FM.UI
 {
+    using static BRARARIO.Core.EventDispatcher;
     /// <summary>
     /// Handles session flow.
     /// </summary>

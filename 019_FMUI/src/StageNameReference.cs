@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using BRARARIO.Bindable.Reference.Core;
 using IntPtr = System.IntPtr;
 
 namespace FM.UI;

@@ -2,10 +2,10 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using static BRARARIO.Core.EventDispatcher;
 using UnityEngine;
 
 namespace FM.UI;
+using static BRARARIO.Core.EventDispatcher;
 
 public sealed class TouchlineShoutMenuHandlerModule : ScriptableObject
 {

@@ -10,6 +10,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable.Reference.Core;
 using BRARARIO.Interop;
+using SI.Interop;
 
 namespace FM.UI
 {

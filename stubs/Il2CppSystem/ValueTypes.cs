@@ -1,5 +1,5 @@
 // Stand-ins for the game's corlib value types: Nullable<T> and ValueTuple<...>, which Il2CppInterop
-// wraps as classes over a boxed native value, and the blittable TimeSpan.
+// wraps as classes over a boxed native value, and the blittable TimeSpan and DateTime.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -97,5 +97,11 @@ namespace Il2CppSystem
         private long _ticks;
 
         public long Ticks => _ticks;
+    }
+
+    /// <summary>A blittable struct (the ticks and kind packed in one 64-bit value), read in place.</summary>
+    public struct DateTime
+    {
+        private ulong _dateData;
     }
 }

@@ -1,6 +1,7 @@
 using FM.Input;
 using FM.UI;
 using BRARARIO.Bindable;
+using BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable.Reference.Tag;
 using BRARARIO.Services;
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the game's BRARARIO.Bindable.BindingTree: a native struct that the wrappers box.
+// Stand-in for the game's BRARARIO.Bindable.BindingTree: a native struct that the wrappers box, with the nested types the parts name.
 using System;
 
 namespace BRARARIO.Bindable
@@ -7,6 +7,13 @@ namespace BRARARIO.Bindable
     {
         public BindingTree(IntPtr pointer) : base(pointer)
         {
+        }
+
+        public sealed class ChangeCallback : Il2CppSystem.MulticastDelegate
+        {
+            public ChangeCallback(IntPtr pointer) : base(pointer)
+            {
+            }
         }
     }
 }

@@ -1,0 +1,19 @@
+// Stand-in for the game's BRARARIO.Bindable.Charts.SICartesianChart: a native class that the wrappers reach by pointer, with the nested types the parts name.
+using System;
+
+namespace BRARARIO.Bindable.Charts
+{
+    public class SICartesianChart : UnityEngine.UIElements.VisualElement
+    {
+        public SICartesianChart(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public class UxmlSerializedData : UnityEngine.UIElements.VisualElement.UxmlSerializedData
+        {
+            public UxmlSerializedData(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the game's BRARARIO.Bindable.Reference.BindableReference: the native base class of the parts' wrappers that derive from it.
+using System;
+
+namespace BRARARIO.Bindable.Reference
+{
+    public class BindableReference : Il2CppSystem.Object
+    {
+        public BindableReference(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public BindableReference()
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the game's FM.UI.AddUserEditSessionReference: a native reference class that the wrappers reach by pointer.
+using System;
+
+namespace FM.UI
+{
+    public class AddUserEditSessionReference : SI.Interop.InteropReference
+    {
+        public AddUserEditSessionReference(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

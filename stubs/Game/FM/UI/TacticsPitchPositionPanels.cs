@@ -1,0 +1,7 @@
+// Stand-in for the game's FM.UI.TacticsPitchPositionPanels: a native enum.
+namespace FM.UI
+{
+    public enum TacticsPitchPositionPanels
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the game's LiveChartsCore.Drawing.Align: a native enum.
+namespace LiveChartsCore.Drawing
+{
+    public enum Align
+    {
+        Start,
+        Middle,
+        End,
+    }
+}

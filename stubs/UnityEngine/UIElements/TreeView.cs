@@ -1,0 +1,12 @@
+// Stand-in for Unity's UnityEngine.UIElements.TreeView: a native class that the wrappers reach by pointer.
+using System;
+
+namespace UnityEngine.UIElements
+{
+    public class TreeView : UnityEngine.UIElements.VisualElement
+    {
+        public TreeView(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
