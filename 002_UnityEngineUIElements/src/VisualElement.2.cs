@@ -45,5 +45,13 @@ public partial class VisualElement : Focusable
         /// Attribute flags recorded for the name field.
         /// </summary>
         public UxmlAttributeFlags name_UxmlAttributeFlags;
+
+        public UxmlSerializedData(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public UxmlSerializedData()
+        {
+        }
     }
 }

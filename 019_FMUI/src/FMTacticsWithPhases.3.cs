@@ -105,7 +105,7 @@ namespace FM.UI
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 235810, XrefRangeEnd = 235840, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void BindToDataInternal()
+        public virtual unsafe void BindToDataInternal()
         {
             var il2cppMethodInfoPtr = default(IntPtr);
             // Dispatched through the runtime type like the pointer handlers, so the most derived
@@ -116,7 +116,7 @@ namespace FM.UI
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 235840, XrefRangeEnd = 235883, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void UnbindFromDataInternal()
+        public virtual unsafe void UnbindFromDataInternal()
         {
             var il2cppMethodInfoPtr = default(IntPtr);
             // Resolved the same way as BindToDataInternal, so a native override of unbinding pairs

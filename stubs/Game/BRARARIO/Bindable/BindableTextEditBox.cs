@@ -8,5 +8,9 @@ namespace BRARARIO.Bindable
         public BindableTextEditBox(IntPtr pointer) : base(pointer)
         {
         }
+
+        public virtual void OnNewValue(string value)
+        {
+        }
     }
 }

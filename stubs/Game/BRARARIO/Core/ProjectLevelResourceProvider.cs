@@ -1,9 +1,11 @@
-// Stand-in for the game's BRARARIO.Core.ProjectLevelResourceProvider: the native base class of the parts' wrappers that derive from it.
+// Stand-in for the game's BRARARIO.Core.ProjectLevelResourceProvider: the native base class of the project-level resource handles that derive from it.
 using System;
+using UnityEngine.ResourceManagement.ResourceProviders;
+using UnityEngine.AddressableAssets.ResourceLocators;
 
 namespace BRARARIO.Core
 {
-    public abstract class ProjectLevelResourceProvider : UnityEngine.ResourceManagement.ResourceProviders.ResourceProviderBase
+    public abstract class ProjectLevelResourceProvider : Il2CppSystem.Object
     {
         public ProjectLevelResourceProvider(IntPtr pointer) : base(pointer)
         {
@@ -12,5 +14,9 @@ namespace BRARARIO.Core
         public ProjectLevelResourceProvider()
         {
         }
+
+        public virtual ResourceProviderBase GetProvider() => null;
+
+        public virtual IResourceLocator GetLocator() => null;
     }
 }

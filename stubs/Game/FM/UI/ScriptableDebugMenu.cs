@@ -1,5 +1,6 @@
 // Stand-in for the game's FM.UI.ScriptableDebugMenu: the native base class of the parts' wrappers that derive from it.
 using System;
+using UnityEngine.UIElements;
 
 namespace FM.UI
 {
@@ -10,6 +11,16 @@ namespace FM.UI
         }
 
         public ScriptableDebugMenu()
+        {
+        }
+
+        public virtual string ItemName => null;
+
+        public virtual void Open(VisualElement parentRoot)
+        {
+        }
+
+        public virtual void Close()
         {
         }
     }

@@ -3,7 +3,7 @@ using System;
 
 namespace FM.UI
 {
-    public class UxmlDebugMenu : Il2CppSystem.Object
+    public class UxmlDebugMenu : ScriptableDebugMenu
     {
         public UxmlDebugMenu(IntPtr pointer) : base(pointer)
         {

@@ -12,5 +12,7 @@ namespace SI.UI
         public GridCompositionValidator()
         {
         }
+
+        public virtual bool IsValid() => true;
     }
 }

@@ -9,6 +9,10 @@ namespace BRARARIO.Bindable.Charts
         {
         }
 
+        public virtual void UpdateTooltipContent(Il2CppSystem.Collections.Generic.IEnumerable<LiveChartsCore.Kernel.ChartPoint> tooltipPoints)
+        {
+        }
+
         public class UxmlSerializedData : UnityEngine.UIElements.VisualElement.UxmlSerializedData
         {
             public UxmlSerializedData(IntPtr pointer) : base(pointer)

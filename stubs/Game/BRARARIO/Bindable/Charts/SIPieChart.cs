@@ -9,6 +9,18 @@ namespace BRARARIO.Bindable.Charts
         {
         }
 
+        public virtual void BindToDataInternal()
+        {
+        }
+
+        public virtual void UnbindFromDataInternal()
+        {
+        }
+
+        public virtual void InitSeries()
+        {
+        }
+
         public class UxmlSerializedData : UnityEngine.UIElements.VisualElement.UxmlSerializedData
         {
             public UxmlSerializedData(IntPtr pointer) : base(pointer)

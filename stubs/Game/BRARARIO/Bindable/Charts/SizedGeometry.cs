@@ -1,5 +1,6 @@
 // Stand-in for the game's BRARARIO.Bindable.Charts.SizedGeometry: the native base class of the parts' wrappers that derive from it.
 using System;
+using LiveChartsCore.Drawing;
 
 namespace BRARARIO.Bindable.Charts
 {
@@ -12,5 +13,11 @@ namespace BRARARIO.Bindable.Charts
         public SizedGeometry()
         {
         }
+
+        public virtual void OnDraw(UITKDrawingContext context, UITKPaint paint)
+        {
+        }
+
+        public virtual LvcSize OnMeasure(Paint drawable) => default;
     }
 }

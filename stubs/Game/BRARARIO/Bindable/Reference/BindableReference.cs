@@ -1,5 +1,7 @@
 // Stand-in for the game's BRARARIO.Bindable.Reference.BindableReference: the native base class of the parts' wrappers that derive from it.
 using System;
+using BRARARIO.Bindable.Reference.Core;
+using System.Collections.Generic;
 
 namespace BRARARIO.Bindable.Reference
 {
@@ -10,6 +12,12 @@ namespace BRARARIO.Bindable.Reference
         }
 
         public BindableReference()
+        {
+        }
+
+        public virtual ReferenceID ID => default;
+
+        public virtual void GetProperties(List<PropertyID> properties)
         {
         }
     }
