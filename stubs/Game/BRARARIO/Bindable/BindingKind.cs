@@ -3,5 +3,9 @@ namespace BRARARIO.Bindable
 {
     public enum BindingKind
     {
+        Interface,
+        Notified,
+        Reference,
+        Variable,
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the game's FM.UI.MatchTacticReference: a native reference class that the wrappers reach by pointer.
+// Stand-in for the game's FM.UI.MatchTacticReference: a native class that the wrappers reach by pointer.
 using System;
 
 namespace FM.UI
