@@ -1,6 +1,7 @@
 using FM.Input;
 using FM.UI;
 using BRARARIO.Bindable;
+using BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable.Reference.Tag;
 using BRARARIO.Services;
 using System;
@@ -134,7 +135,7 @@ namespace BRARARIO.Bindable
             public TreeView m_tree;
             public ClippedTreeView m_free;
             public BindingsMap m_mapping;
-            public Bindings m_bindings;
+            public IBindings m_bindings;
 
             public Picking m_picking;
             public UiToolkitVisuals m_pickerVisuals;
