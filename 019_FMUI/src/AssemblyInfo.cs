@@ -1,6 +1,5 @@
 global using System;
 global using System.Linq;
-global using System.Reflection;
 global using System.Text;
 global using System.Runtime.CompilerServices;
 global using System.Runtime.InteropServices;
