@@ -7,9 +7,13 @@ namespace UnityEngine
     {
         public static void Log(object message) => Console.WriteLine("[Unity] " + message);
 
+        public static void LogFormat(string format, params object[] args) => Log(string.Format(format, args));
+
         public static void LogWarning(object message) => Console.WriteLine("[Unity] Warning: " + message);
 
         public static void LogError(object message) => Console.WriteLine("[Unity] Error: " + message);
+
+        public static void LogErrorFormat(string format, params object[] args) => LogError(string.Format(format, args));
 
         public static void LogException(Exception exception) => Console.WriteLine("[Unity] Exception: " + exception);
     }

@@ -59,6 +59,41 @@ namespace UnityEngine
             return coroutine;
         }
 
+        /// <summary>Unity's own form: a managed enumerator runs through a native one that steps it.</summary>
+        public Coroutine StartCoroutine(System.Collections.IEnumerator routine)
+            => StartCoroutine(routine == null ? null : new ManagedEnumerator(routine));
+
+        private sealed class ManagedEnumerator : Il2CppSystem.Collections.IEnumerator
+        {
+            private readonly System.Collections.IEnumerator enumerator;
+            private Il2CppSystem.Object current;
+
+            public ManagedEnumerator(System.Collections.IEnumerator enumerator)
+            {
+                this.enumerator = enumerator;
+            }
+
+            public override bool MoveNext()
+            {
+                bool more = enumerator.MoveNext();
+                current = !more ? null : enumerator.Current switch
+                {
+                    Il2CppSystem.Object native => native,
+                    System.Collections.IEnumerator next => new ManagedEnumerator(next),
+                    _ => null
+                };
+                return more;
+            }
+
+            public override Il2CppSystem.Object Current => current;
+
+            public override void Reset()
+            {
+                enumerator.Reset();
+                current = null;
+            }
+        }
+
         public void StopCoroutine(Coroutine routine)
         {
             if (routine != null)

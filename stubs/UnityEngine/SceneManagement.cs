@@ -29,6 +29,8 @@ namespace UnityEngine.SceneManagement
 
         public bool isLoaded => SceneManager.IsLoaded(m_Handle);
 
+        public bool IsValid() => SceneManager.NameOf(m_Handle) != null;
+
         public Il2CppReferenceArray<GameObject> GetRootGameObjects()
         {
             int h = m_Handle;
@@ -76,6 +78,20 @@ namespace UnityEngine.SceneManagement
             => new Scene(Scenes.Where(s => s.Key != DontDestroyOnLoadHandle && s.Value.Loaded).Select(s => s.Key).ElementAt(index));
 
         public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
+
+        /// <summary>
+        /// The stand-in has no build settings, so no scene has a build index: as Unity does for an index
+        /// outside the build settings, the scene is invalid and the operations are null.
+        /// </summary>
+        public static Scene GetSceneByBuildIndex(int buildIndex) => new Scene(0);
+
+        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex)
+        {
+            Debug.LogError("Scene with build index " + sceneBuildIndex + " couldn't be loaded because it is not in the build settings");
+            return null;
+        }
+
+        public static AsyncOperation UnloadSceneAsync(int sceneBuildIndex) => null;
 
         /// <summary>
         /// Single mode unloads every loaded scene (DontDestroyOnLoad aside) and makes the new scene the

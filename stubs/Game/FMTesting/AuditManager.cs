@@ -12,5 +12,17 @@ namespace FMTesting
         public AuditManager()
         {
         }
+
+        public string ExpectedGpu { get; set; }
+
+        public string ExpectedGpuVersion { get; set; }
+
+        public int ExpectedTotalVRam { get; set; }
+
+        public string ExpectedCpu { get; set; }
+
+        public HardwareAuditData m_hardwareAuditData;
+
+        public RequiredAudit m_requiredAudit;
     }
 }

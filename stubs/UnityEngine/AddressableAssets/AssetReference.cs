@@ -12,5 +12,17 @@ namespace UnityEngine.AddressableAssets
         public AssetReference()
         {
         }
+
+        public AssetReference(string guid)
+        {
+            AssetGUID = guid;
+        }
+
+        public string AssetGUID { get; }
+
+        public virtual ResourceManagement.AsyncOperations.AsyncOperationHandle<GameObject> InstantiateAsync(Transform parent = null, bool instantiateInWorldSpace = false)
+        {
+            return null;
+        }
     }
 }

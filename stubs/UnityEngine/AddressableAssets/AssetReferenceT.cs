@@ -12,5 +12,9 @@ namespace UnityEngine.AddressableAssets
         public AssetReferenceT()
         {
         }
+
+        public AssetReferenceT(string guid) : base(guid)
+        {
+        }
     }
 }

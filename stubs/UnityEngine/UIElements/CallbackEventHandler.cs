@@ -8,5 +8,10 @@ namespace UnityEngine.UIElements
         public CallbackEventHandler(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>A native registration; the stand-in dispatches no UI events.</summary>
+        public void RegisterCallback<TEventType>(Action<TEventType> callback)
+        {
+        }
     }
 }

@@ -8,5 +8,7 @@ namespace UnityEngine.UIElements
         public UIDocument(IntPtr pointer) : base(pointer)
         {
         }
+
+        public VisualElement rootVisualElement { get; set; }
     }
 }

@@ -20,6 +20,23 @@ namespace FM.GamePlugin.Bindings
     {
         public partial class SI_Debug_IDebugDrawPlugin_NativeWrapper : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_instance;
+            private static readonly IntPtr NativeMethodInfoPtr_GetLines3d_Public_Virtual_Final_New_NativeArray_1_Vertex3d_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetTris3d_Public_Virtual_Final_New_NativeArray_1_Vertex3d_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetText2d_Public_Virtual_Final_New_NativeArray_1_VertexText2d_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Flush_Public_Virtual_Final_New_Void_0;
+
+            static SI_Debug_IDebugDrawPlugin_NativeWrapper()
+            {
+                Il2CppClassPointerStore<SI_Debug_IDebugDrawPlugin_NativeWrapper>.NativeClassPtr = GetIl2CppNestedType(Il2CppClassPointerStore<MarshallingWrappers>.NativeClassPtr, "SI_Debug_IDebugDrawPlugin_NativeWrapper");
+                IntPtr klass = Il2CppClassPointerStore<SI_Debug_IDebugDrawPlugin_NativeWrapper>.NativeClassPtr;
+                NativeFieldInfoPtr_instance = GetIl2CppField(klass, "instance");
+                NativeMethodInfoPtr_GetLines3d_Public_Virtual_Final_New_NativeArray_1_Vertex3d_0 = GetIl2CppMethod(klass, false, "GetLines3d", "Unity.Collections.NativeArray<SI.Debug.Vertex3d>");
+                NativeMethodInfoPtr_GetTris3d_Public_Virtual_Final_New_NativeArray_1_Vertex3d_0 = GetIl2CppMethod(klass, false, "GetTris3d", "Unity.Collections.NativeArray<SI.Debug.Vertex3d>");
+                NativeMethodInfoPtr_GetText2d_Public_Virtual_Final_New_NativeArray_1_VertexText2d_0 = GetIl2CppMethod(klass, false, "GetText2d", "Unity.Collections.NativeArray<SI.Debug.VertexText2d>");
+                NativeMethodInfoPtr_Flush_Public_Virtual_Final_New_Void_0 = GetIl2CppMethod(klass, false, "Flush", "System.Void");
+            }
+
             /// <summary>
             /// Wraps an existing native object pointer. It does not create a native object.
             /// </summary>

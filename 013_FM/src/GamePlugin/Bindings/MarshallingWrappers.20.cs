@@ -34,6 +34,21 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
 {
 	public partial class SI_Services_IAudit_NativeWrapper : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_instance;
+		private static readonly IntPtr NativeMethodInfoPtr_GetInstance_Public_Static_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AuditFeature_Public_Virtual_Final_New_Void_String_Span_1_Byte_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetStoredProperty_Public_Virtual_Final_New_Void_String_Span_1_Byte_0;
+
+		static SI_Services_IAudit_NativeWrapper()
+		{
+			Il2CppClassPointerStore<SI_Services_IAudit_NativeWrapper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MarshallingWrappers>.NativeClassPtr, "SI_Services_IAudit_NativeWrapper");
+			IntPtr klass = Il2CppClassPointerStore<SI_Services_IAudit_NativeWrapper>.NativeClassPtr;
+			NativeFieldInfoPtr_instance = IL2CPP.GetIl2CppField(klass, "instance");
+			NativeMethodInfoPtr_GetInstance_Public_Static_Object_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetInstance", "System.Object");
+			NativeMethodInfoPtr_AuditFeature_Public_Virtual_Final_New_Void_String_Span_1_Byte_0 = IL2CPP.GetIl2CppMethod(klass, false, "AuditFeature", "System.Void", "System.String", "System.Span<System.Byte>");
+			NativeMethodInfoPtr_SetStoredProperty_Public_Virtual_Final_New_Void_String_Span_1_Byte_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetStoredProperty", "System.Void", "System.String", "System.Span<System.Byte>");
+		}
+
 		public unsafe IntPtr instance
 		{
 			get

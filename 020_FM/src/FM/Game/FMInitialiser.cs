@@ -22,6 +22,7 @@ using UnityEngine.Serialization;
 using UnityEngine.UIElements;
 using Screen = UnityEngine.Device.Screen;
 using UIManager = SI.UI.UIManager;
+using Debug = UnityEngine.Debug;
 
 namespace FM.Game
 {
@@ -125,7 +126,7 @@ namespace FM.Game
 
             m_inputManager = new InputManager();
             m_navigationManager = new FMNavigationManager();
-            m_panelHistoryManager = new PanelHistoryManagerModule();
+            m_panelHistoryManager = new PanelHistoryManagerModule(null);
 
             m_dialogManager = new DialogManager();
             m_fmDialogHandler = new FMDialogHandler();
@@ -273,7 +274,7 @@ namespace FM.Game
                     continue;
                 }
 
-                step.StartInitialisation();
+                step.Run();
             }
         }
 

@@ -96,7 +96,7 @@ public sealed class InitSubsystems : Il2CppSystem.Object
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_fixtureInteropReferenceFactory, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_fixtureInteropReferenceFactory, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 

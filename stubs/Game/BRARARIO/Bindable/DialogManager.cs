@@ -3,7 +3,7 @@ using System;
 
 namespace BRARARIO.Bindable
 {
-    public class DialogManager : Il2CppSystem.Object
+    public class DialogManager : Il2CppSystem.Object, BRARARIO.Core.IInitialisationStep
     {
         public DialogManager(IntPtr pointer) : base(pointer)
         {

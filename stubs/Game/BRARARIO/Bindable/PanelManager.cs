@@ -3,9 +3,26 @@ using System;
 
 namespace BRARARIO.Bindable
 {
-    public class PanelManager : Il2CppSystem.Object
+    public class PanelManager : Il2CppSystem.Object, BRARARIO.Core.IInitialisationStep
     {
         public PanelManager(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public PanelManager(Il2CppSystem.Object owner)
+        {
+        }
+
+        public void Initialise()
+        {
+        }
+
+        public UnityEngine.UIElements.VisualElement EnqueuePanel(UnityEngine.AddressableAssets.AssetReferenceT<PanelID> panelId, UnityEngine.UIElements.VisualElement openedPanel)
+        {
+            return null;
+        }
+
+        public void FocusOpenedPanel()
         {
         }
 

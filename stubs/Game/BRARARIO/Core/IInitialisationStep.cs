@@ -3,5 +3,9 @@ namespace BRARARIO.Core
 {
     public interface IInitialisationStep
     {
+        /// <summary>The parts' steps implement it; a native step's Run is game code, which does not run here.</summary>
+        void Run()
+        {
+        }
     }
 }

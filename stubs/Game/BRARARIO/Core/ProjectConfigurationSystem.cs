@@ -8,5 +8,9 @@ namespace BRARARIO.Core
         public ProjectConfigurationSystem(IntPtr pointer) : base(pointer)
         {
         }
+
+        public void Initialise()
+        {
+        }
     }
 }

@@ -15,5 +15,17 @@ namespace BRARARIO.Core
         public ResourceHandle(IntPtr pointer) : base(pointer)
         {
         }
+
+        public ResourceHandle(UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<T> operation)
+        {
+        }
+
+        public delegate void ActivityChanged(ref ResourceHandle<T> handle);
+
+        public event ActivityChanged ActivityChangedEvent;
+
+        public void Activate()
+        {
+        }
     }
 }

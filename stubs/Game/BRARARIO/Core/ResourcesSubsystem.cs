@@ -9,6 +9,18 @@ namespace BRARARIO.Core
         {
         }
 
+        public bool PreloadingComplete { get; set; }
+
+        public Il2CppSystem.Action m_assetsLoadedDelegate;
+
+        public void Initialise()
+        {
+        }
+
+        public void Tick()
+        {
+        }
+
         public class AssetReferenceSubsystem : Il2CppSystem.Object
         {
             public AssetReferenceSubsystem(IntPtr pointer) : base(pointer)

@@ -12,5 +12,9 @@ namespace FM.UI
         public FMTutorialHandler()
         {
         }
+
+        public void OnPanelOpened(UnityEngine.UIElements.VisualElement openedPanel)
+        {
+        }
     }
 }

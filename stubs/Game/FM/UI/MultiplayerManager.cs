@@ -8,5 +8,9 @@ namespace FM.UI
         public MultiplayerManager(IntPtr pointer) : base(pointer)
         {
         }
+
+        public void Initialise(float startTime)
+        {
+        }
     }
 }

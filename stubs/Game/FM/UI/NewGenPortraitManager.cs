@@ -12,5 +12,9 @@ namespace FM.UI
         public NewGenPortraitManager()
         {
         }
+
+        public void Initialise()
+        {
+        }
     }
 }

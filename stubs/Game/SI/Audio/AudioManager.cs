@@ -3,7 +3,7 @@ using System;
 
 namespace SI.Audio
 {
-    public class AudioManager : Il2CppSystem.Object
+    public class AudioManager : Il2CppSystem.Object, BRARARIO.Core.IInitialisationStep
     {
         public AudioManager(IntPtr pointer) : base(pointer)
         {

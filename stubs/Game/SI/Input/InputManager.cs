@@ -12,5 +12,9 @@ namespace SI.Input
         public InputManager()
         {
         }
+
+        public void Initialise(string owner)
+        {
+        }
     }
 }

@@ -12,5 +12,9 @@ namespace SI.Services
         public HeartbeatHandlerModule()
         {
         }
+
+        public void SubscribeToHeartbeat(float interval, HeartbeatHandler.HeartbeatTimerName timerName)
+        {
+        }
     }
 }

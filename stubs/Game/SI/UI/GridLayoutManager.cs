@@ -12,5 +12,13 @@ namespace SI.UI
         public GridLayoutManager()
         {
         }
+
+        public void GridLayoutAltered()
+        {
+        }
+
+        public void SetCurrentGridLayout(Il2CppSystem.Object layout, UnityEngine.UIElements.VisualElement root, bool force)
+        {
+        }
     }
 }

@@ -12,5 +12,7 @@ namespace SI.UI
         public InitDragAndDrop()
         {
         }
+
+        public bool m_isControllerConnected;
     }
 }

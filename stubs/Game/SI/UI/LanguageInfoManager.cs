@@ -8,5 +8,9 @@ namespace SI.UI
         public LanguageInfoManager(IntPtr pointer) : base(pointer)
         {
         }
+
+        public void Initialise()
+        {
+        }
     }
 }

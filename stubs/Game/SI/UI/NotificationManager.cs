@@ -12,5 +12,7 @@ namespace SI.UI
         public NotificationManager()
         {
         }
+
+        public NotificationWriterModule m_notificationWriterModule;
     }
 }

@@ -12,5 +12,9 @@ namespace SI.UI
         public ScreenSettingsManager()
         {
         }
+
+        public void Initialise(UnityEngine.Vector2 screenSize)
+        {
+        }
     }
 }

@@ -12,5 +12,9 @@ namespace SI.UI
         public StylesheetManager()
         {
         }
+
+        public void Initialise(UnityEngine.UIElements.StyleSheet[] stylesheets)
+        {
+        }
     }
 }

@@ -8,5 +8,27 @@ namespace SI.UI
         public UIManager(IntPtr pointer) : base(pointer)
         {
         }
+
+        public UnityEngine.UIElements.UIDocument UIDocument { get; set; }
+
+        public event Action<UnityEngine.UIElements.VisualElement> UseControllerIntroductionMenu;
+
+        public static void Instance(Action<UIManager> action)
+        {
+        }
+
+        public static bool Instance(out UIManager instance)
+        {
+            instance = null;
+            return false;
+        }
+
+        public void ToggleMouseCursor(bool show)
+        {
+        }
+
+        public void ShowDebugMenu()
+        {
+        }
     }
 }

@@ -8,5 +8,9 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
         public AsyncOperationHandle(IntPtr pointer) : base(pointer)
         {
         }
+
+        public T Result { get; set; }
+
+        public event Action<AsyncOperationHandle<T>> Completed;
     }
 }
