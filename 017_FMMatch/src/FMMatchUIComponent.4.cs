@@ -13,6 +13,44 @@ namespace FM.Match
     {
         public sealed partial class MatchReferenceDataHandler : BRARARIO.Bindable.LookupDataHandler
         {
+            private static readonly IntPtr NativeFieldInfoPtr_m_matchUIState;
+            private static readonly IntPtr NativeFieldInfoPtr_m_controller;
+            private static readonly IntPtr NativeFieldInfoPtr_m_matchPreferences;
+            private static readonly IntPtr NativeFieldInfoPtr_m_lowerThirdVisibleCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_eventBannerVisibleCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_lowerThirdIsHomeTeamCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_lowerThirdBooleanCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_lowerThirdEventTimeCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_lowerThirdTypeCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_lowerThirdExtraDataCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_lowerThirdVARDescriptionCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_lowerThirdPlayer1Callback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_lowerThirdPlayer2Callback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_lowerThirdPlayer3Callback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_lowerThirdPlayer4Callback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_lowerThirdPlayer5Callback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_lowerThirdPlayer6Callback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_commentaryOnlyCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_isPlayingCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_isInOverviewCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_injuryTimeCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_matchStatePeriodCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_matchIsLiveCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_matchIsInExtraTimeCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_matchIsInReplayCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_showReplayBannerCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_replayBannerDescriptionCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_humanFixtureTeamCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_isSpectatingChangeCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_isManagingChangeCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_m_tacticsPanelForcedOpenCallback;
+            private static readonly IntPtr NativeFieldInfoPtr_s_handlers;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Priority_Public_Virtual_get_HandlerPriority_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_MatchUIState_MatchPlaybackController_0;
+            private static readonly IntPtr NativeMethodInfoPtr_DoOpen_Private_Static_Void_BindingTree_Key_byref_ValueWithChangeNotify_1_T_byref_Action_1_T_0;
+            private static readonly IntPtr NativeMethodInfoPtr_DoClose_Private_Static_Void_byref_ValueWithChangeNotify_1_T_byref_Action_1_T_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Handlers_Protected_Virtual_get_StringDictionary_1_PropertyHandler_0;
+
             /// <summary>
             /// Resolves the nested native class under FMMatchUIComponent and caches every field and
             /// method handle once, so the accessors below never look anything up by name at call

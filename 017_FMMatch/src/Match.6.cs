@@ -91,6 +91,22 @@ public sealed partial class Match : MonoBehaviour
 
     public sealed partial class _SyncEventsAndStopInfosAndJumpToEvent_d__99 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr_commentaryEventDefinitions;
+        private static readonly IntPtr NativeFieldInfoPtr_func;
+        private static readonly IntPtr NativeFieldInfoPtr__previousTimeSlice_5__2;
+        private static readonly IntPtr NativeFieldInfoPtr__cycleCount_5__3;
+        private static readonly IntPtr NativeFieldInfoPtr__isExtraTimeSecondHalf_5__4;
+        private static readonly IntPtr NativeFieldInfoPtr__seekToTimeSlice_5__5;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
         static _SyncEventsAndStopInfosAndJumpToEvent_d__99()
         {
             // Same setup as the other coroutine: find the nested type under Match, initialise it,
