@@ -171,7 +171,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         // array of length 0, so the native method always receives an array and never null.
         if ((object)parameters == null)
         {
-            parameters = new Il2CppStructArray<Il2CppSystem.ValueTuple<string, TypedValue>>(0L);
+            parameters = new Il2CppReferenceArray<Il2CppSystem.ValueTuple<string, TypedValue>>(0L);
         }
 
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

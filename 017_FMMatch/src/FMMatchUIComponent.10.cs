@@ -97,7 +97,7 @@ public sealed partial class FMMatchUIComponent : global::FM.Match.MatchUICompone
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(390)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 980, RefRangeEnd = 1370, XrefRangeStart = 980, XrefRangeEnd = 1370, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public __c__DisplayClass125_0() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.Match.FMMatchUIComponent.__c__DisplayClass125_0>.NativeClassPtr))
+        public unsafe __c__DisplayClass125_0() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.Match.FMMatchUIComponent.__c__DisplayClass125_0>.NativeClassPtr))
         {
             global::System.IntPtr intPtr;
             global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::FM.Match.FMMatchUIComponent.__c__DisplayClass125_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
@@ -224,7 +224,7 @@ public sealed partial class FMMatchUIComponent : global::FM.Match.MatchUICompone
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(390)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 980, RefRangeEnd = 1370, XrefRangeStart = 980, XrefRangeEnd = 1370, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public __c__DisplayClass130_0() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.Match.FMMatchUIComponent.__c__DisplayClass130_0>.NativeClassPtr))
+        public unsafe __c__DisplayClass130_0() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.Match.FMMatchUIComponent.__c__DisplayClass130_0>.NativeClassPtr))
         {
             global::System.IntPtr intPtr;
             global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::FM.Match.FMMatchUIComponent.__c__DisplayClass130_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
@@ -356,7 +356,7 @@ public sealed partial class FMMatchUIComponent : global::FM.Match.MatchUICompone
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(390)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 980, RefRangeEnd = 1370, XrefRangeStart = 980, XrefRangeEnd = 1370, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public __c__DisplayClass136_0() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.Match.FMMatchUIComponent.__c__DisplayClass136_0>.NativeClassPtr))
+        public unsafe __c__DisplayClass136_0() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.Match.FMMatchUIComponent.__c__DisplayClass136_0>.NativeClassPtr))
         {
             global::System.IntPtr intPtr;
             global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::FM.Match.FMMatchUIComponent.__c__DisplayClass136_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);

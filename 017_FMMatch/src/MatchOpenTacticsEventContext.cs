@@ -126,10 +126,10 @@ namespace FM.Match
             get {
                 // All methods below look up the virtual slot on the live object at each call, so
                 // an override in a native subclass is the one that runs.
-                var ___obj = this.ObjectPointer;
+                var ___obj = this.Pointer;
                 IntPtr __exception = default;
                 void** __args = null;
-                var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.ObjectPointer, NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), ___obj, (void**)__args, out __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), ___obj, (void**)__args, out __exception);
                 // A native exception is rethrown here as a managed one before the result is
                 // touched.
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -142,13 +142,13 @@ namespace FM.Match
         [CallerCount(0)]
         public override unsafe void FillEvent(MatchOpenTacticsEvent evt)
         {
-            var ___obj = this.ObjectPointer;
+            var ___obj = this.Pointer;
             IntPtr __exception = default;
             var __args = stackalloc void*[1];
             // The plain form turns a null evt into a zero pointer instead of throwing on the
             // managed side.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
-            var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.ObjectPointer, NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_MatchOpenTacticsEvent_0), ___obj, (void**)__args, out __exception);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_MatchOpenTacticsEvent_0), ___obj, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         
@@ -156,10 +156,10 @@ namespace FM.Match
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 711698, XrefRangeEnd = 711702, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe global::BRARARIO.Bindable.Events.EventContextBase Copy()
         {
-            var ___obj = this.ObjectPointer;
+            var ___obj = this.Pointer;
             IntPtr __exception = default;
             void** __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.ObjectPointer, NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), ___obj, (void**)__args, out __exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), ___obj, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // A zero result maps to null. Otherwise the object pool hands back a wrapper typed as
             // EventContextBase, not as this class.
@@ -170,11 +170,11 @@ namespace FM.Match
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 711702, XrefRangeEnd = 711711, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe void Serialize(global::BRARARIO.Core.SerializationStream stream)
         {
-            var ___obj = this.ObjectPointer;
+            var ___obj = this.Pointer;
             IntPtr __exception = default;
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
-            var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.ObjectPointer, NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), ___obj, (void**)__args, out __exception);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), ___obj, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -182,10 +182,10 @@ namespace FM.Match
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 711711, XrefRangeEnd = 711718, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe void OnSetup()
         {
-            var ___obj = this.ObjectPointer;
+            var ___obj = this.Pointer;
             IntPtr __exception = default;
             void** __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.ObjectPointer, NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), ___obj, (void**)__args, out __exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), ___obj, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -197,7 +197,7 @@ namespace FM.Match
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe MatchOpenTacticsEventContext() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatchOpenTacticsEventContext>.NativeClassPtr))
         {
-            var ___obj = this.ObjectPointer;
+            var ___obj = this.Pointer;
             IntPtr __exception = default;
             void** __args = null;
             var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ___obj, (void**)__args, out __exception);

@@ -143,6 +143,20 @@ namespace FM.Match
             }
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_OnReset;
+        private static readonly IntPtr NativeFieldInfoPtr_m_resetPreferencesCallback;
+        private static readonly IntPtr NativeFieldInfoPtr__MatchHighlightModes_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_m_matchHighlightModesHandles;
+        private static readonly IntPtr NativeFieldInfoPtr__ServerSlowestHighlightSpeedIndex_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_m_betweenHighlightsModeDataHandle;
+        private static readonly IntPtr NativeFieldInfoPtr_m_fullHighlightModeDataHandle;
+        private static readonly IntPtr NativeFieldInfoPtr_m_keyHighlightModeDataHandle;
+        private static readonly IntPtr NativeFieldInfoPtr__BetweenHighlightsModeData_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__FullHighlightModeData_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__KeyHighlightModeData_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__State_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_m_matchPreferencesHandler;
+
         /// <summary>
         /// Delegate field run on reset. The getter returns null when the native field holds zero.
         /// </summary>

@@ -11,6 +11,12 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
     {
         public sealed partial class __c__DisplayClass17_13 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_tree;
+            private static readonly IntPtr NativeFieldInfoPtr_key;
+            private static readonly IntPtr NativeFieldInfoPtr_handler;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__59_Internal_Void_0;
+
             static __c__DisplayClass17_13()
             {
                 // The nested type is looked up under the outer handler's class pointer, so the

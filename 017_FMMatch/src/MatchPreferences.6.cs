@@ -13,6 +13,17 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
     {
         public sealed unsafe partial class __c__DisplayClass17_19 : global::Il2CppSystem.Object
         {
+            private static readonly global::System.IntPtr NativeFieldInfoPtr_key;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr_cameraMode;
+
+            static __c__DisplayClass17_19()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass17_19>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MatchPreferencesDataHandler>.NativeClassPtr, "<>c__DisplayClass17_19");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass17_19>.NativeClassPtr);
+                NativeFieldInfoPtr_key = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass17_19>.NativeClassPtr, "key");
+                NativeFieldInfoPtr_cameraMode = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass17_19>.NativeClassPtr, "cameraMode");
+            }
+
             /// <summary>
             /// The key captured by this closure, accessed in place in native memory like the key in
             /// the other closures.

@@ -21,6 +21,76 @@ namespace FM.Match
 {
 	public partial class MatchPreferences : ManualSingleton<MatchPreferences>
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_CameraModePreferences_Public_get_MatchVisualizationModePreferences_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ReplayModePreferences_Public_get_MatchVisualizationModePreferences_0;
+		private static readonly IntPtr NativeMethodInfoPtr_add_OnReset_Private_add_Void_Action_0;
+		private static readonly IntPtr NativeMethodInfoPtr_remove_OnReset_Private_rem_Void_Action_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MatchHighlightModes_Public_get_List_1_HighlightModeData_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ServerSlowestHighlightSpeedIndex_Public_get_SByte_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_State_Public_Virtual_Final_New_get_InitialisationStepState_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ProgressMessage_Public_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MatchSpeedDuringHighlights_Public_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MatchSpeedBetweenHighlights_Public_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MatchHighlightModeIndex_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MatchDynamicHighlightMode_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MatchCameraModeIndex_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MatchReplayModeIndex_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MatchReverseCamera_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MatchCameraHeight_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MatchCameraZoom_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MatchCameraZoomMin_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MatchCameraZoomMax_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MatchCameraZoomStep_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MatchShowReplays_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MatchShowOppositionReplays_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MatchShowNames_Public_get_Boolean_0;
+
+		static MatchPreferences()
+		{
+			Il2CppClassPointerStore<MatchPreferences>.NativeClassPtr = IL2CPP.GetIl2CppClass("FM.Match.dll", "FM.Match", "MatchPreferences");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MatchPreferences>.NativeClassPtr);
+			IntPtr klass = Il2CppClassPointerStore<MatchPreferences>.NativeClassPtr;
+			NativeFieldInfoPtr_OnReset = IL2CPP.GetIl2CppField(klass, "OnReset");
+			NativeFieldInfoPtr_m_resetPreferencesCallback = IL2CPP.GetIl2CppField(klass, "m_resetPreferencesCallback");
+			NativeFieldInfoPtr__MatchHighlightModes_k__BackingField = IL2CPP.GetIl2CppField(klass, "<MatchHighlightModes>k__BackingField");
+			NativeFieldInfoPtr_m_matchHighlightModesHandles = IL2CPP.GetIl2CppField(klass, "m_matchHighlightModesHandles");
+			NativeFieldInfoPtr__ServerSlowestHighlightSpeedIndex_k__BackingField = IL2CPP.GetIl2CppField(klass, "<ServerSlowestHighlightSpeedIndex>k__BackingField");
+			NativeFieldInfoPtr_m_betweenHighlightsModeDataHandle = IL2CPP.GetIl2CppField(klass, "m_betweenHighlightsModeDataHandle");
+			NativeFieldInfoPtr_m_fullHighlightModeDataHandle = IL2CPP.GetIl2CppField(klass, "m_fullHighlightModeDataHandle");
+			NativeFieldInfoPtr_m_keyHighlightModeDataHandle = IL2CPP.GetIl2CppField(klass, "m_keyHighlightModeDataHandle");
+			NativeFieldInfoPtr__BetweenHighlightsModeData_k__BackingField = IL2CPP.GetIl2CppField(klass, "<BetweenHighlightsModeData>k__BackingField");
+			NativeFieldInfoPtr__FullHighlightModeData_k__BackingField = IL2CPP.GetIl2CppField(klass, "<FullHighlightModeData>k__BackingField");
+			NativeFieldInfoPtr__KeyHighlightModeData_k__BackingField = IL2CPP.GetIl2CppField(klass, "<KeyHighlightModeData>k__BackingField");
+			NativeFieldInfoPtr__State_k__BackingField = IL2CPP.GetIl2CppField(klass, "<State>k__BackingField");
+			NativeFieldInfoPtr_m_matchPreferencesHandler = IL2CPP.GetIl2CppField(klass, "m_matchPreferencesHandler");
+			NativeMethodInfoPtr_get_CameraModePreferences_Public_get_MatchVisualizationModePreferences_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_CameraModePreferences", "FM.Match.Camera.MatchVisualizationModePreferences");
+			NativeMethodInfoPtr_get_ReplayModePreferences_Public_get_MatchVisualizationModePreferences_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_ReplayModePreferences", "FM.Match.Camera.MatchVisualizationModePreferences");
+			NativeMethodInfoPtr_add_OnReset_Private_add_Void_Action_0 = IL2CPP.GetIl2CppMethod(klass, false, "add_OnReset", "System.Void", "System.Action");
+			NativeMethodInfoPtr_remove_OnReset_Private_rem_Void_Action_0 = IL2CPP.GetIl2CppMethod(klass, false, "remove_OnReset", "System.Void", "System.Action");
+			NativeMethodInfoPtr_get_MatchHighlightModes_Public_get_List_1_HighlightModeData_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_MatchHighlightModes", "System.Collections.Generic.List<FM.Match.HighlightModeData>");
+			NativeMethodInfoPtr_get_ServerSlowestHighlightSpeedIndex_Public_get_SByte_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_ServerSlowestHighlightSpeedIndex", "System.SByte");
+			NativeMethodInfoPtr_get_State_Public_Virtual_Final_New_get_InitialisationStepState_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_State", "BRARARIO.Core.InitialisationStepState");
+			NativeMethodInfoPtr_get_ProgressMessage_Public_get_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_ProgressMessage", "System.String");
+			NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "OnDestroy", "System.Void");
+			NativeMethodInfoPtr_get_MatchSpeedDuringHighlights_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_MatchSpeedDuringHighlights", "System.Single");
+			NativeMethodInfoPtr_get_MatchSpeedBetweenHighlights_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_MatchSpeedBetweenHighlights", "System.Single");
+			NativeMethodInfoPtr_get_MatchHighlightModeIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_MatchHighlightModeIndex", "System.Int32");
+			NativeMethodInfoPtr_get_MatchDynamicHighlightMode_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_MatchDynamicHighlightMode", "System.Boolean");
+			NativeMethodInfoPtr_get_MatchCameraModeIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_MatchCameraModeIndex", "System.Int32");
+			NativeMethodInfoPtr_get_MatchReplayModeIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_MatchReplayModeIndex", "System.Int32");
+			NativeMethodInfoPtr_get_MatchReverseCamera_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_MatchReverseCamera", "System.Boolean");
+			NativeMethodInfoPtr_get_MatchCameraHeight_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_MatchCameraHeight", "System.Int32");
+			NativeMethodInfoPtr_get_MatchCameraZoom_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_MatchCameraZoom", "System.Int32");
+			NativeMethodInfoPtr_get_MatchCameraZoomMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_MatchCameraZoomMin", "System.Int32");
+			NativeMethodInfoPtr_get_MatchCameraZoomMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_MatchCameraZoomMax", "System.Int32");
+			NativeMethodInfoPtr_get_MatchCameraZoomStep_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_MatchCameraZoomStep", "System.Int32");
+			NativeMethodInfoPtr_get_MatchShowReplays_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_MatchShowReplays", "System.Boolean");
+			NativeMethodInfoPtr_get_MatchShowOppositionReplays_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_MatchShowOppositionReplays", "System.Boolean");
+			NativeMethodInfoPtr_get_MatchShowNames_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_MatchShowNames", "System.Boolean");
+			NativeMethodInfoPtr_SaveMatchPreference_Private_Void_String_T_UInt32_0 = IL2CPP.GetIl2CppMethod(klass, true, "SaveMatchPreference", "System.Void", "System.String", "T", "System.UInt32");
+		}
+
 		/// <summary>
 		/// Every member here follows the same order. First the instance is checked, then the native
 		/// method is invoked, then the exception is raised, and only then is the result converted.

@@ -9,6 +9,8 @@ namespace FM.Match;
 
 public unsafe partial class MatchPreferences
 {
+    private static readonly IntPtr NativeMethodInfoPtr_SaveMatchPreference_Private_Void_String_T_UInt32_0;
+
     /// <summary>
     /// One nested class per T caches the native method instance for SaveMatchPreference made
     /// generic over T, so the reflection lookup runs once per type argument.

@@ -12,8 +12,16 @@ namespace FM.Match;
 /// serialized, so they start empty and must be set at runtime.
 /// </summary>
 [Serializable]
-public sealed class MatchScene
+public sealed class MatchScene : Il2CppSystem.Object
 {
+	public MatchScene(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public MatchScene()
+	{
+	}
+
 	public GameObject UpfieldGoal { get; set; }
 	public GameObject DownfieldGoal { get; set; }
 	public Ball Ball { get; private set; }
@@ -42,6 +50,6 @@ public sealed class MatchScene
 	{
 		// Only the handle is released here; the scene properties and IsInitialised keep their
 		// current values.
-		m_resourcesHandle.Dispose();
+		m_resourcesHandle?.Dispose();
 	}
 }

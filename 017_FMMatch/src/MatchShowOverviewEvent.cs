@@ -43,7 +43,7 @@ public sealed class MatchShowOverviewEvent : EventBase<MatchShowOverviewEvent>
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 711746, XrefRangeEnd = 711747, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public MatchShowOverviewEvent()
+	public unsafe MatchShowOverviewEvent()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatchShowOverviewEvent>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);

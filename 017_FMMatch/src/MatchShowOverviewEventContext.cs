@@ -98,7 +98,7 @@ public class MatchShowOverviewEventContext : EventContext<MatchShowOverviewEvent
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public MatchShowOverviewEventContext()
+	public unsafe MatchShowOverviewEventContext()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatchShowOverviewEventContext>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);

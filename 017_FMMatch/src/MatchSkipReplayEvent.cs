@@ -43,7 +43,7 @@ public sealed class MatchSkipReplayEvent : EventBase<MatchSkipReplayEvent>
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 711750, XrefRangeEnd = 711751, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public MatchSkipReplayEvent()
+	public unsafe MatchSkipReplayEvent()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatchSkipReplayEvent>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);

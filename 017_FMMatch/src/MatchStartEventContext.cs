@@ -97,7 +97,7 @@ public class MatchStartEventContext : EventContext<MatchStartEvent>
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public MatchStartEventContext()
+	public unsafe MatchStartEventContext()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatchStartEventContext>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);

@@ -6,8 +6,12 @@ using SI.Match;
 
 namespace FM.Match
 {
-    public class ReplayData
+    public class ReplayData : Il2CppSystem.Object
     {
+        public ReplayData(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Protected, so a bare ReplayData cannot be created; it comes only through a subclass.
         /// </summary>
@@ -23,6 +27,14 @@ namespace FM.Match
 
     public sealed class ReplayStartedData : ReplayData
     {
+        public ReplayStartedData(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public ReplayStartedData()
+        {
+        }
+
         /// <summary>
         /// The only settable member here; the other properties are read-only once constructed.
         /// </summary>
@@ -33,6 +45,14 @@ namespace FM.Match
 
     public sealed class ReplayEndedData : ReplayData
     {
+        public ReplayEndedData(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public ReplayEndedData()
+        {
+        }
+
         public bool IsLastReplay { get; }
     }
 }

@@ -6,6 +6,7 @@ using SI.Match;
 using SI.MatchTypes;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
+using Debug = UnityEngine.Debug;
 
 namespace FM.Match.Audio
 {

@@ -17,7 +17,7 @@ namespace FM.Match.Camera;
 [Serializable]
 public class CameraPropertiesPair : Il2CppSystem.Object
 {
-	public CameraProperties FirstCameraProperties
+	public unsafe CameraProperties FirstCameraProperties
 	{
 		[CallerCount(293)]
 		[CachedScanResults(RefRangeStart = 6536, RefRangeEnd = 6829, XrefRangeStart = 6536, XrefRangeEnd = 6829, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -46,7 +46,7 @@ public class CameraPropertiesPair : Il2CppSystem.Object
 		}
 	}
 
-	public CameraProperties SecondCameraProperties
+	public unsafe CameraProperties SecondCameraProperties
 	{
 		[CallerCount(99)]
 		[CachedScanResults(RefRangeStart = 2170, RefRangeEnd = 2269, XrefRangeStart = 2170, XrefRangeEnd = 2269, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

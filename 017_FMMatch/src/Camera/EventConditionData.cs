@@ -17,7 +17,7 @@ namespace FM.Match.Camera;
 [Serializable]
 public class EventConditionData : Il2CppSystem.Object
 {
-	public SerializableHashSet<CommentaryEventDefinitions> Events
+	public unsafe SerializableHashSet<CommentaryEventDefinitions> Events
 	{
 		[CallerCount(293)]
 		[CachedScanResults(RefRangeStart = 6536, RefRangeEnd = 6829, XrefRangeStart = 6536, XrefRangeEnd = 6829, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

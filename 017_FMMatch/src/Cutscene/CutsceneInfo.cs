@@ -7,8 +7,16 @@ namespace FM.Match.Cutscene
     /// getters, so code can read a cutscene's match type, gender and event but never change them.
     /// </summary>
     [System.Serializable]
-    public class CutsceneInfo
+    public class CutsceneInfo : Il2CppSystem.Object
     {
+        public CutsceneInfo(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public CutsceneInfo()
+        {
+        }
+
         /// <summary>
         /// Private fields with SerializeField stay editable in the Unity inspector while remaining
         /// read-only to other classes.

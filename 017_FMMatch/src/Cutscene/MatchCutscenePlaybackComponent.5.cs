@@ -304,13 +304,13 @@ public sealed partial class MatchCutscenePlaybackComponent : MatchComponent
         /// <summary>
         /// Holds a runtime Type object, not a managed System.Type; null maps to a zero pointer.
         /// </summary>
-        public unsafe Type matchStateType
+        public unsafe Il2CppSystem.Type matchStateType
         {
             get
             {
                 nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                       IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_matchStateType));
-                return (value == 0) ? null : Il2CppObjectPool.Get<Type>(value);
+                return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Type>(value);
             }
             set
             {

@@ -1,7 +1,12 @@
-// Stand-in for Unity's UnityEngine.Playables.ExposedReference<T>: a blittable native struct read in place.
+// Stand-in for Unity's UnityEngine.Playables.ExposedReference<T>: a generic native struct, boxed.
+using System;
+
 namespace UnityEngine.Playables
 {
-    public struct ExposedReference<T>
+    public sealed class ExposedReference<T> : Il2CppSystem.ValueType
     {
+        public ExposedReference(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

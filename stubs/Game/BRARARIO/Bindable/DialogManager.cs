@@ -20,8 +20,11 @@ namespace BRARARIO.Bindable
             }
         }
 
-        public enum DialogResult
+        public class DialogResult : Il2CppSystem.Object
         {
+            public DialogResult(IntPtr pointer) : base(pointer)
+            {
+            }
         }
 
         public sealed class DialogData : Il2CppSystem.ValueType

@@ -10,6 +10,10 @@ namespace BRARARIO.Bindable
         {
         }
 
+        protected LookupDataHandler()
+        {
+        }
+
         public abstract IDataHandler.HandlerPriority Priority { get; }
 
         public abstract StringDictionary<PropertyHandler> Handlers { get; }

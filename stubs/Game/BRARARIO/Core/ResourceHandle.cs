@@ -15,5 +15,10 @@ namespace BRARARIO.Core
         public ResourceHandle(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>The native Dispose: releases the handle's resources; here it runs nothing.</summary>
+        public void Dispose()
+        {
+        }
     }
 }

@@ -8,5 +8,9 @@ namespace BRARARIO.Core
         public StringDictionary(IntPtr pointer) : base(pointer)
         {
         }
+
+        public StringDictionary()
+        {
+        }
     }
 }
