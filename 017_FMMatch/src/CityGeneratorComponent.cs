@@ -33,6 +33,19 @@ public sealed class CityGeneratorComponent : MatchComponent
     private ResourceHandle<GeneratorFlowDescription> m_flowDescriptionHandle;
     private ResourceHandle<CityConfigBuilder> m_builderHandle;
     private bool m_allowCityGeneration;
+
+    /// <summary>The city generator's world, whose components the generation reads.</summary>
+    public World World { get; set; }
+
+    private static IEnumerator WhileLogged(Func<bool> condition)
+    {
+        while (condition())
+            yield return null;
+    }
+
+    private void Finished()
+    {
+    }
    
     public void TryStartBuildCity<T>(ref ResourceHandle<T> handle)
     { 

@@ -8,5 +8,9 @@ namespace FM.Match
         Invalid = -1,
         Home,
         Away,
+        kHomeTeam = Home,
+        kAwayTeam = Away,
+        kBothTeam,
+        kNoTeam,
     }
 }

@@ -92,6 +92,9 @@ namespace FM.Match
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HighlightModeData>.NativeClassPtr, 100663772);
         }
         
+        /// <summary>The object that the managed preferences code shows and hides for this mode.</summary>
+        public UnityEngine.GameObject gameObject { get; set; }
+
         public unsafe string Name
         {
             [CallerCount(99)]

@@ -92,4 +92,6 @@ public unsafe class IMatchPreferencesContext : Il2CppObjectBase
     /// Wraps an existing native pointer without creating a native object.
     /// </summary>
     public IMatchPreferencesContext(IntPtr pointer) : base(pointer) { }
+
+    public virtual string HighlightModeKey { get; set; }
 }

@@ -284,6 +284,23 @@ public sealed partial class Match : MonoBehaviour
     public ReplayBehaviour? CurrentReplay { get; }
 
     public ReplayContextData? CurrentReplayContextData { get; }
+
+    public int ID { get; set; }
+
+    public MatchState MatchState => m_matchState;
+
+    public List<FM.MatchEvents.IDomainRequest> DomainRequests { get; } = new List<FM.MatchEvents.IDomainRequest>();
+
+    /// <summary>The native method: queues a local event for playback; here it runs nothing.</summary>
+    public void QueueLocalEventMessage(LocalEventMessages message)
+    {
+    }
+
+    /// <summary>The native method: an entity's world transform; here the default.</summary>
+    public Unity.Mathematics.RigidTransform GetEntityTransform(int index) => default;
+
+    /// <summary>The native method: the ball's world transform at a time; here the default.</summary>
+    public Unity.Mathematics.RigidTransform GetBallTransform(float time) => default;
     
     internal MatchPlaybackController m_controller;
     

@@ -120,6 +120,10 @@ namespace FM.Match
         {
         }
 
+        public bool animationController { get; set; }
+
+        public bool plugin { get; set; }
+
         private static readonly IntPtr NativeFieldInfoPtr_m_propertyName;
 
         private static readonly IntPtr NativeFieldInfoPtr_m_whenValueIs;

@@ -9,6 +9,8 @@ namespace FM.Match
 		HighlightEnded,
 		StateStarted,
 		StateEnded,
-		PeriodEnded
+		PeriodEnded,
+		kOnlinePaused,
+		kOnlineContinue
 	}
 }

@@ -359,7 +359,7 @@ namespace FM.Match
         private IEnumerator Start()
         {
             MatchSetup.Initialise(this, AnimationMode.Cached, OnCurrentVisualsChanged);
-            m_stateMachine.m_matchPlaybackController = this;
+            m_stateMachine._PlaybackController_k__BackingField = this;
 
             InitialiseStateMachine();
             // MatchComponents is read only after MatchSetup.Initialise has filled
@@ -532,7 +532,7 @@ namespace FM.Match
         [HideFromIl2Cpp]
         public void UpdateActiveMatchComponents()
         {
-            if (Setup)
+            if (Setup != null)
             {
                 Setup.UpdateActiveMatchComponentsLists();
                 MatchComponents = MatchSetup.MatchComponents;

@@ -15,7 +15,7 @@ namespace FM.Match
         /// Assigned to the context by ApplyDefaultContext on first run and whenever the player
         /// resets preferences.
         /// </summary>
-        public static readonly GraphicalSettings DefaultGraphicalSettings =
+        public static readonly FM.GamePlugin.GraphicalSettings DefaultGraphicalSettings =
             new()
             {
                 Weather = WeatherType.Sunny,
@@ -149,6 +149,18 @@ namespace FM.Match
             // The between-highlights object is active only in commentary-only mode. It needs
             // ApplyNewContext to have run first, because the property is null until then.
             BetweenHighlightsModeData.gameObject.SetActive(IsCurrentHighlightModeCommentaryOnly());
+        }
+
+        private static HighlightModeData FindMode(HighlightModeData[] assets, string key)
+        {
+            int index = FindIndexOfMode(assets, key);
+            return index < 0 ? null : assets[index];
+        }
+
+        private static int FindIndexOfMode(HighlightModeData[] assets, string key) => Array.FindIndex(assets, asset => asset != null && asset.Name == key);
+
+        private void DisposeOfFoundIndexes()
+        {
         }
     }
 }

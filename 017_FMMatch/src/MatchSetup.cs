@@ -395,6 +395,20 @@ public sealed class MatchSetup : Il2CppSystem.Object
     {
     }
 
+    public static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<MatchConfigurationGroup> ConfigurationGroups { get; set; }
+
+    public static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<IMatchComponent> MatchComponents { get; set; }
+
+    /// <summary>The native method: sets the match up for a controller; here it runs nothing.</summary>
+    public static void Initialise(MatchPlaybackController controller, SI.Match.Anim.AnimationMode animationMode, Action<Visuals> onCurrentVisualsChanged)
+    {
+    }
+
+    /// <summary>The native method: refreshes the lists of active match components; here it runs nothing.</summary>
+    public void UpdateActiveMatchComponentsLists()
+    {
+    }
+
     /// <summary>
     /// Reads and writes the native field directly at its offset, bypassing the native Entities
     /// accessors. Any logic in those accessors does not run on this path.

@@ -14,6 +14,16 @@ namespace FM.Match
         public MatchStateMachine(System.IntPtr pointer) : base(pointer)
         {
         }
+
+        public MatchStateMachine(FM.Match.MatchPlaybackController playbackController) : this()
+        {
+            _PlaybackController_k__BackingField = playbackController;
+        }
+
+        /// <summary>The native method: tells the machine the match has initialised; here it runs nothing.</summary>
+        public void InitialisationComplete()
+        {
+        }
         
         public unsafe FM.Match.MatchPlaybackController PlaybackController
         {

@@ -8,5 +8,8 @@ namespace FM.Match
         ThreeDimensions,
         TwoDimensions,
         TwoDimensionsOverview,
+        kInterview,
+        kHudMiniMaxi,
+        kCallAttention,
     }
 }

@@ -36,6 +36,10 @@ namespace UnityEngine
         public virtual int width { get; set; }
 
         public virtual int height { get; set; }
+
+        public FilterMode filterMode { get; set; }
+
+        public int anisoLevel { get; set; }
     }
 
     public sealed class Texture2D : Texture
@@ -93,6 +97,9 @@ namespace UnityEngine
             shader = source.shader;
             name = source.name;
         }
+
+        /// <summary>The render queue; -1 means the shader's own.</summary>
+        public int renderQueue { get; set; } = -1;
 
         public Shader shader { get; set; }
     }

@@ -8,5 +8,7 @@ namespace UnityEngine
         public Camera(IntPtr pointer) : base(pointer)
         {
         }
+
+        public RenderTexture targetTexture { get; set; }
     }
 }

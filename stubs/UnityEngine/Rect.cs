@@ -3,5 +3,8 @@ namespace UnityEngine
 {
     public struct Rect
     {
+        private float m_XMin, m_YMin, m_Width, m_Height;
+
+        public Vector2 size => new Vector2(m_Width, m_Height);
     }
 }

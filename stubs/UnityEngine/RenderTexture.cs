@@ -5,8 +5,24 @@ namespace UnityEngine
 {
     public class RenderTexture : Texture
     {
+        private bool created;
+
         public RenderTexture(IntPtr pointer) : base(pointer)
         {
         }
+
+        public RenderTexture(int width, int height, int depth, RenderTextureFormat format)
+        {
+            this.width = width;
+            this.height = height;
+        }
+
+        public int antiAliasing { get; set; } = 1;
+
+        public bool IsCreated() => created;
+
+        public bool Create() => created = true;
+
+        public void Release() => created = false;
     }
 }

@@ -281,6 +281,9 @@ public class MatchVisualizationMode : MonoBehaviour
 	}
 
 	[CallerCount(0)]
+	/// <summary>The mode data that the managed modes read.</summary>
+	public MatchVisualizationModeData ModeData { get; set; }
+
 	public unsafe virtual void SetVisualizationModeData()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

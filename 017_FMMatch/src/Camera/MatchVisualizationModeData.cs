@@ -275,6 +275,8 @@ namespace FM.Match.Camera
         /// This wraps a native object that already exists. No native constructor runs, and the
         /// object's current field values are used as they are.
         /// </summary>
+        public System.Collections.Generic.List<BRARARIO.Bindable.BindableValue> VisualizationModeDataValues { get; set; } = new System.Collections.Generic.List<BRARARIO.Bindable.BindableValue>();
+
         public MatchVisualizationModeData(System.IntPtr pointer) : base(pointer)
         {
         }

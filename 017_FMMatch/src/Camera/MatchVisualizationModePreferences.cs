@@ -49,7 +49,7 @@ namespace FM.Match.Camera
                 // read finds a known mode. The default index must be a valid index into the loaded
                 // modes here.
                 SelectedVisualizationModeDataIndex = DefaultMatchVisualizationModeIndex;
-                SetCurrentVisualizationModeDataPreference(VisualizationModeDataPreferences.k_activeVisualizationModeDataIdKey, m_matchVisualizationModesData[SelectedVisualizationModeDataIndex].MatchVisualizationModeId);
+                SetCurrentVisualizationModeDataPreference(VisualizationModeDataPreferences.k_activeVisualizationModeDataIdKey, m_matchVisualizationModesData[SelectedVisualizationModeDataIndex].Id);
             }
             else
             {
@@ -59,7 +59,7 @@ namespace FM.Match.Camera
                     //can't find the instance Id stored in preferences 
                     //Set the active visualization mode for this session
                     SelectedVisualizationModeDataIndex = DefaultMatchVisualizationModeIndex;
-                    SetCurrentVisualizationModeDataPreference(VisualizationModeDataPreferences.k_activeVisualizationModeDataIdKey, m_matchVisualizationModesData[SelectedVisualizationModeDataIndex].MatchVisualizationModeId);
+                    SetCurrentVisualizationModeDataPreference(VisualizationModeDataPreferences.k_activeVisualizationModeDataIdKey, m_matchVisualizationModesData[SelectedVisualizationModeDataIndex].Id);
                 }
                 else
                 {
@@ -72,7 +72,7 @@ namespace FM.Match.Camera
             for (int i = 0; i < MatchVisualizationModesData.Count; i++)
             {
                 var visualizationModeData = MatchVisualizationModesData[i];
-                var id = visualizationModeData.MatchVisualizationModeId;
+                var id = visualizationModeData.Id;
                 var visualizationModeDataPreferences = new VisualizationModeDataPreferences();
                 foreach(var preference in visualizationModeData.VisualizationModeDataValues)
                 {
@@ -207,10 +207,10 @@ namespace FM.Match.Camera
                     // Dictionary.Add throws ArgumentException if this mode id is already mapped,
                     // so two assets with the same id fail here. So does an asset loaded again into
                     // a map that still holds its id.
-                    context.vp.m_visualizationModeDataInstanceIDToIndexMap.Add(visualizationModeData.MatchVisualizationModeId, i);
-                    MessageLog.Log($"visualizationModeData.VisualizationModeKey: {visualizationModeData.MatchVisualizationModeId}");
+                    context.vp.m_visualizationModeDataInstanceIDToIndexMap.Add(visualizationModeData.Id, i);
+                    MessageLog.Log($"visualizationModeData.VisualizationModeKey: {visualizationModeData.Id}");
                     //check if this visualization mode data is the one we are looking for
-                    if (string.Equals(context.visualizationModeKey, visualizationModeData.MatchVisualizationModeId, StringComparison.InvariantCultureIgnoreCase))
+                    if (string.Equals(context.visualizationModeKey, visualizationModeData.Id, StringComparison.InvariantCultureIgnoreCase))
                     {
                         context.onAssetLoaded?.Invoke();
                     }
@@ -280,7 +280,7 @@ namespace FM.Match.Camera
                 return;
             }
         
-            var visualizationModeKey = m_matchVisualizationModesData[index].MatchVisualizationModeId;
+            var visualizationModeKey = m_matchVisualizationModesData[index].Id;
             SetCurrentVisualizationModeDataPreference(key, visualizationModeKey);
             CheckAndLoadVisualizationModeData(visualizationModeKey);
         }
@@ -315,6 +315,11 @@ namespace FM.Match.Camera
                     }
                     break;
             }
+        }
+
+        private void InitialiseIndexIdMapping()
+        {
+            m_visualizationModeDataInstanceIDToIndexMap ??= new Dictionary<string, int>();
         }
 
         private void TryInitialise(string visualizationModeKey)
@@ -448,9 +453,9 @@ namespace FM.Match.Camera
                 // that does not parse makes Parse throw.
                 foreach(var joinedPrefernces in visualizationModeData.VisualizationModeDataValues.Select(pref => new 
                 {
-                    id = visualizationModeData.MatchVisualizationModeId,
-                    key = $"{visualizationModeData.MatchVisualizationModeId}_{pref.DataId}",
-                    preferenceValue = GetCurrentVisualizationModeDataPreference<string>($"{visualizationModeData.MatchVisualizationModeId}_{pref.DataId}"),
+                    id = visualizationModeData.Id,
+                    key = $"{visualizationModeData.Id}_{pref.DataId}",
+                    preferenceValue = GetCurrentVisualizationModeDataPreference<string>($"{visualizationModeData.Id}_{pref.DataId}"),
                     preferenceBindableValue = pref
                 }))
                 {

@@ -7,6 +7,7 @@ using BRARARIO.Core;
 using FM.Graphics;
 using UnityEngine.Serialization;
 using BRARARIO.Bindable;
+using Debug = UnityEngine.Debug;
 namespace FM.Match.Camera
 {
     /// <summary>

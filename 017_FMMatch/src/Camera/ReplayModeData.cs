@@ -10,6 +10,8 @@ namespace FM.Match.Camera
        
         public SerializableDictionary<ReplayContext, ReplayModeList> m_modeCameras = new();
 
+        public ReplayContext Context { get; set; }
+
         /// <summary>
         /// Returns the configured array itself, so changes by the caller alter the stored list.
         /// </summary>

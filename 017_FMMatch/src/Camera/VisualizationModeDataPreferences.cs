@@ -279,6 +279,14 @@ public sealed class VisualizationModeDataPreferences : Il2CppSystem.Object
 	/// This only wraps a native object that already exists. It does not construct or initialize
 	/// anything on the native side.
 	/// </summary>
+	public const string k_activeVisualizationModeDataIdKey = "k_activeVisualizationModeDataIdKey";
+
+	public System.Collections.Generic.Dictionary<string, VisualizationModePreferenceDataItem> VisualizationModePreferenceDataItems { get; } = new System.Collections.Generic.Dictionary<string, VisualizationModePreferenceDataItem>();
+
+	public VisualizationModeDataPreferences() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VisualizationModeDataPreferences>.NativeClassPtr))
+	{
+	}
+
 	public VisualizationModeDataPreferences(IntPtr pointer)
 		: base(pointer)
 	{

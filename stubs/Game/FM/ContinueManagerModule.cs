@@ -9,6 +9,25 @@ namespace FM
         {
         }
 
+        public static ContinueManagerModule Instance { get; set; }
+
+        public MatchClockModule MatchClockModule { get; set; }
+
+        public SpectatingController SpectatingController { get; set; }
+
+        /// <summary>The native method: sets or clears a continue flow flag; here it runs nothing.</summary>
+        public void ToggleContinueFlowState(ContinueFlowFlags flag, bool shouldSet)
+        {
+        }
+
+        /// <summary>The native method: sends the continue event; here it runs nothing.</summary>
+        public void SendContinueEvent()
+        {
+        }
+
+        /// <summary>The native method: whether a continue flow flag is set; here none is.</summary>
+        public bool CheckFlowState(ContinueFlowFlags flag) => false;
+
         public enum ContinueFlowFlags
         {
             kContinueSelected,

@@ -8,5 +8,13 @@ namespace FM
         public GameModules(IntPtr pointer) : base(pointer)
         {
         }
+
+        public static GameModules Instance { get; set; }
+
+        public ContinueManagerModule ContinueManagerModule { get; set; }
+
+        public MatchClockModule MatchClockModule { get; set; }
+
+        public SceneLoader SceneLoader { get; set; }
     }
 }

@@ -3,5 +3,7 @@ namespace FM
 {
     public static class InteractiveUtilities
     {
+        /// <summary>The native coroutine that builds the animation match; here none.</summary>
+        public static Il2CppSystem.Collections.IEnumerator CreateAnimationMatch() => null;
     }
 }

@@ -8,5 +8,7 @@ namespace UnityEngine.UIElements
         public GeometryChangedEvent(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Rect newRect { get; set; }
     }
 }

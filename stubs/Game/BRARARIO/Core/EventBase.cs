@@ -13,6 +13,13 @@ namespace BRARARIO.Core
         {
         }
 
+        private static Action<T> subscribers;
+
+        /// <summary>Whether a callback was subscribed to this event type.</summary>
+        public static bool IsSubscribed => subscribers != null;
+
+        public static void Subscribe(Action<T> callback) => subscribers += callback;
+
         /// <summary>Clears the event for reuse; the native base does nothing more.</summary>
         public virtual void Reset()
         {

@@ -20,5 +20,23 @@ namespace BRARARIO.Core
         public void Dispose()
         {
         }
+
+        public T Asset { get; set; }
+
+        public bool IsLoading { get; set; }
+
+        public UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationStatus Status { get; set; }
+
+        public event Action<T> OnAssetLoaded;
+
+        /// <summary>The native method: whether the handle holds a load; here none.</summary>
+        public bool IsValid() => false;
+
+        /// <summary>The asset, where the handle holds one; else logs nothing and gives false.</summary>
+        public bool TryExtract(out T asset, string errorMessage)
+        {
+            asset = Asset;
+            return asset != null;
+        }
     }
 }

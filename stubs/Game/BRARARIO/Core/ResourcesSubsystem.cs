@@ -22,5 +22,8 @@ namespace BRARARIO.Core
             {
             }
         }
+
+        /// <summary>A load's completion callback with the caller's context, as the managed code writes it.</summary>
+        public delegate void LoadComplete<T, TContext>(ref ResourceHandle<T> resourceHandle, TContext context);
     }
 }

@@ -8,5 +8,12 @@ namespace BRARARIO.Core
         public TypedValue(IntPtr pointer) : base(pointer)
         {
         }
+
+        public TypedValue(Il2CppSystem.Object value)
+        {
+            Value = value;
+        }
+
+        public Il2CppSystem.Object Value { get; set; }
     }
 }

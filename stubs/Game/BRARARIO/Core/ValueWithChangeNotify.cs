@@ -8,5 +8,9 @@ namespace BRARARIO.Core
         public ValueWithChangeNotify(IntPtr pointer) : base(pointer)
         {
         }
+
+        public T Value { get; set; }
+
+        public static implicit operator T(ValueWithChangeNotify<T> notify) => notify == null ? default : notify.Value;
     }
 }

@@ -8,5 +8,9 @@ namespace BRARARIO.Interop
         public EventFromPlugin(IntPtr pointer) : base(pointer)
         {
         }
+
+        public FM.MatchPlugin.MatchPluginEvent Type { get; set; }
+
+        public Il2CppSystem.Object Data { get; set; }
     }
 }

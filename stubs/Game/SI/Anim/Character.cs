@@ -10,6 +10,13 @@ namespace SI.Anim
         {
         }
 
+        /// <summary>The native method: the animation type of an entity and its character root; here none.</summary>
+        public static int GetAnimationType(GameObject entity, out CharacterRoot characterRoot)
+        {
+            characterRoot = null;
+            return 0;
+        }
+
         public virtual void Awake()
         {
         }

@@ -3,5 +3,9 @@ namespace SI.Anim
 {
     public struct CharacterID
     {
+        /// <summary>The id, 16 bits as the native side marshals it; 0 is no character.</summary>
+        public ushort Value;
+
+        public bool IsValid => Value != 0;
     }
 }

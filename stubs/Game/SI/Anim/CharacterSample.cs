@@ -3,5 +3,6 @@ namespace SI.Anim
 {
     public struct CharacterSample
     {
+        public AnimationInfo AnimationInfo;
     }
 }

@@ -8,5 +8,16 @@ namespace SI.Anim
         public ICharacters(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>The native method: the id of the character of that type; here none.</summary>
+        public void LookupID(int characterType, out CharacterID id)
+        {
+            id = default;
+        }
+
+        /// <summary>The native method: samples the character's animation; here it runs nothing.</summary>
+        public void SampleAnimation(CharacterID id, CharacterSample sample)
+        {
+        }
     }
 }

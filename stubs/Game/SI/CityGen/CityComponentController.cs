@@ -8,5 +8,13 @@ namespace SI.CityGen
         public CityComponentController(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>The native method: creates a city component of that kind; here none.</summary>
+        public T CreateComponent<T>() => default;
+
+        /// <summary>The native method: shuts the city's components down; here it runs nothing.</summary>
+        public void Shutdown()
+        {
+        }
     }
 }

@@ -8,5 +8,18 @@ namespace SI.CityGen
         public Generator(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Generator(GeneratorFlowDescription flowDescription, UnityEngine.ScriptableObject builder)
+        {
+        }
+
+        public bool isComplete { get; set; }
+
+        /// <summary>The native method: runs one generation step; here it runs nothing.</summary>
+        public bool TryGenStep(GeneratorContext context, UnityEngine.ScriptableObject builder, out int steps, bool log)
+        {
+            steps = 0;
+            return false;
+        }
     }
 }

@@ -8,5 +8,18 @@ namespace SI.CityGen
         public GeneratorContext(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>The native methods that fill and clear the context's slots; here they run nothing.</summary>
+        public void Set<T>(ContextIndices index, T value)
+        {
+        }
+
+        public void Set<T>(Enum index)
+        {
+        }
+
+        public void ClearContext()
+        {
+        }
     }
 }

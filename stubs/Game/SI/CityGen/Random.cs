@@ -8,5 +8,8 @@ namespace SI.CityGen
         public Random(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>The native method: the generator as a .NET one; here none.</summary>
+        public System.Random ToDotNet() => null;
     }
 }

@@ -8,5 +8,10 @@ namespace SI.Match
         public IPluginMatchPlaybackInterface(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>The native method: shuts the plug-in down; here it runs nothing.</summary>
+        public void Shutdown()
+        {
+        }
     }
 }

@@ -12,5 +12,7 @@ namespace BRARARIO.Core.StateMachine
         public StateMachine()
         {
         }
+
+        public StateScript CurrentState { get; set; }
     }
 }

@@ -1,0 +1,8 @@
+// Stand-in for the game's FM.GamePlugin.PitchTrainingMarkingsType: when training markings show on the pitch.
+namespace FM.GamePlugin
+{
+    public enum PitchTrainingMarkingsType
+    {
+        OnWhenNotMatchReplay,
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for Unity's UnityEngine.Random: random numbers, as Unity draws them.
+namespace UnityEngine
+{
+    public static class Random
+    {
+        private static readonly System.Random Generator = new System.Random();
+
+        /// <summary>An integer from min (inclusive) to max (exclusive).</summary>
+        public static int Range(int min, int max)
+        {
+            lock (Generator)
+                return max <= min ? min : Generator.Next(min, max);
+        }
+    }
+}
