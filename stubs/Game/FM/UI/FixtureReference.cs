@@ -12,5 +12,14 @@ namespace FM.UI
         public FixtureReference()
         {
         }
+
+        /// <summary>The objects of the fixture's managers: the local one, home, away and the spectator.</summary>
+        public UnityEngine.GameObject LocalManagerReference { get; set; }
+
+        public UnityEngine.GameObject HomeManagerReference { get; set; }
+
+        public UnityEngine.GameObject AwayManagerReference { get; set; }
+
+        public UnityEngine.GameObject SpectatorManagerReference { get; set; }
     }
 }
