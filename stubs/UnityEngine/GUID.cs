@@ -1,4 +1,4 @@
-// Stand-in for Unity's GUID: a 128-bit identifier, written as 32 hex digits.
+// Stand-in for Unity's UnityEngine.GUID: a 128-bit identifier, written as 32 hex digits.
 using System;
 
 namespace UnityEngine
