@@ -215,6 +215,20 @@ namespace FM.Graphics.Crowd
 
         public sealed partial class CrowdMetadataOverrideEntry : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr_Platform;
+            private static readonly IntPtr NativeFieldInfoPtr_CrowdAnimationMetadataTiers;
+
+            static CrowdMetadataOverrideEntry()
+            {
+                Il2CppClassPointerStore<CrowdMetadataOverrideEntry>.NativeClassPtr =
+                IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CrowdRender>.NativeClassPtr, "CrowdMetadataOverrideEntry");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CrowdMetadataOverrideEntry>.NativeClassPtr);
+                NativeFieldInfoPtr_Platform =
+                IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CrowdMetadataOverrideEntry>.NativeClassPtr, "Platform");
+                NativeFieldInfoPtr_CrowdAnimationMetadataTiers =
+                IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CrowdMetadataOverrideEntry>.NativeClassPtr, "CrowdAnimationMetadataTiers");
+            }
+
             /// <summary>
             /// This allocates a boxed override with a zeroed platform value and zeroed tier data.
             /// </summary>

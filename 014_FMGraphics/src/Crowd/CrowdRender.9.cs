@@ -22,6 +22,32 @@ namespace FM.Graphics.Crowd
   {
     public sealed partial class _WaitForAssetsToLoad_d__121<T> : Il2CppSystem.Object
     {
+      private static readonly nint NativeFieldInfoPtr___1__state;
+      private static readonly nint NativeFieldInfoPtr___2__current;
+      private static readonly nint NativeFieldInfoPtr_handles;
+      private static readonly nint NativeFieldInfoPtr___7__wrap1;
+      private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+      private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+      private static readonly nint NativeMethodInfoPtr___m__Finally1_Private_Void_0;
+      private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+      private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+      private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+      static _WaitForAssetsToLoad_d__121() {
+        Il2CppClassPointerStore<_WaitForAssetsToLoad_d__121<T>>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CrowdRender>.NativeClassPtr, "<WaitForAssetsToLoad>d__121`1");
+        nint klass = Il2CppClassPointerStore<_WaitForAssetsToLoad_d__121<T>>.NativeClassPtr;
+        NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(klass, "<>1__state");
+        NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(klass, "<>2__current");
+        NativeFieldInfoPtr_handles = IL2CPP.GetIl2CppField(klass, "handles");
+        NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(klass, "<>7__wrap1");
+        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "System.IDisposable.Dispose", "System.Void");
+        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "MoveNext", "System.Boolean");
+        NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<>m__Finally1", "System.Void");
+        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(klass, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "System.Collections.IEnumerator.Reset", "System.Void");
+        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(klass, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+      }
+
       public _WaitForAssetsToLoad_d__121(nint pointer) : base(pointer) {
       }
 

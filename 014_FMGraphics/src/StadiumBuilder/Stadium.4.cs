@@ -12,6 +12,46 @@ namespace FM.Graphics.StadiumBuilder
 {
     public sealed partial class Stadium : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr__CornerXZ_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__CornerX_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__CornerZ_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Corner_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__PitchRoot_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__VarInstance_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__GoalNetGenerator_k__BackingField;
+        private static readonly IntPtr NativeMethodInfoPtr_ClearMaterials_Private_Static_Void_List_1_Material_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__BuildVirtualAssistant_b__226_0_Private_Void_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr__BuildDugouts_b__227_0_Private_Void_byref_ResourceHandle_1_GameObject_0;
+
+        static Stadium()
+        {
+            Il2CppClassPointerStore<Stadium>.NativeClassPtr = IL2CPP.GetIl2CppClass("FM.Graphics.dll", "FM.Graphics.StadiumBuilder", "Stadium");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Stadium>.NativeClassPtr);
+            IntPtr klass = Il2CppClassPointerStore<Stadium>.NativeClassPtr;
+            NativeFieldInfoPtr__CornerXZ_k__BackingField = IL2CPP.GetIl2CppField(klass, "<CornerXZ>k__BackingField");
+            NativeFieldInfoPtr__CornerX_k__BackingField = IL2CPP.GetIl2CppField(klass, "<CornerX>k__BackingField");
+            NativeFieldInfoPtr__CornerZ_k__BackingField = IL2CPP.GetIl2CppField(klass, "<CornerZ>k__BackingField");
+            NativeFieldInfoPtr__Corner_k__BackingField = IL2CPP.GetIl2CppField(klass, "<Corner>k__BackingField");
+            NativeFieldInfoPtr__PitchRoot_k__BackingField = IL2CPP.GetIl2CppField(klass, "<PitchRoot>k__BackingField");
+            NativeFieldInfoPtr__VarInstance_k__BackingField = IL2CPP.GetIl2CppField(klass, "<VarInstance>k__BackingField");
+            NativeFieldInfoPtr__GoalNetGenerator_k__BackingField = IL2CPP.GetIl2CppField(klass, "<GoalNetGenerator>k__BackingField");
+            NativeFieldInfoPtr__IsInitialised_k__BackingField = IL2CPP.GetIl2CppField(klass, "<IsInitialised>k__BackingField");
+            NativeFieldInfoPtr__PitchType_k__BackingField = IL2CPP.GetIl2CppField(klass, "<PitchType>k__BackingField");
+            NativeFieldInfoPtr__PitchCondition_k__BackingField = IL2CPP.GetIl2CppField(klass, "<PitchCondition>k__BackingField");
+            NativeFieldInfoPtr__PitchPrecipitation_k__BackingField = IL2CPP.GetIl2CppField(klass, "<PitchPrecipitation>k__BackingField");
+            NativeFieldInfoPtr__PitchPattern_k__BackingField = IL2CPP.GetIl2CppField(klass, "<PitchPattern>k__BackingField");
+            NativeFieldInfoPtr__PrecipitationIntensity_k__BackingField = IL2CPP.GetIl2CppField(klass, "<PrecipitationIntensity>k__BackingField");
+            NativeFieldInfoPtr__HasUnderSoilHeating_k__BackingField = IL2CPP.GetIl2CppField(klass, "<HasUnderSoilHeating>k__BackingField");
+            NativeFieldInfoPtr__IsEnclosed_k__BackingField = IL2CPP.GetIl2CppField(klass, "<IsEnclosed>k__BackingField");
+            NativeFieldInfoPtr__TopStandPrefab_k__BackingField = IL2CPP.GetIl2CppField(klass, "<TopStandPrefab>k__BackingField");
+            NativeFieldInfoPtr__TopRightStandPrefab_k__BackingField = IL2CPP.GetIl2CppField(klass, "<TopRightStandPrefab>k__BackingField");
+            NativeMethodInfoPtr_ClearMaterials_Private_Static_Void_List_1_Material_0 = IL2CPP.GetIl2CppMethod(klass, false, "ClearMaterials", "System.Void", "System.Collections.Generic.List<UnityEngine.Material>");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__BuildVirtualAssistant_b__226_0_Private_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(klass, false, "<BuildVirtualAssistant>b__226_0", "System.Void", "UnityEngine.GameObject");
+            NativeMethodInfoPtr__BuildDugouts_b__227_0_Private_Void_byref_ResourceHandle_1_GameObject_0 = IL2CPP.GetIl2CppMethod(klass, false, "<BuildDugouts>b__227_0", "System.Void", "BRARARIO.Core.ResourceHandle<UnityEngine.GameObject>&");
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void ClearMaterials(List<Material> materialInstances)

@@ -18,6 +18,17 @@ namespace FM.Graphics.StadiumBuilder
 
     public sealed partial class Stadium : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr__IsInitialised_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__PitchType_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__PitchCondition_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__PitchPrecipitation_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__PitchPattern_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__PrecipitationIntensity_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__HasUnderSoilHeating_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__IsEnclosed_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__TopStandPrefab_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__TopRightStandPrefab_k__BackingField;
+
         #region Injected Fields
 
         /// <summary>

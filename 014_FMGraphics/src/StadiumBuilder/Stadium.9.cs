@@ -16,6 +16,16 @@ public sealed partial class Stadium : UnityEngine.MonoBehaviour
 {
     public unsafe sealed partial class __c__DisplayClass225_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_root;
+        private static readonly IntPtr NativeFieldInfoPtr_position;
+        private static readonly IntPtr NativeFieldInfoPtr_rotation;
+        private static readonly IntPtr NativeFieldInfoPtr_scale;
+        private static readonly IntPtr NativeFieldInfoPtr_callback;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_byref_ResourceHandle_1_GameObject_PDM_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_0;
+
         [CachedScanResults(RefRangeStart = 980, RefRangeEnd = 1370, XrefRangeStart = 980, XrefRangeEnd = 1370, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(390)]
         public __c__DisplayClass225_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass225_0>.NativeClassPtr))

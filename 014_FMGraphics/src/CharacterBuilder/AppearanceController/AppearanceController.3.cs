@@ -16,6 +16,8 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 {
     public sealed partial class AppearanceController : MonoBehaviour
     {
+        private AppearanceOutfit m_Outfit;
+
         /// <summary>
         /// Every getter reads m_Outfit at call time and keeps no copy, so values follow any later
         /// change to the outfit.

@@ -15,6 +15,26 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
     {
         public abstract partial class AppearanceDataSourceCache : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_s_dataSourcesHandle;
+            private static readonly IntPtr NativeFieldInfoPtr_s_dataSourceHandles;
+            private static readonly IntPtr NativeFieldInfoPtr_s_initState;
+            private static readonly IntPtr NativeFieldInfoPtr_s_onInitialise;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_byref_ResourceHandle_1_AppearanceDataSources_PDM_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_byref_ResourceHandle_1_AppearanceDataSourceAssets_AppearanceDataSource_PDM_0;
+
+            static AppearanceDataSourceCache()
+            {
+                Il2CppClassPointerStore<AppearanceDataSourceCache>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AppearanceController>.NativeClassPtr, "AppearanceDataSourceCache");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AppearanceDataSourceCache>.NativeClassPtr);
+                IntPtr klass = Il2CppClassPointerStore<AppearanceDataSourceCache>.NativeClassPtr;
+                NativeFieldInfoPtr_s_dataSourcesHandle = IL2CPP.GetIl2CppField(klass, "s_dataSourcesHandle");
+                NativeFieldInfoPtr_s_dataSourceHandles = IL2CPP.GetIl2CppField(klass, "s_dataSourceHandles");
+                NativeFieldInfoPtr_s_initState = IL2CPP.GetIl2CppField(klass, "s_initState");
+                NativeFieldInfoPtr_s_onInitialise = IL2CPP.GetIl2CppField(klass, "s_onInitialise");
+                NativeMethodInfoPtr_Method_Internal_Static_Void_byref_ResourceHandle_1_AppearanceDataSources_PDM_0 = IL2CPP.GetIl2CppMethod(klass, false, "Method_Internal_Static_Void_byref_ResourceHandle_1_AppearanceDataSources_PDM_0", "System.Void", "BRARARIO.Core.ResourceHandle<FM.Graphics.CharacterBuilder.AppearanceController.AppearanceDataSources>&");
+                NativeMethodInfoPtr_Method_Internal_Static_Void_byref_ResourceHandle_1_AppearanceDataSourceAssets_AppearanceDataSource_PDM_0 = IL2CPP.GetIl2CppMethod(klass, false, "Method_Internal_Static_Void_byref_ResourceHandle_1_AppearanceDataSourceAssets_AppearanceDataSource_PDM_0", "System.Void", "BRARARIO.Core.ResourceHandle<FM.Graphics.CharacterBuilder.AppearanceController.AppearanceDataSourceAssets>&", "FM.Graphics.CharacterBuilder.AppearanceController.AppearanceDataSource");
+            }
+
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 705634, XrefRangeEnd = 705663, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe static void Method_Internal_Static_Void_byref_ResourceHandle_1_AppearanceDataSources_PDM_0(ref ResourceHandle<AppearanceDataSources> a)
