@@ -4,6 +4,10 @@ namespace Unity.Mathematics
     public struct float3
     {
         public float x, y, z;
+
+        public static implicit operator UnityEngine.Vector3(float3 v) => new UnityEngine.Vector3(v.x, v.y, v.z);
+
+        public static implicit operator float3(UnityEngine.Vector3 v) => new float3 { x = v.x, y = v.y, z = v.z };
     }
 
     public struct float4

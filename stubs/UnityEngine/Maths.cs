@@ -160,6 +160,21 @@ namespace UnityEngine
     public struct Matrix4x4
     {
         public float m00, m10, m20, m30, m01, m11, m21, m31, m02, m12, m22, m32, m03, m13, m23, m33;
+
+        public static Matrix4x4 zero => default;
+
+        /// <summary>Translation, rotation and scale in one matrix: the columns are the rotated, scaled axes and the position.</summary>
+        public static Matrix4x4 TRS(Vector3 pos, Quaternion q, Vector3 s)
+        {
+            Vector3 x = q * Vector3.right * s.x, y = q * Vector3.up * s.y, z = q * Vector3.forward * s.z;
+            return new Matrix4x4
+            {
+                m00 = x.x, m10 = x.y, m20 = x.z,
+                m01 = y.x, m11 = y.y, m21 = y.z,
+                m02 = z.x, m12 = z.y, m22 = z.z,
+                m03 = pos.x, m13 = pos.y, m23 = pos.z, m33 = 1f
+            };
+        }
     }
 
     public struct Bounds

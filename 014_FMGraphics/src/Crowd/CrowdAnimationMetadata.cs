@@ -218,11 +218,11 @@ namespace FM.Graphics.Crowd
             {
                 global::System.IntPtr objectPointer = (global::System.IntPtr) ((byte*) this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Meshes));
                 nint __result = *(nint*) objectPointer;
-                global::Il2CppSystem.Collections.Generic.List<FM.Graphics.Crowd.MeshData> returnValue;
+                global::Il2CppSystem.Collections.Generic.List<VALMEBEX.Graphics.Crowd.MeshData> returnValue;
                 if (__result == global::System.IntPtr.Zero)
                     returnValue = null;
                 else
-                    returnValue = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<FM.Graphics.Crowd.MeshData>>(__result);
+                    returnValue = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<VALMEBEX.Graphics.Crowd.MeshData>>(__result);
                 return returnValue;
             }
             set

@@ -117,7 +117,7 @@ public sealed partial class EnvironmentRenderer : MonoBehaviour
 		{
 			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_managerPortraitCamera);
 			nint num = *(nint*)pointer;
-			return (num != 0) ? Il2CppObjectPool.Get<Camera>(num) : null;
+			return (num != 0) ? Il2CppObjectPool.Get<UnityEngine.Camera>(num) : null;
 		}
 		set
 		{
@@ -183,7 +183,7 @@ public sealed partial class EnvironmentRenderer : MonoBehaviour
 		{
 			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_managerCamera);
 			nint num = *(nint*)pointer;
-			return (num != 0) ? Il2CppObjectPool.Get<Camera>(num) : null;
+			return (num != 0) ? Il2CppObjectPool.Get<UnityEngine.Camera>(num) : null;
 		}
 		set
 		{

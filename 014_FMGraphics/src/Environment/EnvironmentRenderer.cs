@@ -33,7 +33,7 @@ namespace FM.Graphics.Environment
 				// A zero pointer means the native side holds no camera, and it maps to null rather
 				// than a wrapper around an empty pointer. Otherwise the pool hands back a wrapper
 				// for that native object.
-				return result == 0 ? null : Il2CppObjectPool.Get<Camera>(result);
+				return result == 0 ? null : Il2CppObjectPool.Get<UnityEngine.Camera>(result);
 			}
 		}
 

@@ -162,7 +162,7 @@ namespace FM.Graphics.Environment
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindCamera_Private_Camera_Il2CppReferenceArray_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero return maps to null.
-            return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Camera>(returnValue);
+            return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Camera>(returnValue);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(1)]

@@ -737,7 +737,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     {
       nint value;
       Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_distanceModeShaderKeywords, (void*)(&value));
-      return value == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<ValueTuple<string, FullScreenFogMode>>>(value);
+      return value == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<Il2CppSystem.ValueTuple<string, FullScreenFogMode>>>(value);
     }
     set
     {
@@ -755,7 +755,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     {
       nint value;
       Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_noiseModeShaderKeywords, (void*)(&value));
-      return value == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<ValueTuple<string, FullScreenFogNoiseMode>>>(value);
+      return value == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<Il2CppSystem.ValueTuple<string, FullScreenFogNoiseMode>>>(value);
     }
     set
     {

@@ -50,7 +50,7 @@ namespace FM.Graphics.Lighting
         void Start()
         {
             GameObject go = new GameObject("Camera");
-            this.m_camera = go.AddComponent<Camera>();
+            this.m_camera = go.AddComponent<UnityEngine.Camera>();
 
             // Hidden and unsaved, this camera survives scene loads and must be destroyed
             // explicitly.

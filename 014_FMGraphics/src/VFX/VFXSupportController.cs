@@ -22,9 +22,9 @@ namespace FM.Graphics.VFX {
     public void Awake() {
       // Own object first, then children; with neither, the field stays null and OnEnable skips
       // playback.
-      var component = this.GetGameObject().GetComponent<VisualEffect>();
+      var component = this.gameObject.GetComponent<VisualEffect>();
       if (component == null) {
-        component = this.GetGameObject().GetComponentInChildren<VisualEffect>();
+        component = this.gameObject.GetComponentInChildren<VisualEffect>();
       }
       m_visualEffect = component;
     }

@@ -8,5 +8,14 @@ namespace UnityEngine.VFX
         public VisualEffect(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>Restarts the effect; the stand-in renderer draws no effects.</summary>
+        public void Reinit()
+        {
+        }
+
+        public void SendEvent(string eventName)
+        {
+        }
     }
 }

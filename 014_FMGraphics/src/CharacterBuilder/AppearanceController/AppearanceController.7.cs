@@ -314,7 +314,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             {
                 IntPtr intPtr;
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)controllerCallback);
+                *(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(controllerCallback));
                 // The native constructor runs on the object allocated by the chained constructor
                 // above; a null callback is passed as a zero pointer.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AssetLoadManagerLoadCompleteCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
@@ -357,7 +357,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
                     // Reference fields on a managed native object must be stored through the GC
                     // write barrier; a plain pointer write could leave the collector unaware of
                     // the new array.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_handleMap)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_handleMap)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                 }
             }
         }

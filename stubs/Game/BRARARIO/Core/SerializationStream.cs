@@ -8,5 +8,8 @@ namespace BRARARIO.Core
         public SerializationStream(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>The game's native read-or-write of one value; the stand-in stream holds nothing, so the value comes back as it was.</summary>
+        public T Read<T>(T value) => value;
     }
 }

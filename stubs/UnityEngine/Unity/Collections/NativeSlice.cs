@@ -1,12 +1,31 @@
-// Stand-in for Unity's Unity.Collections.NativeSlice<T>: a native struct that the wrappers box.
+// Stand-in for Unity's Unity.Collections.NativeSlice<T>: a native struct that the wrappers box; a view of elements held in managed memory.
 using System;
+using Il2CppInterop.Runtime;
 
 namespace Unity.Collections
 {
     public sealed class NativeSlice<T> : Il2CppSystem.ValueType
     {
+        private readonly T[] items;
+        private readonly int start;
+
         public NativeSlice(IntPtr pointer) : base(pointer)
         {
         }
+
+        private NativeSlice(T[] items, int start) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeSlice<T>>.NativeClassPtr))
+        {
+            this.items = items;
+            this.start = start;
+        }
+
+        public T this[int index]
+        {
+            get => items[start + index];
+            set => items[start + index] = value;
+        }
+
+        /// <summary>The elements from start on, sharing this slice's memory.</summary>
+        public NativeSlice<T> Slice(int start) => new NativeSlice<T>(items, this.start + start);
     }
 }

@@ -10,6 +10,14 @@ namespace FM.Graphics.CharacterBuilder.AssetRegistry.Data
     [Serializable]
     public class RegistryAssetT<T> : RegistryAsset
     {
+        public RegistryAssetT()
+        {
+        }
+
+        public RegistryAssetT(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Unity serializes this private field so the reference is saved with the asset, while the
         /// getter keeps it read-only.

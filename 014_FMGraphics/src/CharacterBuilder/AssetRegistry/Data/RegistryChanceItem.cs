@@ -11,6 +11,14 @@ namespace FM.Graphics.CharacterBuilder.AssetRegistry.Data
     [Serializable]
     public class RegistryChanceItem<T> : RegistryAssetT<T>
     {
+        public RegistryChanceItem()
+        {
+        }
+
+        public RegistryChanceItem(IntPtr pointer) : base(pointer)
+        {
+        }
+
         [SerializeField]
         bool m_overrideChanceWeight;
         /// <summary>

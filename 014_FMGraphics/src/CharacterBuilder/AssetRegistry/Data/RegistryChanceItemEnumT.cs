@@ -11,6 +11,14 @@ namespace FM.Graphics.CharacterBuilder.AssetRegistry.Data
     [Serializable]
     public class RegistryChanceItemEnumT<AssetType, EnumType> : RegistryChanceItem<AssetType>
     {
+        public RegistryChanceItemEnumT()
+        {
+        }
+
+        public RegistryChanceItemEnumT(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Serialized so the category is stored alongside the asset reference and the chance
         /// weight.

@@ -6,8 +6,16 @@ using UnityEngine;
 namespace FM.Graphics.CharacterBuilder.AssetRegistry.Data
 {
     [Serializable]
-    public class RegistryTable<T> : IEnumerable<T> where T : RegistryAsset
+    public class RegistryTable<T> : Il2CppSystem.Object, IEnumerable<T> where T : RegistryAsset
     {
+        public RegistryTable()
+        {
+        }
+
+        public RegistryTable(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public IReadOnlyList<T> AssetList => m_assets;
         public int Count => m_assets.Length;
 

@@ -8,5 +8,9 @@ namespace BRARARIO.Core.Metrics
         public Gauge(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Gauge(string name)
+        {
+        }
     }
 }

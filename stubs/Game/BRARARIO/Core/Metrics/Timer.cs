@@ -8,5 +8,9 @@ namespace BRARARIO.Core.Metrics
         public Timer(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Timer(string name)
+        {
+        }
     }
 }
