@@ -92,9 +92,40 @@ namespace UnityEngine
         {
             shader = source.shader;
             name = source.name;
+            foreach (KeyValuePair<int, object> property in source.properties)
+                properties[property.Key] = property.Value;
         }
 
         public Shader shader { get; set; }
+
+        // The values set on this material, by shader property id; nothing draws them.
+        private readonly Dictionary<int, object> properties = new Dictionary<int, object>();
+
+        private T Get<T>(int nameID) => properties.TryGetValue(nameID, out object value) && value is T t ? t : default;
+
+        public Texture mainTexture
+        {
+            get => GetTexture("_MainTex");
+            set => SetTexture("_MainTex", value);
+        }
+
+        public void SetTexture(int nameID, Texture value) => properties[nameID] = value;
+
+        public void SetTexture(string name, Texture value) => SetTexture(Shader.PropertyToID(name), value);
+
+        public Texture GetTexture(int nameID) => Get<Texture>(nameID);
+
+        public Texture GetTexture(string name) => GetTexture(Shader.PropertyToID(name));
+
+        public void SetFloat(int nameID, float value) => properties[nameID] = value;
+
+        public void SetFloat(string name, float value) => SetFloat(Shader.PropertyToID(name), value);
+
+        public void SetVector(int nameID, Vector4 value) => properties[nameID] = value;
+
+        public void SetColor(int nameID, Color value) => properties[nameID] = value;
+
+        public void SetColor(string name, Color value) => SetColor(Shader.PropertyToID(name), value);
     }
 
     public sealed class Mesh : Object

@@ -59,6 +59,35 @@ namespace UnityEngine
             return coroutine;
         }
 
+        /// <summary>A managed iterator, as the game's own managed classes pass one, runs through a native enumerator of its own.</summary>
+        public Coroutine StartCoroutine(System.Collections.IEnumerator routine)
+            => StartCoroutine(routine == null ? null : new ManagedRoutine(routine));
+
+        private sealed class ManagedRoutine : Il2CppSystem.Collections.IEnumerator
+        {
+            private readonly System.Collections.IEnumerator routine;
+            private Il2CppSystem.Object current;
+
+            public ManagedRoutine(System.Collections.IEnumerator routine)
+            {
+                this.routine = routine;
+            }
+
+            public override bool MoveNext()
+            {
+                bool more = routine.MoveNext();
+                current = !more ? null : routine.Current switch
+                {
+                    Il2CppSystem.Object native => native,
+                    System.Collections.IEnumerator nested => new ManagedRoutine(nested),
+                    _ => null
+                };
+                return more;
+            }
+
+            public override Il2CppSystem.Object Current => current;
+        }
+
         public void StopCoroutine(Coroutine routine)
         {
             if (routine != null)

@@ -31,6 +31,9 @@ namespace UnityEngine
             // Transform
             public Transform Parent;
             public readonly List<Transform> Children = new List<Transform>();
+            public Vector3 LocalPosition;
+            public Quaternion LocalRotation = Quaternion.identity;
+            public Vector3 LocalScale = Vector3.one;
         }
 
         private static readonly Dictionary<IntPtr, State> States = new Dictionary<IntPtr, State>();

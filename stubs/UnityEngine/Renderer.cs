@@ -16,6 +16,9 @@ namespace UnityEngine
         }
 
         public bool isVisible => enabled && gameObject.activeInHierarchy;
+
+        /// <summary>The world bounds of what it draws: blank meshes, so none, at the object's position.</summary>
+        public Bounds bounds => new Bounds(transform.position, Vector3.zero);
     }
 
     public class MeshRenderer : Renderer

@@ -82,5 +82,39 @@ namespace UnityEngine
         }
 
         public IEnumerator GetEnumerator() => new List<Transform>(Native.Children).GetEnumerator();
+
+        public Vector3 localPosition
+        {
+            get => Native.LocalPosition;
+            set => Native.LocalPosition = value;
+        }
+
+        public Vector3 localScale
+        {
+            get => Native.LocalScale;
+            set => Native.LocalScale = value;
+        }
+
+        public Vector3 position
+        {
+            get => parent == null ? localPosition : parent.TransformPoint(localPosition);
+            set => localPosition = parent == null ? value : parent.InverseTransformPoint(value);
+        }
+
+        /// <summary>A point in this transform's space, in world space: scaled, rotated, moved, then the parents' the same.</summary>
+        public Vector3 TransformPoint(Vector3 point)
+        {
+            Vector3 s = localScale;
+            Vector3 p = Native.LocalRotation * new Vector3(point.x * s.x, point.y * s.y, point.z * s.z) + localPosition;
+            return parent == null ? p : parent.TransformPoint(p);
+        }
+
+        public Vector3 InverseTransformPoint(Vector3 point)
+        {
+            Vector3 p = parent == null ? point : parent.InverseTransformPoint(point);
+            Quaternion r = Native.LocalRotation;
+            Vector3 v = new Quaternion(-r.x, -r.y, -r.z, r.w) * (p - localPosition), s = localScale;
+            return new Vector3(v.x / s.x, v.y / s.y, v.z / s.z);
+        }
     }
 }

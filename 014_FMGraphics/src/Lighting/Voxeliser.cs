@@ -64,6 +64,14 @@ namespace FM.Graphics.Lighting
             StartCoroutine(this.Render());
         }
 
+        /// <summary>
+        /// The game's native render coroutine; its body is game code, which does not run here.
+        /// </summary>
+        private System.Collections.IEnumerator Render()
+        {
+            yield break;
+        }
+
         // ------------------------------------------------------------------------
     }
 }

@@ -10,4 +10,18 @@ public enum Weather
     Snowy = 2,
     Foggy = 3,
     Clear = 4,
+    // Named by the hand-written DynamicPitch.
+    PartlyCloudy = 5,
+    HazeSmoke = 6,
+    Dust = 7,
+    Snow = 8,
+    Fog = 9,
+    Ash = 10,
+    Hail = 11,
+    IceCrystals = 12,
+    Rain = 13,
+    Showers = 14,
+    Sandstorm = 15,
+    Thunderstorms = 16,
+    HeavyRain = 17,
 }

@@ -113,6 +113,17 @@ public sealed partial class AdboardsGenerator : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    /// <summary>The native generic method closed over T, resolved once per T.</summary>
+    private sealed class MethodInfoStoreGeneric_TryLoadAdsFromXml_Private_Void_byref_ResourceHandle_1_T_0<T>
+    {
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_TryLoadAdsFromXml_Private_Void_byref_ResourceHandle_1_T_0, Il2CppClassPointerStore<AdboardsGenerator>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+    }
+
+    private sealed class MethodInfoStoreGeneric_OnBackingLoad_Private_Void_byref_ResourceHandle_1_T_0<T>
+    {
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_OnBackingLoad_Private_Void_byref_ResourceHandle_1_T_0, Il2CppClassPointerStore<AdboardsGenerator>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 695935, XrefRangeEnd = 695961, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void TryLoadAdsFromXml<T>(ref ResourceHandle<T> handle)

@@ -19,7 +19,7 @@ namespace FM.Graphics.StadiumBuilder
     /// quality or performance material. That load's callback starts six texture loads, which fill
     /// the material in whatever order they complete.
     /// </summary>
-    public sealed class DynamicPitch : MonoBehaviour
+    public sealed partial class DynamicPitch : MonoBehaviour
     {
         //  Pitch size in metres.
         public float m_pitchLength = 1;
@@ -473,7 +473,7 @@ namespace FM.Graphics.StadiumBuilder
 
                     // A match on a type with no case here falls through and the search continues.
                     // The method returns false if no handled type matches.
-                    if (particleSystemType == precipitateTexture.Precipitation)
+                    if (particleSystemType == precipitateTexture.Key)
                     {
                         switch (particleSystemType)
                         {
@@ -833,7 +833,7 @@ namespace FM.Graphics.StadiumBuilder
         /// the "View Effect Test" workshop provides one. Both searches scan the scene on every
         /// call.
         /// </summary>
-        private ResourceHandle<T> LoadAssetAsync<T>(ref ResourceHandle<T> resourceHandle, Il2CppSystem.Object key, ResourcesSubsystem.LoadComplete<T> callback = default)
+        private ResourceHandle<T> LoadAssetAsync<T>(ref ResourceHandle<T> resourceHandle, string key, ResourcesSubsystem.LoadComplete<T> callback = default)
         {
             var subsystem = FindObjectOfType<ResourcesSubsystem>();
 

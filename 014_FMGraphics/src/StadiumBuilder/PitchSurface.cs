@@ -15,4 +15,10 @@ public enum PitchSurface
     /// NumPitchTypes is nine, which counts Unused too.
     /// </summary>
     NumPitchTypes = 9,
+    // Named by the hand-written DynamicPitch.
+    PracticeGrass = 10,
+    Artificial3G = 11,
+    Artificial4G = 12,
+    Indoor3G = 13,
+    Indoor4G = 14,
 }

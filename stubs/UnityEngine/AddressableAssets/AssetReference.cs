@@ -12,5 +12,13 @@ namespace UnityEngine.AddressableAssets
         public AssetReference()
         {
         }
+
+        /// <summary>The asset's key in the catalog; it keeps what is stored.</summary>
+        public string AssetGUID { get; set; }
+
+        /// <summary>Whether the reference holds a load handle: the stand-in loads nothing through it.</summary>
+        public bool IsValid() => false;
+
+        public bool IsDone => false;
     }
 }

@@ -1,12 +1,21 @@
-// Stand-in for the game's BRARARIO.Core.ConfigurationSubsystem: a native class that the wrappers reach by pointer.
+// Stand-in for the game's BRARARIO.Core.ConfigurationSubsystem: the scene's configuration, which tells when it is ready and when it changes.
 using System;
+using UnityEngine;
 
 namespace BRARARIO.Core
 {
-    public class ConfigurationSubsystem : Il2CppSystem.Object
+    public partial class ConfigurationSubsystem : MonoBehaviour
     {
         public ConfigurationSubsystem(IntPtr pointer) : base(pointer)
         {
         }
+
+        public bool IsAvailable { get; set; }
+
+        public event Action OnInitialised;
+
+        public event Action<bool> OnConfigurationChanged;
+
+        public PresentationConfiguration Presentation { get; set; }
     }
 }

@@ -1,11 +1,20 @@
-// Stand-in for the game's BRARARIO.Core.ResourcesSubsystem: a native class that the wrappers reach by pointer, with the nested types the parts name.
+// Stand-in for the game's BRARARIO.Core.ResourcesSubsystem: the scene's resource loader, with the nested types the parts name.
 using System;
+using UnityEngine;
 
 namespace BRARARIO.Core
 {
-    public class ResourcesSubsystem : Il2CppSystem.Object
+    public class ResourcesSubsystem : MonoBehaviour
     {
         public ResourcesSubsystem(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        /// <summary>The game's native load: the stand-in runs none, so the handle stays as it is and no callback comes.</summary>
+        public static ResourceHandle<T> LoadAssetAsync<T>(ref ResourceHandle<T> handle, string key, LoadComplete<T> loadComplete = null, bool disableAugmenting = false) => handle;
+
+        /// <summary>The game's native release of what a handle holds: the stand-in holds nothing.</summary>
+        public static void Release<T>(ref ResourceHandle<T> handle)
         {
         }
 
@@ -21,6 +30,13 @@ namespace BRARARIO.Core
             public LoadComplete(IntPtr pointer) : base(pointer)
             {
             }
+
+            /// <summary>A native delegate that calls the managed one, as the game's managed code makes one.</summary>
+            public LoadComplete(MethodSignature method) : this(Il2CppSystem.Delegate.FromManaged(typeof(LoadComplete<T>), method).Pointer)
+            {
+            }
+
+            public delegate void MethodSignature(ref ResourceHandle<T> handle);
         }
     }
 }

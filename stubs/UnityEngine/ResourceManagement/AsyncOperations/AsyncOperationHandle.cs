@@ -1,5 +1,6 @@
 // Stand-in for Unity's UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<T>: a native struct that the wrappers box.
 using System;
+using Il2CppInterop.Runtime;
 
 namespace UnityEngine.ResourceManagement.AsyncOperations
 {
@@ -7,6 +8,21 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
     {
         public AsyncOperationHandle(IntPtr pointer) : base(pointer)
         {
+        }
+
+        public AsyncOperationHandle() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AsyncOperationHandle<T>>.NativeClassPtr))
+        {
+        }
+
+        /// <summary>Called when the operation completes; a stand-in operation never does.</summary>
+        public event System.Action<AsyncOperationHandle<T>> Completed
+        {
+            add
+            {
+            }
+            remove
+            {
+            }
         }
     }
 }

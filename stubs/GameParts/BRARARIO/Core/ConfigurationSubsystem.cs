@@ -1,0 +1,8 @@
+// Stand-in for the game's BRARARIO.Core.ConfigurationSubsystem (switch-only piece): the match configuration, whose types name the graphics part's enums.
+namespace BRARARIO.Core
+{
+    public partial class ConfigurationSubsystem
+    {
+        public MatchConfiguration MatchConfiguration { get; set; }
+    }
+}
