@@ -42,6 +42,13 @@ namespace UnityEngine
 
         public Il2CppArrayBase<T> GetComponentsInChildren<T>(bool includeInactive) where T : Component => gameObject.GetComponentsInChildren<T>(includeInactive);
 
+        /// <summary>Fills the list (cleared first) with the components of that type here and below, active ones only.</summary>
+        public void GetComponentsInChildren<T>(System.Collections.Generic.List<T> results) where T : Component
+        {
+            results.Clear();
+            results.AddRange(GetComponentsInChildren<T>());
+        }
+
         public T GetComponentInParent<T>() where T : Component => gameObject.GetComponentInParent<T>();
 
         internal override void DestroyNow()

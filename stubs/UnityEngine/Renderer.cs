@@ -17,6 +17,8 @@ namespace UnityEngine
 
         public bool isVisible => enabled && gameObject.activeInHierarchy;
 
+        public Material material { get; set; }
+
         /// <summary>The world bounds of what it draws: blank meshes, so none, at the object's position.</summary>
         public Bounds bounds => new Bounds(transform.position, Vector3.zero);
     }

@@ -109,6 +109,21 @@ namespace UnityEngine
             return parent == null ? p : parent.TransformPoint(p);
         }
 
+        public Matrix4x4 localToWorldMatrix
+        {
+            get
+            {
+                Vector3 o = TransformPoint(Vector3.zero), x = TransformPoint(Vector3.right) - o, y = TransformPoint(Vector3.up) - o, z = TransformPoint(Vector3.forward) - o;
+                return new Matrix4x4
+                {
+                    m00 = x.x, m10 = x.y, m20 = x.z,
+                    m01 = y.x, m11 = y.y, m21 = y.z,
+                    m02 = z.x, m12 = z.y, m22 = z.z,
+                    m03 = o.x, m13 = o.y, m23 = o.z, m33 = 1f
+                };
+            }
+        }
+
         public Vector3 InverseTransformPoint(Vector3 point)
         {
             Vector3 p = parent == null ? point : parent.InverseTransformPoint(point);

@@ -493,7 +493,7 @@ namespace FM.Graphics.StadiumBuilder
                 materials.material.SetTexture(ShaderPropertyStrings.PRIMARY_OCCLUSION, m_primaryMaterialInstances[^2].GetTexture(ShaderPropertyStrings.METALLIC));
                 materials.material.SetTexture(ShaderPropertyStrings.SECONDARY_OCCLUSION, m_secondaryMaterialInstances[^2].GetTexture(ShaderPropertyStrings.METALLIC));
                 materials.material.SetColor(ShaderPropertyStrings.COLOUR_TINT, ColourConfig.PitchTint * ColourConfig.StadiumMainColour);
-                ApplyAOShader(standItem.gameObject, FMAOShaderName, FMAOLayeredShaderName);
+                ApplyAOShader(standItem.Root, FMAOShaderName, FMAOLayeredShaderName);
                 
                 // The baked mesh is built once and cached on the stand data. Changing the digital
                 // hoardings setting later does not rebuild it.
@@ -511,7 +511,7 @@ namespace FM.Graphics.StadiumBuilder
                     {
                         // DrawMesh queues a draw for the current frame only, so these calls must
                         // be repeated every frame for the stand to stay visible.
-                        UnityEngine.Graphics.DrawMesh(item[i], standItem.transform.localToWorldMatrix, materials.material, 0, null, 0, item2[i]);
+                        UnityEngine.Graphics.DrawMesh(item[i], standItem.Root.transform.localToWorldMatrix, materials.material, 0, null, 0, item2[i]);
                     }
                 }
             }

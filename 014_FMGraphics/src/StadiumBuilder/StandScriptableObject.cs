@@ -14,7 +14,7 @@ namespace FM.Graphics.StadiumBuilder
     /// member reads or writes the native object or the native class's static storage through the
     /// native object pointer that the base constructor binds.
     /// </summary>
-    public sealed class StandScriptableObject : 
+    public sealed partial class StandScriptableObject : 
         ScriptableObject
     {
         /// <summary>

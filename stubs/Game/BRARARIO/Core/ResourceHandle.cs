@@ -15,5 +15,26 @@ namespace BRARARIO.Core
         public ResourceHandle(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>The loaded resource; it keeps what is stored (the stand-in loads nothing into it).</summary>
+        public T Resource { get; set; }
+
+        /// <summary>The loaded resource, as other callers name it.</summary>
+        public T Data => Resource;
+
+        /// <summary>The resource at a quality level: the stand-in holds one resource for them all.</summary>
+        public T this[int quality] => Resource;
+
+        public T GetLoadedAssets() => Resource;
+
+        /// <summary>The quality level the handle loaded; it keeps what is stored.</summary>
+        public int WorkingQuality { get; set; }
+
+        public bool IsAlive => Resource != null;
+
+        public bool IsValid() => Resource != null;
+
+        /// <summary>Lets go of the resource.</summary>
+        public void Dispose() => Resource = default;
     }
 }
