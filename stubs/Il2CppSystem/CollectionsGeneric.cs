@@ -184,6 +184,17 @@ namespace Il2CppSystem.Collections.Generic
         public IList(IntPtr pointer) : base(pointer)
         {
         }
+
+        // The items of the native list behind the interface (a List<T>'s, when it is one).
+        private System.Collections.Generic.List<T> Store => Items.Of<System.Collections.Generic.List<T>>(Pointer);
+
+        public int Count => Store.Count;
+
+        public T this[int index]
+        {
+            get => Store[index];
+            set => Store[index] = value;
+        }
     }
 
     public class IReadOnlyList<T> : Object

@@ -57,7 +57,7 @@ public sealed partial class CityBuilder : MonoBehaviour
 
     private StadiumLocation GetStadiumLocation()
     {
-        if (m_stadiumBuilder.m_currentStadium == null)
+        if (m_stadiumBuilder.m_stadium == null)
         {
             throw new Exception("Attempting to generate city without a stadium!");
         }

@@ -10,7 +10,7 @@ namespace FM.Graphics.EnvironmentBuilder;
 /// so nothing here holds managed state. Null native references come back as null.
 /// </summary>
 [Serializable]
-public class CityConfigBuilder : ScriptableObject
+public partial class CityConfigBuilder : ScriptableObject
 {
     /// <summary>
     /// Boxed native value type. Its instance methods must be invoked on the unboxed data, but its

@@ -11,7 +11,7 @@ namespace FM.Graphics.EnvironmentBuilder
     /// as a list of OBB2D. Both live in native auto-property backing fields, which are also exposed
     /// raw below.
     /// </summary>
-    public sealed class StadiumLocation : Il2CppSystem.Object
+    public sealed partial class StadiumLocation : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr__FieldBounds_k__BackingField;
 

@@ -18,7 +18,7 @@ using Random = Il2CppSystem.Random;
 /// into the native implementation through handles resolved once in the static constructor, and any
 /// native exception is rethrown as a managed one after the call.
 /// </summary>
-public sealed class StadiumBuilder : MonoBehaviour
+public sealed partial class StadiumBuilder : MonoBehaviour
 {
     /// <summary>
     ///     Defines a single stand's capacity, sizing and facilities.<br />

@@ -7,4 +7,7 @@ public enum PBRValueType
     /// </summary>
     NonMetal = 0,
     Metal = 1,
+    // Named by the hand-written ColourUtility.
+    NonMetalMaxAlbedoValue = 2,
+    NonMetalMinAlbedoValue = 3,
 }

@@ -27,7 +27,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             BRARARIO.Core.Log.Error(!handle.IsValid(), $"Not valid!");
 
             // Passed with in, so the loader reads the caller's handle without copying it.
-            this.assetLoader.Load(in handle);
+            this.m_assetLoadManager.Load(in handle);
         }
     }
 }

@@ -8,5 +8,16 @@ namespace SI.CityGen
         public Generator(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Generator(GeneratorFlowDescription flowDescription)
+        {
+        }
+
+        /// <summary>The game's native generation step: the stand-in runs none.</summary>
+        public void TotalUpdate()
+        {
+        }
+
+        public GeneratorState CurrentState { get; set; }
     }
 }

@@ -8,5 +8,19 @@ namespace SI.CityGen
         public GeneratorContext(IntPtr pointer) : base(pointer)
         {
         }
+
+        public GeneratorContext(BoundingBox worldBounds, bool worldBuilt)
+        {
+            this.worldBounds = worldBounds;
+        }
+
+        public BoundingBox worldBounds { get; set; }
+
+        public int seed { get; set; }
+
+        /// <summary>The game's native gathering of a generator step's output: the stand-in runs none.</summary>
+        public void AddUpdate(Generator generator)
+        {
+        }
     }
 }

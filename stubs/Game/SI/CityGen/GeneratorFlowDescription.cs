@@ -9,6 +9,12 @@ namespace SI.CityGen
         {
         }
 
+        /// <summary>The game's native copy: the stand-in copies nothing, so it is a new, empty description.</summary>
+        public GeneratorFlowDescription Clone() => new GeneratorFlowDescription(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GeneratorFlowDescription>.NativeClassPtr));
+
+        /// <summary>The game's native lookup of a stage by name: the stand-in has none.</summary>
+        public Il2CppSystem.Object GetStage(string name) => null;
+
         public class Context : Il2CppSystem.Object
         {
             public Context(IntPtr pointer) : base(pointer)

@@ -3,5 +3,7 @@ namespace SI.Match
 {
     public struct MatchOutsideEnvironmentSetup
     {
+        public int m_matchSeed;
+        public MatchCitySetup citySetup;
     }
 }

@@ -1,0 +1,13 @@
+// Stand-in for the game's FM.Graphics.EnvironmentBuilder.CityConfigBuilder.SetWorldBounds (the member CityBuilder.cs calls and no file holds).
+using UnityEngine;
+
+namespace FM.Graphics.EnvironmentBuilder
+{
+    public partial class CityConfigBuilder
+    {
+        /// <summary>The area the city is built in; it keeps what is stored.</summary>
+        public Rect WorldBounds { get; private set; }
+
+        public void SetWorldBounds(Rect worldBounds) => WorldBounds = worldBounds;
+    }
+}
