@@ -50,7 +50,7 @@ namespace FM.Graphics.Lighting
         void Start()
         {
             GameObject go = new GameObject("Camera");
-            this.m_camera = go.AddComponent<Camera>();
+            this.m_camera = go.AddComponent<UnityEngine.Camera>();
 
             // Hidden and unsaved, this camera survives scene loads and must be destroyed
             // explicitly.
@@ -62,6 +62,14 @@ namespace FM.Graphics.Lighting
             // Render spans several frames; the coroutine belongs to this component and stops if
             // its GameObject is deactivated or destroyed.
             StartCoroutine(this.Render());
+        }
+
+        /// <summary>
+        /// The game's native render coroutine; its body is game code, which does not run here.
+        /// </summary>
+        private System.Collections.IEnumerator Render()
+        {
+            yield break;
         }
 
         // ------------------------------------------------------------------------

@@ -18,11 +18,17 @@ namespace UnityEngine.AddressableAssets
             AssetGUID = guid;
         }
 
-        public string AssetGUID { get; }
-
         public virtual ResourceManagement.AsyncOperations.AsyncOperationHandle<GameObject> InstantiateAsync(Transform parent = null, bool instantiateInWorldSpace = false)
         {
             return null;
         }
+
+        /// <summary>The asset's key in the catalog; it keeps what is stored.</summary>
+        public string AssetGUID { get; set; }
+
+        /// <summary>Whether the reference holds a load handle: the stand-in loads nothing through it.</summary>
+        public bool IsValid() => false;
+
+        public bool IsDone => false;
     }
 }

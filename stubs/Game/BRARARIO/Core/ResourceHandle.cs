@@ -28,12 +28,7 @@ namespace BRARARIO.Core
         {
         }
 
-        /// <summary>The native Dispose: releases the handle's resources; here it runs nothing.</summary>
-        public void Dispose()
-        {
-        }
-
-        public T Asset { get; set; }
+        public T Asset { get => Resource; set => Resource = value; }
 
         public bool IsLoading { get; set; }
 
@@ -41,14 +36,32 @@ namespace BRARARIO.Core
 
         public event Action<T> OnAssetLoaded;
 
-        /// <summary>The native method: whether the handle holds a load; here none.</summary>
-        public bool IsValid() => false;
-
         /// <summary>The asset, where the handle holds one; else logs nothing and gives false.</summary>
         public bool TryExtract(out T asset, string errorMessage)
         {
             asset = Asset;
             return asset != null;
         }
+
+        /// <summary>The loaded resource; it keeps what is stored (the stand-in loads nothing into it).</summary>
+        public T Resource { get; set; }
+
+        /// <summary>The loaded resource, as other callers name it.</summary>
+        public T Data => Resource;
+
+        /// <summary>The resource at a quality level: the stand-in holds one resource for them all.</summary>
+        public T this[int quality] => Resource;
+
+        public T GetLoadedAssets() => Resource;
+
+        /// <summary>The quality level the handle loaded; it keeps what is stored.</summary>
+        public int WorkingQuality { get; set; }
+
+        public bool IsAlive => Resource != null;
+
+        public bool IsValid() => Resource != null;
+
+        /// <summary>Lets go of the resource.</summary>
+        public void Dispose() => Resource = default;
     }
 }

@@ -21,5 +21,16 @@ namespace SI.CityGen
             steps = 0;
             return false;
         }
+
+        public Generator(GeneratorFlowDescription flowDescription)
+        {
+        }
+
+        /// <summary>The game's native generation step: the stand-in runs none.</summary>
+        public void TotalUpdate()
+        {
+        }
+
+        public GeneratorState CurrentState { get; set; }
     }
 }

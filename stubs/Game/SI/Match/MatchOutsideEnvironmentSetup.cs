@@ -17,5 +17,7 @@ namespace SI.Match
         public bool EnableZonesEffect;
         public double ZoneMixingDistance;
         public ColourOffset ColourOffset;
+        public int m_matchSeed;
+        public MatchCitySetup citySetup;
     }
 }
