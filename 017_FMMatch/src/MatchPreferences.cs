@@ -46,6 +46,10 @@ namespace FM.Match
 		private static readonly IntPtr NativeMethodInfoPtr_get_MatchShowOppositionReplays_Public_get_Boolean_0;
 		private static readonly IntPtr NativeMethodInfoPtr_get_MatchShowNames_Public_get_Boolean_0;
 
+		public MatchPreferences(bool isEditor) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatchPreferences>.NativeClassPtr))
+		{
+		}
+
 		static MatchPreferences()
 		{
 			Il2CppClassPointerStore<MatchPreferences>.NativeClassPtr = IL2CPP.GetIl2CppClass("FM.Match.dll", "FM.Match", "MatchPreferences");

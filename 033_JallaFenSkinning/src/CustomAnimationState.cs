@@ -18,7 +18,7 @@ namespace JallaFen.Skinning;
 /// cached method pointer or reads and writes the native field memory directly at its runtime
 /// offset.
 /// </summary>
-public sealed class CustomAnimationState : MonoBehaviour
+public sealed partial class CustomAnimationState : MonoBehaviour
 {
 	/// <summary>
 	/// Field handles are resolved once in the static constructor. The accessors below turn them

@@ -5,6 +5,11 @@ namespace FM.Graphics.EnvironmentBuilder
 {
     public sealed partial class StadiumLocation
     {
+        /// <summary>The game's native constructor from the roads the stadium faces: the stand-in places nothing.</summary>
+        public StadiumLocation(RoadDirection transitionRoadDirection, RoadDirection beachRoadDirection, double stadiumRotationOffset) : this()
+        {
+        }
+
         public BoundingBox boundingBox { get; set; }
 
         public RectSize Size { get; set; }
