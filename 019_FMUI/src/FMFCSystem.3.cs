@@ -452,5 +452,18 @@ namespace FM.UI
 
             #endregion
         }
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_FMFCSignedInKey;
+        private static readonly IntPtr NativeFieldInfoPtr_m_accountNameKey;
+        private static readonly IntPtr NativeFieldInfoPtr_m_attemptedAutoLogin;
+        private static readonly IntPtr NativeFieldInfoPtr_m_isVerified;
+        private static readonly IntPtr NativeFieldInfoPtr_m_refreshToken;
+        private static readonly IntPtr NativeFieldInfoPtr_m_requestForgottenPasswordEmailEvent;
+        private static readonly IntPtr NativeFieldInfoPtr_m_requestLoginFMFCEvent;
+        private static readonly IntPtr NativeFieldInfoPtr_m_requestLogoutFMFCEvent;
+        private static readonly IntPtr NativeFieldInfoPtr_m_requestRefreshOrAutoLoginEvent;
+        private static readonly IntPtr NativeFieldInfoPtr_m_requestResendVerificationEmailEvent;
+        private static readonly IntPtr NativeFieldInfoPtr_m_shouldRefreshUserInfo;
+        private static readonly IntPtr NativeFieldInfoPtr_m_signUpForFMFCEvent;
     }
 }

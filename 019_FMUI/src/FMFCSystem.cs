@@ -320,4 +320,73 @@ public sealed partial class FMFCSystem : ScriptableObject
             IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ClydeServiceAddress, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
+
+    private static readonly IntPtr NativeFieldInfoPtr_ClydeServiceAddress;
+    private static readonly IntPtr NativeFieldInfoPtr_DorbetorOauthAddress;
+    private static readonly IntPtr NativeMethodInfoPtr_Button_OnClickFailed_Private_Static_Void_String_byref_DialogButtonData_byref_DialogResult_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Button_OnClickSuccess_Private_Static_Void_String_byref_DialogButtonData_byref_DialogResult_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CreateFMFCSignInErrorDialog_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CreateFMFCSignInSuccessDialog_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CreateFMFCSignUpErrorDialog_Private_Void_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CreateFMFCSignUpSuccessDialog_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HandleClientTokenResponse_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HandleLoginResponse_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HandleUserInfoResponse_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MoveToSignInPanel_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RequestAutoLogin_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RequestRefreshLogin_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RequestRefreshOrAutoLogin_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetFMFCBindings_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ValidatePassword_Private_Boolean_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr__Init_b__66_0_Private_Void_SignUpForFMFCEvent_0;
+    private static readonly IntPtr NativeMethodInfoPtr__Init_b__66_1_Private_Void_RequestLoginFMFCEvent_0;
+    private static readonly IntPtr NativeMethodInfoPtr__Init_b__66_2_Private_Void_RequestLogoutFMFCEvent_0;
+    private static readonly IntPtr NativeMethodInfoPtr__Init_b__66_3_Private_Void_RequestResendVerificationEmailEvent_0;
+    private static readonly IntPtr NativeMethodInfoPtr__Init_b__66_4_Private_Void_RequestForgottenPasswordEmailEvent_0;
+    private static readonly IntPtr NativeMethodInfoPtr__Init_b__66_5_Private_Void_RequestRefreshOrAutoLoginEvent_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_getLocale_Private_String_0;
+
+    static FMFCSystem()
+    {
+        Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("FM.UI.dll", "FM.UI", "FMFCSystem");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr);
+        NativeFieldInfoPtr_ClydeServiceAddress = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, "ClydeServiceAddress");
+        NativeFieldInfoPtr_DorbetorOauthAddress = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, "DorbetorOauthAddress");
+        NativeMethodInfoPtr_Button_OnClickFailed_Private_Static_Void_String_byref_DialogButtonData_byref_DialogResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "Button_OnClickFailed", "System.Void", "System.String", "BRARARIO.Bindable.DialogManager/DialogButtonData&", "BRARARIO.Bindable.DialogManager/DialogResult&");
+        NativeMethodInfoPtr_Button_OnClickSuccess_Private_Static_Void_String_byref_DialogButtonData_byref_DialogResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "Button_OnClickSuccess", "System.Void", "System.String", "BRARARIO.Bindable.DialogManager/DialogButtonData&", "BRARARIO.Bindable.DialogManager/DialogResult&");
+        NativeMethodInfoPtr_CreateFMFCSignInErrorDialog_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "CreateFMFCSignInErrorDialog", "System.Void");
+        NativeMethodInfoPtr_CreateFMFCSignInSuccessDialog_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "CreateFMFCSignInSuccessDialog", "System.Void");
+        NativeMethodInfoPtr_CreateFMFCSignUpErrorDialog_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "CreateFMFCSignUpErrorDialog", "System.Void", "System.String");
+        NativeMethodInfoPtr_CreateFMFCSignUpSuccessDialog_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "CreateFMFCSignUpSuccessDialog", "System.Void");
+        NativeMethodInfoPtr_HandleClientTokenResponse_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "HandleClientTokenResponse", "System.Void");
+        NativeMethodInfoPtr_HandleLoginResponse_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "HandleLoginResponse", "System.Void");
+        NativeMethodInfoPtr_HandleUserInfoResponse_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "HandleUserInfoResponse", "System.Void");
+        NativeMethodInfoPtr_MoveToSignInPanel_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "MoveToSignInPanel", "System.Void", "System.String", "BRARARIO.Bindable.DialogManager/DialogButtonData&", "BRARARIO.Bindable.DialogManager/DialogResult&");
+        NativeMethodInfoPtr_RequestAutoLogin_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "RequestAutoLogin", "System.Void");
+        NativeMethodInfoPtr_RequestRefreshLogin_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "RequestRefreshLogin", "System.Void");
+        NativeMethodInfoPtr_RequestRefreshOrAutoLogin_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "RequestRefreshOrAutoLogin", "System.Void");
+        NativeMethodInfoPtr_SetFMFCBindings_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "SetFMFCBindings", "System.Void");
+        NativeMethodInfoPtr_ValidatePassword_Private_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "ValidatePassword", "System.Boolean", "System.String");
+        NativeMethodInfoPtr__Init_b__66_0_Private_Void_SignUpForFMFCEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "<Init>b__66_0", "System.Void", "FM.UI.SignUpForFMFCEvent");
+        NativeMethodInfoPtr__Init_b__66_1_Private_Void_RequestLoginFMFCEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "<Init>b__66_1", "System.Void", "FM.UI.RequestLoginFMFCEvent");
+        NativeMethodInfoPtr__Init_b__66_2_Private_Void_RequestLogoutFMFCEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "<Init>b__66_2", "System.Void", "FM.UI.RequestLogoutFMFCEvent");
+        NativeMethodInfoPtr__Init_b__66_3_Private_Void_RequestResendVerificationEmailEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "<Init>b__66_3", "System.Void", "FM.UI.RequestResendVerificationEmailEvent");
+        NativeMethodInfoPtr__Init_b__66_4_Private_Void_RequestForgottenPasswordEmailEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "<Init>b__66_4", "System.Void", "FM.UI.RequestForgottenPasswordEmailEvent");
+        NativeMethodInfoPtr__Init_b__66_5_Private_Void_RequestRefreshOrAutoLoginEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "<Init>b__66_5", "System.Void", "FM.UI.RequestRefreshOrAutoLoginEvent");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr_getLocale_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, false, "getLocale", "System.String");
+        NativeFieldInfoPtr_m_FMFCSignedInKey = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, "m_FMFCSignedInKey");
+        NativeFieldInfoPtr_m_accountNameKey = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, "m_accountNameKey");
+        NativeFieldInfoPtr_m_attemptedAutoLogin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, "m_attemptedAutoLogin");
+        NativeFieldInfoPtr_m_isVerified = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, "m_isVerified");
+        NativeFieldInfoPtr_m_refreshToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, "m_refreshToken");
+        NativeFieldInfoPtr_m_requestForgottenPasswordEmailEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, "m_requestForgottenPasswordEmailEvent");
+        NativeFieldInfoPtr_m_requestLoginFMFCEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, "m_requestLoginFMFCEvent");
+        NativeFieldInfoPtr_m_requestLogoutFMFCEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, "m_requestLogoutFMFCEvent");
+        NativeFieldInfoPtr_m_requestRefreshOrAutoLoginEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, "m_requestRefreshOrAutoLoginEvent");
+        NativeFieldInfoPtr_m_requestResendVerificationEmailEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, "m_requestResendVerificationEmailEvent");
+        NativeFieldInfoPtr_m_shouldRefreshUserInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, "m_shouldRefreshUserInfo");
+        NativeFieldInfoPtr_m_signUpForFMFCEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMFCSystem>.NativeClassPtr, "m_signUpForFMFCEvent");
+    }
 }

@@ -7,8 +7,17 @@ namespace FM.UI;
 
 public sealed partial class FMLineChart : SICartesianChart
 {
+    public FMLineChart(nint pointer) : base(pointer)
+    {
+    }
+
     public sealed partial class __c__DisplayClass59_0 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr_yAxisIsIndexed;
+        private static readonly nint NativeFieldInfoPtr_xAxisIsIndexed;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__SetNumberOfSeries_b__0_Internal_Void_DataPoint_ChartPoint_0;
+
         static __c__DisplayClass59_0()
         {
             // The class pointer must be stored before anything allocates this type, because the

@@ -428,6 +428,9 @@ public sealed partial class FMScatterChart : BRARARIO.Bindable.Charts.SICartesia
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
   }
 
+  public FMScatterChart(nint pointer) : base(pointer) {
+  }
+
   /// <summary>
   /// <para>*******
   /// INTERNAL API
@@ -458,5 +461,66 @@ public sealed partial class FMScatterChart : BRARARIO.Bindable.Charts.SICartesia
     // managed one.
     Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FMScatterChart.NativeMethodInfoPtr_UnbindFromDataInternal_Protected_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+  }
+
+  private static readonly IntPtr NativeMethodInfoPtr_BindToDataInternal_Protected_Virtual_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_SetDataPoints_Public_Virtual_Final_New_Void_List_1_DataPoint_0;
+  private static readonly IntPtr NativeMethodInfoPtr_UnbindFromDataInternal_Protected_Virtual_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_get_AmountToDisplay_Private_get_Optional_1_Double_0;
+  private static readonly IntPtr NativeMethodInfoPtr_get_DataLabelTemplate_Private_get_VisualTreeAsset_0;
+  private static readonly IntPtr NativeMethodInfoPtr_get_DataLabelsPosition_Private_get_DataLabelsPosition_0;
+  private static readonly IntPtr NativeMethodInfoPtr_get_DelayedAnimation_Private_get_Boolean_0;
+  private static readonly IntPtr NativeMethodInfoPtr_get_DisplayPointsAtEnd_Private_get_Boolean_0;
+  private static readonly IntPtr NativeMethodInfoPtr_get_GeometryDataName_Private_get_String_0;
+  private static readonly IntPtr NativeMethodInfoPtr_get_GeometrySize_Private_get_Single_0;
+  private static readonly IntPtr NativeMethodInfoPtr_get_GeometryTemplate_Private_get_AssetReferenceT_1_VisualTreeAsset_0;
+  private static readonly IntPtr NativeMethodInfoPtr_get_IgnoreGeometrySize_Private_get_Boolean_0;
+  private static readonly IntPtr NativeMethodInfoPtr_get_MinGeometrySize_Private_get_Single_0;
+  private static readonly IntPtr NativeMethodInfoPtr_get_PopDelay_Private_get_Single_0;
+  private static readonly IntPtr NativeMethodInfoPtr_get_QuadrantDataBinding_Public_get_BindingPath_0;
+  private static readonly IntPtr NativeMethodInfoPtr_get_QuadrantDataName_Private_get_String_0;
+  private static readonly IntPtr NativeMethodInfoPtr_get_QuadrantTemplate_Private_get_AssetReferenceT_1_VisualTreeAsset_0;
+  private static readonly IntPtr NativeMethodInfoPtr_get_StrokeThickness_Private_get_Single_0;
+  private static readonly IntPtr NativeMethodInfoPtr_set_AmountToDisplay_Private_set_Void_Optional_1_Double_0;
+  private static readonly IntPtr NativeMethodInfoPtr_set_BindDataPointsFunc_Public_set_Void_DataDrivenVisualRunnerConfig_2_VisualArgs_2_BindingBag_FMScatterChart_VisualArgs_0;
+  private static readonly IntPtr NativeMethodInfoPtr_set_DataLabelTemplate_Private_set_Void_VisualTreeAsset_0;
+  private static readonly IntPtr NativeMethodInfoPtr_set_GeometryDataName_Private_set_Void_String_0;
+  private static readonly IntPtr NativeMethodInfoPtr_set_GeometryTemplate_Private_set_Void_AssetReferenceT_1_VisualTreeAsset_0;
+  private static readonly IntPtr NativeMethodInfoPtr_set_QuadrantDataBinding_Public_set_Void_BindingPath_0;
+  private static readonly IntPtr NativeMethodInfoPtr_set_QuadrantDataName_Private_set_Void_String_0;
+  private static readonly IntPtr NativeMethodInfoPtr_set_QuadrantTemplate_Private_set_Void_AssetReferenceT_1_VisualTreeAsset_0;
+
+  static FMScatterChart()
+  {
+    Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr = IL2CPP.GetIl2CppClass("FM.UI.dll", "FM.UI", "FMScatterChart");
+    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr);
+    NativeMethodInfoPtr_BindToDataInternal_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "BindToDataInternal", "System.Void");
+    NativeMethodInfoPtr_SetDataPoints_Public_Virtual_Final_New_Void_List_1_DataPoint_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "SetDataPoints", "System.Void", "Il2CppSystem.Collections.Generic.List`1<FM.UI.FMScatterChart/DataPoint>");
+    NativeMethodInfoPtr_UnbindFromDataInternal_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "UnbindFromDataInternal", "System.Void");
+    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, ".ctor", "System.Void");
+    NativeMethodInfoPtr_get_AmountToDisplay_Private_get_Optional_1_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "get_AmountToDisplay", "SI.UI.Optional`1<System.Double>");
+    NativeMethodInfoPtr_get_DataLabelTemplate_Private_get_VisualTreeAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "get_DataLabelTemplate", "UnityEngine.UIElements.VisualTreeAsset");
+    NativeMethodInfoPtr_get_DataLabelsPosition_Private_get_DataLabelsPosition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "get_DataLabelsPosition", "LiveChartsCore.Measure.DataLabelsPosition");
+    NativeMethodInfoPtr_get_DelayedAnimation_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "get_DelayedAnimation", "System.Boolean");
+    NativeMethodInfoPtr_get_DisplayPointsAtEnd_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "get_DisplayPointsAtEnd", "System.Boolean");
+    NativeMethodInfoPtr_get_GeometryDataName_Private_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "get_GeometryDataName", "System.String");
+    NativeMethodInfoPtr_get_GeometrySize_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "get_GeometrySize", "System.Single");
+    NativeMethodInfoPtr_get_GeometryTemplate_Private_get_AssetReferenceT_1_VisualTreeAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "get_GeometryTemplate", "UnityEngine.AddressableAssets.AssetReferenceT`1<UnityEngine.UIElements.VisualTreeAsset>");
+    NativeMethodInfoPtr_get_IgnoreGeometrySize_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "get_IgnoreGeometrySize", "System.Boolean");
+    NativeMethodInfoPtr_get_MinGeometrySize_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "get_MinGeometrySize", "System.Single");
+    NativeMethodInfoPtr_get_PopDelay_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "get_PopDelay", "System.Single");
+    NativeMethodInfoPtr_get_QuadrantDataBinding_Public_get_BindingPath_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "get_QuadrantDataBinding", "BRARARIO.Bindable.BindingPath");
+    NativeMethodInfoPtr_get_QuadrantDataName_Private_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "get_QuadrantDataName", "System.String");
+    NativeMethodInfoPtr_get_QuadrantTemplate_Private_get_AssetReferenceT_1_VisualTreeAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "get_QuadrantTemplate", "UnityEngine.AddressableAssets.AssetReferenceT`1<UnityEngine.UIElements.VisualTreeAsset>");
+    NativeMethodInfoPtr_get_StrokeThickness_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "get_StrokeThickness", "System.Single");
+    NativeMethodInfoPtr_set_AmountToDisplay_Private_set_Void_Optional_1_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "set_AmountToDisplay", "System.Void", "SI.UI.Optional`1<System.Double>");
+    NativeMethodInfoPtr_set_BindDataPointsFunc_Public_set_Void_DataDrivenVisualRunnerConfig_2_VisualArgs_2_BindingBag_FMScatterChart_VisualArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "set_BindDataPointsFunc", "System.Void", "BRARARIO.VisualScripting.DataDrivenVisualRunnerConfig`2<BRARARIO.VisualScripting.VisualArgs`2<BRARARIO.Bindable.BindingBag,FM.UI.FMScatterChart>,BRARARIO.VisualScripting.VisualArgs>");
+    NativeMethodInfoPtr_set_DataLabelTemplate_Private_set_Void_VisualTreeAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "set_DataLabelTemplate", "System.Void", "UnityEngine.UIElements.VisualTreeAsset");
+    NativeMethodInfoPtr_set_GeometryDataName_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "set_GeometryDataName", "System.Void", "System.String");
+    NativeMethodInfoPtr_set_GeometryTemplate_Private_set_Void_AssetReferenceT_1_VisualTreeAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "set_GeometryTemplate", "System.Void", "UnityEngine.AddressableAssets.AssetReferenceT`1<UnityEngine.UIElements.VisualTreeAsset>");
+    NativeMethodInfoPtr_set_QuadrantDataBinding_Public_set_Void_BindingPath_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "set_QuadrantDataBinding", "System.Void", "BRARARIO.Bindable.BindingPath");
+    NativeMethodInfoPtr_set_QuadrantDataName_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "set_QuadrantDataName", "System.Void", "System.String");
+    NativeMethodInfoPtr_set_QuadrantTemplate_Private_set_Void_AssetReferenceT_1_VisualTreeAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMScatterChart>.NativeClassPtr, false, "set_QuadrantTemplate", "System.Void", "UnityEngine.AddressableAssets.AssetReferenceT`1<UnityEngine.UIElements.VisualTreeAsset>");
   }
 }

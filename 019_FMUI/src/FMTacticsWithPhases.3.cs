@@ -309,5 +309,74 @@ namespace FM.UI
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAttachToPanel_b__108_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppMethodInfoPtr);
             Il2CppException.RaiseExceptionIfNecessary(il2cppMethodInfoPtr);
         }
+
+        private static readonly IntPtr NativeMethodInfoPtr_BindToDataInternal_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreatePhases_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreatePositionElement_Private_VisualElement_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateTooltip_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateZones_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnAttachToPanel_Private_Void_AttachToPanelEvent_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnDetachFromPanel_Private_Void_DetachFromPanelEvent_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnInputActionExecuted_Private_Void_InputActionExecutedEvent_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnInputAction_Public_Void_CallbackContext_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnPointerDown_Private_Void_PointerDownEvent_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnPointerEnter_Protected_Virtual_New_Void_PointerEnterEvent_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnPointerLeave_Protected_Virtual_New_Void_PointerLeaveEvent_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnPointerUp_Private_Void_PointerUpEvent_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PostBuild_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ProcessProjectedPositions_Private_Void_byref_ResourceHandle_1_VisualTreeAsset_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RemovePhasesAndZones_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetCurrentPhaseAndZoneBinding_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetupOverlay_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TryProcessProjectedPositions_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UnbindFromDataInternal_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateModeZonesAndPhasesFromOutline_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateMode_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateOverlay_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnAttachToPanel_b__108_0_Private_Void_0;
+
+        static FMTacticsWithPhases()
+        {
+            Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr = IL2CPP.GetIl2CppClass("FM.UI.dll", "FM.UI", "FMTacticsWithPhases");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr);
+            NativeMethodInfoPtr_BindToDataInternal_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "BindToDataInternal", "System.Void");
+            NativeMethodInfoPtr_CreatePhases_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "CreatePhases", "System.Void");
+            NativeMethodInfoPtr_CreatePositionElement_Private_VisualElement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "CreatePositionElement", "UnityEngine.UIElements.VisualElement");
+            NativeMethodInfoPtr_CreateTooltip_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "CreateTooltip", "System.Void");
+            NativeMethodInfoPtr_CreateZones_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "CreateZones", "System.Void");
+            NativeMethodInfoPtr_OnAttachToPanel_Private_Void_AttachToPanelEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "OnAttachToPanel", "System.Void", "UnityEngine.UIElements.AttachToPanelEvent");
+            NativeMethodInfoPtr_OnDetachFromPanel_Private_Void_DetachFromPanelEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "OnDetachFromPanel", "System.Void", "UnityEngine.UIElements.DetachFromPanelEvent");
+            NativeMethodInfoPtr_OnInputActionExecuted_Private_Void_InputActionExecutedEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "OnInputActionExecuted", "System.Void", "SI.UI.Events.InputActionExecutedEvent");
+            NativeMethodInfoPtr_OnInputAction_Public_Void_CallbackContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "OnInputAction", "System.Void", "UnityEngine.InputSystem.InputAction/CallbackContext");
+            NativeMethodInfoPtr_OnPointerDown_Private_Void_PointerDownEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "OnPointerDown", "System.Void", "UnityEngine.UIElements.PointerDownEvent");
+            NativeMethodInfoPtr_OnPointerEnter_Protected_Virtual_New_Void_PointerEnterEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "OnPointerEnter", "System.Void", "UnityEngine.UIElements.PointerEnterEvent");
+            NativeMethodInfoPtr_OnPointerLeave_Protected_Virtual_New_Void_PointerLeaveEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "OnPointerLeave", "System.Void", "UnityEngine.UIElements.PointerLeaveEvent");
+            NativeMethodInfoPtr_OnPointerUp_Private_Void_PointerUpEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "OnPointerUp", "System.Void", "UnityEngine.UIElements.PointerUpEvent");
+            NativeMethodInfoPtr_PostBuild_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "PostBuild", "System.Void");
+            NativeMethodInfoPtr_ProcessProjectedPositions_Private_Void_byref_ResourceHandle_1_VisualTreeAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "ProcessProjectedPositions", "System.Void", "BRARARIO.Core.ResourceHandle`1<UnityEngine.UIElements.VisualTreeAsset>&");
+            NativeMethodInfoPtr_RemovePhasesAndZones_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "RemovePhasesAndZones", "System.Void");
+            NativeMethodInfoPtr_SetCurrentPhaseAndZoneBinding_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "SetCurrentPhaseAndZoneBinding", "System.Void");
+            NativeMethodInfoPtr_SetupOverlay_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "SetupOverlay", "System.Void");
+            NativeMethodInfoPtr_TryProcessProjectedPositions_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "TryProcessProjectedPositions", "System.Void");
+            NativeMethodInfoPtr_UnbindFromDataInternal_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "UnbindFromDataInternal", "System.Void");
+            NativeMethodInfoPtr_UpdateModeZonesAndPhasesFromOutline_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "UpdateModeZonesAndPhasesFromOutline", "System.Void");
+            NativeMethodInfoPtr_UpdateMode_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "UpdateMode", "System.Void");
+            NativeMethodInfoPtr_UpdateOverlay_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "UpdateOverlay", "System.Void");
+            NativeMethodInfoPtr__OnAttachToPanel_b__108_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, false, "<OnAttachToPanel>b__108_0", "System.Void");
+            NativeFieldInfoPtr__InputActionRef_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, "<InputActionRef>k__BackingField");
+            NativeFieldInfoPtr__InteractableTooltipAsset_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, "<InteractableTooltipAsset>k__BackingField");
+            NativeFieldInfoPtr__Interactable_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, "<Interactable>k__BackingField");
+            NativeFieldInfoPtr__IsScopeValid_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, "<IsScopeValid>k__BackingField");
+            NativeFieldInfoPtr__PositionHeight_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, "<PositionHeight>k__BackingField");
+            NativeFieldInfoPtr__PositionWidth_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, "<PositionWidth>k__BackingField");
+            NativeFieldInfoPtr__ProjectedPositionTemplateAsset_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, "<ProjectedPositionTemplateAsset>k__BackingField");
+            NativeFieldInfoPtr__ProjectedPositionsBinding_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, "<ProjectedPositionsBinding>k__BackingField");
+            NativeFieldInfoPtr__ProjectionXPositionBinding_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, "<ProjectionXPositionBinding>k__BackingField");
+            NativeFieldInfoPtr__ProjectionYPositionBinding_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, "<ProjectionYPositionBinding>k__BackingField");
+            NativeFieldInfoPtr__RegisteredAsShortcutElement_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, "<RegisteredAsShortcutElement>k__BackingField");
+            NativeFieldInfoPtr__SelectedPhaseBinding_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, "<SelectedPhaseBinding>k__BackingField");
+            NativeFieldInfoPtr__SelectedZoneBinding_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, "<SelectedZoneBinding>k__BackingField");
+            NativeFieldInfoPtr__ShortcutIconPlacement_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMTacticsWithPhases>.NativeClassPtr, "<ShortcutIconPlacement>k__BackingField");
+        }
     }
 }

@@ -224,4 +224,18 @@ public partial class FMTacticsWithPhases : global::FM.UI.PitchDrawing
         }
     }
 
+    private static readonly IntPtr NativeFieldInfoPtr__InputActionRef_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__InteractableTooltipAsset_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__Interactable_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__IsScopeValid_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__PositionHeight_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__PositionWidth_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__ProjectedPositionTemplateAsset_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__ProjectedPositionsBinding_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__ProjectionXPositionBinding_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__ProjectionYPositionBinding_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__RegisteredAsShortcutElement_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__SelectedPhaseBinding_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__SelectedZoneBinding_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__ShortcutIconPlacement_k__BackingField;
 }

@@ -30,6 +30,11 @@ public partial class PitchDrawing : VisualElement
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	public PitchDrawing(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 237337, XrefRangeEnd = 237339, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void BindToData()
@@ -109,5 +114,26 @@ public partial class PitchDrawing : VisualElement
 		// lookup and call the stored method info as is.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PitchDrawing.NativeMethodInfoPtr_PostBuild_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_BindToData_Public_Virtual_Final_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetPitchDiggableElement_Protected_VisualElement_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LimitNavigationElementsAndSetFocusToElement_Protected_Void_VisualElement_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnCustomStyleApplied_Private_Void_CustomStyleResolvedEvent_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PostBuild_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UnbindFromData_Public_Virtual_Final_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	static PitchDrawing()
+	{
+		Il2CppClassPointerStore<PitchDrawing>.NativeClassPtr = IL2CPP.GetIl2CppClass("FM.UI.dll", "FM.UI", "PitchDrawing");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PitchDrawing>.NativeClassPtr);
+		NativeMethodInfoPtr_BindToData_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PitchDrawing>.NativeClassPtr, false, "BindToData", "System.Void");
+		NativeMethodInfoPtr_GetPitchDiggableElement_Protected_VisualElement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PitchDrawing>.NativeClassPtr, false, "GetPitchDiggableElement", "UnityEngine.UIElements.VisualElement");
+		NativeMethodInfoPtr_LimitNavigationElementsAndSetFocusToElement_Protected_Void_VisualElement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PitchDrawing>.NativeClassPtr, false, "LimitNavigationElementsAndSetFocusToElement", "System.Void", "UnityEngine.UIElements.VisualElement");
+		NativeMethodInfoPtr_OnCustomStyleApplied_Private_Void_CustomStyleResolvedEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PitchDrawing>.NativeClassPtr, false, "OnCustomStyleApplied", "System.Void", "UnityEngine.UIElements.CustomStyleResolvedEvent");
+		NativeMethodInfoPtr_PostBuild_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PitchDrawing>.NativeClassPtr, false, "PostBuild", "System.Void");
+		NativeMethodInfoPtr_UnbindFromData_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PitchDrawing>.NativeClassPtr, false, "UnbindFromData", "System.Void");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PitchDrawing>.NativeClassPtr, false, ".ctor", "System.Void");
 	}
 }

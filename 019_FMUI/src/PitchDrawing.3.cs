@@ -93,6 +93,22 @@ namespace FM.UI
                 }
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_Orientation;
+            private static readonly IntPtr NativeFieldInfoPtr_OrientationBindingPath;
+            private static readonly IntPtr NativeFieldInfoPtr_SetIgnorePickingMode;
+            private static readonly IntPtr NativeFieldInfoPtr_Zone;
+            private static readonly IntPtr NativeFieldInfoPtr_ZoneBindingPath;
+
+            static UxmlSerializedData()
+            {
+                Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PitchDrawing>.NativeClassPtr, "UxmlSerializedData");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr);
+                NativeFieldInfoPtr_Orientation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "Orientation");
+                NativeFieldInfoPtr_OrientationBindingPath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "OrientationBindingPath");
+                NativeFieldInfoPtr_SetIgnorePickingMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "SetIgnorePickingMode");
+                NativeFieldInfoPtr_Zone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "Zone");
+                NativeFieldInfoPtr_ZoneBindingPath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "ZoneBindingPath");
+            }
         }
 
         /// <summary>

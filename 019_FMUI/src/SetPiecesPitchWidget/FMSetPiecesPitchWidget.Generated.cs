@@ -430,5 +430,64 @@ public partial class FMSetPiecesPitchWidget
                 *(global::UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags*)ptr = value;
             }
         }
+
+        private static readonly IntPtr NativeFieldInfoPtr_AttackingMaskOffsetPercentage;
+        private static readonly IntPtr NativeFieldInfoPtr_AttackingMaskOffsetPercentage_UxmlAttributeFlags;
+        private static readonly IntPtr NativeFieldInfoPtr_BallElementSize_UxmlAttributeFlags;
+        private static readonly IntPtr NativeFieldInfoPtr_BallTexture;
+        private static readonly IntPtr NativeFieldInfoPtr_BallTexture_UxmlAttributeFlags;
+        private static readonly IntPtr NativeFieldInfoPtr_DefenceZoneHeight_UxmlAttributeFlags;
+        private static readonly IntPtr NativeFieldInfoPtr_DefenceZoneTexture_UxmlAttributeFlags;
+        private static readonly IntPtr NativeFieldInfoPtr_DefenceZoneWidth;
+        private static readonly IntPtr NativeFieldInfoPtr_DefenceZoneWidth_UxmlAttributeFlags;
+        private static readonly IntPtr NativeFieldInfoPtr_DefendingMaskOffsetPercentage;
+        private static readonly IntPtr NativeFieldInfoPtr_DefendingMaskOffsetPercentage_UxmlAttributeFlags;
+        private static readonly IntPtr NativeFieldInfoPtr_DeliveryZoneSize_UxmlAttributeFlags;
+        private static readonly IntPtr NativeFieldInfoPtr_FieldHeight;
+        private static readonly IntPtr NativeFieldInfoPtr_FieldHeight_UxmlAttributeFlags;
+        private static readonly IntPtr NativeFieldInfoPtr_FieldTexture_UxmlAttributeFlags;
+        private static readonly IntPtr NativeFieldInfoPtr_FieldWidth_UxmlAttributeFlags;
+        private static readonly IntPtr NativeFieldInfoPtr_MaskWidth;
+        private static readonly IntPtr NativeFieldInfoPtr_MaskWidth_UxmlAttributeFlags;
+        private static readonly IntPtr NativeFieldInfoPtr_MidfielMaskOffsetPercentage;
+        private static readonly IntPtr NativeFieldInfoPtr_MidfielMaskOffsetPercentage_UxmlAttributeFlags;
+        private static readonly IntPtr NativeFieldInfoPtr_PlayerItemName_UxmlAttributeFlags;
+        private static readonly IntPtr NativeFieldInfoPtr_PlayerTemplateSize_UxmlAttributeFlags;
+        private static readonly IntPtr NativeFieldInfoPtr_PlayerTemplate_UxmlAttributeFlags;
+        private static readonly IntPtr NativeFieldInfoPtr_RoutineBinding_UxmlAttributeFlags;
+        private static readonly IntPtr NativeFieldInfoPtr_TargetZoneTexture;
+        private static readonly IntPtr NativeFieldInfoPtr_TargetZoneTexture_UxmlAttributeFlags;
+
+        static UxmlSerializedData()
+        {
+            Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("FM.UI.dll", "FM.UI.SetPiecesPitchWidget", "FMSetPiecesPitchWidget"), "UxmlSerializedData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr);
+            NativeFieldInfoPtr_AttackingMaskOffsetPercentage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "AttackingMaskOffsetPercentage");
+            NativeFieldInfoPtr_AttackingMaskOffsetPercentage_UxmlAttributeFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "AttackingMaskOffsetPercentage_UxmlAttributeFlags");
+            NativeFieldInfoPtr_BallElementSize_UxmlAttributeFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "BallElementSize_UxmlAttributeFlags");
+            NativeFieldInfoPtr_BallTexture = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "BallTexture");
+            NativeFieldInfoPtr_BallTexture_UxmlAttributeFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "BallTexture_UxmlAttributeFlags");
+            NativeFieldInfoPtr_DefenceZoneHeight_UxmlAttributeFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "DefenceZoneHeight_UxmlAttributeFlags");
+            NativeFieldInfoPtr_DefenceZoneTexture_UxmlAttributeFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "DefenceZoneTexture_UxmlAttributeFlags");
+            NativeFieldInfoPtr_DefenceZoneWidth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "DefenceZoneWidth");
+            NativeFieldInfoPtr_DefenceZoneWidth_UxmlAttributeFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "DefenceZoneWidth_UxmlAttributeFlags");
+            NativeFieldInfoPtr_DefendingMaskOffsetPercentage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "DefendingMaskOffsetPercentage");
+            NativeFieldInfoPtr_DefendingMaskOffsetPercentage_UxmlAttributeFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "DefendingMaskOffsetPercentage_UxmlAttributeFlags");
+            NativeFieldInfoPtr_DeliveryZoneSize_UxmlAttributeFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "DeliveryZoneSize_UxmlAttributeFlags");
+            NativeFieldInfoPtr_FieldHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "FieldHeight");
+            NativeFieldInfoPtr_FieldHeight_UxmlAttributeFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "FieldHeight_UxmlAttributeFlags");
+            NativeFieldInfoPtr_FieldTexture_UxmlAttributeFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "FieldTexture_UxmlAttributeFlags");
+            NativeFieldInfoPtr_FieldWidth_UxmlAttributeFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "FieldWidth_UxmlAttributeFlags");
+            NativeFieldInfoPtr_MaskWidth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "MaskWidth");
+            NativeFieldInfoPtr_MaskWidth_UxmlAttributeFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "MaskWidth_UxmlAttributeFlags");
+            NativeFieldInfoPtr_MidfielMaskOffsetPercentage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "MidfielMaskOffsetPercentage");
+            NativeFieldInfoPtr_MidfielMaskOffsetPercentage_UxmlAttributeFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "MidfielMaskOffsetPercentage_UxmlAttributeFlags");
+            NativeFieldInfoPtr_PlayerItemName_UxmlAttributeFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "PlayerItemName_UxmlAttributeFlags");
+            NativeFieldInfoPtr_PlayerTemplateSize_UxmlAttributeFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "PlayerTemplateSize_UxmlAttributeFlags");
+            NativeFieldInfoPtr_PlayerTemplate_UxmlAttributeFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "PlayerTemplate_UxmlAttributeFlags");
+            NativeFieldInfoPtr_RoutineBinding_UxmlAttributeFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "RoutineBinding_UxmlAttributeFlags");
+            NativeFieldInfoPtr_TargetZoneTexture = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "TargetZoneTexture");
+            NativeFieldInfoPtr_TargetZoneTexture_UxmlAttributeFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr, "TargetZoneTexture_UxmlAttributeFlags");
+        }
     }
 }
