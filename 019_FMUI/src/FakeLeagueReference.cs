@@ -131,7 +131,7 @@ public class FakeLeagueReference : Il2CppSystem.Object
 		// A one-slot argument array for the single parameter. Unlike the receiver, the list itself
 		// is not null-checked here.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)properties);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)properties);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -143,7 +143,7 @@ public class FakeLeagueReference : Il2CppSystem.Object
 		// The static variant passes no instance and fills the given list through the same one-slot
 		// argument array.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)properties);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)properties);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -39,7 +39,7 @@ public class PlayerFormReference : InteropReference
 		// The native call takes its arguments as an array of pointers. Its single slot holds the
 		// native object behind the list.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ids);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ids);
 		IL2CPP.il2cpp_runtime_invoke(PlayerFormReference.NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, this.Pointer, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -54,11 +54,11 @@ public class PlayerFormReference : InteropReference
 		get
 		{
 			IntPtr exc;
-			void* ptr = IL2CPP.il2cpp_runtime_invoke(PlayerFormReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out exc);
+			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(PlayerFormReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the struct boxed, so it is unboxed and copied out by value.
 			// The box must not be read before the exception check above has passed.
-			return *(ReferenceID*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(ReferenceID*)IL2CPP.il2cpp_object_unbox((IntPtr)ptr);
 		}
 	}
 
@@ -72,9 +72,9 @@ public class PlayerFormReference : InteropReference
 			IntPtr exc;
 			// The method is looked up on the object's own native class, so an override in a native
 			// subclass runs instead of this class's body.
-			void* ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PlayerFormReference.NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), this.Pointer, null, out exc);
+			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PlayerFormReference.NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), this.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(ReferenceID*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(ReferenceID*)IL2CPP.il2cpp_object_unbox((IntPtr)ptr);
 		}
 	}
 
@@ -84,7 +84,7 @@ public class PlayerFormReference : InteropReference
 	{
 		IntPtr intPtr = this.Pointer;
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
 		IntPtr exc;
 		// This uses virtual dispatch, as ID does. The caller's list is passed by its native
 		// pointer, so anything the native side adds shows up in the same list.
@@ -97,7 +97,7 @@ public class PlayerFormReference : InteropReference
 	public unsafe static void GetPropertiesInternal(List<PropertyID> properties)
 	{
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// This is the static counterpart: there is no instance, so the target pointer is zero.
 		IL2CPP.il2cpp_runtime_invoke(PlayerFormReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -107,10 +107,10 @@ public class PlayerFormReference : InteropReference
 	public unsafe static int GetPropertyCountInternal()
 	{
 		IntPtr exc;
-		void* ptr = IL2CPP.il2cpp_runtime_invoke(PlayerFormReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
+		void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(PlayerFormReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The count comes back boxed and is unboxed to a plain int.
-		return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(int*)IL2CPP.il2cpp_object_unbox((IntPtr)ptr);
 	}
 
 	[CallerCount(0)]
@@ -118,7 +118,7 @@ public class PlayerFormReference : InteropReference
 	public unsafe static PlayerFormReference GetInstance()
 	{
 		IntPtr exc;
-		void* ptr = IL2CPP.il2cpp_runtime_invoke(PlayerFormReference.NativeMethodInfoPtr_GetInstance_Public_Static_PlayerFormReference_0, IntPtr.Zero, null, out exc);
+		void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(PlayerFormReference.NativeMethodInfoPtr_GetInstance_Public_Static_PlayerFormReference_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr = (IntPtr)ptr;
 		// A zero native result becomes null, so no wrapper is ever built around an empty pointer.

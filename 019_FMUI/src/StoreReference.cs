@@ -59,7 +59,7 @@ public class StoreReference : InteropReference
         } set
         {
             // A null value is stored as a zero pointer, which clears the native field.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_k__BackingField, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         } }
 
     /// <summary>

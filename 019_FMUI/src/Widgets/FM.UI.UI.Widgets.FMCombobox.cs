@@ -379,4 +379,63 @@ public sealed partial class FMCombobox : VisualElement
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_AllowsQuickChangeShortcut_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_HasInputActionCallbacks_Public_Virtual_Final_New_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_InputActionCallbacks_Public_Virtual_Final_New_get_List_1_InputActionCallbackData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsScopeValid_Public_Virtual_Final_New_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_RaiseLowerVisibilityFunc_Public_get_DataDrivenVisualRunnerConfig_2_VisualArgs_2_BindingBag_SIVisible_VisualArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_RegisteredAsShortcutElement_Public_Virtual_Final_New_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_SelectionValueBinding_Public_get_BindingPath_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ShowButtons_Private_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ValidateValueEvents_Public_get_EventList_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ValidationDataToBindBinding_Public_get_BindingPath_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ValueBinding_Public_get_BindingPath_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_BindChoicesFunction_Public_set_Void_DataDrivenVisualRunnerConfig_2_VisualArgs_2_BindingBag_SIDropdown_VisualArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_CanIncrementBoolFunc_Public_set_Void_DataDrivenVisualRunnerConfig_2_VisualArgs_2_BindingBag_SIEnabled_VisualArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_MigrateValidateValueEvent_Private_set_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_PopupClass_Public_set_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_RaiseLowerVisibilityFunc_Public_set_Void_DataDrivenVisualRunnerConfig_2_VisualArgs_2_BindingBag_SIVisible_VisualArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_RowParamName_Public_set_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_RowTemplate_Public_set_Void_AssetReferenceT_1_VisualTreeAsset_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_SelectionValueBinding_Public_set_Void_BindingPath_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_TextBinding_Private_set_Void_BindingMethod_1_SIText_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_ValidateValueEvents_Public_set_Void_EventList_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_ValidationDataToBindBinding_Public_set_Void_BindingPath_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_ValueBinding_Public_set_Void_BindingPath_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_ValueTextFunc_Private_set_Void_DataDrivenVisualRunnerConfig_2_VisualArgs_2_BindingBag_SIText_VisualArgs_0;
+
+	public FMCombobox(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	static FMCombobox()
+	{
+		Il2CppClassPointerStore<FMCombobox>.NativeClassPtr = IL2CPP.GetIl2CppClass("FM.UI.dll", "FM.UI.Widgets", "FMCombobox");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr);
+		NativeMethodInfoPtr_get_AllowsQuickChangeShortcut_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "get_AllowsQuickChangeShortcut", "System.Boolean");
+		NativeMethodInfoPtr_get_HasInputActionCallbacks_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "get_HasInputActionCallbacks", "System.Boolean");
+		NativeMethodInfoPtr_get_InputActionCallbacks_Public_Virtual_Final_New_get_List_1_InputActionCallbackData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "get_InputActionCallbacks", "Il2CppSystem.Collections.Generic.List`1<BRARARIO.Bindable.InputActionCallbackData>");
+		NativeMethodInfoPtr_get_IsScopeValid_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "get_IsScopeValid", "System.Boolean");
+		NativeMethodInfoPtr_get_RaiseLowerVisibilityFunc_Public_get_DataDrivenVisualRunnerConfig_2_VisualArgs_2_BindingBag_SIVisible_VisualArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "get_RaiseLowerVisibilityFunc", "BRARARIO.VisualScripting.DataDrivenVisualRunnerConfig`2<BRARARIO.VisualScripting.VisualArgs`2<BRARARIO.Bindable.BindingBag,BRARARIO.Bindable.SIVisible>,BRARARIO.VisualScripting.VisualArgs>");
+		NativeMethodInfoPtr_get_RegisteredAsShortcutElement_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "get_RegisteredAsShortcutElement", "System.Boolean");
+		NativeMethodInfoPtr_get_SelectionValueBinding_Public_get_BindingPath_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "get_SelectionValueBinding", "BRARARIO.Bindable.BindingPath");
+		NativeMethodInfoPtr_get_ShowButtons_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "get_ShowButtons", "System.Boolean");
+		NativeMethodInfoPtr_get_ValidateValueEvents_Public_get_EventList_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "get_ValidateValueEvents", "BRARARIO.Bindable.EventList");
+		NativeMethodInfoPtr_get_ValidationDataToBindBinding_Public_get_BindingPath_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "get_ValidationDataToBindBinding", "BRARARIO.Bindable.BindingPath");
+		NativeMethodInfoPtr_get_ValueBinding_Public_get_BindingPath_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "get_ValueBinding", "BRARARIO.Bindable.BindingPath");
+		NativeMethodInfoPtr_set_BindChoicesFunction_Public_set_Void_DataDrivenVisualRunnerConfig_2_VisualArgs_2_BindingBag_SIDropdown_VisualArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "set_BindChoicesFunction", "System.Void", "BRARARIO.VisualScripting.DataDrivenVisualRunnerConfig`2<BRARARIO.VisualScripting.VisualArgs`2<BRARARIO.Bindable.BindingBag,BRARARIO.Bindable.SIDropdown>,BRARARIO.VisualScripting.VisualArgs>");
+		NativeMethodInfoPtr_set_CanIncrementBoolFunc_Public_set_Void_DataDrivenVisualRunnerConfig_2_VisualArgs_2_BindingBag_SIEnabled_VisualArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "set_CanIncrementBoolFunc", "System.Void", "BRARARIO.VisualScripting.DataDrivenVisualRunnerConfig`2<BRARARIO.VisualScripting.VisualArgs`2<BRARARIO.Bindable.BindingBag,BRARARIO.Bindable.SIEnabled>,BRARARIO.VisualScripting.VisualArgs>");
+		NativeMethodInfoPtr_set_MigrateValidateValueEvent_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "set_MigrateValidateValueEvent", "System.Void", "System.String");
+		NativeMethodInfoPtr_set_PopupClass_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "set_PopupClass", "System.Void", "System.String");
+		NativeMethodInfoPtr_set_RaiseLowerVisibilityFunc_Public_set_Void_DataDrivenVisualRunnerConfig_2_VisualArgs_2_BindingBag_SIVisible_VisualArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "set_RaiseLowerVisibilityFunc", "System.Void", "BRARARIO.VisualScripting.DataDrivenVisualRunnerConfig`2<BRARARIO.VisualScripting.VisualArgs`2<BRARARIO.Bindable.BindingBag,BRARARIO.Bindable.SIVisible>,BRARARIO.VisualScripting.VisualArgs>");
+		NativeMethodInfoPtr_set_RowParamName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "set_RowParamName", "System.Void", "System.String");
+		NativeMethodInfoPtr_set_RowTemplate_Public_set_Void_AssetReferenceT_1_VisualTreeAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "set_RowTemplate", "System.Void", "UnityEngine.AddressableAssets.AssetReferenceT`1<UnityEngine.UIElements.VisualTreeAsset>");
+		NativeMethodInfoPtr_set_SelectionValueBinding_Public_set_Void_BindingPath_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "set_SelectionValueBinding", "System.Void", "BRARARIO.Bindable.BindingPath");
+		NativeMethodInfoPtr_set_TextBinding_Private_set_Void_BindingMethod_1_SIText_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "set_TextBinding", "System.Void", "BRARARIO.Bindable.BindingMethod`1<BRARARIO.Bindable.SIText>");
+		NativeMethodInfoPtr_set_ValidateValueEvents_Public_set_Void_EventList_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "set_ValidateValueEvents", "System.Void", "BRARARIO.Bindable.EventList");
+		NativeMethodInfoPtr_set_ValidationDataToBindBinding_Public_set_Void_BindingPath_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "set_ValidationDataToBindBinding", "System.Void", "BRARARIO.Bindable.BindingPath");
+		NativeMethodInfoPtr_set_ValueBinding_Public_set_Void_BindingPath_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "set_ValueBinding", "System.Void", "BRARARIO.Bindable.BindingPath");
+		NativeMethodInfoPtr_set_ValueTextFunc_Private_set_Void_DataDrivenVisualRunnerConfig_2_VisualArgs_2_BindingBag_SIText_VisualArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FMCombobox>.NativeClassPtr, false, "set_ValueTextFunc", "System.Void", "BRARARIO.VisualScripting.DataDrivenVisualRunnerConfig`2<BRARARIO.VisualScripting.VisualArgs`2<BRARARIO.Bindable.BindingBag,BRARARIO.Bindable.SIText>,BRARARIO.VisualScripting.VisualArgs>");
+	}
 }

@@ -20,8 +20,11 @@ namespace BRARARIO.Bindable
             }
         }
 
-        public enum DialogResult
+        public sealed class DialogResult : Il2CppSystem.ValueType
         {
+            public DialogResult(IntPtr pointer) : base(pointer)
+            {
+            }
         }
 
         public sealed class DialogData : Il2CppSystem.ValueType
