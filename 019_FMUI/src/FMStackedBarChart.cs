@@ -160,7 +160,7 @@ namespace FM.UI
                 // Style: pill shape
                 segment.style.height = 14;
 
-                segment.style.alignSelf = new StyleEnum<Align>(Align.Center);
+                segment.style.alignSelf = new StyleEnum<UnityEngine.UIElements.Align>(UnityEngine.UIElements.Align.Center);
                 segment.style.borderTopLeftRadius = 20;
                 segment.style.borderBottomLeftRadius = 20;
                 segment.style.borderTopRightRadius = 20;

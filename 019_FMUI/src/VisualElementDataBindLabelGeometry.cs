@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using LiveChartsCore.Drawing;
+using Align = LiveChartsCore.Drawing.Align;
 using BRARARIO.Bindable.Charts;
 using BRARARIO.Bindable.Components.Data;
 

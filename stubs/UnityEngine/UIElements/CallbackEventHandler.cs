@@ -8,5 +8,9 @@ namespace UnityEngine.UIElements
         public CallbackEventHandler(IntPtr pointer) : base(pointer)
         {
         }
+
+        public CallbackEventHandler()
+        {
+        }
     }
 }

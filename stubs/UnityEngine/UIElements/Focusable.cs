@@ -8,5 +8,9 @@ namespace UnityEngine.UIElements
         public Focusable(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Focusable()
+        {
+        }
     }
 }

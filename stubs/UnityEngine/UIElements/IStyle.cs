@@ -1,0 +1,42 @@
+// Stand-in for Unity's UnityEngine.UIElements.IStyle: an element's inline style; each property keeps what is stored.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine.UIElements
+{
+    public class IStyle : Il2CppSystem.Object
+    {
+        static IStyle()
+        {
+            Il2CppClassPointerStore<IStyle>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UIElementsModule.dll", "UnityEngine.UIElements", "IStyle");
+        }
+
+        public IStyle(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public IStyle()
+        {
+        }
+
+        public StyleLength height { get; set; }
+
+        public StyleEnum<Align> alignSelf { get; set; }
+
+        public StyleLength borderTopLeftRadius { get; set; }
+
+        public StyleLength borderBottomLeftRadius { get; set; }
+
+        public StyleLength borderTopRightRadius { get; set; }
+
+        public StyleLength borderBottomRightRadius { get; set; }
+
+        public StyleFloat flexGrow { get; set; }
+
+        public StyleColor backgroundColor { get; set; }
+
+        public StyleList<EasingFunction> transitionTimingFunction { get; set; }
+
+        public StyleList<TimeValue> transitionDuration { get; set; }
+    }
+}

@@ -1,0 +1,58 @@
+// Stand-in for Unity's UnityEngine.UIElements.VisualElement: the engine members that 002's wrapper pieces lack and the parts call.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine.UIElements
+{
+    public partial class VisualElement
+    {
+        private readonly List<VisualElement> m_Children = new List<VisualElement>();
+        private IStyle m_Style;
+
+        /// <summary>A new element: its native object is of the most derived wrapper's class.</summary>
+        public VisualElement()
+        {
+        }
+
+        public VisualElement parent { get; private set; }
+
+        public Hierarchy hierarchy => new Hierarchy(this);
+
+        public IStyle style => m_Style ??= new IStyle();
+
+        public void Add(VisualElement child) => hierarchy.Add(child);
+
+        public void Remove(VisualElement child) => hierarchy.Remove(child);
+
+        /// <summary>A native method, as RemoveFromClassList beside it: it runs nothing.</summary>
+        public void AddToClassList(string className)
+        {
+        }
+
+        /// <summary>The element's children, in order.</summary>
+        public struct Hierarchy
+        {
+            private readonly VisualElement m_Owner;
+
+            public Hierarchy(VisualElement owner)
+            {
+                m_Owner = owner;
+            }
+
+            public int childCount => m_Owner.m_Children.Count;
+
+            public void Add(VisualElement child)
+            {
+                child.parent?.hierarchy.Remove(child);
+                m_Owner.m_Children.Add(child);
+                child.parent = m_Owner;
+            }
+
+            public void Remove(VisualElement child)
+            {
+                if (m_Owner.m_Children.Remove(child))
+                    child.parent = null;
+            }
+        }
+    }
+}
