@@ -210,7 +210,7 @@ namespace FM.UI
             // Reset before summing so that a second load does not add onto the previous total.
             m_propertiesSum = 0;
 
-            Debug.Log(PropDataCollection);
+            UnityEngine.Debug.Log(PropDataCollection);
 
 
 

@@ -94,6 +94,8 @@ namespace Il2CppSystem.Collections.Generic
 
         public bool TryGetValue(TKey key, out TValue value) => Store.TryGetValue(key, out value);
 
+        public System.Collections.Generic.IEnumerable<TKey> Keys => Store.Keys.ToArray();
+
         public System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<TKey, TValue>> GetEnumerator()
             => new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<TKey, TValue>>(Store).GetEnumerator();
     }
@@ -191,6 +193,21 @@ namespace Il2CppSystem.Collections.Generic
         public IReadOnlyList(IntPtr pointer) : base(pointer)
         {
         }
+
+        public IReadOnlyList()
+        {
+        }
+
+        /// <summary>A list seen through its interface: the same native object, as Cast gives it.</summary>
+        public static implicit operator IReadOnlyList<T>(List<T> list) => list == null ? null : new IReadOnlyList<T>(list.Pointer);
+
+        private System.Collections.Generic.List<T> Store => Items.Of<System.Collections.Generic.List<T>>(Pointer);
+
+        public int Count => Store.Count;
+
+        public T this[int index] => Store[index];
+
+        public System.Collections.Generic.IEnumerator<T> GetEnumerator() => Store.ToArray().AsEnumerable().GetEnumerator();
     }
 
     public class IReadOnlyDictionary<TKey, TValue> : Object

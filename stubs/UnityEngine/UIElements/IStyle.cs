@@ -1,16 +1,10 @@
 // Stand-in for Unity's UnityEngine.UIElements.IStyle: an element's inline style; each property keeps what is stored.
 using System;
-using Il2CppInterop.Runtime;
 
 namespace UnityEngine.UIElements
 {
     public class IStyle : Il2CppSystem.Object
     {
-        static IStyle()
-        {
-            Il2CppClassPointerStore<IStyle>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UIElementsModule.dll", "UnityEngine.UIElements", "IStyle");
-        }
-
         public IStyle(IntPtr pointer) : base(pointer)
         {
         }

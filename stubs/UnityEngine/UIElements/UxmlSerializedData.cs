@@ -22,8 +22,15 @@ namespace UnityEngine.UIElements
         {
         }
 
+        /// <summary>Whether the UXML set the attribute, so that Deserialize copies its value.</summary>
+        public static bool ShouldWriteAttributeValue(UxmlAttributeFlags attributeFlags) => (attributeFlags & UxmlAttributeFlags.OverriddenInUxml) != 0;
+
+        [Flags]
         public enum UxmlAttributeFlags
         {
+            Ignore = 0,
+            OverriddenInUxml = 1,
+            DefaultValue = 2,
         }
     }
 }

@@ -3,7 +3,7 @@ using System;
 
 namespace BRARARIO.Core
 {
-    public class DataCollection : Il2CppSystem.Object
+    public class DataCollection : Il2CppSystem.Collections.Generic.IReadOnlyList<DataRow>
     {
         public DataCollection(IntPtr pointer) : base(pointer)
         {
@@ -12,5 +12,7 @@ namespace BRARARIO.Core
         public DataCollection()
         {
         }
+
+        public Il2CppSystem.Collections.Generic.IReadOnlyList<DataRow> rows { get; set; }
     }
 }

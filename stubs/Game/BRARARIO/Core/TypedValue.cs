@@ -8,5 +8,12 @@ namespace BRARARIO.Core
         public TypedValue(IntPtr pointer) : base(pointer)
         {
         }
+
+        public TypedValue(string value)
+        {
+        }
+
+        /// <summary>A native method: it converts nothing and gives the default.</summary>
+        public T As<T>() => default;
     }
 }

@@ -8,5 +8,13 @@ namespace BRARARIO.VisualScripting
         public DataDrivenVisualRunnerConfig(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>A native method: it binds nothing and gives no binder.</summary>
+        public BRARARIO.Bindable.Binder InitBindings<TElement>(DataDrivenVisualRunnerConfig<T1, T2> config, TElement element) => null;
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public void Inject<TElement>(TElement element, BRARARIO.Bindable.Binder binder, bool refreshBindings)
+        {
+        }
     }
 }
