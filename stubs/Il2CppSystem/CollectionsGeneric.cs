@@ -33,6 +33,10 @@ namespace Il2CppSystem.Collections.Generic
         {
         }
 
+        public List(int capacity)
+        {
+        }
+
         private System.Collections.Generic.List<T> Store => Items.Of<System.Collections.Generic.List<T>>(Pointer);
 
         public int Count => Store.Count;

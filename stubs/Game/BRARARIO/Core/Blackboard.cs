@@ -8,5 +8,10 @@ namespace BRARARIO.Core
         public Blackboard(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public void ExecuteAsync(BRARARIO.VisualScripting.IInputExecSocket input, BRARARIO.VisualScripting.IOutputExecSocket output, Action onComplete)
+        {
+        }
     }
 }

@@ -8,5 +8,9 @@ namespace BRARARIO.VisualScripting
         public IInputDataSocket(IntPtr pointer) : base(pointer)
         {
         }
+
+        public IInputDataSocket()
+        {
+        }
     }
 }

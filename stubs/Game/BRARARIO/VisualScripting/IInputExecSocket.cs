@@ -8,5 +8,9 @@ namespace BRARARIO.VisualScripting
         public IInputExecSocket(IntPtr pointer) : base(pointer)
         {
         }
+
+        public IInputExecSocket()
+        {
+        }
     }
 }

@@ -8,5 +8,9 @@ namespace BRARARIO.VisualScripting
         public IOutputAsyncExecSocket(IntPtr pointer) : base(pointer)
         {
         }
+
+        public IOutputAsyncExecSocket()
+        {
+        }
     }
 }

@@ -8,5 +8,9 @@ namespace BRARARIO.VisualScripting
         public IOutputDataSocket(IntPtr pointer) : base(pointer)
         {
         }
+
+        public IOutputDataSocket()
+        {
+        }
     }
 }

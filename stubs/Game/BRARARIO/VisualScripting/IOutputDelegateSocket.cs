@@ -8,5 +8,9 @@ namespace BRARARIO.VisualScripting
         public IOutputDelegateSocket(IntPtr pointer) : base(pointer)
         {
         }
+
+        public IOutputDelegateSocket()
+        {
+        }
     }
 }

@@ -8,5 +8,9 @@ namespace BRARARIO.VisualScripting
         public IOutputExecSocket(IntPtr pointer) : base(pointer)
         {
         }
+
+        public IOutputExecSocket()
+        {
+        }
     }
 }

@@ -3,10 +3,19 @@ using System;
 
 namespace BRARARIO.VisualScripting
 {
-    public class InputExecSocket : Il2CppSystem.Object
+    public class InputExecSocket : IInputExecSocket
     {
         public InputExecSocket(IntPtr pointer) : base(pointer)
         {
         }
+
+        public InputExecSocket(Node node)
+        {
+        }
+
+        public SocketInfo Info { get; set; } = new SocketInfo();
+
+        /// <summary>What runs when the socket is invoked.</summary>
+        public Action Invoked { get; set; }
     }
 }

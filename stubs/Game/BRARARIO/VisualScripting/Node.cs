@@ -17,6 +17,13 @@ namespace BRARARIO.VisualScripting
 
         public virtual string Name => null;
 
+        public Guid Guid { get; set; }
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public void Invoke()
+        {
+        }
+
         public virtual IInputExecSocket InputExecute => null;
 
         public virtual IInputDelegateSocket InputDelegate => null;
