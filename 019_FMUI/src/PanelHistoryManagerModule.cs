@@ -39,6 +39,8 @@ namespace FM.UI
         // We expect to have a runtime panel history manager prefab present in the player to use.
         public PanelHistoryManager PanelHistoryManager { get; private set; }
 
+        public event Action<IInitialisationStep, InitialisationStepState> OnInitialisationStepStateChanged = delegate { };
+
         /// <summary>
         /// Starts the setup and initialisation process of this manager
         /// </summary>
@@ -61,7 +63,7 @@ namespace FM.UI
 
             // The lambda is static and cannot capture, so the module is passed in as state and
             // Init is called on it.
-            ResourcesSubsystem.Initialise<ItemFactory>(ref m_cellDataItemFactoryAsset,
+            ResourcesSubsystem.Initialise<ItemFactory, PanelHistoryManagerModule>(ref m_cellDataItemFactoryAsset,
                 static (ref ResourceHandle<ItemFactory> handle, PanelHistoryManagerModule instance) => instance.Init(ref handle), this);
          
             void OnPanelVisibilityChanged(UIDocument panel, bool visible)
@@ -79,7 +81,7 @@ namespace FM.UI
             }
             
             // Added only after a manager was found, so the shortcut never toggles without one.
-            PanelHistoryManager.OnPanelVisibilityChanged.AddListener(OnPanelVisibilityChanged);
+            PanelHistoryManager.OnPanelVisibilityChanged.AddListener((Action<UIDocument, bool>)OnPanelVisibilityChanged);
         }
 
         /// <summary>

@@ -9,6 +9,14 @@ namespace UnityEngine.InputSystem
         {
         }
 
+        public bool enabled { get; private set; }
+
+        public event Action<CallbackContext> performed;
+
+        public void Enable() => enabled = true;
+
+        public void Disable() => enabled = false;
+
         public sealed class CallbackContext : Il2CppSystem.ValueType
         {
             public CallbackContext(IntPtr pointer) : base(pointer)

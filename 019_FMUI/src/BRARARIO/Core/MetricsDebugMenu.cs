@@ -14,23 +14,23 @@ namespace BRARARIO.Core {
         /// it.
         /// </summary>
         static MetricsDebugMenu() {
-            nint classPointer = IL2CPP.GetIl2CppClass("FM.UI.dll", "BRARARIO.Core", "MetricsDebugMenu");
+            nint classPointer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("FM.UI.dll", "BRARARIO.Core", "MetricsDebugMenu");
             Il2CppClassPointerStore<MetricsDebugMenu>.NativeClassPtr = classPointer;
             // Runs the native static initializer so native statics are ready before the first
             // invoke.
-            IL2CPP.il2cpp_runtime_class_init(classPointer);
-            NativeMethodInfoPtr_get_ItemName_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100663782);
-            NativeMethodInfoPtr_Open_Public_Virtual_Void_VisualElement_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100663783);
-            NativeMethodInfoPtr_Close_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100663784);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100663785);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPointer);
+            NativeMethodInfoPtr_get_ItemName_Public_Virtual_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPointer, 100663782);
+            NativeMethodInfoPtr_Open_Public_Virtual_Void_VisualElement_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPointer, 100663783);
+            NativeMethodInfoPtr_Close_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPointer, 100663784);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPointer, 100663785);
         }
 
         /// <summary>
         /// Allocates the native object first, then runs its native constructor on it. Without the
         /// invoke, the object's fields would stay uninitialized.
         /// </summary>
-        public unsafe MetricsDebugMenu() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MetricsDebugMenu>.NativeClassPtr)) {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+        public unsafe MetricsDebugMenu() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MetricsDebugMenu>.NativeClassPtr)) {
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -42,26 +42,26 @@ namespace BRARARIO.Core {
 
         public override unsafe string ItemName {
             get {
-                nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemName_Public_Virtual_get_String_0, self, null, out nint exception);
+                nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemName_Public_Virtual_get_String_0, self, null, out nint exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return IL2CPP.Il2CppStringToManaged(result);
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
         public override unsafe void Open(UnityEngine.UIElements.VisualElement root) {
-            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* arguments = stackalloc nint[1];
             // A null root is passed to the native Open as a zero pointer rather than rejected
             // here.
-            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(root);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Open_Public_Virtual_Void_VisualElement_0, self, (void**)arguments, out nint exception);
+            arguments[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(root);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Open_Public_Virtual_Void_VisualElement_0, self, (void**)arguments, out nint exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public override unsafe void Close() {
-            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Virtual_Void_0, self, null, out nint exception);
+            nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Virtual_Void_0, self, null, out nint exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -13,6 +13,8 @@ namespace BRARARIO.Core
         {
         }
 
+        public static T Instance { get; set; }
+
         public virtual void Awake()
         {
         }

@@ -9,6 +9,14 @@ namespace BRARARIO.Core
         {
         }
 
+        /// <summary>Called with the loaded handle and the state that the caller passed.</summary>
+        public delegate void InitialiseComplete<T, TState>(ref ResourceHandle<T> handle, TState state);
+
+        /// <summary>A native method: it loads nothing and calls back nothing.</summary>
+        public static void Initialise<T, TState>(ref UnityEngine.AddressableAssets.AssetReferenceT<T> asset, InitialiseComplete<T, TState> loadComplete, TState state)
+        {
+        }
+
         public class AssetReferenceSubsystem : Il2CppSystem.Object
         {
             public AssetReferenceSubsystem(IntPtr pointer) : base(pointer)

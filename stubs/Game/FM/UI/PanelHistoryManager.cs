@@ -3,9 +3,16 @@ using System;
 
 namespace FM.UI
 {
-    public class PanelHistoryManager : Il2CppSystem.Object
+    public class PanelHistoryManager : UnityEngine.MonoBehaviour
     {
         public PanelHistoryManager(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public UnityEngine.Events.UnityEvent<UnityEngine.UIElements.UIDocument, bool> OnPanelVisibilityChanged { get; set; } = new UnityEngine.Events.UnityEvent<UnityEngine.UIElements.UIDocument, bool>();
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public void NavigateBack()
         {
         }
     }

@@ -8,5 +8,7 @@ namespace SI.Input
         public SIInputActionReference(IntPtr pointer) : base(pointer)
         {
         }
+
+        public UnityEngine.InputSystem.InputAction action { get; set; }
     }
 }
