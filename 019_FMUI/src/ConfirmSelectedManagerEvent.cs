@@ -39,6 +39,8 @@ public sealed class ConfirmSelectedManagerEvent : EventBase<ConfirmSelectedManag
 		ConfirmSelectedManagerEvent.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfirmSelectedManagerEvent>.NativeClassPtr, 100676947U);
 	}
 
+	public Il2CppSystem.Object selectedModule { get; set; }
+
 	public unsafe AddUserEditSessionReference SessionReference
 	{
 		[CallerCount(99)]

@@ -57,5 +57,7 @@ namespace FM.UI
             : base(pointer)
         {
         }
+
+        public FM.GamePlugin.GameDesc createdGameDesc { get; set; }
     }
 }

@@ -207,7 +207,7 @@ namespace FM.UI
                             else if (trigger != null && !isSinglePlayer && trigger.ConditionEntity != null &&
                                      trigger.ConditionEntity.HasComponent<TutorialPromotionTriggerOnTutorialCompleteConditionSinglePlayerComponent>())
                             {
-                                Debug.LogError($"[SessionHandlerModule] TutorialPromoTriggerWrongMode — " +
+                                UnityEngine.Debug.LogError($"[SessionHandlerModule] TutorialPromoTriggerWrongMode — " +
                                                $"trigger '{trigger.name}' has SinglePlayerComponent but current mode is not single player, skipping");
                             }
                         }
@@ -221,13 +221,13 @@ namespace FM.UI
                     {
                         if (PanelManager.main.panelIndexByID(m_gameCreationLoadingPanel.AssetGUID) >= 0)
                         {
-                            Debug.Log("removing previous panel...");
+                            UnityEngine.Debug.Log("removing previous panel...");
                             PanelBase.RemoveAllOfType(uiManager, PanelType.LOADING);
                         }
                     }
                     catch (Exception ex)
                     {
-                        Debug.LogError($"An error has occurred - {ex.Message}");
+                        UnityEngine.Debug.LogError($"An error has occurred - {ex.Message}");
                     }
                     finally
                     {
@@ -237,7 +237,7 @@ namespace FM.UI
                         {
                             // Subscribed before LoadSceneAsync below, so the handler is in place
                             // when the new scene finishes loading.
-                            SceneManager.sceneLoaded += (UnityAction<Scene, LoadSceneMode>)((scene, mode) =>
+                            SceneManager.sceneLoaded += (UnityAction<Scene, LoadSceneMode>)(Action<Scene, LoadSceneMode>)((scene, mode) =>
                             {
                                 TutorialModeModule tutorialModeModule = FindObjectOfType<TutorialModeModule>(true);
                                 if (tutorialModeModule != null)

@@ -14,6 +14,13 @@ namespace Il2CppSystem
         {
         }
 
+        /// <summary>A new native delegate of the wrapper's own class that calls the managed one.</summary>
+        protected Delegate(System.Delegate managed)
+        {
+            lock (Targets)
+                Targets[Pointer] = managed;
+        }
+
         /// <summary>The managed delegate this native delegate calls, if it was made from one.</summary>
         public System.Delegate ManagedTarget
         {
@@ -66,6 +73,10 @@ namespace Il2CppSystem
     public class MulticastDelegate : Delegate
     {
         public MulticastDelegate(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        protected MulticastDelegate(System.Delegate managed) : base(managed)
         {
         }
     }

@@ -8,5 +8,7 @@ namespace Il2CppSystem
         public String(IntPtr pointer) : base(pointer)
         {
         }
+
+        public static readonly string Empty = "";
     }
 }

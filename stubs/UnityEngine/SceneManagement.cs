@@ -77,6 +77,13 @@ namespace UnityEngine.SceneManagement
 
         public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
 
+        /// <summary>Loads as LoadScene does; the operation is done at once.</summary>
+        public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
+        {
+            LoadScene(sceneName, mode);
+            return new AsyncOperation(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<AsyncOperation>.NativeClassPtr));
+        }
+
         /// <summary>
         /// Single mode unloads every loaded scene (DontDestroyOnLoad aside) and makes the new scene the
         /// active one, so that what is created next belongs to it; sceneLoaded follows on the next frame.

@@ -12,5 +12,7 @@ namespace UnityEngine.AddressableAssets
         public AssetReference()
         {
         }
+
+        public string AssetGUID { get; set; }
     }
 }

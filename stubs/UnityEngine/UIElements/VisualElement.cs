@@ -16,6 +16,8 @@ namespace UnityEngine.UIElements
 
         public VisualElement parent { get; private set; }
 
+        public IPanel panel { get; set; }
+
         public Hierarchy hierarchy => new Hierarchy(this);
 
         public IStyle style => m_Style ??= new IStyle();

@@ -13,6 +13,8 @@ namespace BRARARIO.Bindable
         {
         }
 
+        public UnityEngine.UIElements.VisualElement element { get; set; }
+
         public sealed class TransitionCompleteCallback : Il2CppSystem.MulticastDelegate
         {
             public TransitionCompleteCallback(IntPtr pointer) : base(pointer)

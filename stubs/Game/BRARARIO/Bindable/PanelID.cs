@@ -8,5 +8,7 @@ namespace BRARARIO.Bindable
         public PanelID(IntPtr pointer) : base(pointer)
         {
         }
+
+        public static PanelID Character_Selection { get; set; }
     }
 }

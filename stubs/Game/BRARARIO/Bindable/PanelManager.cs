@@ -9,6 +9,25 @@ namespace BRARARIO.Bindable
         {
         }
 
+        public static PanelManager main { get; set; }
+
+        public Il2CppSystem.Collections.Generic.List<PanelEntry> panels { get; set; }
+
+        /// <summary>A native method: it finds nothing.</summary>
+        public static PanelManager Get(Il2CppSystem.Object context) => null;
+
+        /// <summary>A native method: it finds nothing.</summary>
+        public int panelIndexByID(string panelGuid) => -1;
+
+        public class PanelEntry : Il2CppSystem.Object
+        {
+            public PanelEntry(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            public Panel panel { get; set; }
+        }
+
         public sealed class PanelOpenedDelegate : Il2CppSystem.MulticastDelegate
         {
             public PanelOpenedDelegate(IntPtr pointer) : base(pointer)

@@ -9,9 +9,23 @@ namespace BRARARIO.Core
         {
         }
 
+        /// <summary>A native method: it runs nothing.</summary>
+        public static void Register<T>(EventCallback<T> callback)
+        {
+        }
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public static void Unregister<T>(EventCallback<T> callback)
+        {
+        }
+
         public sealed class EventCallback<T> : Il2CppSystem.MulticastDelegate
         {
             public EventCallback(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            public EventCallback(Action<T> method) : base(method)
             {
             }
         }

@@ -8,5 +8,7 @@ namespace FM.GamePlugin
         public GameDesc(IntPtr pointer) : base(pointer)
         {
         }
+
+        public string gameId { get; set; }
     }
 }

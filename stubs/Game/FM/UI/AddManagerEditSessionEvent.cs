@@ -12,5 +12,9 @@ namespace FM.UI
         public AddManagerEditSessionEvent()
         {
         }
+
+        public int addManagerType { get; set; }
+
+        public string userId { get; set; }
     }
 }

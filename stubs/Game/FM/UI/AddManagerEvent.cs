@@ -12,5 +12,7 @@ namespace FM.UI
         public AddManagerEvent()
         {
         }
+
+        public int addManagerType { get; set; }
     }
 }

@@ -8,5 +8,10 @@ namespace FM.UI
         public AddUserEditSessionReference(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public void RaiseEvent(Il2CppSystem.Object evt)
+        {
+        }
     }
 }
