@@ -12,5 +12,10 @@ namespace UnityEngine.UIElements
         public CallbackEventHandler()
         {
         }
+
+        /// <summary>The stand-in sends no UI events, so a registered callback is never called.</summary>
+        public void RegisterCallback<TEventType>(Action<TEventType> callback)
+        {
+        }
     }
 }

@@ -13,6 +13,12 @@ namespace UnityEngine.UIElements
         {
         }
 
+        public StyleLength left { get; set; }
+
+        public StyleLength top { get; set; }
+
+        public StyleLength width { get; set; }
+
         public StyleLength height { get; set; }
 
         public StyleEnum<Align> alignSelf { get; set; }

@@ -8,5 +8,11 @@ namespace UnityEngine.UIElements
         public Label(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Label()
+        {
+        }
+
+        public string text { get; set; }
     }
 }

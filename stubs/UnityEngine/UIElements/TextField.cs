@@ -8,5 +8,7 @@ namespace UnityEngine.UIElements
         public TextField(IntPtr pointer) : base(pointer)
         {
         }
+
+        public string value { get; set; }
     }
 }

@@ -8,5 +8,11 @@ namespace UnityEngine.UIElements
         public TreeView(IntPtr pointer) : base(pointer)
         {
         }
+
+        public float fixedItemHeight { get; set; }
+
+        public Func<VisualElement> makeItem { get; set; }
+
+        public Action<VisualElement, int> bindItem { get; set; }
     }
 }

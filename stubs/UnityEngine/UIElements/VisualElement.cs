@@ -8,6 +8,7 @@ namespace UnityEngine.UIElements
     {
         private readonly List<VisualElement> m_Children = new List<VisualElement>();
         private IStyle m_Style;
+        private IResolvedStyle m_ResolvedStyle;
 
         /// <summary>A new element: its native object is of the most derived wrapper's class.</summary>
         public VisualElement()
@@ -18,6 +19,14 @@ namespace UnityEngine.UIElements
 
         public IPanel panel { get; set; }
 
+        public string name { get; set; }
+
+        public string tooltip { get; set; }
+
+        public object userData { get; set; }
+
+        public IResolvedStyle resolvedStyle => m_ResolvedStyle ??= new IResolvedStyle();
+
         public Hierarchy hierarchy => new Hierarchy(this);
 
         public IStyle style => m_Style ??= new IStyle();
@@ -25,6 +34,9 @@ namespace UnityEngine.UIElements
         public void Add(VisualElement child) => hierarchy.Add(child);
 
         public void Remove(VisualElement child) => hierarchy.Remove(child);
+
+        /// <summary>The children, in order.</summary>
+        public IEnumerable<VisualElement> Children() => m_Children.ToArray();
 
         /// <summary>A native method, as RemoveFromClassList beside it: it runs nothing.</summary>
         public void AddToClassList(string className)

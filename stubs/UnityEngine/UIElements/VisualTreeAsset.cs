@@ -8,5 +8,10 @@ namespace UnityEngine.UIElements
         public VisualTreeAsset(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public void CloneTreeInto(VisualElement target)
+        {
+        }
     }
 }

@@ -13,6 +13,10 @@ namespace BRARARIO.Bindable
         /// </summary>
         public sealed partial class BindingInspector : VisualElement
         {
+            /// <summary>Native methods: they find no item.</summary>
+            private static int GetItemIndexForKey(string key, int start, BindingInspector inspector) => InvalidIndex;
+
+            private static int GetParentItemIndexForKey(string key, BindingInspector inspector) => InvalidIndex;
         }
     }
 }

@@ -8,5 +8,9 @@ namespace BRARARIO.Bindable
         public ColorProps(IntPtr pointer) : base(pointer)
         {
         }
+
+        public ColorProps(string name)
+        {
+        }
     }
 }

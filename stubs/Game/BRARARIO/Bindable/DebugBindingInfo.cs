@@ -8,5 +8,13 @@ namespace BRARARIO.Bindable
         public DebugBindingInfo(IntPtr pointer) : base(pointer)
         {
         }
+
+        public bool Enabled { get; set; }
+
+        public Bindings.Key Key { get; set; }
+
+        public Bindings.Context Context { get; set; }
+
+        public string Picker { get; set; }
     }
 }

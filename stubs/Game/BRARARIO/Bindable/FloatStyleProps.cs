@@ -8,5 +8,9 @@ namespace BRARARIO.Bindable
         public FloatStyleProps(IntPtr pointer) : base(pointer)
         {
         }
+
+        public FloatStyleProps(string name)
+        {
+        }
     }
 }

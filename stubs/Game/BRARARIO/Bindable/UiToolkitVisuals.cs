@@ -8,5 +8,14 @@ namespace BRARARIO.Bindable
         public UiToolkitVisuals(IntPtr pointer) : base(pointer)
         {
         }
+
+        public UiToolkitVisuals(UnityEngine.UIElements.VisualElement element)
+        {
+        }
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public void Clear()
+        {
+        }
     }
 }

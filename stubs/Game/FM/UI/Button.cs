@@ -8,5 +8,11 @@ namespace FM.UI
         public Button(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Button()
+        {
+        }
+
+        public string text { get; set; }
     }
 }

@@ -8,5 +8,15 @@ namespace SI.GP
         public Icon(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Icon()
+        {
+        }
+
+        public static string SmallIconClassName { get; set; }
+
+        public UnityEngine.Color tintColor { get; set; }
+
+        public UnityEngine.Texture2D texture { get; set; }
     }
 }

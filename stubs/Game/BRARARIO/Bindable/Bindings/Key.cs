@@ -3,5 +3,9 @@ namespace BRARARIO.Bindable.Bindings
 {
     public struct Key
     {
+        public ulong Value { get; set; }
+
+        /// <summary>A native getter: it gives null.</summary>
+        public string Path => null;
     }
 }
