@@ -3,6 +3,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using FM.UI.Views.Components;
 using BRARARIO.Bindable.Charts;
+using LiveChartsCore;
 using BRARARIO.Core.DependencyInjection;
 using SI.Library.Bindable.Abstractions.Charts;
 using SI.Library.Charts.Abstractions.Geoemtry;

@@ -9,6 +9,14 @@ namespace BRARARIO.Bindable.Charts
         {
         }
 
+        public SICartesianChart()
+        {
+        }
+
+        public LiveChartsCore.ISeries[] m_series;
+
+        public SeriesCollection ActualSeries { get; set; }
+
         public virtual void BindToDataInternal()
         {
         }
@@ -19,6 +27,18 @@ namespace BRARARIO.Bindable.Charts
 
         protected virtual void InitSeries()
         {
+        }
+
+        public class SeriesCollection : Il2CppSystem.Object
+        {
+            public SeriesCollection(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            /// <summary>A native method: it runs nothing.</summary>
+            public void ForceUpdate()
+            {
+            }
         }
 
         public class UxmlSerializedData : UnityEngine.UIElements.VisualElement.UxmlSerializedData
