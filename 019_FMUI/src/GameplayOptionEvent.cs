@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable.Events;
 using BRARARIO.Core;
 using BRARARIO.Interop;
+using SI.Interop;
 using UnityEngine;
 using Il2CppSystem.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -141,6 +142,8 @@ namespace FM.UI
 		/// Wraps an existing native object and runs no native constructor, so the pointer must
 		/// already reference a constructed instance.
 		/// </summary>
+		public GameplayOption option { get; set; }
+
 		public GameplayOptionEvent(IntPtr pointer)
 			: base(pointer)
 		{

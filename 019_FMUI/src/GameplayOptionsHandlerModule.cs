@@ -35,7 +35,7 @@ namespace FM.UI
 
         public void Init()
         {
-            this.m_callback = this.OnGameplayOptionEvent;
+            this.m_callback = new EventCallback<GameplayOptionEvent>(this.OnGameplayOptionEvent);
             GameplayOptionController.Instance.RegisterEventReceiver(this.m_callback);
         }
 

@@ -10,6 +10,8 @@ namespace FM.UI
     [Serializable]
     public partial class JobReference
     {
+        private static readonly string Name = typeof(JobReference).FullName;
+
         /// <summary>
         /// Resolved from Name on every access, not cached.
         /// </summary>
@@ -38,6 +40,8 @@ namespace FM.UI
     [Serializable]
     public partial class JobStatusReference
     {
+        private static readonly string Name = typeof(JobStatusReference).FullName;
+
         public static ReferenceID Identifier => ReferenceID.Find(Name);
         public virtual ReferenceID ID => Identifier;
 

@@ -22,7 +22,7 @@ namespace FM.UI
         public override void FillEvent(UpdateSecondNavigationEvent evt)
         {
             // Passes the handle from the last OnSetup, so setup must run first.
-            evt.PanelID = m_panelIDHandle;
+            evt.PanelID = m_panelIDHandle.Result;
         }
 
         public override EventContextBase Copy()

@@ -212,5 +212,20 @@ namespace FM.UI.Widgets
 	private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_Object_0;
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
+
+        private static readonly IntPtr NativeFieldInfoPtr__Binder_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__CancelEventList_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__ClearEventList_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__ConfirmationEventList_k__BackingField;
+
+        static DateSelectorWidget()
+        {
+            Il2CppClassPointerStore<DateSelectorWidget>.NativeClassPtr = IL2CPP.GetIl2CppClass("FM.UI.dll", "FM.UI.Widgets", "DateSelectorWidget");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DateSelectorWidget>.NativeClassPtr);
+            NativeFieldInfoPtr__Binder_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DateSelectorWidget>.NativeClassPtr, "<Binder>k__BackingField");
+            NativeFieldInfoPtr__CancelEventList_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DateSelectorWidget>.NativeClassPtr, "<CancelEventList>k__BackingField");
+            NativeFieldInfoPtr__ClearEventList_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DateSelectorWidget>.NativeClassPtr, "<ClearEventList>k__BackingField");
+            NativeFieldInfoPtr__ConfirmationEventList_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DateSelectorWidget>.NativeClassPtr, "<ConfirmationEventList>k__BackingField");
+        }
     }
 }

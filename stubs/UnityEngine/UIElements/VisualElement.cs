@@ -21,6 +21,8 @@ namespace UnityEngine.UIElements
 
         public string name { get; set; }
 
+        public PickingMode pickingMode { get; set; }
+
         public string tooltip { get; set; }
 
         public object userData { get; set; }

@@ -1,4 +1,5 @@
 // Stand-in for the game's BRARARIO.Bindable.BindableExtensions: the game's extension methods of elements, colours, strings and tree views that the parts call.
+using System;
 using UnityEngine;
 using UnityEngine.UIElements;
 
@@ -8,6 +9,11 @@ namespace BRARARIO.Bindable
     {
         /// <summary>A native method: it finds nothing.</summary>
         public static T Q<T>(this VisualElement e, uint id) where T : VisualElement => null;
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public static void BindProperty(this VisualElement e, BindingSubsystem bindings, BindingPath path)
+        {
+        }
 
         /// <summary>A native method: it runs nothing.</summary>
         public static void OnDestroyed(this VisualElement e, Action callback)

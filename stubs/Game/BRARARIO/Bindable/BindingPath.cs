@@ -8,5 +8,19 @@ namespace BRARARIO.Bindable
         public BindingPath(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>A native constructor: it parses nothing.</summary>
+        public BindingPath(string path) : base(IntPtr.Zero)
+        {
+        }
+
+        /// <summary>A native getter: it gives a zeroed path.</summary>
+        public static BindingPath New => new BindingPath(IntPtr.Zero);
+
+        /// <summary>A native method: it gives the default.</summary>
+        public string GetTokenPath() => null;
+
+        /// <summary>A native method: it gives the default.</summary>
+        public string GetSubPath() => null;
     }
 }

@@ -9,6 +9,10 @@ namespace BRARARIO.Bindable
         {
         }
 
+        public NavigatableVisualElement()
+        {
+        }
+
         public class UxmlSerializedData : UnityEngine.UIElements.VisualElement.UxmlSerializedData
         {
             public UxmlSerializedData(IntPtr pointer) : base(pointer)

@@ -8,5 +8,20 @@ namespace BRARARIO.Core
         public SerializationStream(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public void Serialize<T>(ref T value)
+        {
+        }
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public void Write<T>(ref T value)
+        {
+        }
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public void Write(string value)
+        {
+        }
     }
 }

@@ -3,6 +3,13 @@ namespace BRARARIO.Bindable.Bindings
 {
     public struct Key
     {
+        /// <summary>A native constructor: it sets nothing.</summary>
+        public Key(System.Type type) : this()
+        {
+        }
+
+        public static Key Unbound => default;
+
         public ulong Value { get; set; }
 
         /// <summary>A native getter: it gives null.</summary>

@@ -8,5 +8,7 @@ namespace BRARARIO.Bindable.Bindings
         public Property(IntPtr pointer) : base(pointer)
         {
         }
+
+        public BRARARIO.Bindable.Reference.Core.PropertyID ID { get; set; }
     }
 }

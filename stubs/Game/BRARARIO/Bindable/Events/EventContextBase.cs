@@ -17,6 +17,42 @@ namespace BRARARIO.Bindable.Events
         /// <summary>The identity under which the context is serialised; the native base has none.</summary>
         public virtual uint SerializableIdentity => 0;
 
+        public EventContextBase m_context;
+
+        public bool IsValid { get; set; }
+
+        public BRARARIO.Bindable.Bindings.Key ContextKV { get; set; }
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public void FillEventContext(EventContextBase other)
+        {
+        }
+
+        /// <summary>A native method: it gives the default.</summary>
+        public BRARARIO.Bindable.Providers.IDataProvider GetDataProvider<T>(string tokenPath) => null;
+
+        /// <summary>A native method: it gives the default.</summary>
+        public bool TryGetData(BindingPath path, out BRARARIO.Bindable.Bindings.Key value)
+        {
+            value = default;
+            return false;
+        }
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public void LogArgumentChanged(string argumentName, object oldValue, object newValue)
+        {
+        }
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public void Bind(BRARARIO.Bindable.Bindings.Key key, Action<BRARARIO.Bindable.Bindings.Key> onChanged)
+        {
+        }
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public void Bind(BRARARIO.Bindable.Bindings.Key key, BindingPath path, Action<BRARARIO.Bindable.Bindings.Key> onChanged)
+        {
+        }
+
         public virtual bool HasDependencies => false;
 
         public virtual void Serialize(SerializationStream stream)

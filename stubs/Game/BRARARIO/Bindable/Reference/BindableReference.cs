@@ -20,5 +20,13 @@ namespace BRARARIO.Bindable.Reference
         public virtual void GetProperties(List<PropertyID> properties)
         {
         }
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public static void GetPropertiesInternal(List<PropertyID> properties)
+        {
+        }
+
+        /// <summary>A native method: it gives the default.</summary>
+        public static int GetPropertyCountInternal() => 0;
     }
 }

@@ -8,5 +8,9 @@ namespace BRARARIO.Bindable.Reference.Core
         public Reference(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Reference()
+        {
+        }
     }
 }

@@ -3,5 +3,12 @@ namespace BRARARIO.Bindable.Reference.Core
 {
     public struct ReferenceID
     {
+        /// <summary>A native constructor: it sets nothing.</summary>
+        public ReferenceID(string name) : this()
+        {
+        }
+
+        /// <summary>A native method: it gives the default.</summary>
+        public static ReferenceID Find(string name) => default;
     }
 }
