@@ -5,8 +5,6 @@ namespace UnityEngine
     {
         private float m_XMin, m_YMin, m_Width, m_Height;
 
-        public Vector2 size => new Vector2(m_Width, m_Height);
-
         public Rect(float x, float y, float width, float height)
         {
             m_XMin = x;
@@ -22,5 +20,15 @@ namespace UnityEngine
         public float width { get => m_Width; set => m_Width = value; }
 
         public float height { get => m_Height; set => m_Height = value; }
+
+        public Rect(Vector2 position, Vector2 size) : this(position.x, position.y, size.x, size.y)
+        {
+        }
+
+        public Vector2 position => new Vector2(m_XMin, m_YMin);
+
+        public Vector2 size => new Vector2(m_Width, m_Height);
+
+        public static Rect MinMaxRect(float xmin, float ymin, float xmax, float ymax) => new Rect(xmin, ymin, xmax - xmin, ymax - ymin);
     }
 }

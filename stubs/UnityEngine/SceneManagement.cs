@@ -79,6 +79,13 @@ namespace UnityEngine.SceneManagement
 
         public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
 
+        /// <summary>Loads as LoadScene does; the operation is done at once.</summary>
+        public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
+        {
+            LoadScene(sceneName, mode);
+            return new AsyncOperation(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<AsyncOperation>.NativeClassPtr));
+        }
+
         /// <summary>
         /// The stand-in has no build settings, so no scene has a build index: as Unity does for an index
         /// outside the build settings, the scene is invalid and the operations are null.

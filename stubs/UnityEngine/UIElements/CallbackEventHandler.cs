@@ -9,7 +9,11 @@ namespace UnityEngine.UIElements
         {
         }
 
-        /// <summary>A native registration; the stand-in dispatches no UI events.</summary>
+        public CallbackEventHandler()
+        {
+        }
+
+        /// <summary>The stand-in sends no UI events, so a registered callback is never called.</summary>
         public void RegisterCallback<TEventType>(Action<TEventType> callback)
         {
         }

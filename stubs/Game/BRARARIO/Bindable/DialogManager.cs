@@ -20,7 +20,7 @@ namespace BRARARIO.Bindable
             }
         }
 
-        public class DialogResult : Il2CppSystem.Object
+        public sealed class DialogResult : Il2CppSystem.ValueType
         {
             public DialogResult(IntPtr pointer) : base(pointer)
             {

@@ -11,5 +11,20 @@ namespace BRARARIO.Core
 
         /// <summary>The game's native read-or-write of one value; the stand-in stream holds nothing, so the value comes back as it was.</summary>
         public T Read<T>(T value) => value;
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public void Serialize<T>(ref T value)
+        {
+        }
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public void Write<T>(ref T value)
+        {
+        }
+
+        /// <summary>A native method: it runs nothing.</summary>
+        public void Write(string value)
+        {
+        }
     }
 }

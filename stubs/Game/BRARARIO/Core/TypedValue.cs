@@ -15,5 +15,12 @@ namespace BRARARIO.Core
         }
 
         public Il2CppSystem.Object Value { get; set; }
+
+        public TypedValue(string value)
+        {
+        }
+
+        /// <summary>A native method: it converts nothing and gives the default.</summary>
+        public T As<T>() => default;
     }
 }

@@ -29,5 +29,17 @@ namespace BRARARIO.Bindable.Bindings
         }
 
         public override string ToString() => Names.TryGetValue(Id, out string name) ? name : "";
+
+        /// <summary>A native constructor: it sets nothing.</summary>
+        public Key(System.Type type) : this()
+        {
+        }
+
+        public static Key Unbound => default;
+
+        public ulong Value { get; set; }
+
+        /// <summary>A native getter: it gives null.</summary>
+        public string Path => null;
     }
 }
