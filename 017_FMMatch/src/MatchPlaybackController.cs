@@ -234,8 +234,8 @@ namespace FM.Match
             request.DataRequest.RequestObject.Add(Constants.kTimeOrDistanceSliceToExitAt, new TypedValue(new TimerOrMetresDistanceValue(m_timeSliceToPauseAt)));
             // Both deltas are sampled once, from the frame this call runs in. Independent time
             // ignores Time.timeScale; pausable time follows it.
-            request.DataRequest.RequestObject.Add(Constants.kIndependentTimeToUse,  new TypedValue(new TimeValue(Time.unscaledDeltaTime)));
-            request.DataRequest.RequestObject.Add(Constants.kPausableTimeToUse,  new TypedValue(new TimeValue(Time.deltaTime)));
+            request.DataRequest.RequestObject.Add(Constants.kIndependentTimeToUse,  new TypedValue(new FM.MatchEvents.TimeValue(Time.unscaledDeltaTime)));
+            request.DataRequest.RequestObject.Add(Constants.kPausableTimeToUse,  new TypedValue(new FM.MatchEvents.TimeValue(Time.deltaTime)));
             request.DataRequest.RequestObject.Add(Constants.kGameSaveHasBeenUsed, new TypedValue(new BooleanValue(_gameSaveHasBeenUsed)));
             request.DataRequest.RequestObject.Add(Constants.kMatchType, new TypedValue(new SIEnumValue(new MatchTypeEnum(MatchTypeEnums.Online))));
 

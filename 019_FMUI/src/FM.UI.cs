@@ -6,7 +6,7 @@ namespace FM.UI;
 /// Wrapper around the native encyclopedia data step. Every member forwards to the native object or
 /// reads its fields at their native offsets.
 /// </summary>
-public class FMpediaData : BRARARIO.Core.ManualSingleton<FMpediaData>
+public partial class FMpediaData : BRARARIO.Core.ManualSingleton<FMpediaData>, BRARARIO.Core.IInitialisationStep
 {
     private static readonly IntPtr NativeFieldInfoPtr_m_fmpediaSectionDataAssetReference;
 

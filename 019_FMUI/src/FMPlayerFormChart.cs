@@ -79,7 +79,7 @@ namespace FM.UI
         {
             // The point's position along the chart is its entity index, so markers are placed by
             // collection order rather than by MatchIndex.
-            point.PrimaryValue = point.Context.Entity.EntityIndex.Index;
+            point.PrimaryValue = point.Context.Entity.EntityIndex;
             point.SecondaryValue = default;
             // Without a geometry there is nothing to shape, and Visual is set to null.
             if (point.Core != null)

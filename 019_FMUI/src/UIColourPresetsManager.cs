@@ -15,7 +15,7 @@ namespace FM.UI
 		/// Managed wrapper over the native UIColourPresetsManager object; every member forwards to
 		/// the native runtime through the pointers cached in the static constructor.
 		/// </summary>
-		public class UIColourPresetsManager : ManualSingleton<UIColourPresetsManager>
+		public class UIColourPresetsManager : ManualSingleton<UIColourPresetsManager>, IInitialisationStep
 		{
 				/// <summary>
 				/// The class pointer must be resolved and initialised before any field or method
@@ -122,6 +122,8 @@ namespace FM.UI
 
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 226214, XrefRangeEnd = 226222, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+				void IInitialisationStep.Run() => SI_Core_IInitialisationStep_Run();
+
 				public unsafe virtual void SI_Core_IInitialisationStep_Run()
 				{
 						IntPtr intPtr;

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace LiveChartsCore.Kernel;
 
-public class ChartPoint<TModel, TVisual, TLabel> : ChartPoint
+public partial class ChartPoint<TModel, TVisual, TLabel> : ChartPoint
 {
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_ChartPoint_0;
 

@@ -268,6 +268,13 @@ public class ChartPoint : Il2CppSystem.Object
             // The boxed double returned by the native getter is unboxed and read as 8 bytes.
             return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
+        set
+        {
+            nint* ptr = stackalloc nint[1];
+            *ptr = (nint)(&value);
+            IL2CPP.il2cpp_runtime_invoke(ChartPoint.NativeMethodInfoPtr_set_PrimaryValue_Public_set_Void_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
     }
 
     public unsafe double SecondaryValue
@@ -304,6 +311,13 @@ public class ChartPoint : Il2CppSystem.Object
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ChartPoint.NativeMethodInfoPtr_get_TertiaryValue_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        }
+        set
+        {
+            nint* ptr = stackalloc nint[1];
+            *ptr = (nint)(&value);
+            IL2CPP.il2cpp_runtime_invoke(ChartPoint.NativeMethodInfoPtr_set_TertiaryValue_Public_set_Void_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
 

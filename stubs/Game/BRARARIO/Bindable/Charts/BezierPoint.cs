@@ -8,5 +8,13 @@ namespace BRARARIO.Bindable.Charts
         public BezierPoint(IntPtr pointer) : base(pointer)
         {
         }
+
+        public float RotateTransform { get; set; }
+
+        public UnityEngine.Vector2 CornerRadius { get; set; }
+
+        public float Height { get; set; }
+
+        public float Width { get; set; }
     }
 }
