@@ -29,7 +29,8 @@ namespace Host
         {
             IL2CPPChainloader chainloader = new IL2CPPChainloader();
             chainloader.Initialize(Path.GetFullPath(gameFolder));
-            chainloader.Execute(PluginAssemblies());
+            InstallPlugins();
+            chainloader.Execute();
             GameScenes.LoadMatch();
             PlayerLoopRunner.RunFrames(frames);
             MatchSummary = Summary();
@@ -40,22 +41,18 @@ namespace Host
         /// <summary>What the stand-ins saw in the match, before it was left.</summary>
         public static string MatchSummary { get; private set; }
 
-        /// <summary>The plug-in assemblies beside the Host, as BepInEx finds them in its plugins folder.</summary>
-        public static IEnumerable<Assembly> PluginAssemblies()
+        /// <summary>
+        /// Installs the built plug-ins as a user does: each plug-in's assembly from plugins/&lt;Name&gt;/ beside
+        /// the Host to BepInEx/plugins/&lt;Name&gt;/ in the game folder, where its own files go too.
+        /// </summary>
+        public static void InstallPlugins()
         {
-            foreach (string file in Directory.GetFiles(AppContext.BaseDirectory, "*.dll").OrderBy(f => f, StringComparer.Ordinal))
+            string built = Path.Combine(AppContext.BaseDirectory, "plugins");
+            foreach (string file in Directory.GetFiles(built, "*.dll", SearchOption.AllDirectories))
             {
-                Assembly assembly;
-                try
-                {
-                    assembly = Assembly.Load(AssemblyName.GetAssemblyName(file));
-                }
-                catch (BadImageFormatException)
-                {
-                    continue;
-                }
-                if (assembly.GetReferencedAssemblies().Any(a => a.Name == "BepInEx"))
-                    yield return assembly;
+                string folder = Path.Combine(BepInEx.Paths.PluginPath, Path.GetFileName(Path.GetDirectoryName(file)));
+                Directory.CreateDirectory(folder);
+                File.Copy(file, Path.Combine(folder, Path.GetFileName(file)), true);
             }
         }
 

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Loader;
 using BepInEx.Configuration;
 using BepInEx.Logging;
 
@@ -27,6 +28,46 @@ namespace BepInEx.Unity.IL2CPP
             Directory.CreateDirectory(Paths.ConfigPath);
             ManualLogSource.StartLogFile(Path.Combine(Paths.BepInExRootPath, "LogOutput.log"));
             Logger.Source.LogMessage("Chainloader initialized");
+        }
+
+        /// <summary>Loads the plug-ins that BepInEx/plugins holds, in any folder below it.</summary>
+        public void Execute() => Execute(LoadPluginAssemblies());
+
+        /// <summary>
+        /// The assemblies under Paths.PluginPath that reference BepInEx, each loaded once: a plug-in that
+        /// names another gets the one loaded from the plugins folder, with the same statics.
+        /// </summary>
+        private static List<Assembly> LoadPluginAssemblies()
+        {
+            string[] files = Directory.GetFiles(Paths.PluginPath, "*.dll", SearchOption.AllDirectories).OrderBy(f => f, StringComparer.Ordinal).ToArray();
+            AssemblyLoadContext.Default.Resolving += (context, name) =>
+            {
+                string file = files.FirstOrDefault(f => Path.GetFileNameWithoutExtension(f) == name.Name);
+                return file == null ? null : LoadOnce(file);
+            };
+            List<Assembly> plugins = new List<Assembly>();
+            foreach (string file in files)
+            {
+                Assembly assembly;
+                try
+                {
+                    assembly = LoadOnce(file);
+                }
+                catch (BadImageFormatException)
+                {
+                    continue;
+                }
+                if (assembly.GetReferencedAssemblies().Any(a => a.Name == "BepInEx"))
+                    plugins.Add(assembly);
+            }
+            return plugins;
+        }
+
+        private static Assembly LoadOnce(string file)
+        {
+            string name = AssemblyName.GetAssemblyName(file).Name;
+            return AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == name)
+                ?? AssemblyLoadContext.Default.LoadFromAssemblyPath(file);
         }
 
         /// <summary>
