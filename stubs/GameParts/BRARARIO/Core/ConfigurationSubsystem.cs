@@ -1,4 +1,4 @@
-// Stand-in for the game's BRARARIO.Core.ConfigurationSubsystem (switch-only piece): the match configuration, whose types name the graphics part's enums.
+// Stand-in for the game's BRARARIO.Core.ConfigurationSubsystem: the match configuration, whose types name the graphics part's enums.
 namespace BRARARIO.Core
 {
     public partial class ConfigurationSubsystem
