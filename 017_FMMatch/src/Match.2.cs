@@ -372,7 +372,7 @@ public sealed partial class Match : MonoBehaviour
     
     internal StopTimeInfo[] m_stopTimeInfos;
     
-    internal MatchState m_matchState;
+    public MatchState m_matchState;
     
     internal bool m_matchEntitiesEnabled;
     

@@ -1,4 +1,11 @@
 // Stand-in for the game's scenes: what the game would load, with the objects the plug-ins look for.
+using System;
+using System.Reflection;
+using BRARARIO.Core;
+using FM.Graphics.StadiumBuilder;
+using FM.Match;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using SI.Match;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
@@ -12,9 +19,9 @@ namespace Host
         /// <summary>
         /// The match scene: weather effects (rain particle systems, some inactive), a pitch drain and a
         /// training-ground sprinkler that only sound like rain, a rain sheet drawn by a renderer, and
-        /// the stadium's other objects.
+        /// the stadium's other objects; then the match itself (PlayMatch).
         /// </summary>
-        public static void LoadMatch()
+        public static void LoadMatch(MatchFile match)
         {
             SceneManager.LoadScene(MatchScene);
             GameObject weather = new GameObject("WeatherSystem");
@@ -30,6 +37,79 @@ namespace Host
             GameObject stadium = new GameObject("Stadium");
             Particles("Fireworks", stadium);
             new GameObject("Pitch").transform.SetParent(stadium.transform);
+            PlayMatch(match);
+        }
+
+        /// <summary>
+        /// The match as the game plays it, through its own classes:
+        /// MatchPlaybackController/MatchComponents/Match (the Match, whose state's time moves on each
+        /// frame) and MatchComponents/Stadium/StadiumGenerator (StadiumBuilder and Stadium, which
+        /// build the procedural stadium and raise Completed a few frames later); the controller
+        /// started through Initialise with the match engine's handle of the match, and a main camera.
+        /// </summary>
+        public static MatchPlaybackController PlayMatch(MatchFile match)
+        {
+            MatchHandle handle = GameNative.Open(match);
+            GameObject root = new GameObject("MatchPlaybackController");
+            MatchPlaybackController controller = root.AddComponent<MatchPlaybackController>();
+            ConfigurationSubsystem configuration = root.AddComponent<ConfigurationSubsystem>();
+            GameObject components = Child("MatchComponents", root);
+            FM.Match.Match game = Child("Match", components).AddComponent<FM.Match.Match>();
+            Serialized(controller, "m_match", game);
+
+            GameObject generator = Child("StadiumGenerator", Child("Stadium", components));
+            StadiumBuilder builder = generator.AddComponent<StadiumBuilder>();
+            Stadium stadium = generator.AddComponent<Stadium>();
+            Serialized(stadium, "m_configurationSubsystem", configuration);
+            BuildStadium(builder, stadium, match);
+            builder.StartCoroutine(GameNative.BuildStadium(builder, match.StadiumBuildFrames));
+
+            controller.Initialise(handle, -1, false,
+                new Il2CppReferenceArray<MatchConfigurationGroup>(new[] { new MatchConfigurationGroup { plugin = true } }));
+            new GameObject("Main Camera").AddComponent<Camera>();
+            return controller;
+        }
+
+        /// <summary>
+        /// What the builder builds for the match: its native fields from the match (as its set-up
+        /// does), and the procedural stadium under it, whose roots the Stadium component holds.
+        /// </summary>
+        private static void BuildStadium(StadiumBuilder builder, Stadium stadium, MatchFile match)
+        {
+            builder.m_stadiumID = match.StadiumId;
+            builder.m_stadiumCapacity = match.StadiumCapacity;
+            builder.m_pitchSize = match.PitchSize;
+            builder.m_stadium = stadium;
+
+            GameObject generator = builder.gameObject;
+            GameObject mainStands = Child("Main Stands", generator);
+            Child("GoalNets", Child("Ground[Holder]", mainStands));
+            foreach (string side in new[] { "Top", "Bottom", "Left", "Right" })
+                Serialized(stadium, "m_" + side.ToLowerInvariant() + "StandsRoot", Child(side + "[Holder]", mainStands).transform);
+            Serialized(stadium, "m_cornersRoot", Child("Corners[Holder]", generator).transform);
+            Serialized(stadium, "m_surroundsRoot", Child("PitchSurrounds[Holder]", generator).transform);
+            Child("Crowd", generator);
+            Child("Adboards", generator);
+            GameObject pitch = Child("Pitch", generator);
+            Serialized(stadium, "m_pitchRoot", pitch.transform);
+            GameObject quad = Child("Quad", pitch);
+            quad.AddComponent<MeshFilter>();
+            quad.AddComponent<MeshRenderer>();
+        }
+
+        private static GameObject Child(string name, GameObject parent)
+        {
+            GameObject go = new GameObject(name);
+            go.transform.SetParent(parent.transform);
+            return go;
+        }
+
+        /// <summary>A component's serialized reference, set as the scene's loading sets it.</summary>
+        private static void Serialized(object component, string field, object value)
+        {
+            FieldInfo info = component.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                ?? throw new MissingFieldException(component.GetType().FullName, field);
+            info.SetValue(component, value);
         }
 
         private static GameObject Particles(string name, GameObject parent)

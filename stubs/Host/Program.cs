@@ -30,7 +30,7 @@ namespace Host
             IL2CPPChainloader chainloader = new IL2CPPChainloader();
             chainloader.Initialize(Path.GetFullPath(gameFolder));
             chainloader.Execute(PluginAssemblies());
-            GameScenes.LoadMatch();
+            GameScenes.LoadMatch(MatchFile.Read(Path.GetFullPath(gameFolder)));
             PlayerLoopRunner.RunFrames(frames);
             MatchSummary = Summary();
             GameScenes.LeaveMatch();

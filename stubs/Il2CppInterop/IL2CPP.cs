@@ -1,5 +1,6 @@
 // Stand-in for the IL2CPP runtime that Il2CppInterop calls: "native" memory is real unmanaged memory,
-// class, field and method handles are small allocated blocks, and no native method of the game runs.
+// class, field and method handles are small allocated blocks, and a native method of the game runs only
+// the body that the game stand-in gave its handle (none by default).
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -231,16 +232,71 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_method_get_from_reflection(IntPtr method) => method;
 
-        /// <summary>Stands in for the game's native methods: runs nothing and returns null.</summary>
+        /// <summary>
+        /// Stands in for the game's native methods: runs the body given for the method's handle, if
+        /// any, else nothing, and returns its result (null for none). An exception of the body is
+        /// thrown to the caller as it is.
+        /// </summary>
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
         {
             exc = IntPtr.Zero;
-            return IntPtr.Zero;
+            return RunNativeMethod(method, obj, param);
         }
 
         /// <summary>The same call for wrappers that pass the exception slot by ref.</summary>
         public static IntPtr il2cpp_runtime_invoke<TException>(IntPtr method, IntPtr obj, void** param, ref TException exc)
-            => IntPtr.Zero;
+            => RunNativeMethod(method, obj, param);
+
+        /// <summary>
+        /// The game's native side of one method: called with the object (zero for a static method)
+        /// and the argument slots as the wrapper fills them (an object's pointer in its slot, a
+        /// value's address in its slot); returns the result's object, a value boxed (BoxValue), or
+        /// zero for none.
+        /// </summary>
+        public delegate IntPtr NativeMethodBody(IntPtr obj, void** args);
+
+        private static readonly Dictionary<IntPtr, NativeMethodBody> MethodBodies = new Dictionary<IntPtr, NativeMethodBody>();
+
+        /// <summary>Gives the method of this handle a body (null takes it away: the method runs nothing again).</summary>
+        public static void SetNativeMethodBody(IntPtr method, NativeMethodBody body)
+        {
+            if (method == IntPtr.Zero)
+                throw new ArgumentException("not a method handle");
+            lock (Sync)
+            {
+                if (body == null)
+                    MethodBodies.Remove(method);
+                else
+                    MethodBodies[method] = body;
+            }
+        }
+
+        /// <summary>
+        /// The same for the handle that a wrapper resolved into its own static field (for example
+        /// "NativeMethodInfoPtr_get_StadiumID_Public_get_Int32_0"); returns the handle.
+        /// </summary>
+        public static IntPtr SetNativeMethodBody(Type wrapper, string handleField, NativeMethodBody body)
+        {
+            RuntimeHelpers.RunClassConstructor(wrapper.TypeHandle);
+            System.Reflection.FieldInfo field = wrapper.GetField(handleField,
+                System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)
+                ?? throw new ArgumentException(wrapper + " has no field " + handleField);
+            IntPtr method = (IntPtr)field.GetValue(null);
+            SetNativeMethodBody(method, body);
+            return method;
+        }
+
+        private static IntPtr RunNativeMethod(IntPtr method, IntPtr obj, void** args)
+        {
+            NativeMethodBody body;
+            lock (Sync)
+                MethodBodies.TryGetValue(method, out body);
+            return body == null ? IntPtr.Zero : body(obj, args);
+        }
+
+        /// <summary>A value boxed as native code returns one, for a body's result.</summary>
+        public static IntPtr BoxValue<T>(T value) where T : unmanaged
+            => il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
 
         public static void il2cpp_runtime_class_init(IntPtr klass)
         {

@@ -2217,6 +2217,7 @@ public sealed partial class StadiumBuilder : MonoBehaviour
             IL2CPP.GetIl2CppField(
                 Il2CppClassPointerStore<StadiumBuilder>.NativeClassPtr,
                 "m_stadiumAge");
+        NativeFieldInfoPtr_Completed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StadiumBuilder>.NativeClassPtr, "Completed");
         // Methods are found by metadata token, not by name. These numbers hold only for the exact
         // native assembly this class was built against, and each token must line up with the
         // method named in its handle.
