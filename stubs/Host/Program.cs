@@ -31,7 +31,7 @@ namespace Host
             chainloader.Initialize(Path.GetFullPath(gameFolder));
             InstallPlugins();
             chainloader.Execute();
-            GameScenes.LoadMatch();
+            GameScenes.LoadMatch(MatchFile.Read(Path.GetFullPath(gameFolder)));
             PlayerLoopRunner.RunFrames(frames);
             MatchSummary = Summary();
             GameScenes.LeaveMatch();
