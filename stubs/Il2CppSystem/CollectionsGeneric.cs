@@ -176,6 +176,9 @@ namespace Il2CppSystem.Collections.Generic
         public IEnumerable(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>The native enumerator, as the interop types it.</summary>
+        public IEnumerator<T> GetEnumerator() => new IEnumerator<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IEnumerator<T>>.NativeClassPtr));
     }
 
     public class IEnumerator<T> : Object
@@ -183,6 +186,12 @@ namespace Il2CppSystem.Collections.Generic
         public IEnumerator(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>
+        /// The interop declares Current only (MoveNext is the non-generic IEnumerator's, which this wrapper
+        /// does not derive from), so the wrapper alone can't be stepped; a native member runs nothing here.
+        /// </summary>
+        public T Current => default;
     }
 
     public class IList<T> : Object

@@ -1,4 +1,4 @@
-// Stand-in for Unity's UnityEngine.AsyncOperation: a native class that the wrappers reach by pointer.
+// Stand-in for Unity's UnityEngine.AsyncOperation: an operation over frames, done once it has completed.
 using System;
 
 namespace UnityEngine
@@ -8,5 +8,19 @@ namespace UnityEngine
         public AsyncOperation(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>An operation that completes on the next frame, as Unity's loads do.</summary>
+        internal AsyncOperation()
+        {
+            DoneFrame = Time.frameCount + 1;
+        }
+
+        // The frame it completes on; one the engine applied at once (a scene load) is done.
+        internal int DoneFrame;
+
+        public bool isDone => Time.frameCount >= DoneFrame;
+
+        /// <summary>Asking for the result before it is done completes it at once, as Unity stalls until it is loaded.</summary>
+        internal void Complete() => DoneFrame = Math.Min(DoneFrame, Time.frameCount);
     }
 }

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine.SceneManagement;
@@ -31,10 +32,13 @@ namespace UnityEngine
 
         public bool activeSelf => Native.ActiveSelf;
 
+        /// <summary>Active here and in every parent; never for an asset (a prefab loaded from a bundle, in no scene).</summary>
         public bool activeInHierarchy
         {
             get
             {
+                if (Native.Asset)
+                    return false;
                 for (Transform t = transform; t != null; t = t.parent)
                     if (!t.gameObject.Native.ActiveSelf)
                         return false;
@@ -172,14 +176,25 @@ namespace UnityEngine
             base.DestroyNow();
         }
 
-        /// <summary>Copies this object and its children, components with their native fields.</summary>
-        internal GameObject CloneTree(Transform parent)
+        /// <summary>
+        /// Copies this object and its children: local poses, components with their native fields and the
+        /// engine's own values; the copy is placed where a pose is given, then activated as the original was.
+        /// </summary>
+        internal GameObject CloneTree(Transform parent, (Vector3 Position, Quaternion Rotation)? pose = null)
         {
             GameObject copy = new GameObject(name);
             copy.Native.ActiveSelf = false;
             copy.Native.Layer = Native.Layer;
             if (parent != null)
                 copy.transform.SetParent(parent, false);
+            copy.transform.Native.LocalPosition = transform.Native.LocalPosition;
+            copy.transform.Native.LocalRotation = transform.Native.LocalRotation;
+            copy.transform.Native.LocalScale = transform.Native.LocalScale;
+            if (pose.HasValue)
+            {
+                copy.transform.position = pose.Value.Position;
+                copy.transform.rotation = pose.Value.Rotation;
+            }
             foreach (Component c in Native.Components)
             {
                 if (c is Transform || !c.IsAlive)
@@ -188,6 +203,7 @@ namespace UnityEngine
                 Component cc = (Component)Activator.CreateInstance(c.GetType(), native);
                 cc.Track();
                 c.CopyNativeTo(cc);
+                CopyEngineFields(c, cc);
                 cc.Native.GameObject = copy;
                 cc.Native.Enabled = c.Native.Enabled;
                 copy.Native.Components.Add(cc);
@@ -196,6 +212,18 @@ namespace UnityEngine
                 child.gameObject.CloneTree(copy.transform);
             copy.SetActive(Native.ActiveSelf);
             return copy;
+        }
+
+        /// <summary>
+        /// The values that the engine's and the game's classes keep in managed fields (a MeshFilter's mesh,
+        /// a renderer's material) are copied too; a plug-in's class is made afresh, as the interop does.
+        /// </summary>
+        private static void CopyEngineFields(Component from, Component to)
+        {
+            for (Type t = from.GetType(); t != typeof(Component); t = t.BaseType)
+                if (t.Assembly == typeof(Component).Assembly)
+                    foreach (FieldInfo field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                        field.SetValue(to, field.GetValue(from));
         }
     }
 }

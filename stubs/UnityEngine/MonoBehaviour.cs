@@ -140,6 +140,7 @@ namespace UnityEngine
         internal bool Stopped, Done;
         internal float WaitUntil;
         internal Coroutine Waiting;
+        internal AsyncOperation Operation;
     }
 
     public sealed class WaitForSeconds : YieldInstruction

@@ -17,6 +17,8 @@ namespace UnityEngine
         {
             public string Name = "";
             public bool Destroyed, DestroyQueued;
+            // Loaded from an asset bundle: an asset, in no scene, not seen by FindObjectsOfType.
+            public bool Asset;
             public HideFlags HideFlags;
             public int InstanceId;
             // GameObject
@@ -155,12 +157,12 @@ namespace UnityEngine
         public static Il2CppArrayBase<T> FindObjectsOfType<T>(bool includeInactive) where T : Object
             => new Il2CppReferenceArray<T>(Find(typeof(T), includeInactive).Cast<T>().ToArray());
 
-        /// <summary>Live objects of a type; inactive game objects and their components only where asked.</summary>
+        /// <summary>Live objects of a type, assets aside; inactive game objects and their components only where asked.</summary>
         internal static IEnumerable<Object> Find(Type type, bool includeInactive)
         {
             foreach (Object obj in Live.ToArray())
             {
-                if (!type.IsInstanceOfType(obj) || !obj.IsAlive)
+                if (!type.IsInstanceOfType(obj) || !obj.IsAlive || obj.Native.Asset)
                     continue;
                 GameObject go = obj as GameObject ?? (obj as Component)?.gameObject;
                 if (go != null && !includeInactive && !go.activeInHierarchy)
@@ -175,19 +177,26 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Clone(original, parent);
 
-        private static Object Clone(Object original, Transform parent)
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
+            => (T)Clone(original, null, (position, rotation));
+
+        /// <summary>The copy is placed (world position and rotation) under the parent before it wakes.</summary>
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
+            => (T)Clone(original, parent, (position, rotation));
+
+        private static Object Clone(Object original, Transform parent, (Vector3, Quaternion)? pose = null)
         {
             if (original == null)
                 throw new ArgumentException("The Object you want to instantiate is null.");
             if (original is GameObject go)
             {
-                GameObject copy = go.CloneTree(parent);
+                GameObject copy = go.CloneTree(parent, pose);
                 copy.name = go.name + "(Clone)";
                 return copy;
             }
             if (original is Component component)
             {
-                GameObject copy = component.gameObject.CloneTree(parent);
+                GameObject copy = component.gameObject.CloneTree(parent, pose);
                 copy.name = component.gameObject.name + "(Clone)";
                 return copy.GetComponent(component.GetType());
             }

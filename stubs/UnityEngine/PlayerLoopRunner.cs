@@ -109,7 +109,7 @@ namespace UnityEngine
         {
             foreach (Coroutine c in Coroutines.ToArray())
             {
-                if (c.Waiting != null && !c.Waiting.Done || c.WaitUntil > Time.time)
+                if (c.Waiting != null && !c.Waiting.Done || c.WaitUntil > Time.time || c.Operation != null && !c.Operation.isDone)
                     continue;
                 Step(c);
             }
@@ -126,6 +126,7 @@ namespace UnityEngine
             }
             c.Waiting = null;
             c.WaitUntil = 0f;
+            c.Operation = null;
             bool more;
             try
             {
@@ -148,6 +149,10 @@ namespace UnityEngine
                     break;
                 case Coroutine inner:
                     c.Waiting = inner;
+                    break;
+                case AsyncOperation operation:
+                    // A load (an asset bundle or its assets) resumes the coroutine once it is done.
+                    c.Operation = operation;
                     break;
                 case Il2CppSystem.Collections.IEnumerator nested:
                     // A yielded enumerator runs as a coroutine of its own, and this one waits for it.

@@ -19,6 +19,13 @@ namespace UnityEngine
 
         public Material material { get; set; }
 
+        /// <summary>The same slot as material: the stand-in makes no copy of a material per renderer.</summary>
+        public Material sharedMaterial
+        {
+            get => material;
+            set => material = value;
+        }
+
         /// <summary>The world bounds of what it draws: blank meshes, so none, at the object's position.</summary>
         public Bounds bounds => new Bounds(transform.position, Vector3.zero);
     }

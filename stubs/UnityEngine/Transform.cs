@@ -101,6 +101,17 @@ namespace UnityEngine
             set => localPosition = parent == null ? value : parent.InverseTransformPoint(value);
         }
 
+        /// <summary>The world rotation: the parents' rotations, then this one's.</summary>
+        public Quaternion rotation
+        {
+            get => parent == null ? Native.LocalRotation : parent.rotation * Native.LocalRotation;
+            set
+            {
+                Quaternion p = parent == null ? Quaternion.identity : parent.rotation;
+                Native.LocalRotation = new Quaternion(-p.x, -p.y, -p.z, p.w) * value;
+            }
+        }
+
         /// <summary>A point in this transform's space, in world space: scaled, rotated, moved, then the parents' the same.</summary>
         public Vector3 TransformPoint(Vector3 point)
         {
