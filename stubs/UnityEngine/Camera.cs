@@ -10,5 +10,20 @@ namespace UnityEngine
         }
 
         public RenderTexture targetTexture { get; set; }
+
+        /// <summary>
+        /// The first active camera tagged MainCamera; the stand-in has no tags, and the scene's main camera
+        /// carries the name Unity gives the tagged one, "Main Camera".
+        /// </summary>
+        public static Camera main
+        {
+            get
+            {
+                foreach (Camera camera in FindObjectsOfType<Camera>())
+                    if (camera.gameObject.name == "Main Camera")
+                        return camera;
+                return null;
+            }
+        }
     }
 }
