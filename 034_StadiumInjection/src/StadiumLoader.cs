@@ -651,7 +651,7 @@ namespace StadiumInjection
                     }
                     if (stadiumComponent.m_cornersRoot != null)
                     {
-                        stadiumComponent.m_cornersRoot.SetActive(false);
+                        stadiumComponent.m_cornersRoot.gameObject.SetActive(false);
                         hiddenCount++;
                         StadiumInjectionPlugin.Log.LogInfo($"  Hidden Stadium.m_cornersRoot");
                     }
@@ -905,7 +905,7 @@ namespace StadiumInjection
                             // pitchSetupInfo and Stadium are copied out, edited and assigned back
                             // in this order. If the value reaching this line is a copy, edits to
                             // the local alone would not reach m_setup.
-                            setup.Stadium = stadium;
+                            setup._Stadium_k__BackingField = stadium;
 
                             StadiumInjectionPlugin.Log.LogInfo($"    Modified to: {customPitchWidth}m x {customPitchLength}m");
                         }
@@ -944,7 +944,7 @@ namespace StadiumInjection
                             stadium.pitchSetupInfo = pitchInfo;
                             // The same write-back order as for Match3DBuilder applies here, so the
                             // Match3DAnimation setup sees the new width and length too.
-                            setup.Stadium = stadium;
+                            setup._Stadium_k__BackingField = stadium;
 
                             StadiumInjectionPlugin.Log.LogInfo($"    Modified to: {customPitchWidth}m x {customPitchLength}m");
                         }

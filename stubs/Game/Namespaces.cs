@@ -580,6 +580,11 @@ namespace FM.Match.Hosting
     internal static class NamespaceMarker { }
 }
 
+namespace FM.Match.PitchAssets
+{
+    internal static class NamespaceMarker { }
+}
+
 namespace FM.Match.Replay
 {
     internal static class NamespaceMarker { }

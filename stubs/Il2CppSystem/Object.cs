@@ -27,6 +27,9 @@ namespace Il2CppSystem
         public virtual bool Equals(Object obj) => Equals((object)obj);
 
         public override string ToString() => IL2CPP.GetClassName(ObjectClass) ?? base.ToString();
+
+        /// <summary>The native System.Object.GetType, as the interop renames it: the type of the object's class.</summary>
+        public Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(ObjectClass));
     }
 
     public class ValueType : Object

@@ -133,6 +133,13 @@ namespace UnityEngine
         public void SetColor(int nameID, Color value) => properties[nameID] = value;
 
         public void SetColor(string name, Color value) => SetColor(Shader.PropertyToID(name), value);
+
+        // The shader keywords turned on for this material.
+        private readonly HashSet<string> keywords = new HashSet<string>();
+
+        public void EnableKeyword(string keyword) => keywords.Add(keyword);
+
+        public bool IsKeywordEnabled(string keyword) => keywords.Contains(keyword);
     }
 
     public sealed class Mesh : Object
@@ -144,6 +151,9 @@ namespace UnityEngine
         public Mesh()
         {
         }
+
+        /// <summary>The second UV set (lightmap coordinates): a blank mesh has none.</summary>
+        public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Vector2> uv2 => new Vector2[0];
     }
 
     public sealed class MeshFilter : Component

@@ -11,6 +11,9 @@ namespace UnityEngine
 
         public RenderTexture targetTexture { get; set; }
 
+        /// <summary>How far it draws (Unity's default).</summary>
+        public float farClipPlane { get; set; } = 1000f;
+
         /// <summary>
         /// The first active camera tagged MainCamera; the stand-in has no tags, and the scene's main camera
         /// carries the name Unity gives the tagged one, "Main Camera".

@@ -8,5 +8,7 @@ namespace UnityEngine
         public Light(IntPtr pointer) : base(pointer)
         {
         }
+
+        public float intensity { get; set; } = 1f;
     }
 }

@@ -28,6 +28,16 @@ namespace UnityEngine
 
         /// <summary>The world bounds of what it draws: blank meshes, so none, at the object's position.</summary>
         public Bounds bounds => new Bounds(transform.position, Vector3.zero);
+
+        /// <summary>The slot of LightmapSettings.lightmaps it samples; -1 for none.</summary>
+        public int lightmapIndex { get; set; } = -1;
+
+        /// <summary>Scale (x, y) and offset (z, w) of its region in that lightmap.</summary>
+        public Vector4 lightmapScaleOffset { get; set; } = new Vector4(1f, 1f, 0f, 0f);
+
+        /// <summary>Its materials: the one slot the stand-in keeps, or none.</summary>
+        public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Material> sharedMaterials
+            => material == null ? new Material[0] : new[] { material };
     }
 
     public class MeshRenderer : Renderer

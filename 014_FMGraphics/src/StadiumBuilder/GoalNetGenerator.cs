@@ -5,7 +5,7 @@ namespace FM.Graphics.StadiumBuilder
     public sealed class GoalNetGenerator : MonoBehaviour
     {
         [SerializeField]
-        private float m_pitchLength;
+        public float m_pitchLength;
 
         [SerializeField]
         private Transform m_goalPostParentLeft;

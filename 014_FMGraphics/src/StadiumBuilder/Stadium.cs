@@ -120,9 +120,9 @@ namespace FM.Graphics.StadiumBuilder
         [SerializeField]
         private Transform? m_bottomLeftStandsRoot;
         [SerializeField]
-        private Transform? m_cornersRoot;
+        public Transform? m_cornersRoot;
         [SerializeField]
-        private Transform? m_surroundsRoot;
+        public Transform? m_surroundsRoot;
 
         [SerializeField]
         private CrowdRender m_crowdRender;

@@ -8,5 +8,8 @@ namespace FM.Match
         public Match3DBuilder(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>The set-up the match was built with.</summary>
+        public MatchSetup m_setup { get; set; }
     }
 }

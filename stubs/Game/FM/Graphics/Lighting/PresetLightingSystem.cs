@@ -8,5 +8,11 @@ namespace FM.Graphics.Lighting
         public PresetLightingSystem(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>The scene's preset lighting, once it has started (none here).</summary>
+        public static PresetLightingSystem Instance { get; set; }
+
+        /// <summary>Whether the preset lights light the scene.</summary>
+        public bool IsEnabled { get; set; }
     }
 }

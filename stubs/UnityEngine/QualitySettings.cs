@@ -1,0 +1,9 @@
+// Stand-in for Unity's UnityEngine.QualitySettings: the quality values set at run time (kept; nothing is drawn).
+namespace UnityEngine
+{
+    public static class QualitySettings
+    {
+        /// <summary>How far away objects keep their detailed LOD; 1 is Unity's default.</summary>
+        public static float lodBias { get; set; } = 1f;
+    }
+}
