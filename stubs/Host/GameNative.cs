@@ -58,18 +58,7 @@ namespace Host
 
             // The match engine's interface answers from the match of the handle asked about.
             IL2CPP.SetNativeMethodBody(typeof(IPluginMatchInterface), "NativeMethodInfoPtr_GetStadiumSetup_Public_Virtual_Final_New_MatchStadiumSetup_MatchHandle_0",
-                (obj, args) => !IsOpen(args) ? IntPtr.Zero : IL2CPP.BoxValue(new MatchStadiumSetup
-                {
-                    stadiumSetupInfo = new StadiumSetupInfo
-                    {
-                        stadiumID = Match.StadiumId,
-                        stadiumCapacity = Match.StadiumCapacity,
-                        attendance = Match.Attendance,
-                        HomeFansCount = Match.HomeFans,
-                        AwayFansCount = Match.AwayFans,
-                    },
-                    pitchSetupInfo = new PitchSetupInfo { pitchWidth = Match.PitchSize.x, pitchLength = Match.PitchSize.y },
-                }));
+                (obj, args) => !IsOpen(args) ? IntPtr.Zero : IL2CPP.BoxValue(StadiumSetup()));
             IL2CPP.SetNativeMethodBody(typeof(IPluginMatchInterface), "NativeMethodInfoPtr_GetStadiumLightingAndWeatherSetup_Public_Virtual_Final_New_MatchLightingAndWeatherSetup_MatchHandle_0",
                 (obj, args) => !IsOpen(args) ? IntPtr.Zero : IL2CPP.BoxValue(new MatchLightingAndWeatherSetup
                 {
@@ -80,6 +69,10 @@ namespace Host
             IL2CPP.SetNativeMethodBody(typeof(IPluginMatchInterface), "NativeMethodInfoPtr_GetStadiumColouringData_Public_Virtual_Final_New_StadiumColouringData_MatchHandle_0",
                 (obj, args) => !IsOpen(args) ? IntPtr.Zero : IL2CPP.BoxValue(new StadiumColouringData { HomeTeamUniqueID = Match.HomeTeamId }));
 
+            // The match's set-up answers its stadium from the field it keeps it in.
+            IL2CPP.SetNativeMethodBody(typeof(FM.Match.MatchSetup), "NativeMethodInfoPtr_get_Stadium_Public_get_MatchStadiumSetup_0",
+                (obj, args) => IL2CPP.BoxValue(Il2CppObjectPool.Get<FM.Match.MatchSetup>(obj)._Stadium_k__BackingField));
+
             // The match's update moves its state's time on by the frame's match seconds.
             IL2CPP.SetNativeMethodBody(typeof(FM.Match.Match), "NativeMethodInfoPtr_UpdateMatch_Public_Boolean_0", (obj, args) =>
             {
@@ -87,6 +80,20 @@ namespace Host
                 return IL2CPP.BoxValue(true);
             });
         }
+
+        /// <summary>The stadium and pitch of the open match, as the engine gives them.</summary>
+        public static MatchStadiumSetup StadiumSetup() => new MatchStadiumSetup
+        {
+            stadiumSetupInfo = new StadiumSetupInfo
+            {
+                stadiumID = Match.StadiumId,
+                stadiumCapacity = Match.StadiumCapacity,
+                attendance = Match.Attendance,
+                HomeFansCount = Match.HomeFans,
+                AwayFansCount = Match.AwayFans,
+            },
+            pitchSetupInfo = new PitchSetupInfo { pitchWidth = Match.PitchSize.x, pitchLength = Match.PitchSize.y },
+        };
 
         /// <summary>The builder builds the stadium over the match's build frames, then raises Completed.</summary>
         public static System.Collections.IEnumerator BuildStadium(StadiumBuilder builder, int frames)

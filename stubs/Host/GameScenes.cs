@@ -4,6 +4,7 @@ using System.Reflection;
 using BRARARIO.Core;
 using FM.Graphics.StadiumBuilder;
 using FM.Match;
+using FM.Match.Animation;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using SI.Match;
 using UnityEngine;
@@ -45,7 +46,9 @@ namespace Host
         /// MatchPlaybackController/MatchComponents/Match (the Match, whose state's time moves on each
         /// frame) and MatchComponents/Stadium/StadiumGenerator (StadiumBuilder and Stadium, which
         /// build the procedural stadium and raise Completed a few frames later); the controller
-        /// started through Initialise with the match engine's handle of the match, and a main camera.
+        /// started through Initialise with the match engine's handle of the match, and a main camera;
+        /// the match's 3D animation started through Initialise with the match's set-up; the city
+        /// around the stadium (MatchComponents/CityGeneratorComponent) and the match lights.
         /// </summary>
         public static MatchPlaybackController PlayMatch(MatchFile match)
         {
@@ -67,6 +70,13 @@ namespace Host
             controller.Initialise(handle, -1, false,
                 new Il2CppReferenceArray<MatchConfigurationGroup>(new[] { new MatchConfigurationGroup { plugin = true } }));
             new GameObject("Main Camera").AddComponent<Camera>();
+
+            GameObject city = Child("CityComponentController", Child("CityGeneratorComponent", components));
+            Child("Surface_2", Child("Surface", city));
+            Child("Vegetation", city);
+            Child("MatchLights", components).AddComponent<Light>();
+            MatchSetup setup = new MatchSetup { _Stadium_k__BackingField = GameNative.StadiumSetup() };
+            game.gameObject.AddComponent<Match3DAnimation>().Initialise(setup);
             return controller;
         }
 
@@ -95,6 +105,13 @@ namespace Host
             GameObject quad = Child("Quad", pitch);
             quad.AddComponent<MeshFilter>();
             quad.AddComponent<MeshRenderer>();
+
+            // The day's preset lights: the sun and a second light, the lighting system, reflection probes.
+            GameObject presetLighting = Child("PresetLighting", generator);
+            Child("Sun", presetLighting).AddComponent<Light>();
+            Child("Second Light", presetLighting).AddComponent<Light>();
+            Child("Lighting System", presetLighting);
+            Child("PresetLightingReflectionProbes", presetLighting);
         }
 
         private static GameObject Child(string name, GameObject parent)
