@@ -9,16 +9,12 @@ using HarmonyLib;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2Cppmscorlib;
 using FM.Match;
-using FM.Database;
 using FM.Graphics.Lighting;
 using StadiumInjection;
 
 namespace LightingInject
 {
-    [BepInPlugin("com.jalvizo.fm26.lightinginject", "Lighting Inject", "1.0.0")]
-    [BepInDependency("com.jalvizo.fm26.stadiuminjection")]
     public partial class LightingInjectPlugin : BasePlugin
     {
         public partial class LightingController : MonoBehaviour

@@ -9,7 +9,6 @@ using FM.Graphics.Lighting;
 using System;
 using System.IO;
 using System.Reflection;
-using FM.Match.Characters.Sponsors;
 
 namespace LightingInject
 {

@@ -15,8 +15,6 @@ using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
 
 namespace LightingInject {
-    [BepInPlugin("com.jalvizo.fm26.lightinginject", "Lighting Inject", "1.0.0")]
-    [BepInDependency(StadiumInjectionPlugin.PluginGuid)]
     
     public partial class LightingInjectPlugin : BasePlugin {
         public partial class LightingController : MonoBehaviour {

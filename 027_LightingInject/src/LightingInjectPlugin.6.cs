@@ -18,27 +18,17 @@ using StadiumInjection;
 
 namespace LightingInject
 {
-    [BepInPlugin("com.jalvizo.fm26.lightinginject", "Lighting Inject", "1.0.0")]
-    [BepInDependency("com.jalvizo.fm26.stadiuminjection")]
     public partial class LightingInjectPlugin : BasePlugin
     {
         public partial class LightingController : MonoBehaviour
         {
+            public LightingController(IntPtr ptr) : base(ptr) { }
+
             private float _checkInterval = 0.5f;
             private float _maxWaitTime = 30f;
             private float _postDetectionDelay = 11f;
 
             private static readonly string[] TimeSlots = new[] { "noon", "afternoon", "evening", "night" };
-
-            private enum BundleLoadState
-            {
-                Idle,
-                LoadingLightingBundle,
-                LoadingPrefab,
-                LoadingSkyboxBundle,
-                LoadingMaterials,
-                Done
-            }
 
             private IEnumerator LoadSkyboxMaterials(AssetBundle bundle)
             {
@@ -193,6 +183,8 @@ namespace LightingInject
 
         public class LightTransitionController : MonoBehaviour
         {
+            public LightTransitionController(IntPtr ptr) : base(ptr) { }
+
             private string _lastTimeSlot = "";
             private float _checkInterval = 5f;
             private bool _lastWasNightFloodlights = false;

@@ -70,6 +70,15 @@ namespace UnityEngine
         /// <summary>A blank shader of that name: there is no renderer to compile it for.</summary>
         public static Shader Find(string name) => new Shader { name = name };
 
+        private static readonly HashSet<string> GlobalKeywords = new HashSet<string>();
+
+        /// <summary>Turns a keyword on for every shader; the stand-in only keeps it.</summary>
+        public static void EnableKeyword(string keyword)
+        {
+            lock (GlobalKeywords)
+                GlobalKeywords.Add(keyword);
+        }
+
         public static int PropertyToID(string name)
         {
             lock (PropertyIds)

@@ -14,6 +14,12 @@ namespace UnityEngine
         /// <summary>How far it draws (Unity's default).</summary>
         public float farClipPlane { get; set; } = 1000f;
 
+        /// <summary>How it clears the screen before it draws (Unity's default: the skybox).</summary>
+        public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
+
+        /// <summary>The layers it draws, one bit a layer (Unity's default: all).</summary>
+        public int cullingMask { get; set; } = -1;
+
         /// <summary>
         /// The first active camera tagged MainCamera; the stand-in has no tags, and the scene's main camera
         /// carries the name Unity gives the tagged one, "Main Camera".

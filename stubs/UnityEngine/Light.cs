@@ -10,5 +10,11 @@ namespace UnityEngine
         }
 
         public float intensity { get; set; } = 1f;
+
+        /// <summary>The shadows it casts; a new light casts none.</summary>
+        public LightShadows shadows { get; set; } = LightShadows.None;
+
+        /// <summary>How dark its shadows are, 0 to 1.</summary>
+        public float shadowStrength { get; set; } = 1f;
     }
 }

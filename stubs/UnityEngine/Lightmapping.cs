@@ -31,5 +31,8 @@ namespace UnityEngine
         public static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<LightmapData> lightmaps { get; set; } = new LightmapData[0];
 
         public static LightmapsMode lightmapsMode { get; set; } = LightmapsMode.CombinedDirectional;
+
+        /// <summary>The scene's baked light probes; none here.</summary>
+        public static LightProbes lightProbes { get; set; }
     }
 }

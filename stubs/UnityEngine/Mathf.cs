@@ -15,5 +15,17 @@ namespace UnityEngine
 
         /// <summary>Rounds to the nearest integer, halves to the even one, as Unity does.</summary>
         public static int RoundToInt(float f) => (int)MathF.Round(f);
+
+        public static float Clamp01(float value) => value < 0f ? 0f : value > 1f ? 1f : value;
+
+        public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp01(t);
+
+        /// <summary>From a to b along a smooth curve (3t^2 - 2t^3) as t goes from 0 to 1.</summary>
+        public static float SmoothStep(float from, float to, float t)
+        {
+            t = Clamp01(t);
+            t = -2f * t * t * t + 3f * t * t;
+            return to * t + from * (1f - t);
+        }
     }
 }

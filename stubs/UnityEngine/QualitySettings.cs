@@ -5,5 +5,8 @@ namespace UnityEngine
     {
         /// <summary>How far away objects keep their detailed LOD; 1 is Unity's default.</summary>
         public static float lodBias { get; set; } = 1f;
+
+        /// <summary>How baked shadow masks and real-time shadows mix.</summary>
+        public static ShadowmaskMode shadowmaskMode { get; set; } = ShadowmaskMode.Shadowmask;
     }
 }
