@@ -99,7 +99,7 @@ namespace LightingInject
             /// </summary>
             private void Update()
             {
-                if (_state == LoadState.Idle)
+                if (_state == LoadState.WaitingForInit)
                 {
                     _initDelayFrames++;
                     if (_initDelayFrames >= INIT_DELAY)

@@ -2,6 +2,7 @@
 using System;
 using System.Reflection;
 using BRARARIO.Core;
+using FM.Graphics.Lighting;
 using FM.Graphics.StadiumBuilder;
 using FM.Match;
 using FM.Match.Animation;
@@ -65,6 +66,7 @@ namespace Host
             Stadium stadium = generator.AddComponent<Stadium>();
             Serialized(stadium, "m_configurationSubsystem", configuration);
             BuildStadium(builder, stadium, match);
+            GameLighting(generator);
             builder.StartCoroutine(GameNative.BuildStadium(builder, match.StadiumBuildFrames));
 
             controller.Initialise(handle, -1, false,
@@ -112,6 +114,27 @@ namespace Host
             Child("Second Light", presetLighting).AddComponent<Light>();
             Child("Lighting System", presetLighting);
             Child("PresetLightingReflectionProbes", presetLighting);
+        }
+
+        /// <summary>
+        /// The game's own lighting beside the preset's lights: the preset lighting system (its Instance, on),
+        /// the shadow controllers of the sun and the second light, the probes' component, a floodlight
+        /// locator on each stand, and the newgen camera's lights, which the game keeps across scenes.
+        /// </summary>
+        private static void GameLighting(GameObject generator)
+        {
+            Transform preset = generator.transform.Find("PresetLighting");
+            PresetLightingSystem.Instance = preset.Find("Lighting System").gameObject.AddComponent<PresetLightingSystem>();
+            PresetLightingSystem.Instance.IsEnabled = true;
+            preset.Find("Sun").gameObject.AddComponent<LightShadowsController>();
+            preset.Find("Second Light").gameObject.AddComponent<LightShadowsController>();
+            preset.Find("PresetLightingReflectionProbes").gameObject.AddComponent<ReflectionProbe>();
+            foreach (string side in new[] { "Top", "Bottom", "Left", "Right" })
+                Child("FloodlightLocator", generator.transform.Find("Main Stands/" + side + "[Holder]").gameObject).AddComponent<FloodlightLocator>();
+            GameObject newgen = new GameObject("NewgenCameraAndLights");
+            foreach (string light in new[] { "DirectionalLight", "RimLight", "ShadowLight", "BackLight" })
+                Child(light, newgen).AddComponent<Light>();
+            UnityEngine.Object.DontDestroyOnLoad(newgen);
         }
 
         private static GameObject Child(string name, GameObject parent)
