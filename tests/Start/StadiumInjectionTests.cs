@@ -85,7 +85,7 @@ GameObject Assets/Stadium/Arena.prefab
             Assert.Contains("Match Time: 20.5 (Hour: 20, NIGHT game)", run.Log);
             Assert.Contains("Weather: Snow (Type: 5, Intensity: 0.80)", run.Log);
             Assert.Contains("IsRaining: True, IsSnowing: True", run.Log);
-            Assert.Contains("PresetLighting GameObject SetActive(False) - night game", run.Log);
+            Assert.Contains("PresetLightingSystem.IsEnabled = false (night game - using custom lighting)", run.Log);
         }
     }
 }
