@@ -67,6 +67,8 @@ namespace CrowdInject
         internal partial class CameraFacingUpdateHook : MonoBehaviour
         {
             public static CameraFacingUpdateHook Instance { get; private set; }
+
+            public CameraFacingUpdateHook(IntPtr ptr) : base(ptr) { }
             
             // Match start excitement tracking
             private static bool _matchStartExcitementTriggered = false;
@@ -351,6 +353,34 @@ namespace CrowdInject
                 }
             }
             
+            /// <summary>
+            /// Compares the match frame's goals with the last seen; a rise is a goal (home first,
+            /// as one reaction at a time is shown).
+            /// </summary>
+            private static void PollScoreChanges()
+            {
+                var match = _matchPlaybackController.Match;
+                if (match == null)
+                    return;
+                var matchFrame = match.m_matchFrame;
+                int homeGoals = matchFrame.HomeGoals;
+                int awayGoals = matchFrame.AwayGoals;
+                if (homeGoals > _lastHomeGoals)
+                {
+                    CrowdInjectPlugin.Log?.LogInfo($"[EventPoll] HOME GOAL! {_lastHomeGoals} -> {homeGoals}");
+                    OnGoalScored(true);
+                    _lastEventTime = UnityEngine.Time.time;
+                }
+                else if (awayGoals > _lastAwayGoals)
+                {
+                    CrowdInjectPlugin.Log?.LogInfo($"[EventPoll] AWAY GOAL! {_lastAwayGoals} -> {awayGoals}");
+                    OnGoalScored(false);
+                    _lastEventTime = UnityEngine.Time.time;
+                }
+                _lastHomeGoals = homeGoals;
+                _lastAwayGoals = awayGoals;
+            }
+
             private static void OnGoalScored(bool isHomeGoal)
             {
                 float now = UnityEngine.Time.time;

@@ -1,6 +1,6 @@
 using HarmonyLib;
 using FM.Graphics.Crowd;
-using FM.Graphics.StadiumBuilder.Stadium;
+using static FM.Graphics.StadiumBuilder.Stadium;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using BepInEx.Logging;
 

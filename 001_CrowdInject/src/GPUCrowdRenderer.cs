@@ -9,6 +9,7 @@ using BepInEx.Logging;
 
 namespace CrowdInject
 {
+    using Graphics = UnityEngine.Graphics; // the global namespace Graphics (Graphics.Environment) hides Unity's class
     // GPU-based crowd renderer with LOD and distance culling
     public static class GPUCrowdRenderer
     {
@@ -1440,15 +1441,15 @@ namespace CrowdInject
             for (int i = 0; i < _meshSets.Count; i++)
             {
                 string meshName = _meshSets[i].Name.ToLower();
-                // "woman" and "female" contain "man" and "male", so the male test catches them
-                // first. Only names with "girl" and no male keyword reach the female list.
-                if (meshName.Contains("man") || meshName.Contains("male") || meshName.Contains("boy"))
-                {
-                    maleMeshIndices.Add(i);
-                }
-                else if (meshName.Contains("girl") || meshName.Contains("woman") || meshName.Contains("female"))
+                // "woman" and "female" contain "man" and "male", so the female test comes first;
+                // otherwise the male test would catch them and only "girl" names would be female.
+                if (meshName.Contains("girl") || meshName.Contains("woman") || meshName.Contains("female"))
                 {
                     femaleMeshIndices.Add(i);
+                }
+                else if (meshName.Contains("man") || meshName.Contains("male") || meshName.Contains("boy"))
+                {
+                    maleMeshIndices.Add(i);
                 }
                 else
                 {
@@ -2356,9 +2357,9 @@ namespace CrowdInject
                     try
                     {
                         var homeField = typeof(FM.Graphics.Crowd.CrowdRender)
-                            .GetField("m_homePrimaryColour", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                            .GetField("m_homePrimaryColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                         var awayField = typeof(FM.Graphics.Crowd.CrowdRender)
-                            .GetField("m_awayPrimaryColour", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                            .GetField("m_awayPrimaryColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
                         if (homeField != null)
                         {

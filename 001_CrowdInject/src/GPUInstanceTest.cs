@@ -7,6 +7,7 @@ using UnityEngine;
 
 namespace CrowdInject
 {
+    using Graphics = UnityEngine.Graphics; // the global namespace Graphics (Graphics.Environment) hides Unity's class
     /// <summary>
     /// Test GPU instancing - proof of concept to verify DrawMeshInstanced works.
     /// Renders simple cube instances at pitch level.

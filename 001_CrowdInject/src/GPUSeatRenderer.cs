@@ -11,6 +11,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace CrowdInject
 {
+    using Graphics = UnityEngine.Graphics; // the global namespace Graphics (Graphics.Environment) hides Unity's class
     public static class GPUSeatRenderer
     {
         // Cached rendering data

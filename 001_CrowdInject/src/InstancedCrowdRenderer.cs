@@ -7,6 +7,7 @@ using BepInEx.Logging;
 
 namespace CrowdInject
 {
+    using Graphics = UnityEngine.Graphics; // the global namespace Graphics (Graphics.Environment) hides Unity's class
     /// <summary>
     /// GPU Instanced Crowd Renderer - passed from CrowdInjectPlugin
     /// NOT a component on the GameObject - just a carrier class

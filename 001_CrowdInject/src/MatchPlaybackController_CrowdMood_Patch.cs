@@ -12,7 +12,7 @@ namespace CrowdInject
     /// 
     /// The match frame of the current match holds HomeCrowdMood and AwayCrowdMood.
     /// </summary>
-    [HarmonyPatch(typeof(MatchPlaybackController), nameof(MatchPlaybackController.LateUpdate))]
+    [HarmonyPatch(typeof(MatchPlaybackController), "LateUpdate")]
     public class MatchPlaybackController_CrowdMood_Patch
     {
         /// <summary>

@@ -3,9 +3,9 @@ using System.Linq;
 using System.Reflection;
 using BepInEx;
 using BepInEx.Unity.IL2CPP.Utils.Collections;
-using FM.Match.Match;
+using static FM.Match.Match;
 using FM.Graphics.StadiumBuilder;
-using FM.Graphics.StadiumBuilder.Stadium;
+using static FM.Graphics.StadiumBuilder.Stadium;
 using HarmonyLib;
 using UnityEngine;
 using StadiumInjection;  // For StadiumInjectionPlugin access
@@ -1629,12 +1629,12 @@ namespace CrowdInject
                 // Create StandData for this section
                 standArray[i] = new StandData
                 {
-                    Capacity = capacity,
-                    HasRoof = false,
-                    HasCorporateFacilities = false,
-                    HasTunnel = false,
-                    HasLeftCorner = true,
-                    HasRightCorner = true,
+                    m_capacity = capacity,
+                    m_hasRoof = false,
+                    m_hasCorporateFacilities = false,
+                    m_hasTunnel = false,
+                    m_hasLeftCorner = true,
+                    m_hasRightCorner = true,
                     Root = audiareaObj.gameObject // Store reference to AUDIAREA object
                 };
             }

@@ -7,6 +7,7 @@ using LiveChartsCore.Kernel;
 using LiveChartsCore.Kernel.Sketches;
 using LiveChartsCore.Measure;
 using LiveChartsCore.Drawing;
+using Animation = LiveChartsCore.Drawing.Animation;
 
 namespace LiveChartsCore;
 /// <summary>

@@ -11,6 +11,7 @@ using static LiveChartsCore.Kernel.Extensions;
 using LiveChartsCore.Kernel.Sketches;
 using LiveChartsCore.Measure;
 using Il2CppSystem.Collections.Generic;
+using Animation = LiveChartsCore.Drawing.Animation;
 
 namespace LiveChartsCore
 {

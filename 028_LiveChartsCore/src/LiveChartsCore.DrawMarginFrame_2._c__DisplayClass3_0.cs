@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using LiveChartsCore.Drawing;
+using Animation = LiveChartsCore.Drawing.Animation;
 
 namespace LiveChartsCore;
 

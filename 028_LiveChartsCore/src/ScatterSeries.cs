@@ -8,6 +8,7 @@ using LiveChartsCore.Kernel;
 using LiveChartsCore.Kernel.Sketches;
 using LiveChartsCore.Measure;
 using Bounds = LiveChartsCore.Measure.Bounds;
+using Animation = LiveChartsCore.Drawing.Animation;
 
 namespace LiveChartsCore;
 

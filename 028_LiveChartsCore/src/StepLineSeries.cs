@@ -7,6 +7,7 @@ using LiveChartsCore.Drawing;
 using LiveChartsCore.Kernel;
 using LiveChartsCore.Kernel.Sketches;
 using LiveChartsCore.Measure;
+using Animation = LiveChartsCore.Drawing.Animation;
 
 namespace LiveChartsCore;
 

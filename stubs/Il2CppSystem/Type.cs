@@ -50,6 +50,9 @@ namespace Il2CppSystem
 
         public string FullName => IL2CPP.GetClassName(Class);
 
+        /// <summary>The class's own name, without its namespace or declaring class.</summary>
+        public string Name => FullName?.Substring(FullName.LastIndexOfAny(new[] { '.', '+' }) + 1);
+
         /// <summary>The managed wrapper type the class handle was recorded for, if any.</summary>
         public System.Type ManagedType => IL2CPP.GetManagedType(Class);
 

@@ -2,6 +2,7 @@
 // MeshFilter. They hold what they are given and draw nothing; art is blank.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -52,6 +53,27 @@ namespace UnityEngine
         {
             this.width = width;
             this.height = height;
+        }
+
+        public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain) : this(width, height)
+        {
+        }
+
+        // The pixels set, row by row from the bottom; nothing shows them.
+        private Color[] pixels;
+
+        public void SetPixel(int x, int y, Color color)
+        {
+            pixels ??= new Color[width * height];
+            if (x >= 0 && x < width && y >= 0 && y < height)
+                pixels[y * width + x] = color;
+        }
+
+        public Color GetPixel(int x, int y) => pixels == null || x < 0 || x >= width || y < 0 || y >= height ? default : pixels[y * width + x];
+
+        /// <summary>Uploads the pixels set to the GPU: there is none.</summary>
+        public void Apply()
+        {
         }
     }
 
@@ -139,6 +161,30 @@ namespace UnityEngine
 
         public void EnableKeyword(string keyword) => keywords.Add(keyword);
 
+        public void DisableKeyword(string keyword) => keywords.Remove(keyword);
+
+        /// <summary>
+        /// Whether the shader has the property: a blank shader declares none, so only the properties set
+        /// on this material count.
+        /// </summary>
+        public bool HasProperty(int nameID) => properties.ContainsKey(nameID);
+
+        public bool HasProperty(string name) => HasProperty(Shader.PropertyToID(name));
+
+        public float GetFloat(int nameID) => Get<float>(nameID);
+
+        public Vector4 GetVector(int nameID) => Get<Vector4>(nameID);
+
+        public void SetInt(string name, int value) => SetFloat(name, value);
+
+        public Color color
+        {
+            get => Get<Color>(Shader.PropertyToID("_Color"));
+            set => SetColor("_Color", value);
+        }
+
+        public bool enableInstancing { get; set; }
+
         public bool IsKeywordEnabled(string keyword) => keywords.Contains(keyword);
     }
 
@@ -154,6 +200,129 @@ namespace UnityEngine
 
         /// <summary>The second UV set (lightmap coordinates): a blank mesh has none.</summary>
         public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Vector2> uv2 => new Vector2[0];
+
+        // Its data, as Unity keeps it: arrays are copied in and out. A blank mesh has none.
+        private Vector3[] vertexData = new Vector3[0], normalData = new Vector3[0];
+        private Vector2[] uvData = new Vector2[0];
+        private Color[] colorData = new Color[0];
+        private int[] triangleData = new int[0];
+
+        public int vertexCount => vertexData.Length;
+
+        /// <summary>Whether the mesh's data can be read from scripts: the stand-in keeps it all.</summary>
+        public bool isReadable => true;
+
+        public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Vector3> vertices
+        {
+            get => (Vector3[])vertexData.Clone();
+            set => vertexData = ((Vector3[])value)?.ToArray() ?? new Vector3[0];
+        }
+
+        public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Vector3> normals
+        {
+            get => (Vector3[])normalData.Clone();
+            set => normalData = ((Vector3[])value)?.ToArray() ?? new Vector3[0];
+        }
+
+        public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Vector2> uv
+        {
+            get => (Vector2[])uvData.Clone();
+            set => uvData = ((Vector2[])value)?.ToArray() ?? new Vector2[0];
+        }
+
+        public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Color> colors
+        {
+            get => (Color[])colorData.Clone();
+            set => colorData = ((Color[])value)?.ToArray() ?? new Color[0];
+        }
+
+        public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Color32> colors32
+        {
+            get => colorData.Select(c => (Color32)c).ToArray();
+            set => colorData = ((Color32[])value)?.Select(c => (Color)c).ToArray() ?? new Color[0];
+        }
+
+        public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> triangles
+        {
+            get => (int[])triangleData.Clone();
+            set => triangleData = ((int[])value)?.ToArray() ?? new int[0];
+        }
+
+        public Bounds bounds { get; set; }
+
+        /// <summary>The box around the vertices.</summary>
+        public void RecalculateBounds()
+        {
+            if (vertexData.Length == 0)
+            {
+                bounds = default;
+                return;
+            }
+            Vector3 min = vertexData[0], max = vertexData[0];
+            foreach (Vector3 v in vertexData)
+            {
+                min = Vector3.Min(min, v);
+                max = Vector3.Max(max, v);
+            }
+            bounds = new Bounds((min + max) * 0.5f, max - min);
+        }
+
+        /// <summary>Each vertex's normal: the sum of its triangles' normals, normalised.</summary>
+        public void RecalculateNormals()
+        {
+            Vector3[] n = new Vector3[vertexData.Length];
+            for (int t = 0; t + 2 < triangleData.Length; t += 3)
+            {
+                int a = triangleData[t], b = triangleData[t + 1], c = triangleData[t + 2];
+                Vector3 face = Vector3.Cross(vertexData[b] - vertexData[a], vertexData[c] - vertexData[a]);
+                n[a] += face;
+                n[b] += face;
+                n[c] += face;
+            }
+            normalData = n.Select(v => v.normalized).ToArray();
+        }
+
+        /// <summary>
+        /// The meshes given, each placed by its matrix, in one mesh: vertices in order, triangles renumbered
+        /// (into one submesh, the only kind the stand-in keeps).
+        /// </summary>
+        public void CombineMeshes(CombineInstance[] combine, bool mergeSubMeshes, bool useMatrices)
+        {
+            List<Vector3> v = new List<Vector3>(), n = new List<Vector3>();
+            List<Vector2> u = new List<Vector2>();
+            List<Color> c = new List<Color>();
+            List<int> t = new List<int>();
+            foreach (CombineInstance instance in combine)
+            {
+                Mesh mesh = instance.mesh;
+                if (mesh == null)
+                    continue;
+                Matrix4x4 m = useMatrices ? instance.transform : Matrix4x4.TRS(Vector3.zero, Quaternion.identity, Vector3.one);
+                int start = v.Count;
+                v.AddRange(mesh.vertexData.Select(p => m.MultiplyPoint3x4(p)));
+                n.AddRange(mesh.normalData.Select(d => m.MultiplyVector(d).normalized));
+                u.AddRange(mesh.uvData);
+                c.AddRange(mesh.colorData);
+                t.AddRange(mesh.triangleData.Select(i => i + start));
+            }
+            vertexData = v.ToArray();
+            normalData = n.Count == v.Count ? n.ToArray() : new Vector3[0];
+            uvData = u.Count == v.Count ? u.ToArray() : new Vector2[0];
+            colorData = c.Count == v.Count ? c.ToArray() : new Color[0];
+            triangleData = t.ToArray();
+            RecalculateBounds();
+        }
+
+        /// <summary>Takes another mesh's data as its own (the stand-in's copy, for a baked pose).</summary>
+        internal void CopyFrom(Mesh other)
+        {
+            vertexData = other.vertexData;
+            normalData = other.normalData;
+            uvData = other.uvData;
+            colorData = other.colorData;
+            triangleData = other.triangleData;
+            bounds = other.bounds;
+        }
     }
 
     public sealed class MeshFilter : Component

@@ -14,6 +14,20 @@ namespace UnityEngine
         /// <summary>How far it draws (Unity's default).</summary>
         public float farClipPlane { get; set; } = 1000f;
 
+        /// <summary>The vertical field of view in degrees (Unity's default).</summary>
+        public float fieldOfView { get; set; } = 60f;
+
+        /// <summary>Width over height of what it draws: the screen's, until set.</summary>
+        public float aspect
+        {
+            get => aspectSet ?? (Screen.height > 0 ? (float)Screen.width / Screen.height : 1f);
+            set => aspectSet = value;
+        }
+
+        private float? aspectSet;
+
+        public bool orthographic { get; set; }
+
         /// <summary>
         /// The first active camera tagged MainCamera; the stand-in has no tags, and the scene's main camera
         /// carries the name Unity gives the tagged one, "Main Camera".

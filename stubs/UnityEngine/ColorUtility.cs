@@ -26,5 +26,12 @@ namespace UnityEngine
             color = new Color(((value >> 24) & 0xFF) / 255f, ((value >> 16) & 0xFF) / 255f, ((value >> 8) & 0xFF) / 255f, (value & 0xFF) / 255f);
             return true;
         }
+
+        /// <summary>"RRGGBB" in upper-case hex, each channel clamped to 0..1 and rounded to a byte.</summary>
+        public static string ToHtmlStringRGB(Color color)
+        {
+            Color32 c = color;
+            return $"{c.r:X2}{c.g:X2}{c.b:X2}";
+        }
     }
 }

@@ -139,6 +139,27 @@ namespace UnityEngine
             return null;
         }
 
+        /// <summary>Marked static for batching; only a flag here.</summary>
+        public bool isStatic { get; set; }
+
+        /// <summary>
+        /// A primitive with its mesh, renderer and material, as Unity makes one (only the quad is asked for:
+        /// four corners at ±0.5 in x and y, facing -z; its collider is left out, as nothing here collides).
+        /// </summary>
+        public static GameObject CreatePrimitive(PrimitiveType type)
+        {
+            GameObject go = new GameObject(type.ToString());
+            Mesh mesh = new Mesh { name = type.ToString() };
+            mesh.vertices = new[] { new Vector3(-0.5f, -0.5f, 0f), new Vector3(0.5f, -0.5f, 0f), new Vector3(-0.5f, 0.5f, 0f), new Vector3(0.5f, 0.5f, 0f) };
+            mesh.normals = new[] { Vector3.back, Vector3.back, Vector3.back, Vector3.back };
+            mesh.uv = new[] { new Vector2(0f, 0f), new Vector2(1f, 0f), new Vector2(0f, 1f), new Vector2(1f, 1f) };
+            mesh.triangles = new[] { 0, 3, 1, 3, 0, 2 };
+            mesh.RecalculateBounds();
+            go.AddComponent<MeshFilter>().sharedMesh = mesh;
+            go.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Standard"));
+            return go;
+        }
+
         // ---- finding ----
 
         /// <summary>An active game object by name, or by path from a root ("A/B").</summary>

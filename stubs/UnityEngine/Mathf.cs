@@ -15,5 +15,32 @@ namespace UnityEngine
 
         /// <summary>Rounds to the nearest integer, halves to the even one, as Unity does.</summary>
         public static int RoundToInt(float f) => (int)MathF.Round(f);
+
+        public const float PI = MathF.PI;
+        public const float Deg2Rad = MathF.PI / 180f;
+        public const float Rad2Deg = 180f / MathF.PI;
+
+        public static float Abs(float f) => MathF.Abs(f);
+
+        /// <summary>Rounds to the nearest integer, halves to the even one, as Unity does.</summary>
+        public static float Round(float f) => MathF.Round(f);
+
+        public static int CeilToInt(float f) => (int)MathF.Ceiling(f);
+
+        public static float Sqrt(float f) => MathF.Sqrt(f);
+
+        public static float Pow(float f, float p) => MathF.Pow(f, p);
+
+        public static float Sin(float f) => MathF.Sin(f);
+
+        public static float Cos(float f) => MathF.Cos(f);
+
+        public static float Tan(float f) => MathF.Tan(f);
+
+        public static float Atan(float f) => MathF.Atan(f);
+
+        public static float Atan2(float y, float x) => MathF.Atan2(y, x);
+
+        public static float Clamp01(float value) => value < 0f ? 0f : value > 1f ? 1f : value;
     }
 }

@@ -11,5 +11,12 @@ namespace UnityEngine
             lock (Generator)
                 return max <= min ? min : Generator.Next(min, max);
         }
+
+        /// <summary>A float from min to max, both inclusive.</summary>
+        public static float Range(float min, float max)
+        {
+            lock (Generator)
+                return min + (float)Generator.NextDouble() * (max - min);
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.Renderer and MeshRenderer: components that draw nothing.
 using System;
+using UnityEngine.Rendering;
 
 namespace UnityEngine
 {
@@ -34,6 +35,30 @@ namespace UnityEngine
 
         /// <summary>Scale (x, y) and offset (z, w) of its region in that lightmap.</summary>
         public Vector4 lightmapScaleOffset { get; set; } = new Vector4(1f, 1f, 0f, 0f);
+
+        public ShadowCastingMode shadowCastingMode { get; set; } = ShadowCastingMode.On;
+
+        public bool receiveShadows { get; set; } = true;
+
+        public LightProbeUsage lightProbeUsage { get; set; } = LightProbeUsage.BlendProbes;
+
+        public ReflectionProbeUsage reflectionProbeUsage { get; set; } = ReflectionProbeUsage.BlendProbes;
+
+        /// <summary>Its materials, as copies of its own (Unity gives the renderer its own instances on first use).</summary>
+        public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Material> materials
+        {
+            get
+            {
+                if (material != null && !ownMaterial)
+                {
+                    material = new Material(material);
+                    ownMaterial = true;
+                }
+                return sharedMaterials;
+            }
+        }
+
+        private bool ownMaterial;
 
         /// <summary>Its materials: the one slot the stand-in keeps, or none.</summary>
         public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Material> sharedMaterials

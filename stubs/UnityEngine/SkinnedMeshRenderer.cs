@@ -1,4 +1,4 @@
-// Stand-in for Unity's UnityEngine.SkinnedMeshRenderer: a native class that the wrappers reach by pointer.
+// Stand-in for Unity's UnityEngine.SkinnedMeshRenderer: a renderer of a skinned mesh; it draws nothing, and a baked pose is the mesh as it is.
 using System;
 
 namespace UnityEngine
@@ -7,6 +7,15 @@ namespace UnityEngine
     {
         public SkinnedMeshRenderer(IntPtr pointer) : base(pointer)
         {
+        }
+
+        public Mesh sharedMesh { get; set; }
+
+        /// <summary>Writes the current pose into the mesh given: no bones move here, so the mesh's own data.</summary>
+        public void BakeMesh(Mesh mesh)
+        {
+            if (sharedMesh != null)
+                mesh.CopyFrom(sharedMesh);
         }
     }
 }

@@ -112,6 +112,24 @@ namespace UnityEngine
             }
         }
 
+        public Quaternion localRotation
+        {
+            get => Native.LocalRotation;
+            set => Native.LocalRotation = value;
+        }
+
+        public Vector3 forward => rotation * Vector3.forward;
+
+        public Vector3 right => rotation * Vector3.right;
+
+        public Vector3 up => rotation * Vector3.up;
+
+        /// <summary>Turns so that forward points at the world position, with up as near worldUp as it can be.</summary>
+        public void LookAt(Vector3 worldPosition, Vector3 worldUp) => rotation = Quaternion.LookRotation(worldPosition - position, worldUp);
+
+        /// <summary>Turns by Euler angles in its own space.</summary>
+        public void Rotate(float xAngle, float yAngle, float zAngle) => localRotation = localRotation * Quaternion.Euler(xAngle, yAngle, zAngle);
+
         /// <summary>A point in this transform's space, in world space: scaled, rotated, moved, then the parents' the same.</summary>
         public Vector3 TransformPoint(Vector3 point)
         {

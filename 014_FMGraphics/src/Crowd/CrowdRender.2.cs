@@ -135,6 +135,22 @@ public partial class CrowdRender : MonoBehaviour
   private static readonly System.IntPtr NativeMethodInfoPtr_Build_Private_Void_0;
   private static readonly System.IntPtr NativeMethodInfoPtr_Rebuild_Private_IEnumerator_0;
   private static readonly System.IntPtr NativeMethodInfoPtr_Initialise_Public_Void_Camera_Single_Color_Color_Color_Color_Int32_Int32_0;
+
+  public unsafe void Initialise(UnityEngine.Camera camera, float attendance, Color homePrimaryColor, Color homeSecondaryColor, Color awayPrimaryColor, Color awaySecondaryColor, int homeFansCount, int awayFansCount)
+  {
+    System.IntPtr* args = stackalloc System.IntPtr[8];
+    args[0] = IL2CPP.Il2CppObjectBaseToPtr(camera);
+    args[1] = (System.IntPtr)(&attendance);
+    args[2] = (System.IntPtr)(&homePrimaryColor);
+    args[3] = (System.IntPtr)(&homeSecondaryColor);
+    args[4] = (System.IntPtr)(&awayPrimaryColor);
+    args[5] = (System.IntPtr)(&awaySecondaryColor);
+    args[6] = (System.IntPtr)(&homeFansCount);
+    args[7] = (System.IntPtr)(&awayFansCount);
+    System.IntPtr exc;
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Void_Camera_Single_Color_Color_Color_Color_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
+  }
   private static readonly System.IntPtr NativeMethodInfoPtr_Setup_Private_Void_ReadOnlySpan_1_StandData_0;
   private static readonly System.IntPtr NativeMethodInfoPtr_UpdateMood_Public_Void_FixtureTeam_CrowdMood_0;
   private static readonly System.IntPtr NativeMethodInfoPtr_PackRGB_Private_Static_Single_Color_0;

@@ -9,6 +9,7 @@ using LiveChartsCore.Motion;
 using System.Runtime.CompilerServices;
 
 #nullable disable
+using Animation = LiveChartsCore.Drawing.Animation;
 
 namespace LiveChartsCore.Motion;
 

@@ -13,6 +13,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppSystem.Collections.Generic;
+using Animation = LiveChartsCore.Drawing.Animation;
 
 namespace LiveChartsCore.Kernel.Drawing;
 
