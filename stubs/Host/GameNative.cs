@@ -17,6 +17,12 @@ namespace Host
 
         private static uint lastHandle;
 
+        /// <summary>The match's audio, whose crowd moods and commentary events the engine sets as the match goes on.</summary>
+        public static FM.Match.Audio.MatchAudioComponent Audio { get; set; }
+
+        // The goals scored so far, and how many of the match file's timed lines have happened.
+        private static int homeGoals, awayGoals, moodsDone, commentaryDone, goalsDone;
+
         private static bool installed;
 
         /// <summary>The match engine takes the match and gives it a new handle; the bodies are given once.</summary>
@@ -24,6 +30,8 @@ namespace Host
         {
             Install();
             Match = match;
+            Audio = null;
+            homeGoals = awayGoals = moodsDone = commentaryDone = goalsDone = 0;
             Handle = new MatchHandle { Id = ++lastHandle };
             return Handle;
         }
@@ -76,9 +84,36 @@ namespace Host
             // The match's update moves its state's time on by the frame's match seconds.
             IL2CPP.SetNativeMethodBody(typeof(FM.Match.Match), "NativeMethodInfoPtr_UpdateMatch_Public_Boolean_0", (obj, args) =>
             {
-                Il2CppObjectPool.Get<FM.Match.Match>(obj).m_matchState.Time += Time.deltaTime * (Match?.MatchSpeed ?? 1f);
+                FM.Match.Match game = Il2CppObjectPool.Get<FM.Match.Match>(obj);
+                game.m_matchState.Time += Time.deltaTime * (Match?.MatchSpeed ?? 1f);
+                Happen(game.m_matchState.Time);
                 return IL2CPP.BoxValue(true);
             });
+
+            // The match frame's goals are the goals scored so far.
+            IL2CPP.SetNativeMethodBody(typeof(FM.Match.MatchFrame), "NativeMethodInfoPtr_get_HomeGoals_Public_get_SByte_0", (obj, args) => IL2CPP.BoxValue((sbyte)homeGoals));
+            IL2CPP.SetNativeMethodBody(typeof(FM.Match.MatchFrame), "NativeMethodInfoPtr_get_AwayGoals_Public_get_SByte_0", (obj, args) => IL2CPP.BoxValue((sbyte)awayGoals));
+        }
+
+        /// <summary>What the match file says happens by this match second: crowd moods, commentary events, goals.</summary>
+        private static void Happen(float time)
+        {
+            if (Match == null)
+                return;
+            for (; moodsDone < Match.CrowdMoods.Count && Match.CrowdMoods[moodsDone].Time <= time; moodsDone++)
+                if (Audio != null)
+                {
+                    Audio.m_homeCrowdMood = Match.CrowdMoods[moodsDone].Home;
+                    Audio.m_awayCrowdMood = Match.CrowdMoods[moodsDone].Away;
+                }
+            for (; commentaryDone < Match.Commentary.Count && Match.Commentary[commentaryDone].Time <= time; commentaryDone++)
+                if (Audio?.m_commentaryEvents != null)
+                    Audio.m_commentaryEvents[Match.Commentary[commentaryDone].Key] = new FM.Match.MatchCommentaryEvent();
+            for (; goalsDone < Match.Goals.Count && Match.Goals[goalsDone].Time <= time; goalsDone++)
+                if (Match.Goals[goalsDone].Home)
+                    homeGoals++;
+                else
+                    awayGoals++;
         }
 
         /// <summary>The stadium and pitch of the open match, as the engine gives them.</summary>

@@ -69,7 +69,14 @@ namespace Host
 
             controller.Initialise(handle, -1, false,
                 new Il2CppReferenceArray<MatchConfigurationGroup>(new[] { new MatchConfigurationGroup { plugin = true } }));
-            new GameObject("Main Camera").AddComponent<Camera>();
+            Camera camera = new GameObject("Main Camera").AddComponent<Camera>();
+
+            // The match's audio (its crowd moods and commentary events move on with the match), and the
+            // crowd, which the game initialises with the attendance, the teams' colours and their fans.
+            GameNative.Audio = Child("MatchAudio", components).AddComponent<FM.Match.Audio.MatchAudioComponent>();
+            GameNative.Audio.m_commentaryEvents = new Il2CppSystem.Collections.Generic.Dictionary<string, MatchCommentaryEvent>();
+            generator.transform.Find("Crowd").GetComponent<FM.Graphics.Crowd.CrowdRender>().Initialise(camera, match.Attendance,
+                match.HomeColours[0], match.HomeColours[1], match.AwayColours[0], match.AwayColours[1], match.HomeFans, match.AwayFans);
 
             GameObject city = Child("CityComponentController", Child("CityGeneratorComponent", components));
             Child("Surface_2", Child("Surface", city));
@@ -98,7 +105,7 @@ namespace Host
                 Serialized(stadium, "m_" + side.ToLowerInvariant() + "StandsRoot", Child(side + "[Holder]", mainStands).transform);
             Serialized(stadium, "m_cornersRoot", Child("Corners[Holder]", generator).transform);
             Serialized(stadium, "m_surroundsRoot", Child("PitchSurrounds[Holder]", generator).transform);
-            Child("Crowd", generator);
+            Serialized(stadium, "m_crowdRender", Child("Crowd", generator).AddComponent<FM.Graphics.Crowd.CrowdRender>());
             Child("Adboards", generator);
             GameObject pitch = Child("Pitch", generator);
             Serialized(stadium, "m_pitchRoot", pitch.transform);

@@ -51,6 +51,15 @@ namespace Host
         /// <summary>Match seconds that pass in one second of play.</summary>
         public float MatchSpeed { get; private set; } = 1f;
 
+        /// <summary>At a match second, the home and away crowd moods become these (crowd_mood lines).</summary>
+        public List<(float Time, CrowdMood Home, CrowdMood Away)> CrowdMoods { get; } = new List<(float, CrowdMood, CrowdMood)>();
+
+        /// <summary>At a match second, a commentary event with this key is added (commentary lines).</summary>
+        public List<(float Time, string Key)> Commentary { get; } = new List<(float, string)>();
+
+        /// <summary>At a match second, the home (true) or away team scores (goal lines).</summary>
+        public List<(float Time, bool Home)> Goals { get; } = new List<(float, bool)>();
+
         /// <summary>Every "key = value" line in the order of the file, for keys given more than once.</summary>
         public IReadOnlyList<KeyValuePair<string, string>> Lines => lines;
 
@@ -104,8 +113,27 @@ namespace Host
                 case "away_fans": return Int(value, v => AwayFans = v);
                 case "stadium_build_frames": return Int(value, v => StadiumBuildFrames = v);
                 case "match_speed": return Float(value, v => MatchSpeed = v);
+                case "crowd_mood": return Timed(value, 3, (t, p) =>
+                    Enum.TryParse(p[1], true, out CrowdMood home) && Enum.IsDefined(home) && Enum.TryParse(p[2], true, out CrowdMood away) && Enum.IsDefined(away)
+                    && Add(() => CrowdMoods.Add((t, home, away))));
+                case "commentary": return Timed(value, 2, (t, p) => p[1].Length > 0 && Add(() => Commentary.Add((t, p[1]))));
+                case "goal": return Timed(value, 2, (t, p) => p[1].ToLowerInvariant() is "home" or "away" && Add(() => Goals.Add((t, p[1].ToLowerInvariant() == "home"))));
                 default: return false;
             }
+        }
+
+        /// <summary>"seconds, ..." with the given number of comma-separated parts, the first a match second.</summary>
+        private static bool Timed(string value, int parts, Func<float, string[], bool> take)
+        {
+            string[] p = value.Split(',', StringSplitOptions.TrimEntries);
+            return p.Length == parts && float.TryParse(p[0], NumberStyles.Float, CultureInfo.InvariantCulture, out float t) && t >= 0f
+                && take(t, p);
+        }
+
+        private static bool Add(Action add)
+        {
+            add();
+            return true;
         }
 
         private static bool Int(string value, Action<int> set)

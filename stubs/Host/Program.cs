@@ -62,7 +62,8 @@ namespace Host
             GameObject[] all = UnityEngine.Object.FindObjectsOfType<GameObject>(true);
             IEnumerable<string> active = all.Where(g => g.activeInHierarchy).Select(g => g.name);
             IEnumerable<string> inactive = all.Where(g => !g.activeInHierarchy).Select(g => g.name);
-            return $"Summary: {all.Length} objects\n  active:   {string.Join(", ", active)}\n  inactive: {string.Join(", ", inactive)}";
+            return $"Summary: {all.Length} objects\n  active:   {string.Join(", ", active)}\n  inactive: {string.Join(", ", inactive)}"
+                + $"\n  instanced draws: {UnityEngine.Graphics.InstancedDrawCalls} calls, {UnityEngine.Graphics.InstancesDrawn} instances; {UnityEngine.Graphics.FrameDrawCalls} calls in frame {UnityEngine.Graphics.FrameDrawn}";
         }
     }
 }

@@ -72,6 +72,14 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         {
         }
 
+        /// <summary>
+        /// A size given as an int is a size, as it was for the interop's callers (to whose language an int
+        /// was no IntPtr); C# 11 would otherwise take it as the (IntPtr) pointer.
+        /// </summary>
+        public Il2CppReferenceArray(int size) : this((long)size)
+        {
+        }
+
         public Il2CppReferenceArray(T[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++)

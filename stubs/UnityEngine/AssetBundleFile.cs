@@ -1,6 +1,6 @@
 // Stand-in for Unity's asset bundle file format: the engine stand-in reads plain text in its place (the
 // README describes it): asset paths by kind, a prefab's objects with their component kinds. The art
-// (meshes, textures, materials, shaders) is blank placeholders.
+// (meshes, textures, materials, shaders) is blank placeholders; a mesh may list its vertices.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -17,7 +17,8 @@ namespace UnityEngine
             ["GameObject"] = typeof(GameObject),
             ["Material"] = typeof(Material),
             ["Shader"] = typeof(Shader),
-            ["Texture2D"] = typeof(Texture2D)
+            ["Texture2D"] = typeof(Texture2D),
+            ["Mesh"] = typeof(Mesh)
         };
 
         /// <summary>One asset line: the path (lower-case), the object's name (the file name as written), what follows ':'.</summary>
@@ -105,7 +106,7 @@ namespace UnityEngine
         {
             string[] parts = text.Split((char[])null, 2, StringSplitOptions.RemoveEmptyEntries);
             if (parts.Length < 2 || !Kinds.TryGetValue(parts[0], out Type kind))
-                throw new FormatException("an asset is '<GameObject|Material|Shader|Texture2D> <path> [: value]'");
+                throw new FormatException("an asset is '<GameObject|Material|Shader|Texture2D|Mesh> <path> [: value]'");
             string path = parts[1].Trim().ToLowerInvariant();
             if (assets.Any(a => a.Path == path))
                 throw new FormatException($"'{path}' is listed twice");
@@ -113,6 +114,8 @@ namespace UnityEngine
                 throw new FormatException("a prefab's objects follow on indented lines");
             if (kind == typeof(Texture2D) && value != null && Size(value) == null)
                 throw new FormatException("a texture's value is '<width> <height>'");
+            if (kind == typeof(Mesh) && value != null && Points(value) == null)
+                throw new FormatException("a mesh's value is its vertices, '<x> <y> <z>' separated by commas");
             assets.Add(new Asset { Path = path, Name = System.IO.Path.GetFileNameWithoutExtension(parts[1].Trim()), Kind = kind, Value = value });
         }
 
@@ -164,6 +167,21 @@ namespace UnityEngine
             return parts.Length == 2 && int.TryParse(parts[0], out int w) && int.TryParse(parts[1], out int h) && w > 0 && h > 0 ? new[] { w, h } : null;
         }
 
+        /// <summary>"x y z, x y z, ...": a mesh's vertices, or null where one does not read.</summary>
+        private static Vector3[] Points(string value)
+        {
+            List<Vector3> points = new List<Vector3>();
+            foreach (string point in value.Split(','))
+            {
+                float[] p = point.Split((char[])null, StringSplitOptions.RemoveEmptyEntries)
+                    .Select(s => float.TryParse(s, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out float f) ? f : float.NaN).ToArray();
+                if (p.Length != 3 || p.Any(float.IsNaN))
+                    return null;
+                points.Add(new Vector3(p[0], p[1], p[2]));
+            }
+            return points.ToArray();
+        }
+
         /// <summary>As Unity names an asset to load: its path, or its file name with or without extension, any case.</summary>
         private Asset Find(string name, Type type)
         {
@@ -189,6 +207,14 @@ namespace UnityEngine
                 return asset.Loaded = Prefab(asset);
             if (asset.Kind == typeof(Shader))
                 return asset.Loaded = Made(Shader.Find(asset.Value ?? asset.Name));
+            if (asset.Kind == typeof(Mesh))
+            {
+                // A mesh's vertices (a seating area's points), facing up; without a value, a blank mesh.
+                Vector3[] points = asset.Value == null ? new Vector3[0] : Points(asset.Value);
+                Mesh mesh = new Mesh { name = asset.Name, vertices = points, normals = points.Select(_ => Vector3.up).ToArray() };
+                mesh.RecalculateBounds();
+                return asset.Loaded = Made(mesh);
+            }
             int[] size = asset.Value == null ? new[] { 1, 1 } : Size(asset.Value);
             Object obj = asset.Kind == typeof(Material) ? new Material(ShaderNamed(asset.Value)) : new Texture2D(size[0], size[1]);
             obj.name = asset.Name;
@@ -237,7 +263,7 @@ namespace UnityEngine
                     Component component = go.AddComponentOfType(kind);
                     component.Native.Asset = true;
                     if (component is MeshFilter filter)
-                        filter.sharedMesh = (Mesh)Made(new Mesh { name = value ?? go.name });
+                        filter.sharedMesh = (Mesh)Load(value ?? "", typeof(Mesh)) ?? (Mesh)Made(new Mesh { name = value ?? go.name });
                     else if (component is Renderer renderer && value != null)
                         renderer.sharedMaterial = (Material)Load(value, typeof(Material));
                 }
