@@ -27,5 +27,30 @@ namespace UnityEngine
             t = -2f * t * t * t + 3f * t * t;
             return to * t + from * (1f - t);
         }
+
+        public const float PI = MathF.PI;
+        public const float Deg2Rad = MathF.PI / 180f;
+        public const float Rad2Deg = 180f / MathF.PI;
+
+        public static float Abs(float f) => MathF.Abs(f);
+
+        /// <summary>Rounds to the nearest integer, halves to the even one, as Unity does.</summary>
+        public static float Round(float f) => MathF.Round(f);
+
+        public static int CeilToInt(float f) => (int)MathF.Ceiling(f);
+
+        public static float Sqrt(float f) => MathF.Sqrt(f);
+
+        public static float Pow(float f, float p) => MathF.Pow(f, p);
+
+        public static float Sin(float f) => MathF.Sin(f);
+
+        public static float Cos(float f) => MathF.Cos(f);
+
+        public static float Tan(float f) => MathF.Tan(f);
+
+        public static float Atan(float f) => MathF.Atan(f);
+
+        public static float Atan2(float y, float x) => MathF.Atan2(y, x);
     }
 }
