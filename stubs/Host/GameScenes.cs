@@ -154,9 +154,11 @@ namespace Host
         /// <summary>A component's serialized reference, set as the scene's loading sets it.</summary>
         private static void Serialized(object component, string field, object value)
         {
-            FieldInfo info = component.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
-                ?? throw new MissingFieldException(component.GetType().FullName, field);
-            info.SetValue(component, value);
+            FieldInfo info = component.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            if (info == null)
+                component.GetType().GetProperty(field).SetValue(component, value);
+            else
+                info.SetValue(component, value);
         }
 
         private static GameObject Particles(string name, GameObject parent)

@@ -124,8 +124,8 @@ namespace FM.Graphics.StadiumBuilder
         [SerializeField]
         public Transform? m_surroundsRoot;
 
-        [SerializeField]
-        private CrowdRender m_crowdRender;
+        [field: SerializeField]
+        public CrowdRender m_crowdRender { get; set; }
 
         [SerializeField]
         private List<Renderer> m_adboards = new List<Renderer>();
