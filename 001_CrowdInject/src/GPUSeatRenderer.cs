@@ -1152,6 +1152,28 @@ namespace CrowdInject
         }
         
         /// <summary>
+        /// Full path of a seat bundle in the calling plug-in's folder (or as given, when rooted); null when the file is missing
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static string ResolveBundlePath(string bundlePath, ManualLogSource log)
+        {
+            var pluginFolder = Path.GetDirectoryName(System.Reflection.Assembly.GetCallingAssembly().Location);
+            var fullPath = Path.Combine(pluginFolder, bundlePath);
+            if (File.Exists(fullPath)) return fullPath;
+            log?.LogWarning($"[SeatBundle] Seat bundle not found: {fullPath}");
+            return null;
+        }
+        
+        /// <summary>
+        /// Set the shader the bake gives sections with per-seat colors (seatshader.bundle's, when there is one, replaces it at Initialize)
+        /// </summary>
+        public static void SetCustomShader(Shader shader)
+        {
+            _customVertexColorShader = shader;
+            _log?.LogInfo($"Custom seat shader set: {(shader != null ? shader.name : null) ?? "null"}");
+        }
+        
+        /// <summary>
         /// Set custom material for seats
         /// </summary>
         public static void SetSeatMaterial(Material material)

@@ -13,6 +13,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
 using FM.Graphics.StadiumBuilder;
 using StadiumInjection;
+using CrowdInject;
 
 namespace SeatInject
 {
@@ -562,7 +563,7 @@ namespace SeatInject
                         // HasCustomStadium is only set true by CompleteInitialization, so nothing
                         // is drawn while a bundle is still loading.
                         if (!HasCustomStadium) return;
-                        if (GPUSeatRenderer.Is2DCameraMode()) return;
+                        if (GPUCrowdRenderer.Is2DCameraMode()) return;
                         GPUSeatRenderer.Render();
                         break;
                 }

@@ -112,6 +112,23 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>The world rotation as Euler angles in degrees (0 to 360; z, then x, then y, as Unity composes them).</summary>
+        public Vector3 eulerAngles
+        {
+            get
+            {
+                Quaternion q = rotation;
+                float sx = Math.Clamp(-2f * (q.y * q.z - q.w * q.x), -1f, 1f), deg = 180f / MathF.PI;
+                bool locked = MathF.Abs(sx) > 0.9999f; // x at +-90: y and z turn about one axis, z is taken as 0
+                float y = locked ? MathF.Atan2(-2f * (q.x * q.z - q.w * q.y), 1f - 2f * (q.y * q.y + q.z * q.z))
+                    : MathF.Atan2(2f * (q.x * q.z + q.w * q.y), 1f - 2f * (q.x * q.x + q.y * q.y));
+                float z = locked ? 0f : MathF.Atan2(2f * (q.x * q.y + q.w * q.z), 1f - 2f * (q.x * q.x + q.z * q.z));
+                float Wrap(float a) => (a * deg % 360f + 360f) % 360f;
+                return new Vector3(Wrap(MathF.Asin(sx)), Wrap(y), Wrap(z));
+            }
+            set => rotation = Quaternion.Euler(value);
+        }
+
         public Quaternion localRotation
         {
             get => Native.LocalRotation;
