@@ -1,10 +1,5 @@
 // Stand-in for the game's namespaces that the parts import and take nothing from: each needs a type
 // so that its using directive compiles.
-namespace BRARARIO.Anim
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace BRARARIO.Backend
 {
     internal static class NamespaceMarker { }
@@ -16,11 +11,6 @@ namespace BRARARIO.Bindable.Assets
 }
 
 namespace BRARARIO.Bindable.BuildCustomization
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace BRARARIO.Bindable.Charts
 {
     internal static class NamespaceMarker { }
 }
@@ -51,11 +41,6 @@ namespace BRARARIO.Bindable.Disposables.Disposable
 }
 
 namespace BRARARIO.Bindable.Elements
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace BRARARIO.Bindable.Elements.Charts.Axis
 {
     internal static class NamespaceMarker { }
 }
@@ -91,11 +76,6 @@ namespace BRARARIO.Bindable.Module.DataStructures
 }
 
 namespace BRARARIO.Bindable.Primitives
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace BRARARIO.Bindable.Providers
 {
     internal static class NamespaceMarker { }
 }
@@ -150,11 +130,6 @@ namespace BRARARIO.Bindable.UIElements
     internal static class NamespaceMarker { }
 }
 
-namespace BRARARIO.Bindable.Utils
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace BRARARIO.Bindables
 {
     internal static class NamespaceMarker { }
@@ -171,11 +146,6 @@ namespace BRARARIO.CityGen
 }
 
 namespace BRARARIO.Collections
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace BRARARIO.Core.Configuration
 {
     internal static class NamespaceMarker { }
 }
@@ -290,16 +260,6 @@ namespace BRARARIO.Marshalling.IL2CPP.Unity.Math
     internal static class NamespaceMarker { }
 }
 
-namespace BRARARIO.Marshalling.MarshallingHelpers
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace BRARARIO.Marshalling.MarshallingHelpers.Structs
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace BRARARIO.Marshalling.Native.IL2CPP.Core
 {
     internal static class NamespaceMarker { }
@@ -361,16 +321,6 @@ namespace BRARARIO.Services.Styling
 }
 
 namespace BRARARIO.Targets.Core
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace BRARARIO.UI
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace BRARARIO.UI.VirtualisedList
 {
     internal static class NamespaceMarker { }
 }
@@ -480,11 +430,6 @@ namespace FM.GamePlugin.Events
     internal static class NamespaceMarker { }
 }
 
-namespace FM.GamePlugin.Match
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace FM.GamePlugin.Match.Actions
 {
     internal static class NamespaceMarker { }
@@ -506,11 +451,6 @@ namespace FM.GamePlugin.Scenes
 }
 
 namespace FM.Graphics.CharacterBuilder.AppearanceController.Specification
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace FM.Graphics.CharacterBuilder.AssetRegistry.Domain
 {
     internal static class NamespaceMarker { }
 }
@@ -560,11 +500,6 @@ namespace FM.IGP.Match.Graphics
     internal static class NamespaceMarker { }
 }
 
-namespace FM.Match.Cutscene.Views
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace FM.Match.Demo
 {
     internal static class NamespaceMarker { }
@@ -595,27 +530,7 @@ namespace FM.Match.UI.Playback
     internal static class NamespaceMarker { }
 }
 
-namespace FM.MatchEvents
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace FM.MatchEvents.MatchPhases
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace FM.MatchPlugin
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace FM.MatchStates
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace FM.MatchTypes
 {
     internal static class NamespaceMarker { }
 }
@@ -710,11 +625,6 @@ namespace FM.UI.MatchIndicatorWidget
     internal static class NamespaceMarker { }
 }
 
-namespace FM.UI.MatchSimulation
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace FM.UI.QuickFormationRosterWidget
 {
     internal static class NamespaceMarker { }
@@ -770,16 +680,6 @@ namespace FM.WIP
     internal static class NamespaceMarker { }
 }
 
-namespace FMDataBase
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace FMTesting
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace Il2CppBeldenix.AppearanceControl
 {
     internal static class NamespaceMarker { }
@@ -811,11 +711,6 @@ namespace LiveChartsCore.Kernel.Data
 }
 
 namespace MatchSimulation
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace ModestTree
 {
     internal static class NamespaceMarker { }
 }
@@ -880,11 +775,6 @@ namespace SI.AI.Telestration
     internal static class NamespaceMarker { }
 }
 
-namespace SI.AddressableReferences
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace SI.Anim.AnimationEvents
 {
     internal static class NamespaceMarker { }
@@ -916,11 +806,6 @@ namespace SI.Anim.States
 }
 
 namespace SI.AppCore
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace SI.Augmentations
 {
     internal static class NamespaceMarker { }
 }
@@ -1110,11 +995,6 @@ namespace SI.City
     internal static class NamespaceMarker { }
 }
 
-namespace SI.Collections
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace SI.Commentary
 {
     internal static class NamespaceMarker { }
@@ -1126,11 +1006,6 @@ namespace SI.Cross
 }
 
 namespace SI.Data
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace SI.Debug
 {
     internal static class NamespaceMarker { }
 }
@@ -1156,11 +1031,6 @@ namespace SI.Exceptions
 }
 
 namespace SI.Extensions
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace SI.GP
 {
     internal static class NamespaceMarker { }
 }
@@ -1240,11 +1110,6 @@ namespace SI.JsonSerialization
     internal static class NamespaceMarker { }
 }
 
-namespace SI.Library.Bindable.Abstractions.Charts
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace SI.Library.Charts.Abstractions.Geoemtry
 {
     internal static class NamespaceMarker { }
@@ -1256,16 +1121,6 @@ namespace SI.Library.Extensions
 }
 
 namespace SI.Localization
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace SI.Logging
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace SI.Match.Anim
 {
     internal static class NamespaceMarker { }
 }
@@ -1286,11 +1141,6 @@ namespace SI.Match.Data.Highlights
 }
 
 namespace SI.Match.Debug
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace SI.Match.FieldOcclusion
 {
     internal static class NamespaceMarker { }
 }
@@ -1355,11 +1205,6 @@ namespace SI.MatchEvent
     internal static class NamespaceMarker { }
 }
 
-namespace SI.MatchTypes
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace SI.MatchTypes.Interop
 {
     internal static class NamespaceMarker { }
@@ -1420,11 +1265,6 @@ namespace SI.SC
     internal static class NamespaceMarker { }
 }
 
-namespace SI.Services
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace SI.Services.Api.OfflineRunStatistics
 {
     internal static class NamespaceMarker { }
@@ -1465,11 +1305,6 @@ namespace SI.Stats
     internal static class NamespaceMarker { }
 }
 
-namespace SI.Translation.Marshalling
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace SI.Translation.Native.Managed
 {
     internal static class NamespaceMarker { }
@@ -1480,17 +1315,7 @@ namespace SI.Types
     internal static class NamespaceMarker { }
 }
 
-namespace SI.UI
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace SI.UI.Binding
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace SI.UI.Events
 {
     internal static class NamespaceMarker { }
 }

@@ -15,16 +15,6 @@ namespace UnityEngine.Internal
     internal static class NamespaceMarker { }
 }
 
-namespace UnityEngine.Scripting
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace UnityEngine.Serialization
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace UnityEngine.Pool
 {
     internal static class NamespaceMarker { }
@@ -45,21 +35,6 @@ namespace UnityEngine.U2D
     internal static class NamespaceMarker { }
 }
 
-namespace UnityEngine.Video
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace UnityEngine.Experimental.Rendering
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace Unity.Collections.LowLevel.Unsafe
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace UnityEngine.UIElements.StyleSheets
 {
     internal static class NamespaceMarker { }
@@ -71,21 +46,6 @@ namespace UnityEngine.Scripting.APIUpdating
 }
 
 namespace AOT
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace Unity.Burst
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace Unity.Jobs
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace Unity.Profiling
 {
     internal static class NamespaceMarker { }
 }
@@ -115,27 +75,7 @@ namespace UnityEngine.InputSystem.Utilities
     internal static class NamespaceMarker { }
 }
 
-namespace UnityEngine.Playables
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace UnityEngine.Profiling
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace UnityEngine.Rendering.RenderGraphModule
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace UnityEngine.Rendering.Universal
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace UnityEngine.ResourceManagement.ResourceLocations
 {
     internal static class NamespaceMarker { }
 }
@@ -145,17 +85,7 @@ namespace UnityEngine.TextCore
     internal static class NamespaceMarker { }
 }
 
-namespace UnityEngine.Timeline
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace UnityEngine.UIElements.UIR
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace UnityEngine.VFX
 {
     internal static class NamespaceMarker { }
 }
