@@ -3,6 +3,10 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.CompilerServices;
+
+// BepInEx's WrapToIl2Cpp runs a managed enumerator through the engine's ManagedEnumerator.
+[assembly: InternalsVisibleTo("BepInEx")]
 
 namespace UnityEngine
 {
@@ -63,37 +67,6 @@ namespace UnityEngine
         public Coroutine StartCoroutine(System.Collections.IEnumerator routine)
             => StartCoroutine(routine == null ? null : new ManagedEnumerator(routine));
 
-        private sealed class ManagedEnumerator : Il2CppSystem.Collections.IEnumerator
-        {
-            private readonly System.Collections.IEnumerator enumerator;
-            private Il2CppSystem.Object current;
-
-            public ManagedEnumerator(System.Collections.IEnumerator enumerator)
-            {
-                this.enumerator = enumerator;
-            }
-
-            public override bool MoveNext()
-            {
-                bool more = enumerator.MoveNext();
-                current = !more ? null : enumerator.Current switch
-                {
-                    Il2CppSystem.Object native => native,
-                    System.Collections.IEnumerator next => new ManagedEnumerator(next),
-                    _ => null
-                };
-                return more;
-            }
-
-            public override Il2CppSystem.Object Current => current;
-
-            public override void Reset()
-            {
-                enumerator.Reset();
-                current = null;
-            }
-        }
-
         public void StopCoroutine(Coroutine routine)
         {
             if (routine != null)
@@ -110,6 +83,42 @@ namespace UnityEngine
         public void CancelInvoke() => PlayerLoopRunner.CancelInvoke(this, null);
 
         public void CancelInvoke(string methodName) => PlayerLoopRunner.CancelInvoke(this, methodName);
+    }
+
+    /// <summary>
+    /// A managed enumerator run as a native one (Unity's StartCoroutine of a managed iterator; BepInEx's
+    /// WrapToIl2Cpp): a native object stays as it is, a managed enumerator is wrapped in turn and runs as
+    /// a nested coroutine, anything else is null.
+    /// </summary>
+    internal sealed class ManagedEnumerator : Il2CppSystem.Collections.IEnumerator
+    {
+        private readonly System.Collections.IEnumerator enumerator;
+        private Il2CppSystem.Object current;
+
+        public ManagedEnumerator(System.Collections.IEnumerator enumerator)
+        {
+            this.enumerator = enumerator;
+        }
+
+        public override bool MoveNext()
+        {
+            bool more = enumerator.MoveNext();
+            current = !more ? null : enumerator.Current switch
+            {
+                Il2CppSystem.Object native => native,
+                System.Collections.IEnumerator next => new ManagedEnumerator(next),
+                _ => null
+            };
+            return more;
+        }
+
+        public override Il2CppSystem.Object Current => current;
+
+        public override void Reset()
+        {
+            enumerator.Reset();
+            current = null;
+        }
     }
 
     public class YieldInstruction : Il2CppSystem.Object
