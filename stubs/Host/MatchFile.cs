@@ -60,11 +60,6 @@ namespace Host
         /// <summary>At a match second, the home (true) or away team scores (goal lines).</summary>
         public List<(float Time, bool Home)> Goals { get; } = new List<(float, bool)>();
 
-        /// <summary>Every "key = value" line in the order of the file, for keys given more than once.</summary>
-        public IReadOnlyList<KeyValuePair<string, string>> Lines => lines;
-
-        private readonly List<KeyValuePair<string, string>> lines = new List<KeyValuePair<string, string>>();
-
         /// <summary>The match of GAME_FOLDER/match.txt; the defaults where the file or a key is absent.</summary>
         public static MatchFile Read(string gameFolder)
         {
@@ -83,8 +78,6 @@ namespace Host
                 string value = eq < 0 ? "" : line.Substring(eq + 1).Trim();
                 if (eq < 0 || !match.Set(key, value))
                     Console.WriteLine($"{FileName}:{i + 1}: ignored: {text[i]}");
-                else
-                    match.lines.Add(new KeyValuePair<string, string>(key, value));
             }
             return match;
         }

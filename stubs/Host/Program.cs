@@ -27,11 +27,12 @@ namespace Host
         /// <summary>Starts BepInEx on the game folder, then plays a match and leaves it.</summary>
         public static void Run(string gameFolder, int frames)
         {
+            string root = Path.GetFullPath(gameFolder);
             IL2CPPChainloader chainloader = new IL2CPPChainloader();
-            chainloader.Initialize(Path.GetFullPath(gameFolder));
+            chainloader.Initialize(root);
             InstallPlugins();
             chainloader.Execute();
-            GameScenes.LoadMatch(MatchFile.Read(Path.GetFullPath(gameFolder)));
+            GameScenes.LoadMatch(MatchFile.Read(root));
             PlayerLoopRunner.RunFrames(frames);
             MatchSummary = Summary();
             GameScenes.LeaveMatch();

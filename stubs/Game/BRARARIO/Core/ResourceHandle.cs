@@ -77,7 +77,7 @@ namespace BRARARIO.Core
 
         public event CompletedCallback Completed;
 
-        public T Result { get; set; }
+        public T Result { get => Resource; set => Resource = value; }
 
         public UnityEngine.Object Instance { get; set; }
 
