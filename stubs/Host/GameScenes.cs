@@ -57,6 +57,8 @@ namespace Host
             GameObject root = new GameObject("MatchPlaybackController");
             MatchPlaybackController controller = root.AddComponent<MatchPlaybackController>();
             ConfigurationSubsystem configuration = root.AddComponent<ConfigurationSubsystem>();
+            // The scene serialises the controller's state machine; its Start gives it the controller, then makes its own.
+            controller.m_stateMachine = new MatchStateMachine();
             GameObject components = Child("MatchComponents", root);
             FM.Match.Match game = Child("Match", components).AddComponent<FM.Match.Match>();
             Serialized(controller, "m_match", game);

@@ -29,7 +29,12 @@ namespace UnityEngine
                 return;
             try
             {
-                method.Invoke(this, null);
+                // A Start that returns an enumerator runs as a coroutine of this behaviour, as in Unity.
+                object result = method.Invoke(this, null);
+                if (message == "Start" && result is Il2CppSystem.Collections.IEnumerator native)
+                    StartCoroutine(native);
+                else if (message == "Start" && result is System.Collections.IEnumerator managed)
+                    StartCoroutine(managed);
             }
             catch (TargetInvocationException e)
             {

@@ -1,0 +1,26 @@
+using FM.Match;
+using Host;
+using UnityEngine;
+using Xunit;
+
+namespace Tests.Start
+{
+    public class MatchStartTests
+    {
+        [Fact]
+        public void TheControllersOwnStartSetsUpItsStateMachine()
+        {
+            MatchStateMachine serialised;
+            MatchPlaybackController controller = GameScenes.PlayMatch(MatchFile.Read(System.IO.Path.GetTempPath()));
+            serialised = controller.m_stateMachine;
+
+            PlayerLoopRunner.RunFrames(2);
+
+            Assert.NotNull(controller.StateMachine);
+            Assert.NotEqual(serialised.Pointer, controller.StateMachine.Pointer);
+            Assert.Equal(controller.Pointer, controller.StateMachine._PlaybackController_k__BackingField.Pointer);
+            GameScenes.LeaveMatch();
+            PlayerLoopRunner.RunFrames(1);
+        }
+    }
+}
