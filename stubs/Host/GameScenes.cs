@@ -2,30 +2,74 @@
 using System;
 using System.Reflection;
 using BRARARIO.Core;
+using FM.Game;
 using FM.Graphics.Lighting;
 using FM.Graphics.StadiumBuilder;
 using FM.Match;
 using FM.Match.Animation;
+using FM.UI;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using SI.Match;
+using SI.UI;
 using UnityEngine;
+using UnityEngine.AddressableAssets;
 using UnityEngine.SceneManagement;
+using UnityEngine.UIElements;
 
 namespace Host
 {
     public static class GameScenes
     {
+        public const string BootScene = "BootStrapper";
+        public const string InitScene = "Init";
         public const string MatchScene = "MatchPlayback";
         public const string MenuScene = "MainMenu";
 
         /// <summary>
-        /// The match scene: weather effects (rain particle systems, some inactive), a pitch drain and a
-        /// training-ground sprinkler that only sound like rain, a rain sheet drawn by a renderer, and
-        /// the stadium's other objects; then the match itself (PlayMatch).
+        /// The game's start. The boot scene (build index 0) holds BootToInit, whose native side loads the
+        /// init scene additively (done here, as it runs nothing). The init scene holds the game's UIManager
+        /// with its UI document and FMInitialiser with the references that the scene sets on it (made
+        /// before its Awake, as a scene's loading does): its encyclopedia data, language manager, resources
+        /// subsystem, project configuration system, debug menu and the scene that it loads next, the match.
+        /// No multiplayer manager: a single-player boot. FMInitialiser's own Awake, Start and Update boot on.
+        /// </summary>
+        public static void Boot()
+        {
+            SceneManager.BuildSettings = new[] { BootScene, MenuScene, InitScene, MatchScene };
+            SceneManager.LoadScene(BootScene);
+            new GameObject("BootToInit").AddComponent<BootToInit>();
+            SceneManager.LoadScene(InitScene, LoadSceneMode.Additive);
+            SceneManager.SetActiveScene(SceneManager.GetSceneByName(InitScene));
+
+            GameObject ui = new GameObject("UIManager");
+            UIDocument document = ui.AddComponent<UIDocument>();
+            document.rootVisualElement = new VisualElement();
+            ui.AddComponent<UIManager>().UIDocument = document;
+            ResourcesSubsystem resources = new GameObject("ResourcesSubsystem").AddComponent<ResourcesSubsystem>();
+            FMpediaData fmpedia = new GameObject("FMpediaData").AddComponent<FMpediaData>();
+            fmpedia.DefaultLoadingPanel = new AssetReference("DefaultLoadingPanel");
+            fmpedia.SelectLanguageData = new SelectLanguageData();
+            fmpedia.ControllerTypeData = new ControllerTypeData();
+
+            GameObject init = new GameObject("FMInitialiser");
+            init.SetActive(false);
+            FMInitialiser initialiser = init.AddComponent<FMInitialiser>();
+            initialiser.m_fmpediaData = fmpedia;
+            initialiser.m_languageInfoManager = new LanguageInfoManager();
+            initialiser.m_resourcesSubsystem = resources;
+            initialiser.m_projectConfigurationSystem = new ProjectConfigurationSystem();
+            Serialized(initialiser, "m_debugMenuContainerReference", new AssetReferenceT<DebugMenuContainer>("DebugMenuContainer"));
+            initialiser.m_nextSceneToLoadInGameFlow = MatchScene;
+            init.SetActive(true);
+        }
+
+        /// <summary>
+        /// The match scene, built as the boot loads it: weather effects (rain particle systems, some
+        /// inactive), a pitch drain and a training-ground sprinkler that only sound like rain, a rain sheet
+        /// drawn by a renderer, and the stadium's other objects; then the match itself (PlayMatch).
         /// </summary>
         public static void LoadMatch(MatchFile match)
         {
-            SceneManager.LoadScene(MatchScene);
             GameObject weather = new GameObject("WeatherSystem");
             Particles("RainHeavy", weather);
             Particles("Splashes", weather);

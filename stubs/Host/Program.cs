@@ -6,6 +6,8 @@ using System.Linq;
 using System.Reflection;
 using BepInEx.Unity.IL2CPP;
 using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.SceneManagement;
 
 namespace Host
 {
@@ -24,16 +26,40 @@ namespace Host
             return 0;
         }
 
-        /// <summary>Starts BepInEx on the game folder, then plays a match and leaves it.</summary>
+        /// <summary>Frames the game's boot may take before it has loaded the match.</summary>
+        public const int BootFrames = 600;
+
+        /// <summary>
+        /// Starts BepInEx on the game folder, then the game: its boot loads the match scene, the match is
+        /// played for its frames (the frame that loads it is the first) and left.
+        /// </summary>
         public static void Run(string gameFolder, int frames)
         {
             string root = Path.GetFullPath(gameFolder);
             IL2CPPChainloader chainloader = new IL2CPPChainloader();
             chainloader.Initialize(root);
             InstallPlugins();
+            MatchFile match = MatchFile.Read(root);
+            bool inMatch = false;
+            // The game builds the match scene when it is loaded, before the plug-ins' handlers see it.
+            SceneManager.sceneLoaded += (UnityAction<Scene, LoadSceneMode>)(Action<Scene, LoadSceneMode>)((scene, mode) =>
+            {
+                if (scene.name == GameScenes.MatchScene)
+                {
+                    GameScenes.LoadMatch(match);
+                    inMatch = true;
+                    framesBeforeMatch = Time.frameCount - 1;
+                }
+            });
             chainloader.Execute();
-            GameScenes.LoadMatch(MatchFile.Read(root));
-            PlayerLoopRunner.RunFrames(frames);
+            GameScenes.Boot();
+            for (int frame = 0; !inMatch; frame++)
+            {
+                if (frame == BootFrames)
+                    throw new InvalidOperationException("the game's boot did not load the match in " + BootFrames + " frames");
+                PlayerLoopRunner.RunFrames(1);
+            }
+            PlayerLoopRunner.RunFrames(frames - 1);
             MatchSummary = Summary();
             GameScenes.LeaveMatch();
             PlayerLoopRunner.RunFrames(1);
@@ -57,14 +83,18 @@ namespace Host
             }
         }
 
-        /// <summary>Objects active and inactive, by name.</summary>
+        // The boot's frames: the summary counts frames from the match's first.
+        private static int framesBeforeMatch;
+
+        /// <summary>Objects active and inactive, by name; the instanced draws.</summary>
         public static string Summary()
         {
+            int frameDrawn = UnityEngine.Graphics.FrameDrawn < 0 ? -1 : UnityEngine.Graphics.FrameDrawn - framesBeforeMatch;
             GameObject[] all = UnityEngine.Object.FindObjectsOfType<GameObject>(true);
             IEnumerable<string> active = all.Where(g => g.activeInHierarchy).Select(g => g.name);
             IEnumerable<string> inactive = all.Where(g => !g.activeInHierarchy).Select(g => g.name);
             return $"Summary: {all.Length} objects\n  active:   {string.Join(", ", active)}\n  inactive: {string.Join(", ", inactive)}"
-                + $"\n  instanced draws: {UnityEngine.Graphics.InstancedDrawCalls} calls, {UnityEngine.Graphics.InstancesDrawn} instances; {UnityEngine.Graphics.FrameDrawCalls} calls in frame {UnityEngine.Graphics.FrameDrawn}";
+                + $"\n  instanced draws: {UnityEngine.Graphics.InstancedDrawCalls} calls, {UnityEngine.Graphics.InstancesDrawn} instances; {UnityEngine.Graphics.FrameDrawCalls} calls in frame {frameDrawn}";
         }
     }
 }

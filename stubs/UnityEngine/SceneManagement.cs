@@ -87,18 +87,43 @@ namespace UnityEngine.SceneManagement
         }
 
         /// <summary>
-        /// The stand-in has no build settings, so no scene has a build index: as Unity does for an index
-        /// outside the build settings, the scene is invalid and the operations are null.
+        /// Not in Unity's API: the player's build settings, the scenes' names by build index, which the game
+        /// (the Host) gives. A scene keeps the build index of its name; one outside them has none.
         /// </summary>
-        public static Scene GetSceneByBuildIndex(int buildIndex) => new Scene(0);
+        public static string[] BuildSettings { get; set; } = new string[0];
+
+        /// <summary>The loaded scene with that build index; an invalid one where none is loaded, as in Unity.</summary>
+        public static Scene GetSceneByBuildIndex(int buildIndex)
+            => GetSceneByName(buildIndex >= 0 && buildIndex < BuildSettings.Length ? BuildSettings[buildIndex] : null);
+
+        public static Scene GetSceneByName(string name)
+            => new Scene(Scenes.FirstOrDefault(s => s.Key != DontDestroyOnLoadHandle && s.Value.Loaded && s.Value.Name == name).Key);
+
+        public static bool SetActiveScene(Scene scene)
+        {
+            if (!scene.isLoaded)
+                return false;
+            activeScene = scene.handle;
+            return true;
+        }
 
         public static AsyncOperation LoadSceneAsync(int sceneBuildIndex)
         {
+            if (sceneBuildIndex >= 0 && sceneBuildIndex < BuildSettings.Length)
+                return LoadSceneAsync(BuildSettings[sceneBuildIndex], LoadSceneMode.Single);
             Debug.LogError("Scene with build index " + sceneBuildIndex + " couldn't be loaded because it is not in the build settings");
             return null;
         }
 
-        public static AsyncOperation UnloadSceneAsync(int sceneBuildIndex) => null;
+        /// <summary>Unloads the loaded scene with that build index at once; its operation is done on the next frame. None loaded: null.</summary>
+        public static AsyncOperation UnloadSceneAsync(int sceneBuildIndex)
+        {
+            Scene scene = GetSceneByBuildIndex(sceneBuildIndex);
+            if (!scene.IsValid())
+                return null;
+            Unload(scene.handle);
+            return new AsyncOperation();
+        }
 
         /// <summary>
         /// Single mode unloads every loaded scene (DontDestroyOnLoad aside) and makes the new scene the

@@ -92,6 +92,10 @@ namespace FM.Game
 
         #endregion
 
+        public FMInitialiser(IntPtr pointer) : base(pointer)
+        {
+        }
+
         #region UnityEvents
 
         private void Awake()

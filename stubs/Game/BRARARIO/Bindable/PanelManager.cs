@@ -17,9 +17,12 @@ namespace BRARARIO.Bindable
         {
         }
 
+        /// <summary>Opens the panel beside the one open (under the same parent) and returns it.</summary>
         public UnityEngine.UIElements.VisualElement EnqueuePanel(UnityEngine.AddressableAssets.AssetReferenceT<PanelID> panelId, UnityEngine.UIElements.VisualElement openedPanel)
         {
-            return null;
+            UnityEngine.UIElements.VisualElement panel = new UnityEngine.UIElements.VisualElement { name = panelId?.AssetGUID };
+            openedPanel?.parent?.Add(panel);
+            return panel;
         }
 
         public void FocusOpenedPanel()

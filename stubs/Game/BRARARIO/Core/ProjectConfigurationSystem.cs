@@ -9,6 +9,10 @@ namespace BRARARIO.Core
         {
         }
 
+        public ProjectConfigurationSystem()
+        {
+        }
+
         public void Initialise()
         {
         }

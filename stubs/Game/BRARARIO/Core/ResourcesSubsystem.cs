@@ -14,12 +14,22 @@ namespace BRARARIO.Core
 
         public Il2CppSystem.Action m_assetsLoadedDelegate;
 
+        private bool preloading;
+
+        /// <summary>Starts preloading the project's resources; the next Tick completes it.</summary>
         public void Initialise()
         {
+            preloading = true;
         }
 
+        /// <summary>Completes a preload that Initialise started: PreloadingComplete, then m_assetsLoadedDelegate.</summary>
         public void Tick()
         {
+            if (!preloading)
+                return;
+            preloading = false;
+            PreloadingComplete = true;
+            m_assetsLoadedDelegate?.Invoke();
         }
 
         /// <summary>The game's native load: the stand-in runs none, so the handle stays as it is and no callback comes.</summary>

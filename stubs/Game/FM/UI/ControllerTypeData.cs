@@ -8,5 +8,9 @@ namespace FM.UI
         public ControllerTypeData(IntPtr pointer) : base(pointer)
         {
         }
+
+        public ControllerTypeData()
+        {
+        }
     }
 }

@@ -8,5 +8,9 @@ namespace FM.UI
         public SelectLanguageData(IntPtr pointer) : base(pointer)
         {
         }
+
+        public SelectLanguageData()
+        {
+        }
     }
 }

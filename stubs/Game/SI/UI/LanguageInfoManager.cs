@@ -9,6 +9,10 @@ namespace SI.UI
         {
         }
 
+        public LanguageInfoManager()
+        {
+        }
+
         public void Initialise()
         {
         }
