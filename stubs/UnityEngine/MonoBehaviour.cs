@@ -31,10 +31,13 @@ namespace UnityEngine
             {
                 // A Start that returns an enumerator runs as a coroutine of this behaviour, as in Unity.
                 object result = method.Invoke(this, null);
-                if (message == "Start" && result is Il2CppSystem.Collections.IEnumerator native)
-                    StartCoroutine(native);
-                else if (message == "Start" && result is System.Collections.IEnumerator managed)
-                    StartCoroutine(managed);
+                if (message == "Start")
+                {
+                    if (result is Il2CppSystem.Collections.IEnumerator native)
+                        StartCoroutine(native);
+                    else if (result is System.Collections.IEnumerator managed)
+                        StartCoroutine(managed);
+                }
             }
             catch (TargetInvocationException e)
             {

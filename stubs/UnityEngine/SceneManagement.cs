@@ -92,9 +92,12 @@ namespace UnityEngine.SceneManagement
         /// </summary>
         public static string[] BuildSettings { get; set; } = new string[0];
 
+        /// <summary>The name of the scene with that build index; null outside the build settings.</summary>
+        private static string NameInBuild(int buildIndex)
+            => buildIndex >= 0 && buildIndex < BuildSettings.Length ? BuildSettings[buildIndex] : null;
+
         /// <summary>The loaded scene with that build index; an invalid one where none is loaded, as in Unity.</summary>
-        public static Scene GetSceneByBuildIndex(int buildIndex)
-            => GetSceneByName(buildIndex >= 0 && buildIndex < BuildSettings.Length ? BuildSettings[buildIndex] : null);
+        public static Scene GetSceneByBuildIndex(int buildIndex) => GetSceneByName(NameInBuild(buildIndex));
 
         public static Scene GetSceneByName(string name)
             => new Scene(Scenes.FirstOrDefault(s => s.Key != DontDestroyOnLoadHandle && s.Value.Loaded && s.Value.Name == name).Key);
@@ -109,8 +112,8 @@ namespace UnityEngine.SceneManagement
 
         public static AsyncOperation LoadSceneAsync(int sceneBuildIndex)
         {
-            if (sceneBuildIndex >= 0 && sceneBuildIndex < BuildSettings.Length)
-                return LoadSceneAsync(BuildSettings[sceneBuildIndex], LoadSceneMode.Single);
+            if (NameInBuild(sceneBuildIndex) is string name)
+                return LoadSceneAsync(name, LoadSceneMode.Single);
             Debug.LogError("Scene with build index " + sceneBuildIndex + " couldn't be loaded because it is not in the build settings");
             return null;
         }

@@ -10,9 +10,8 @@ namespace Tests.Start
         [Fact]
         public void TheControllersOwnStartSetsUpItsStateMachine()
         {
-            MatchStateMachine serialised;
             MatchPlaybackController controller = GameScenes.PlayMatch(MatchFile.Read(System.IO.Path.GetTempPath()));
-            serialised = controller.m_stateMachine;
+            MatchStateMachine serialised = controller.m_stateMachine;
 
             PlayerLoopRunner.RunFrames(2);
 
