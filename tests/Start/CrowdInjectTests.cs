@@ -49,9 +49,7 @@ GameObject Assets/Stadium/Arena.prefab
         }
 
         private static HostRun Game(string config, string match = "")
-            => new HostRun().Write("match.txt", "stadium_id = 4242\n" + match)
-                .Write("BepInEx/plugins/StadiumInjection/team_mappings.txt", "4242:arena.bundle\n")
-                .Write(CustomStadium + "arena.bundle", Bundle)
+            => new HostRun().CustomStadium(Bundle, match)
                 .Write(CustomStadium + "arena_lightmaps.json", @"{ ""lightmapCount"": 1, ""renderers"": [ { ""path"": ""Stands"", ""lightmapIndex"": 0 } ] }")
                 .Write(CustomStadium + "arena.json", Json())
                 .Write(Config, config);

@@ -33,10 +33,7 @@ Material   Assets/Sky/Skybox_Night.mat : Skybox/6 Sided
 ";
 
         /// <summary>A match in stadium 4242, which Stadium Injection replaces with arena.bundle, and lighting.bundle.</summary>
-        private static HostRun Game(string match, string config = "") => new HostRun()
-            .Write("match.txt", "stadium_id = 4242\n" + match)
-            .Write("BepInEx/plugins/StadiumInjection/team_mappings.txt", "4242:arena.bundle\n")
-            .Write("BepInEx/plugins/CustomStadium/arena.bundle", Arena)
+        private static HostRun Game(string match, string config = "") => new HostRun().CustomStadium(Arena, match)
             .Write(Plugin + "lighting.bundle", Lighting)
             .Write(Config, config);
 

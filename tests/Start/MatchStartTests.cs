@@ -10,7 +10,7 @@ namespace Tests.Start
         [Fact]
         public void TheControllersOwnStartSetsUpItsStateMachine()
         {
-            MatchPlaybackController controller = GameScenes.PlayMatch(MatchFile.Read(System.IO.Path.GetTempPath()));
+            MatchPlaybackController controller = GameScenes.PlayMatch(new MatchFile());
             MatchStateMachine serialised = controller.m_stateMachine;
 
             PlayerLoopRunner.RunFrames(2);

@@ -33,10 +33,7 @@ GameObject Assets/Stadium/Arena.prefab
         /// A match in stadium 4242 with arena.bundle and its seat JSON. Crowd Inject is off: its crowd set-up
         /// cleans up the GPUSeatRenderer that both plug-ins share, seats baked before it included.
         /// </summary>
-        private static HostRun Game(string config = "") => new HostRun()
-            .Write("match.txt", "stadium_id = 4242\n")
-            .Write("BepInEx/plugins/StadiumInjection/team_mappings.txt", "4242:arena.bundle\n")
-            .Write("BepInEx/plugins/CustomStadium/arena.bundle", Arena)
+        private static HostRun Game(string config = "") => new HostRun().CustomStadium(Arena)
             .Write("BepInEx/plugins/CustomStadium/arena_lightmaps.json", @"{ ""lightmapCount"": 1, ""renderers"": [ { ""path"": ""Stands"", ""lightmapIndex"": 0 } ] }")
             .Write("BepInEx/plugins/CustomStadium/arena.json", Seats)
             .Write("BepInEx/config/com.jalvizo.fm26.crowdinject.cfg", "[General]\nEnableCrowdInjection = false\n")
