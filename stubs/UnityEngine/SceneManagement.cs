@@ -66,7 +66,10 @@ namespace UnityEngine.SceneManagement
 
         public static UnityAction<Scene, LoadSceneMode> sceneLoaded { get; set; }
 
-        public static int sceneCount => Scenes.Count(s => s.Key != DontDestroyOnLoadHandle && s.Value.Loaded);
+        /// <summary>The loaded scenes' handles, DontDestroyOnLoad aside.</summary>
+        private static IEnumerable<int> LoadedHandles => Scenes.Where(s => s.Key != DontDestroyOnLoadHandle && s.Value.Loaded).Select(s => s.Key);
+
+        public static int sceneCount => LoadedHandles.Count();
 
         internal static string NameOf(int handle) => Scenes.TryGetValue(handle, out SceneInfo s) ? s.Name : null;
 
@@ -75,7 +78,7 @@ namespace UnityEngine.SceneManagement
         public static Scene GetActiveScene() => new Scene(activeScene);
 
         public static Scene GetSceneAt(int index)
-            => new Scene(Scenes.Where(s => s.Key != DontDestroyOnLoadHandle && s.Value.Loaded).Select(s => s.Key).ElementAt(index));
+            => new Scene(LoadedHandles.ElementAt(index));
 
         public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
 
@@ -83,7 +86,9 @@ namespace UnityEngine.SceneManagement
         public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
         {
             LoadScene(sceneName, mode);
-            return new AsyncOperation(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<AsyncOperation>.NativeClassPtr));
+            AsyncOperation done = new AsyncOperation();
+            done.Complete();
+            return done;
         }
 
         /// <summary>
@@ -100,7 +105,7 @@ namespace UnityEngine.SceneManagement
         public static Scene GetSceneByBuildIndex(int buildIndex) => GetSceneByName(NameInBuild(buildIndex));
 
         public static Scene GetSceneByName(string name)
-            => new Scene(Scenes.FirstOrDefault(s => s.Key != DontDestroyOnLoadHandle && s.Value.Loaded && s.Value.Name == name).Key);
+            => new Scene(LoadedHandles.FirstOrDefault(handle => Scenes[handle].Name == name));
 
         public static bool SetActiveScene(Scene scene)
         {
@@ -136,7 +141,7 @@ namespace UnityEngine.SceneManagement
         {
             if (mode == LoadSceneMode.Single)
             {
-                foreach (int handle in Scenes.Where(s => s.Key != DontDestroyOnLoadHandle && s.Value.Loaded).Select(s => s.Key).ToArray())
+                foreach (int handle in LoadedHandles.ToArray())
                     Unload(handle);
                 PlayerLoopRunner.FlushDestroys(true);
             }

@@ -25,10 +25,7 @@ namespace FM.Graphics.Crowd {
 				}
 			}
 
-			private static float3 Apply(Matrix4x4 m, float3 p) => new float3 {
-				x = m.m00 * p.x + m.m01 * p.y + m.m02 * p.z + m.m03,
-				y = m.m10 * p.x + m.m11 * p.y + m.m12 * p.z + m.m13,
-				z = m.m20 * p.x + m.m21 * p.y + m.m22 * p.z + m.m23 };
+			private static float3 Apply(Matrix4x4 m, float3 p) => m.MultiplyPoint3x4(p);
 		}
 	}
 }

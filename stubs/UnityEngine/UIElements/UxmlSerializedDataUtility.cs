@@ -4,6 +4,6 @@ namespace UnityEngine.UIElements
     public static class UxmlSerializedDataUtility
     {
         public static bool IsAttributeOverriden(UxmlSerializedData.UxmlAttributeFlags attributeFlags)
-            => (attributeFlags & UxmlSerializedData.UxmlAttributeFlags.OverriddenInUxml) != 0;
+            => UxmlSerializedData.ShouldWriteAttributeValue(attributeFlags);
     }
 }

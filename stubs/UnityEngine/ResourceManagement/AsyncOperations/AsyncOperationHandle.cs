@@ -1,6 +1,5 @@
 // Stand-in for Unity's UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<T>: a native struct that the wrappers box.
 using System;
-using Il2CppInterop.Runtime;
 
 namespace UnityEngine.ResourceManagement.AsyncOperations
 {
@@ -10,7 +9,7 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
         {
         }
 
-        public AsyncOperationHandle() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AsyncOperationHandle<T>>.NativeClassPtr))
+        public AsyncOperationHandle()
         {
         }
 

@@ -1,6 +1,5 @@
 // Stand-in for Unity's Unity.Collections.NativeSlice<T>: a native struct that the wrappers box; a view of elements held in managed memory.
 using System;
-using Il2CppInterop.Runtime;
 
 namespace Unity.Collections
 {
@@ -13,7 +12,7 @@ namespace Unity.Collections
         {
         }
 
-        private NativeSlice(T[] items, int start) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeSlice<T>>.NativeClassPtr))
+        private NativeSlice(T[] items, int start)
         {
             this.items = items;
             this.start = start;
