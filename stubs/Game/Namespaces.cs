@@ -30,17 +30,7 @@ namespace BRARARIO.Bindable.Core
     internal static class NamespaceMarker { }
 }
 
-namespace BRARARIO.Bindable.Disposables
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace BRARARIO.Bindable.Disposables.Disposable
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace BRARARIO.Bindable.Elements
 {
     internal static class NamespaceMarker { }
 }
@@ -160,16 +150,6 @@ namespace BRARARIO.Core.DependencyInjection
     internal static class NamespaceMarker { }
 }
 
-namespace BRARARIO.Core.FM.UI
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace BRARARIO.Core.FM.UI.UIElements
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace BRARARIO.Core.FM.UI.UIElements.Bindables
 {
     internal static class NamespaceMarker { }
@@ -180,22 +160,12 @@ namespace BRARARIO.Core.IL2CPP.Bindable
     internal static class NamespaceMarker { }
 }
 
-namespace BRARARIO.Core.IL2CPP.Search
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace BRARARIO.Core.Logging
 {
     internal static class NamespaceMarker { }
 }
 
 namespace BRARARIO.Core.ModRegistration
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace BRARARIO.Core.Runtime
 {
     internal static class NamespaceMarker { }
 }
@@ -240,17 +210,7 @@ namespace BRARARIO.Marshalling.Core
     internal static class NamespaceMarker { }
 }
 
-namespace BRARARIO.Marshalling.IL2CPP
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace BRARARIO.Marshalling.IL2CPP.Core
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace BRARARIO.Marshalling.IL2CPP.Unity
 {
     internal static class NamespaceMarker { }
 }
@@ -265,17 +225,7 @@ namespace BRARARIO.Marshalling.Native.IL2CPP.Core
     internal static class NamespaceMarker { }
 }
 
-namespace BRARARIO.Marshalling.Native.IL2CPP.Unity
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace BRARARIO.Marshalling.Native.IL2CPP.Unity.Math
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace BRARARIO.Match
 {
     internal static class NamespaceMarker { }
 }
@@ -296,11 +246,6 @@ namespace BRARARIO.MatchTypes
 }
 
 namespace BRARARIO.Media
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace BRARARIO.Services
 {
     internal static class NamespaceMarker { }
 }
@@ -340,22 +285,12 @@ namespace Beldenix.Utils
     internal static class NamespaceMarker { }
 }
 
-namespace FM.Audio
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace FM.Bindables
 {
     internal static class NamespaceMarker { }
 }
 
 namespace FM.Bindings
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace FM.Camera
 {
     internal static class NamespaceMarker { }
 }
@@ -370,17 +305,7 @@ namespace FM.Collections
     internal static class NamespaceMarker { }
 }
 
-namespace FM.Common
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace FM.Common.SceneManagement
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace FM.Core
 {
     internal static class NamespaceMarker { }
 }
@@ -400,22 +325,12 @@ namespace FM.Entity
     internal static class NamespaceMarker { }
 }
 
-namespace FM.Environment
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace FM.FootballData
 {
     internal static class NamespaceMarker { }
 }
 
 namespace FM.GameDB
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace FM.GamePlugin.Data
 {
     internal static class NamespaceMarker { }
 }
@@ -520,11 +435,6 @@ namespace FM.Match.PitchAssets
     internal static class NamespaceMarker { }
 }
 
-namespace FM.Match.Replay
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace FM.Match.UI.Playback
 {
     internal static class NamespaceMarker { }
@@ -546,11 +456,6 @@ namespace FM.MonoBehaviours.FMCore.PooledObject
 }
 
 namespace FM.Online
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace FM.Pitch
 {
     internal static class NamespaceMarker { }
 }
@@ -610,11 +515,6 @@ namespace FM.UI.GameBoardWidget
     internal static class NamespaceMarker { }
 }
 
-namespace FM.UI.HUD
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace FM.UI.HUD.TeamSelectionPanel
 {
     internal static class NamespaceMarker { }
@@ -646,16 +546,6 @@ namespace FM.UI.Tactics
 }
 
 namespace FM.UI.Views.Components
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace FM.Util
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace FM.VisualScripting
 {
     internal static class NamespaceMarker { }
 }
@@ -715,11 +605,6 @@ namespace MatchSimulation
     internal static class NamespaceMarker { }
 }
 
-namespace SI.AI
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace SI.AI.Cameras
 {
     internal static class NamespaceMarker { }
@@ -750,17 +635,7 @@ namespace SI.AI.Locator
     internal static class NamespaceMarker { }
 }
 
-namespace SI.AI.Players
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace SI.AI.Players.Keepers
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace SI.AI.Players.Spatial
 {
     internal static class NamespaceMarker { }
 }
@@ -781,11 +656,6 @@ namespace SI.Anim.AnimationEvents
 }
 
 namespace SI.Anim.Marshaller
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace SI.Anim.Scripting
 {
     internal static class NamespaceMarker { }
 }
@@ -845,11 +715,6 @@ namespace SI.AutoGeneratedCSharpDotNet.FM15_override
     internal static class NamespaceMarker { }
 }
 
-namespace SI.AutoGeneratedCSharpDotNet.FM20
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace SI.AutoGeneratedCSharpDotNet.FM20.MatchTactics
 {
     internal static class NamespaceMarker { }
@@ -885,11 +750,6 @@ namespace SI.AutoGeneratedCSharpDotNet.Interop
     internal static class NamespaceMarker { }
 }
 
-namespace SI.AutoGeneratedCSharpDotNet.Search
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace SI.AutoGeneratedCSharpDotNet.Search.ScoutingChange
 {
     internal static class NamespaceMarker { }
@@ -906,11 +766,6 @@ namespace SI.AutoGeneratedCSharpDotNet.Search.Stadium
 }
 
 namespace SI.AutoGeneratedCSharpDotNet.Search.Tactics
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace SI.AutoGeneratedCSharpDotNet.Squad
 {
     internal static class NamespaceMarker { }
 }
@@ -1045,17 +900,7 @@ namespace SI.GP.Windows
     internal static class NamespaceMarker { }
 }
 
-namespace SI.Game
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace SI.Game.Replay
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace SI.GamePlugin
 {
     internal static class NamespaceMarker { }
 }
@@ -1130,22 +975,12 @@ namespace SI.Match.Bindable
     internal static class NamespaceMarker { }
 }
 
-namespace SI.Match.Data
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace SI.Match.Data.Highlights
 {
     internal static class NamespaceMarker { }
 }
 
 namespace SI.Match.Debug
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace SI.Match.Interop
 {
     internal static class NamespaceMarker { }
 }
@@ -1220,22 +1055,12 @@ namespace SI.Messaging
     internal static class NamespaceMarker { }
 }
 
-namespace SI.Networking
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace SI.Networking.Messaging
 {
     internal static class NamespaceMarker { }
 }
 
 namespace SI.Object
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace SI.Overlays
 {
     internal static class NamespaceMarker { }
 }
@@ -1341,11 +1166,6 @@ namespace SI.UI.Reference
 }
 
 namespace SI.UI.Visuals
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace SimpleUI.Unity.UI
 {
     internal static class NamespaceMarker { }
 }

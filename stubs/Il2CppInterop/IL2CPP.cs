@@ -257,33 +257,21 @@ namespace Il2CppInterop.Runtime
 
         private static readonly Dictionary<IntPtr, NativeMethodBody> MethodBodies = new Dictionary<IntPtr, NativeMethodBody>();
 
-        /// <summary>Gives the method of this handle a body (null takes it away: the method runs nothing again).</summary>
-        public static void SetNativeMethodBody(IntPtr method, NativeMethodBody body)
-        {
-            if (method == IntPtr.Zero)
-                throw new ArgumentException("not a method handle");
-            lock (Sync)
-            {
-                if (body == null)
-                    MethodBodies.Remove(method);
-                else
-                    MethodBodies[method] = body;
-            }
-        }
-
         /// <summary>
-        /// The same for the handle that a wrapper resolved into its own static field (for example
-        /// "NativeMethodInfoPtr_get_StadiumID_Public_get_Int32_0"); returns the handle.
+        /// Gives a body to the method whose handle a wrapper resolved into its own static field (for
+        /// example "NativeMethodInfoPtr_get_StadiumID_Public_get_Int32_0").
         /// </summary>
-        public static IntPtr SetNativeMethodBody(Type wrapper, string handleField, NativeMethodBody body)
+        public static void SetNativeMethodBody(Type wrapper, string handleField, NativeMethodBody body)
         {
             RuntimeHelpers.RunClassConstructor(wrapper.TypeHandle);
             System.Reflection.FieldInfo field = wrapper.GetField(handleField,
                 System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)
                 ?? throw new ArgumentException(wrapper + " has no field " + handleField);
             IntPtr method = (IntPtr)field.GetValue(null);
-            SetNativeMethodBody(method, body);
-            return method;
+            if (method == IntPtr.Zero)
+                throw new ArgumentException("not a method handle");
+            lock (Sync)
+                MethodBodies[method] = body;
         }
 
         private static IntPtr RunNativeMethod(IntPtr method, IntPtr obj, void** args)

@@ -227,8 +227,6 @@ namespace Il2CppSystem.Collections.Generic
 
         private System.Collections.Generic.List<T> Store => Items.Of<System.Collections.Generic.List<T>>(Pointer);
 
-        public int Count => Store.Count;
-
         public T this[int index] => Store[index];
 
         public System.Collections.Generic.IEnumerator<T> GetEnumerator() => Store.ToArray().AsEnumerable().GetEnumerator();

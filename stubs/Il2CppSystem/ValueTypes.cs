@@ -95,8 +95,6 @@ namespace Il2CppSystem
     public struct TimeSpan
     {
         private long _ticks;
-
-        public long Ticks => _ticks;
     }
 
     /// <summary>A blittable struct (the ticks and kind packed in one 64-bit value), read in place.</summary>

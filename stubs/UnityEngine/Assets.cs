@@ -59,17 +59,10 @@ namespace UnityEngine
         {
         }
 
-        // The pixels set, row by row from the bottom; nothing shows them.
-        private Color[] pixels;
-
+        /// <summary>Sets a pixel; nothing shows them.</summary>
         public void SetPixel(int x, int y, Color color)
         {
-            pixels ??= new Color[width * height];
-            if (x >= 0 && x < width && y >= 0 && y < height)
-                pixels[y * width + x] = color;
         }
-
-        public Color GetPixel(int x, int y) => pixels == null || x < 0 || x >= width || y < 0 || y >= height ? default : pixels[y * width + x];
 
         /// <summary>Uploads the pixels set to the GPU: there is none.</summary>
         public void Apply()
@@ -92,13 +85,9 @@ namespace UnityEngine
         /// <summary>A blank shader of that name: there is no renderer to compile it for.</summary>
         public static Shader Find(string name) => new Shader { name = name };
 
-        private static readonly HashSet<string> GlobalKeywords = new HashSet<string>();
-
-        /// <summary>Turns a keyword on for every shader; the stand-in only keeps it.</summary>
+        /// <summary>Turns a keyword on for every shader: there is no renderer to use it.</summary>
         public static void EnableKeyword(string keyword)
         {
-            lock (GlobalKeywords)
-                GlobalKeywords.Add(keyword);
         }
 
         public static int PropertyToID(string name)

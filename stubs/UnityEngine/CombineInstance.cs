@@ -5,8 +5,6 @@ namespace UnityEngine
     {
         public Mesh mesh { get; set; }
 
-        public int subMeshIndex { get; set; }
-
         public Matrix4x4 transform { get; set; }
     }
 }

@@ -7,8 +7,6 @@ namespace UnityEngine
     {
         public static int Min(int a, int b) => a < b ? a : b;
 
-        public static float Min(float a, float b) => a < b ? a : b;
-
         public static int Max(int a, int b) => a > b ? a : b;
 
         public static float Max(float a, float b) => a > b ? a : b;

@@ -9,10 +9,6 @@ namespace UnityEngine.UIElements
         {
         }
 
-        public DropdownMenu()
-        {
-        }
-
         public void AppendAction(string actionName, Action<DropdownMenuAction> action)
         {
         }

@@ -8,9 +8,5 @@ namespace UnityEngine.UIElements
         public IPanel(IntPtr pointer) : base(pointer)
         {
         }
-
-        public IPanel()
-        {
-        }
     }
 }

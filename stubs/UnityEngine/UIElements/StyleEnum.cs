@@ -9,7 +9,5 @@ namespace UnityEngine.UIElements
         }
 
         public T value { get; set; }
-
-        public static implicit operator StyleEnum<T>(T v) => new StyleEnum<T>(v);
     }
 }

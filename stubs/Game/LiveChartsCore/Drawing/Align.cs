@@ -3,8 +3,5 @@ namespace LiveChartsCore.Drawing
 {
     public enum Align
     {
-        Start,
-        Middle,
-        End,
     }
 }

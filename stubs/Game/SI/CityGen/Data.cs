@@ -11,10 +11,7 @@ namespace SI.CityGen
 
         public Data(T value)
         {
-            Value = value;
         }
-
-        public T Value { get; }
 
         public static explicit operator Data<T>(T value) => new Data<T>(value);
     }

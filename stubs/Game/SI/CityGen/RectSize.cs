@@ -5,12 +5,6 @@ namespace SI.CityGen
     {
         public RectSize(float width, float length)
         {
-            Width = width;
-            Length = length;
         }
-
-        public float Width { get; }
-
-        public float Length { get; }
     }
 }

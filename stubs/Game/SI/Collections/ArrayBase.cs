@@ -8,12 +8,6 @@ namespace SI.Collections
     {
         private readonly List<T> items = new List<T>();
 
-        public int Count => items.Count;
-
-        public T this[int index] => items[index];
-
-        public void Add(T item) => items.Add(item);
-
         public IEnumerator<T> GetEnumerator() => items.GetEnumerator();
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();

@@ -9,10 +9,6 @@ namespace SI.UI
         {
         }
 
-        public GridCompositionValidator()
-        {
-        }
-
         public virtual bool IsValid() => true;
     }
 }

@@ -10,10 +10,6 @@ namespace UnityEngine.ResourceManagement.ResourceProviders
         {
         }
 
-        public ResourceProviderBase()
-        {
-        }
-
         public virtual void Provide(ProvideHandle provideHandle)
         {
         }
