@@ -11,9 +11,6 @@ namespace FM.Match
 
         public SetActiveCallbackConverter(Il2CppSystem.Object value)
         {
-            Value = value;
         }
-
-        public Il2CppSystem.Object Value { get; }
     }
 }

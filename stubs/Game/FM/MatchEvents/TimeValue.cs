@@ -11,9 +11,6 @@ namespace FM.MatchEvents
 
         public TimeValue(float value)
         {
-            Value = value;
         }
-
-        public float Value { get; set; }
     }
 }

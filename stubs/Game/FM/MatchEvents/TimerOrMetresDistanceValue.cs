@@ -11,9 +11,6 @@ namespace FM.MatchEvents
 
         public TimerOrMetresDistanceValue(int value)
         {
-            Value = value;
         }
-
-        public int Value { get; set; }
     }
 }

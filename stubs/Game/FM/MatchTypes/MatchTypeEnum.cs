@@ -11,9 +11,6 @@ namespace FM.MatchTypes
 
         public MatchTypeEnum(MatchTypeEnums value)
         {
-            Value = value;
         }
-
-        public MatchTypeEnums Value { get; }
     }
 }

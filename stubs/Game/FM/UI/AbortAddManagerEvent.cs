@@ -8,9 +8,5 @@ namespace FM.UI
         public AbortAddManagerEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public AbortAddManagerEvent()
-        {
-        }
     }
 }

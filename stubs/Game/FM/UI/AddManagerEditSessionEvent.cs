@@ -9,10 +9,6 @@ namespace FM.UI
         {
         }
 
-        public AddManagerEditSessionEvent()
-        {
-        }
-
         public int addManagerType { get; set; }
 
         public string userId { get; set; }

@@ -9,10 +9,6 @@ namespace FM.UI
         {
         }
 
-        public AddManagerEvent()
-        {
-        }
-
         public int addManagerType { get; set; }
     }
 }

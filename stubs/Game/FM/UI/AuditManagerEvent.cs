@@ -8,9 +8,5 @@ namespace FM.UI
         public AuditManagerEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public AuditManagerEvent()
-        {
-        }
     }
 }

@@ -8,9 +8,5 @@ namespace FM.UI
         public CacheModulePreferenceEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public CacheModulePreferenceEvent()
-        {
-        }
     }
 }

@@ -8,9 +8,5 @@ namespace FM.UI
         public CacheModulePreferenceLateBindingUpdateEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public CacheModulePreferenceLateBindingUpdateEvent()
-        {
-        }
     }
 }

@@ -8,9 +8,5 @@ namespace FM.UI
         public FilterRuleReference(IntPtr pointer) : base(pointer)
         {
         }
-
-        public FilterRuleReference()
-        {
-        }
     }
 }

@@ -9,10 +9,6 @@ namespace FM.UI
         {
         }
 
-        public FixtureReference()
-        {
-        }
-
         /// <summary>The objects of the fixture's managers: the local one, home, away and the spectator.</summary>
         public UnityEngine.GameObject LocalManagerReference { get; set; }
 

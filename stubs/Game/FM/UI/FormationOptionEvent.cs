@@ -8,9 +8,5 @@ namespace FM.UI
         public FormationOptionEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public FormationOptionEvent()
-        {
-        }
     }
 }

@@ -8,9 +8,5 @@ namespace FM.UI
         public GetCoachingAndMentalAttributesEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public GetCoachingAndMentalAttributesEvent()
-        {
-        }
     }
 }

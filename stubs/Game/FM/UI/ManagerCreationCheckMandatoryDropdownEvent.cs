@@ -8,9 +8,5 @@ namespace FM.UI
         public ManagerCreationCheckMandatoryDropdownEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public ManagerCreationCheckMandatoryDropdownEvent()
-        {
-        }
     }
 }

@@ -8,9 +8,5 @@ namespace FM.UI
         public MatchNavOptionEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public MatchNavOptionEvent()
-        {
-        }
     }
 }

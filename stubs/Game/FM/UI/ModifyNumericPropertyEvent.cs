@@ -8,9 +8,5 @@ namespace FM.UI
         public ModifyNumericPropertyEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public ModifyNumericPropertyEvent()
-        {
-        }
     }
 }

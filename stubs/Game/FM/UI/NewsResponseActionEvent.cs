@@ -8,9 +8,5 @@ namespace FM.UI
         public NewsResponseActionEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public NewsResponseActionEvent()
-        {
-        }
     }
 }

@@ -8,9 +8,5 @@ namespace FM.UI
         public RequestLoginFMFCEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public RequestLoginFMFCEvent()
-        {
-        }
     }
 }

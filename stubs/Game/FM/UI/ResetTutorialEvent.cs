@@ -8,9 +8,5 @@ namespace FM.UI
         public ResetTutorialEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public ResetTutorialEvent()
-        {
-        }
     }
 }

@@ -8,9 +8,5 @@ namespace FM.UI
         public SearchResultClickedEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public SearchResultClickedEvent()
-        {
-        }
     }
 }

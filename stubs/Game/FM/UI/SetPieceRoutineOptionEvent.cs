@@ -8,9 +8,5 @@ namespace FM.UI
         public SetPieceRoutineOptionEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public SetPieceRoutineOptionEvent()
-        {
-        }
     }
 }

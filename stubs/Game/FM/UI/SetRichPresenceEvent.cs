@@ -8,9 +8,5 @@ namespace FM.UI
         public SetRichPresenceEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public SetRichPresenceEvent()
-        {
-        }
     }
 }

@@ -8,9 +8,5 @@ namespace FM.UI
         public SignUpForFMFCEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public SignUpForFMFCEvent()
-        {
-        }
     }
 }

@@ -8,9 +8,5 @@ namespace FM.UI
         public StartLoadingSaveEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public StartLoadingSaveEvent()
-        {
-        }
     }
 }

@@ -8,9 +8,5 @@ namespace FM.UI
         public StoreApplyItemToSelectionEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public StoreApplyItemToSelectionEvent()
-        {
-        }
     }
 }

@@ -8,9 +8,5 @@ namespace FM.UI
         public TacticTeamSelectionDropdownEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public TacticTeamSelectionDropdownEvent()
-        {
-        }
     }
 }

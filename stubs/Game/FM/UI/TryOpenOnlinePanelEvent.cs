@@ -8,9 +8,5 @@ namespace FM.UI
         public TryOpenOnlinePanelEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public TryOpenOnlinePanelEvent()
-        {
-        }
     }
 }

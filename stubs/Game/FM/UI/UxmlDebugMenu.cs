@@ -8,9 +8,5 @@ namespace FM.UI
         public UxmlDebugMenu(IntPtr pointer) : base(pointer)
         {
         }
-
-        public UxmlDebugMenu()
-        {
-        }
     }
 }

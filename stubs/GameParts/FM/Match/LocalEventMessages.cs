@@ -11,9 +11,6 @@ namespace FM.Match
 
         public LocalEventMessages(SetMatchEvent evt)
         {
-            Event = evt;
         }
-
-        public SetMatchEvent Event { get; }
     }
 }

@@ -12,9 +12,6 @@ namespace FM.Match
 
         public MatchReferenceConverter(MatchReference reference)
         {
-            Reference = reference;
         }
-
-        public MatchReference Reference { get; }
     }
 }

@@ -11,9 +11,6 @@ namespace FM.Match
 
         public SetMatchEvent(MatchEventKind kind)
         {
-            Kind = kind;
         }
-
-        public MatchEventKind Kind { get; }
     }
 }

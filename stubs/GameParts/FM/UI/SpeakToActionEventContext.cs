@@ -8,9 +8,5 @@ namespace FM.UI
         public SpeakToActionEventContext(IntPtr pointer) : base(pointer)
         {
         }
-
-        public SpeakToActionEventContext()
-        {
-        }
     }
 }

@@ -10,8 +10,8 @@ namespace SI.CityGen
         {
         }
 
-        public StadiumLocation StadiumLocation { get; private set; }
-
-        public void SetStadiumLocation(StadiumLocation location) => StadiumLocation = location;
+        public void SetStadiumLocation(StadiumLocation location)
+        {
+        }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the game's FM.Graphics.StadiumBuilder.AssetTexture: a native class that the wrappers reach by pointer, naming a texture by id and resource path.
+// Stand-in for the game's FM.Graphics.StadiumBuilder.AssetTexture: a native class that the wrappers reach by pointer, naming a texture by its resource path.
 using System;
 
 namespace FM.Graphics.StadiumBuilder
@@ -11,11 +11,8 @@ namespace FM.Graphics.StadiumBuilder
 
         public AssetTexture(string id, string resourcePath)
         {
-            Id = id;
             ResourcePath = resourcePath;
         }
-
-        public string Id { get; }
 
         public string ResourcePath { get; }
     }

@@ -8,9 +8,5 @@ namespace FM.UI.Bodymovin
         public WrapperShape(IntPtr pointer) : base(pointer)
         {
         }
-
-        public WrapperShape()
-        {
-        }
     }
 }

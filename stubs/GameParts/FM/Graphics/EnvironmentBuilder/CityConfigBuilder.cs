@@ -5,9 +5,9 @@ namespace FM.Graphics.EnvironmentBuilder
 {
     public partial class CityConfigBuilder
     {
-        /// <summary>The area the city is built in; it keeps what is stored.</summary>
-        public Rect WorldBounds { get; private set; }
-
-        public void SetWorldBounds(Rect worldBounds) => WorldBounds = worldBounds;
+        /// <summary>The area the city is built in: nothing builds a city here.</summary>
+        public void SetWorldBounds(Rect worldBounds)
+        {
+        }
     }
 }

@@ -9,16 +9,7 @@ namespace FM.Graphics.StadiumBuilder
         {
             public PitchCondition(PitchSurface surface, PrecipitationType precipitation, float precipitationIntensity)
             {
-                Surface = surface;
-                Precipitation = precipitation;
-                PrecipitationIntensity = precipitationIntensity;
             }
-
-            public PitchSurface Surface { get; }
-
-            public PrecipitationType Precipitation { get; }
-
-            public float PrecipitationIntensity { get; }
         }
     }
 }

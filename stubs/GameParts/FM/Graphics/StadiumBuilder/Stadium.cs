@@ -72,10 +72,8 @@ namespace FM.Graphics.StadiumBuilder
 
         public Stadium.StandData StandData { get; set; }
 
-        /// <summary>The stand's renderers at a detail level; it keeps what is stored.</summary>
-        public List<Renderer> GetStandRenderers(int index) => standRenderers.TryGetValue(index, out List<Renderer> renderers) ? renderers : standRenderers[index] = new List<Renderer>();
-
-        private readonly Dictionary<int, List<Renderer>> standRenderers = new Dictionary<int, List<Renderer>>();
+        /// <summary>The stand's renderers at a detail level: a blank stand has none.</summary>
+        public List<Renderer> GetStandRenderers(int index) => new List<Renderer>();
 
         /// <summary>The asset at a quality level: the stand-in has one for them all.</summary>
         public StandScriptableObject this[int quality] => this;
