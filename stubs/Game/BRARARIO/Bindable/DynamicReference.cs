@@ -11,10 +11,6 @@ namespace BRARARIO.Bindable
         {
         }
 
-        public DynamicReference()
-        {
-        }
-
         public virtual ReferenceID ID => default;
 
         public virtual void GetProperties(List<PropertyID> properties)

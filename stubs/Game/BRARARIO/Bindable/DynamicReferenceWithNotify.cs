@@ -8,9 +8,5 @@ namespace BRARARIO.Bindable
         public DynamicReferenceWithNotify(IntPtr pointer) : base(pointer)
         {
         }
-
-        public DynamicReferenceWithNotify()
-        {
-        }
     }
 }

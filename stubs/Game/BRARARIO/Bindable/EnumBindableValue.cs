@@ -5,8 +5,6 @@ namespace BRARARIO.Bindable
 {
     public class EnumBindableValue : BindableValue
     {
-        private Enum value;
-
         public EnumBindableValue(IntPtr pointer) : base(pointer)
         {
         }
@@ -15,9 +13,12 @@ namespace BRARARIO.Bindable
         {
         }
 
-        public Enum Get() => value;
+        /// <summary>A native method: it gives null.</summary>
+        public Enum Get() => null;
 
-        /// <summary>Sets the value by number, in the enum type it holds.</summary>
-        public void SetInt(int newValue) => value = value == null ? null : (Enum)Enum.ToObject(value.GetType(), newValue);
+        /// <summary>A native method: it runs nothing.</summary>
+        public void SetInt(int newValue)
+        {
+        }
     }
 }

@@ -8,9 +8,5 @@ namespace BRARARIO.Core
         public ProjectConfigurationAsset(IntPtr pointer) : base(pointer)
         {
         }
-
-        public ProjectConfigurationAsset()
-        {
-        }
     }
 }

@@ -11,10 +11,6 @@ namespace BRARARIO.Core
         {
         }
 
-        public ProjectLevelResourceProvider()
-        {
-        }
-
         public virtual ResourceProviderBase GetProvider() => null;
 
         public virtual IResourceLocator GetLocator() => null;

@@ -48,13 +48,6 @@ namespace BRARARIO.Core
         {
         }
 
-        public class AssetReferenceSubsystem : Il2CppSystem.Object
-        {
-            public AssetReferenceSubsystem(IntPtr pointer) : base(pointer)
-            {
-            }
-        }
-
         public sealed class LoadComplete<T> : Il2CppSystem.MulticastDelegate
         {
             public LoadComplete(IntPtr pointer) : base(pointer)
@@ -62,7 +55,7 @@ namespace BRARARIO.Core
             }
 
             /// <summary>A native delegate that calls the managed one, as the game's managed code makes one.</summary>
-            public LoadComplete(MethodSignature method) : this(Il2CppSystem.Delegate.FromManaged(typeof(LoadComplete<T>), method).Pointer)
+            public LoadComplete(MethodSignature method) : base(method)
             {
             }
 

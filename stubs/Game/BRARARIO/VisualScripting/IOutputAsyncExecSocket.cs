@@ -8,9 +8,5 @@ namespace BRARARIO.VisualScripting
         public IOutputAsyncExecSocket(IntPtr pointer) : base(pointer)
         {
         }
-
-        public IOutputAsyncExecSocket()
-        {
-        }
     }
 }

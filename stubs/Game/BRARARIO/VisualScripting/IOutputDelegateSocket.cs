@@ -8,9 +8,5 @@ namespace BRARARIO.VisualScripting
         public IOutputDelegateSocket(IntPtr pointer) : base(pointer)
         {
         }
-
-        public IOutputDelegateSocket()
-        {
-        }
     }
 }

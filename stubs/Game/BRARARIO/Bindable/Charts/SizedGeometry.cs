@@ -10,10 +10,6 @@ namespace BRARARIO.Bindable.Charts
         {
         }
 
-        public SizedGeometry()
-        {
-        }
-
         public virtual void OnDraw(UITKDrawingContext context, UITKPaint paint)
         {
         }

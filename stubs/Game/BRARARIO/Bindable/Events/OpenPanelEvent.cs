@@ -8,9 +8,5 @@ namespace BRARARIO.Bindable.Events
         public OpenPanelEvent(IntPtr pointer) : base(pointer)
         {
         }
-
-        public OpenPanelEvent()
-        {
-        }
     }
 }

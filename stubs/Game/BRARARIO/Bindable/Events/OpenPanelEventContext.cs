@@ -8,9 +8,5 @@ namespace BRARARIO.Bindable.Events
         public OpenPanelEventContext(IntPtr pointer) : base(pointer)
         {
         }
-
-        public OpenPanelEventContext()
-        {
-        }
     }
 }

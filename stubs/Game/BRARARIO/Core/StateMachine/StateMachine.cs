@@ -9,10 +9,6 @@ namespace BRARARIO.Core.StateMachine
         {
         }
 
-        public StateMachine()
-        {
-        }
-
         public StateScript CurrentState { get; set; }
     }
 }

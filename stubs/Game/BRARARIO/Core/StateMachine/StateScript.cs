@@ -9,10 +9,6 @@ namespace BRARARIO.Core.StateMachine
         {
         }
 
-        public StateScript()
-        {
-        }
-
         public virtual void OnStateEnter()
         {
         }

@@ -8,9 +8,5 @@ namespace BRARARIO.Bindable.Reference.Core
         public DatabaseRecordReference(IntPtr pointer) : base(pointer)
         {
         }
-
-        public DatabaseRecordReference()
-        {
-        }
     }
 }
