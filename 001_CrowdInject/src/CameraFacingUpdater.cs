@@ -50,7 +50,7 @@ namespace CrowdInject
                     {
                         transform = t,
                         renderer = renderer,
-                        material = renderer.material
+                        material = renderer.sharedMaterial
                     });
                 }
             }
