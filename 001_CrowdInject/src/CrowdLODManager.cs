@@ -144,7 +144,7 @@ namespace CrowdInject
             var camForward = _cachedCameraTransform.forward;
 
             // 2. Threshold Guard: Only update if camera has moved significantly
-            if ((camPos - _lastCamPos).sqrMagnitude < CAMERA_MOVE_THRESHOLD_SQR)
+            if ((camPos - _lastCamPos).sqrMagnitude < CAMERA_MOVE_THRESHOLD_SQR && camForward == _lastCamForward)
                 return;
 
             _lastCamPos = camPos;
