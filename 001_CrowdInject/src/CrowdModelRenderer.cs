@@ -28,8 +28,8 @@ namespace CrowdInject
         /// </summary>
         public static bool FindPrefabsInStadium(GameObject stadium, ManualLogSource log)
         {
-            // Don't search twice
-            if (_bundleLoadAttempted && (_rowPrefabs?.Length > 0 || _singlePrefabs?.Length > 0))
+            // Don't search the same stadium twice
+            if (_bundleLoadAttempted && (_rowPrefabs?.Length > 0 || _singlePrefabs?.Length > 0) && CachedPrefabsBelongTo(stadium))
             {
                 return true;
             }
@@ -93,6 +93,12 @@ namespace CrowdInject
             }
         }
         
+        private static bool CachedPrefabsBelongTo(GameObject stadium)
+        {
+            var cached = _rowPrefabs?.Length > 0 ? _rowPrefabs[0] : _singlePrefabs[0];
+            return cached != null && cached.transform.IsChildOf(stadium.transform);
+        }
+
         /// <summary>
         /// Legacy method - reports whether crowd prefabs were found in the stadium
         /// </summary>

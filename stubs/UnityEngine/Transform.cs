@@ -46,6 +46,15 @@ namespace UnityEngine
                 child.SetScene(scene);
         }
 
+        /// <summary>True where this is parent or lies below it.</summary>
+        public bool IsChildOf(Transform parent)
+        {
+            for (Transform t = this; t != null; t = t.parent)
+                if (t == parent)
+                    return true;
+            return false;
+        }
+
         public Transform root
         {
             get
