@@ -313,7 +313,8 @@ namespace CrowdInject
                 // Split into batches
                 var batches = SplitIntoBatches(matrices);
                 _sectionBatches[sectionName] = batches;
-                _sectionSeatColors[sectionName] = sectionColors;  // Store per-seat colors
+                if (colorMatches.Count > 0)
+                    _sectionSeatColors[sectionName] = sectionColors;  // Store per-seat colors
                 
                 // Count seats whose color differs from the default gray
                 int nonDefaultColors = 0;
