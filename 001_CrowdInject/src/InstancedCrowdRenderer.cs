@@ -218,19 +218,22 @@ namespace CrowdInject
             
             // Create property blocks for crowd batches with colors
             int colorIndex = 0;
-            // colorIndex runs across batches, so the i-th block in the j-th batch holds the colour
-            // of crowd matrix j*1023+i.
+            _crowdPropertyBlocks.Clear();
+            // colorIndex runs across batches, so the i-th colour in the j-th batch's block is the
+            // colour of crowd matrix j*1023+i.
             foreach (var batch in _crowdBatches)
             {
-                var props = new MaterialPropertyBlock[batch.Length];
+                var props = new MaterialPropertyBlock[1];
+                var colors = new Vector4[batch.Length];
                 for (int i = 0; i < batch.Length && colorIndex < crowdColors.Count; i++, colorIndex++)
                 {
-                    props[i] = new MaterialPropertyBlock();
-                    // Both property names are set so the colour reaches shaders that use either
-                    // _BaseColor or _Color.
-                    props[i].SetColor("_BaseColor", crowdColors[colorIndex]);
-                    props[i].SetColor("_Color", crowdColors[colorIndex]);
+                    colors[i] = crowdColors[colorIndex];
                 }
+                props[0] = new MaterialPropertyBlock();
+                // Both property names are set so the colour reaches shaders that use either
+                // _BaseColor or _Color.
+                props[0].SetVectorArray("_BaseColor", colors);
+                props[0].SetVectorArray("_Color", colors);
                 _crowdPropertyBlocks.Add(props);
             }
             
@@ -297,7 +300,8 @@ namespace CrowdInject
                 // Fallback to single crowd mesh
                 for (int i = 0; i < _crowdBatches.Count; i++)
                 {
-                    Graphics.DrawMeshInstanced(_crowdMesh, 0, _crowdMaterial, _crowdBatches[i]);
+                    var props = i < _crowdPropertyBlocks.Count ? _crowdPropertyBlocks[i][0] : null;
+                    Graphics.DrawMeshInstanced(_crowdMesh, 0, _crowdMaterial, _crowdBatches[i], _crowdBatches[i].Length, props);
                 }
             }
         }

@@ -25,7 +25,7 @@ namespace UnityEngine
 
         /// <summary>Draws count copies of the mesh, one per matrix: Unity refuses more than 1023 in one call.</summary>
         public static void DrawMeshInstanced(Mesh mesh, int submeshIndex, Material material, Matrix4x4[] matrices, int count,
-            MaterialPropertyBlock properties, ShadowCastingMode castShadows, bool receiveShadows)
+            MaterialPropertyBlock properties, ShadowCastingMode castShadows = ShadowCastingMode.On, bool receiveShadows = true)
         {
             if (mesh == null || material == null || matrices == null)
                 throw new System.ArgumentNullException(mesh == null ? "mesh" : material == null ? "material" : "matrices");

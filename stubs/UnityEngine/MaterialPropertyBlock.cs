@@ -26,5 +26,9 @@ namespace UnityEngine
         public void SetVector(int nameID, Vector4 value)
         {
         }
+
+        public void SetVectorArray(string name, Vector4[] values)
+        {
+        }
     }
 }
