@@ -664,6 +664,9 @@ namespace CrowdInject
                     foreach (var bundle in bundleFiles)
                     {
                         var bundleName = Path.GetFileNameWithoutExtension(bundle);
+                        if (!bundleName.Equals(baseName, System.StringComparison.OrdinalIgnoreCase) &&
+                            !bundleName.Equals(stadiumName, System.StringComparison.OrdinalIgnoreCase))
+                            continue;
                         var exactJson = Path.Combine(stadiumPath, bundleName + ".json");
                         var suffixJson = Path.Combine(stadiumPath, bundleName + "_crowd.json");
 

@@ -137,5 +137,21 @@ GameObject Assets/Stadium/Arena.prefab
             Assert.DoesNotContain("Custom stadium found", run.Log);
             Assert.Contains("instanced draws: 0 calls", run.Output);
         }
+
+        [Fact]
+        public void ANumberedStadiumTakesNoOtherBundlesCrowdJson()
+        {
+            using HostRun run = new HostRun().Write("match.txt", "stadium_id = 4242")
+                .Write("BepInEx/plugins/StadiumInjection/team_mappings.txt", "4242:4242.bundle\n")
+                .Write(CustomStadium + "4242.bundle", Bundle)
+                .Write(CustomStadium + "4242_lightmaps.json", @"{ ""lightmapCount"": 1, ""renderers"": [ { ""path"": ""Stands"", ""lightmapIndex"": 0 } ] }")
+                .Write(CustomStadium + "1000.bundle", Bundle)
+                .Write(CustomStadium + "1000.json", Json())
+                .Write(Config, Gpu).Run(60);
+
+            Assert.Contains("Custom stadium found: 4242", run.Log);
+            Assert.Contains("[JSON Matching] Multiple JSONs found but can't determine which stadium is loaded", run.Log);
+            Assert.DoesNotContain("1000.json", run.Log);
+        }
     }
 }

@@ -67,6 +67,17 @@ GameObject Assets/Stadium/Arena.prefab
         }
 
         [Fact]
+        public void ABundleWithoutAStadiumGivesTheProceduralStadiumBack()
+        {
+            using HostRun run = new HostRun().CustomStadium("AssetBundle\nMaterial   Assets/Materials/Concrete.mat : Standard\n").Run(60);
+
+            Assert.Contains("No GameObjects found in bundle!", run.Log);
+            Assert.Contains("Custom stadium failed to load - restored procedural stadium", run.Log);
+            foreach (string stand in new[] { "Top[Holder]", "Crowd", "Pitch" })
+                Assert.Contains(stand, run.Objects("active"));
+        }
+
+        [Fact]
         public void LeavingTheMatchUnloadsTheBundle()
         {
             using HostRun run = Game("stadium_id = 4242").Run(60);
