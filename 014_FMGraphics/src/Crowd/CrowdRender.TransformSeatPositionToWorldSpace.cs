@@ -10,7 +10,6 @@ namespace FM.Graphics.Crowd {
 		public partial struct TransformSeatPositionToWorldSpaceJob : IJobParallelForBatch {
 			[ReadOnly] public NativeArray<Matrix4x4> Transforms;
 			[ReadOnly] public Matrix4x4              LocalToWorld;
-			[WriteOnly]
 			public NativeArray<float3> Output;
 			/// <summary>
 			/// Indexes Transforms modulo the output length, so each batch stays inside its own
