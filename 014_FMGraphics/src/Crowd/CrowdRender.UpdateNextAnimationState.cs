@@ -29,7 +29,7 @@ namespace FM.Graphics.Crowd {
 					// A negative index marks a spectator with no animation, whose frame stays
 					// unchanged.
 					if (animationIndices[i] >= 0) {
-						var queued = queuedAnimations[i];
+						var queued = queuedAnimations[i] >= 0 ? queuedAnimations[i] : animationIndices[i];
 
 						frame[i]  += DeltaTime * FrameRate;
 
