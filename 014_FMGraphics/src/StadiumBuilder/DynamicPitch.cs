@@ -89,7 +89,7 @@ namespace FM.Graphics.StadiumBuilder
         /// quality on its own.
         /// </summary>
         private bool m_allowHighFidelityPitchConfigCache = true;
-        private int m_building;
+        private int m_building = -1;
         public bool IsBuilding => m_building != -1;
 
         public float PrecipitationIntensity { get; set; }
