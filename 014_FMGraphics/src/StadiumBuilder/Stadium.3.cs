@@ -87,15 +87,15 @@ namespace FM.Graphics.StadiumBuilder
         }
         
         /// <summary>
-        /// The handle is passed as a single object pointer; its conversion rejects null, so the
-        /// handle must hold a live native object.
+        /// The handle is passed as the address of its boxed data; its conversion rejects null, so
+        /// the handle must hold a live native object.
         /// </summary>
         public unsafe void OnStandPrefabsLoaded(ref ResourceHandle<IList<GameObject>> handle)
         {
             // The argument array lives on the stack and is only valid for the duration of this
             // invoke.
             nint* args = stackalloc nint[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             InvokeNative(NativeMethodInfoPtr_OnStandPrefabsLoaded_Private_Void_byref_ResourceHandle_1_IList_1_GameObject_0, (void**)args);
         }
         
