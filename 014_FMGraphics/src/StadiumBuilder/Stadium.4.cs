@@ -107,7 +107,7 @@ namespace FM.Graphics.StadiumBuilder
             // The handle must not be null. The conversion throws on null before any native call is
             // made.
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildDugouts_b__227_0_Private_Void_byref_ResourceHandle_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
