@@ -46,9 +46,9 @@ public sealed partial class Stadium : UnityEngine.MonoBehaviour
             // The native invoke takes an array of argument pointers, one slot per parameter, so a
             // single slot holds the handle.
             nint* ptr = stackalloc nint[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)handle);
-            // The handle is passed as its native object pointer, so changes the native method
-            // makes go to that object and not to the managed ref variable.
+            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)handle));
+            // The handle is passed as the address of its boxed data, so changes the native method
+            // makes go to that box, which the managed ref variable wraps.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_byref_ResourceHandle_1_GameObject_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
