@@ -445,10 +445,9 @@ namespace FM.Graphics.StadiumBuilder
 
         void UpdateMaterialsWithAO()
         {
-            // The last handle and the last renderer of each stand are left out by the Count - 1
-            // bounds. m_standResourceHandles must have at least as many entries as
+            // m_standResourceHandles must have at least as many entries as
             // m_ambientOcclusionMapHandles.
-            for (var i = 0; i < m_ambientOcclusionMapHandles.Count-1; i++)
+            for (var i = 0; i < m_ambientOcclusionMapHandles.Count; i++)
             {
                 var handle = m_ambientOcclusionMapHandles[i];
                 if (handle != null)
@@ -456,7 +455,7 @@ namespace FM.Graphics.StadiumBuilder
                     // On low quality the texture index is at least 2. Otherwise index 0 is always
                     // used.
                     var clip = UserSettings.LowQuality ? Mathf.Max(handle.WorkingQuality, 2) : 0;
-                    var length = m_standResourceHandles[i].GetLoadedAssets().GetStandRenderers(i).Count - 1;
+                    var length = m_standResourceHandles[i].GetLoadedAssets().GetStandRenderers(i).Count;
                     for (int j = 0; j < length; j++)
                     {
                         m_standResourceHandles[i].GetLoadedAssets()[clip].GetStandRenderers(i)[j].material.SetTexture(ShaderPropertyStrings.COLOURS, m_ambientOcclusionMapHandles[i][clip]);
@@ -500,14 +499,13 @@ namespace FM.Graphics.StadiumBuilder
                 if (standItem.CreatedMesh == null)
                     standItem.CreatedMesh = standItem.Mesh.CreateBakedMesh(m_useDigitalAdhoardings);
 
-                // The last AO setup and the last item of each setup are not drawn. The baked mesh
-                // must have at least as many setups and items as the source mesh, since it is
-                // indexed in step with it.
-                for (int index = 0; index < standItem.Mesh.AOSetups.Count - 1;index++)
+                // The baked mesh must have at least as many setups and items as the source mesh,
+                // since it is indexed in step with it.
+                for (int index = 0; index < standItem.Mesh.AOSetups.Count;index++)
                 {
                     var item = standItem.Mesh.AOSetups[index];
                     var item2 = standItem.CreatedMesh.AOSetups[index];
-                    for (int i = 0; i < item.Count-1; i++)
+                    for (int i = 0; i < item.Count; i++)
                     {
                         // DrawMesh queues a draw for the current frame only, so these calls must
                         // be repeated every frame for the stand to stay visible.
