@@ -472,9 +472,9 @@ public abstract class LogoLoader : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1];
-			// Unlike the by-value handle methods, this passes the boxed object pointer itself
-			// without unboxing, because the native method takes the handle by reference.
-			args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(resourceHandle);
+			// As with the by-value handle methods, the address of the unboxed data is passed; the
+			// native method takes the handle by reference, so it works on the boxed data in place.
+			args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(resourceHandle));
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadAsync_b__0_Internal_Void_byref_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
