@@ -48,11 +48,12 @@ public sealed class SingleAnimationController : MonoBehaviour
             if (characterRoot.EntityState != null)
             {
                 characterRoot.EntityState.InitSkinning();
+                int entityIndex = i;
                 characterRoot.EntityState.AddOnMaterialInstantiated((Material material) =>
                 {
-                    PlayerVisualsInitializer.SetupEntityMaterialFromApperance(m_entities[i], i, material,
+                    PlayerVisualsInitializer.SetupEntityMaterialFromApperance(m_entities[entityIndex], entityIndex, material,
                         playerSetup.m_playerController.PlayerRenderingSettings);
-                    PlayerVisualsInitializer.InitMaterial(m_entities[i], i,
+                    PlayerVisualsInitializer.InitMaterial(m_entities[entityIndex], entityIndex,
                         playerSetup.m_playerController.PlayerRenderingSettings);
                     // A renderQueue of -1 means the shader's own queue, so only explicit queues
                     // are moved earlier by 5, e.g. 2000 becomes 1995.
