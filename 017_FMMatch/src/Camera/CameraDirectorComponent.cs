@@ -49,7 +49,7 @@ public sealed class CameraDirectorComponent : MatchComponent
         // A one-slot argument array on the stack is enough because the native method takes one
         // reference argument. It only lives for this call.
         System.IntPtr* array = stackalloc System.IntPtr[1];
-        *array = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(frame);
+        *array = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
         System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_MatchTick_Public_Virtual_Void_byref_MatchFrame_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
