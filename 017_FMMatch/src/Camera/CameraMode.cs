@@ -348,7 +348,7 @@ namespace FM.Match.Camera
             // The argument buffer only has to live for the duration of the synchronous invoke, so
             // stack memory is enough.
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(frame);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchTick_Public_Virtual_Void_byref_MatchFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
