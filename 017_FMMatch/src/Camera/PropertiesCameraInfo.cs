@@ -148,7 +148,7 @@ public class PropertiesCameraInfo : Il2CppSystem.Object
     {
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(instance, method), instance, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;
     }
