@@ -6,6 +6,7 @@ using FM.Match;
 using UnityEngine;
 namespace FM.Match.CharacterBuilder
 {
+    using Camera = global::UnityEngine.Camera;
     /// <summary>
     /// Managed wrapper for the native kit decal component. Every field and method here reads,
     /// writes or calls into the native object, and no state is kept on the managed side.
@@ -156,20 +157,20 @@ namespace FM.Match.CharacterBuilder
             }
         }
 
-        public unsafe UnityEngine.Camera m_camera
+        public unsafe Camera m_camera
         {
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KitDecal.NativeFieldInfoPtr_m_camera);
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                UnityEngine.Camera result;
+                Camera result;
                 if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<UnityEngine.Camera>(intPtr2);
+                    result = Il2CppObjectPool.Get<Camera>(intPtr2);
                 }
                 return result;
             }
