@@ -51,11 +51,10 @@ namespace FM.Match.Cutscene
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception;
-      // The handle goes across as its object pointer, not as a reference to the caller's variable.
-      // Nothing the native side assigns is written back to handle, and a null handle is rejected
-      // by the NotNull conversion.
+      // The handle goes across as the address of its boxed data, which the native side works on in
+      // place, and a null handle is rejected by the NotNull conversion.
       IntPtr* args = stackalloc IntPtr[1];
-      *args = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) handle);
+      *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) handle));
       IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.MethodInfoStoreGeneric_TryInitialise_Private_Void_byref_ResourceHandle_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
