@@ -119,7 +119,7 @@ public class IMatchComponent : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBa
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtrPtr = stackalloc IntPtr[1];
-        *intPtrPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(frame);
+        *intPtrPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
         // Called every tick, so each call repeats the virtual slot lookup; the lookup is not
         // cached per instance.
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
