@@ -255,9 +255,9 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		// One stack slot per native parameter. The buffer is only valid for the duration of this
 		// call.
 		IntPtr* args = stackalloc IntPtr[1];
-		// The setup is passed as its native object pointer. A null characterSetup throws here,
+		// The setup is passed as the address of its boxed data. A null characterSetup throws here,
 		// before the native method is reached.
-		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup);
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup));
 		IntPtr exception;
 		// Invokes the native private ConfigurePlayer through its resolved handle. Being private on
 		// the native side does not stop the runtime call.
@@ -275,7 +275,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		// Same rule as ConfigurePlayer: a null characterSetup throws here instead of reaching
 		// native code.
-		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup);
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup));
 		IntPtr exception;
 		// Invokes the native private ConfigureDoctors, the doctor and medic variant of character
 		// configuration.
