@@ -266,10 +266,10 @@ public class MatchComponent : MonoBehaviour
     public virtual unsafe void MatchTick([In] ref MatchFrame frame)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        // The frame goes over as its native object pointer, and a null frame is rejected before
-        // the call.
+        // The frame goes over as the address of its boxed data, and a null frame is rejected
+        // before the call.
         var ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(frame);
+        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
         IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MatchTick_Public_Virtual_New_Void_byref_MatchFrame_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
