@@ -279,15 +279,15 @@ public partial class MatchPreferences
         {
             get
             {
-                // Read from this instance at the field's offset, the same way as the other
-                // reference fields.
-                var ptr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_handlers));
+                // The field is static, so it is read from the class's static storage rather than
+                // from this instance.
+                nint ptr = default;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_handlers, (void*)(&ptr));
                 return (ptr != 0) ? Il2CppObjectPool.Get<BRARARIO.Core.StringDictionary<BRARARIO.Bindable.PropertyHandler>>(ptr) : null;
             }
             set
             {
-                var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_handlers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_handlers, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
