@@ -242,8 +242,6 @@ namespace BRARARIO.Bindable
                     var pickerAlias = e.Q<TextField>();
 
                     var icon = e.Q<Icon>();
-                    // Enabled bindings get a plain white tint and disabled ones a changed alpha.
-                    icon.tintColor = m_tree.GetRootItemForIndex(i).Value.Enabled ? Color.white : Color.white.SetAlpha(2f);
                     icon.texture = Theme.Instance.RecursiveIcon.Get();
 
                     var label = e.Q<Label>();
@@ -257,7 +255,10 @@ namespace BRARARIO.Bindable
                     // Labels and context are left untouched when no item exists at the index.
                     if (item != null)
                     {
+                        // Enabled bindings get a plain white tint and disabled ones a changed alpha.
+                        icon.tintColor = item.Value.Enabled ? Color.white : Color.white.SetAlpha(2f);
                         label.text = item.Value.Key.Path.Prettified(Prettifier.Instance);
+                        label.userData = item.Value.Key;
 
                         var context_value = item.Value.Context;
                         var linkpicker_value = item.Value.Picker;
