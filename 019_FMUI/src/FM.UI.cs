@@ -148,7 +148,7 @@ public partial class FMpediaData : BRARARIO.Core.ManualSingleton<FMpediaData>, B
 
     /// <summary>
     /// Receives the finished load handle. The handle is passed to the native side as a pointer to
-    /// its boxed form.
+    /// the payload of its boxed form.
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 83932, XrefRangeEnd = 83954, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -157,7 +157,7 @@ public partial class FMpediaData : BRARARIO.Core.ManualSingleton<FMpediaData>, B
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* args = stackalloc IntPtr[1];
-        args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+        args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDataLoaded_Private_Void_byref_ResourceHandle_1_FMpediaSectionData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
