@@ -130,7 +130,7 @@ namespace FM.UI
                 DataCollection result = handle.Result;
 
                 DataCollection dc = new DataCollection();
-                dc.rows = (Il2CppSystem.Collections.Generic.IReadOnlyList<DataRow>)result;
+                dc.rows = result.rows;
                 m_propDataCollectionLoaded = dc;
 
                 CreateSegments();
@@ -165,9 +165,9 @@ namespace FM.UI
                 segment.style.borderBottomLeftRadius = 20;
                 segment.style.borderTopRightRadius = 20;
                 segment.style.borderBottomRightRadius = 20;
-                // Every segment gets the same grow factor, so the segments share the row's free
-                // width equally.
-                segment.style.flexGrow = 0.1f;
+                // Each segment's grow factor is its stored value, so the segments share the row's
+                // free width in proportion to their values.
+                segment.style.flexGrow = (float)m_propertyValues[key];
 
                 // Style: background color
                 UnityEngine.Color trySetColor;
@@ -209,6 +209,10 @@ namespace FM.UI
         {
             // Reset before summing so that a second load does not add onto the previous total.
             m_propertiesSum = 0;
+            for (int i = 0; i < m_graphSegments.Count; i++)
+                m_graphSegments[i].RemoveFromHierarchy();
+            m_graphSegments.Clear();
+            m_propertyValues.Clear();
 
             UnityEngine.Debug.Log(PropDataCollection);
 

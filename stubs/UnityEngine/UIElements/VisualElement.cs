@@ -37,6 +37,9 @@ namespace UnityEngine.UIElements
 
         public void Remove(VisualElement child) => hierarchy.Remove(child);
 
+        /// <summary>Takes the element out of its parent's hierarchy, if it has a parent.</summary>
+        public void RemoveFromHierarchy() => parent?.hierarchy.Remove(this);
+
         /// <summary>The children, in order.</summary>
         public IEnumerable<VisualElement> Children() => m_Children.ToArray();
 
