@@ -151,7 +151,7 @@ namespace FM.UI
             var args = stackalloc IntPtr[1];
             // The handle goes through the non-null conversion, so a null handle throws on the
             // managed side and the native method is never reached.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessProjectedPositions_Private_Void_byref_ResourceHandle_1_VisualTreeAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out il2cppMethodInfoPtr);
             Il2CppException.RaiseExceptionIfNecessary(il2cppMethodInfoPtr);
         }
