@@ -35,6 +35,8 @@ public class JoinOnlineLobbyWithPasswordEventContext : EventContext<JoinOnlineLo
         var copy = new JoinOnlineLobbyWithPasswordEventContext();
         copy.m_lobbyUniqueId = m_lobbyUniqueId;
         copy.m_password = m_password;
+        copy.m_lobbyUniqueIdBinding = m_lobbyUniqueIdBinding;
+        copy.m_passwordBinding = m_passwordBinding;
         return copy;
     }
 
