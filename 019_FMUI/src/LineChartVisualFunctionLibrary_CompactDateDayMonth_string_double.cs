@@ -39,11 +39,9 @@ namespace FM.UI
 
         public override void Setup()
         {
-            m_outputExecutes = new List<IOutputExecSocket>();
-            m_asyncExecutes = new List<IOutputAsyncExecSocket>();
-            m_outputDelegates = new List<IOutputDelegateSocket>();
-            m_dataInputs = new List<IInputDataSocket>();
-            m_dataOutputs = new List<IOutputDataSocket>();
+            ValidateSockets();
+            AssignSocketInfo();
+            AssignSocketAccessors();
         }
 
         /// <summary>
