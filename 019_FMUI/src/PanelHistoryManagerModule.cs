@@ -89,9 +89,10 @@ namespace FM.UI
         /// </summary>
         public void Init(ref ResourceHandle<ItemFactory> handle)
         {
-            // The loaded factory instance is destroyed as soon as loading completes.
-            InstanceRunner.DestroyImmediate(handle.Instance);
+            // The loaded factory instance is kept alive once loading completes.
             ManagerMessagingService.LogMessageDefault(this, $"Init()");
+            State = InitialisationStepState.Finished;
+            OnInitialisationStepStateChanged.Invoke(this, State);
         }
 
         private void OnBackPCInput(InputAction.CallbackContext obj)
