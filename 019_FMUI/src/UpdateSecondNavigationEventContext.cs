@@ -27,7 +27,7 @@ namespace FM.UI
 
         public override EventContextBase Copy()
         {
-            return new UpdateSecondNavigationEventContext();
+            return new UpdateSecondNavigationEventContext { m_panelID = m_panelID };
         }
 
         public override void Serialize(SerializationStream stream)
