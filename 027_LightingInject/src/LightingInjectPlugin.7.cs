@@ -269,9 +269,9 @@ namespace LightingInject
                             {
                                 foreach (var name in assetNames)
                                 {
-                                    // The "sky" test also covers "skybox", so any asset path
-                                    // containing "sky" selects its bundle.
-                                    if (name.ToLower().Contains("skybox") || name.ToLower().Contains("sky"))
+                                    // Only an asset path containing "skybox" selects its bundle;
+                                    // a plain "sky" match is too broad.
+                                    if (name.ToLower().Contains("skybox"))
                                     {
                                         LightingInjectPlugin.Log.LogInfo($"[Skybox] Found bundle with skybox asset: {bundle.name} (asset: {name})");
                                         return bundle;
