@@ -23,9 +23,9 @@ public class BezierVisualPoint<TDrawingContext, TVisual> : IVisualChartPoint<TDr
     /// <summary>
     /// Get-only, so the marker geometry cannot be replaced after construction.
     /// </summary>
-    public TVisual? Geometry { get; }
+    public TVisual? Geometry { get; } = new();
 
-    public virtual CubicBezierSegment? Bezier { get; }
+    public virtual CubicBezierSegment? Bezier { get; } = new();
 
     /// <summary>
     /// Settable because the fill and stroke paths are assigned after the point exists.
