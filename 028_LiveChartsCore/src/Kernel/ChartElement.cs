@@ -254,8 +254,8 @@ public class ChartElement<TDrawingContext> : Il2CppSystem.Object
         nint* args = stackalloc nint[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(chart);
         // Resolves the override on the native object's actual class first, so a subclass
-        // implementation runs instead of the base one; RemoveFromUI, GetPaintTasks and
-        // OnPropertyChanged do the same, while RemoveOldPaints, CanSetProperty and the Tag
+        // implementation runs instead of the base one; RemoveFromUI, GetPaintTasks,
+        // RemoveOldPaints and OnPropertyChanged do the same, while CanSetProperty and the Tag
         // accessors invoke the stored method directly.
         nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvalidateMethod);
         IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out var exception);
@@ -273,7 +273,8 @@ public class ChartElement<TDrawingContext> : Il2CppSystem.Object
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* args = stackalloc nint[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(chart);
-        IL2CPP.il2cpp_runtime_invoke(RemoveOldPaintsMethod, self, (void**)args, out var exception);
+        nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RemoveOldPaintsMethod);
+        IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
