@@ -79,11 +79,11 @@ namespace Tests.Parts
         }
 
         [Fact]
-        public void FirstValueSeedsARangeThatReachesPastZero()
+        public void FirstValueSeedsTheRangeAndOnlyZeroIsWidened()
         {
-            Assert.Equal((-1d, 5d), Seeded(5));
+            Assert.Equal((5d, 5d), Seeded(5));
             Assert.Equal((-1d, 1d), Seeded(0));
-            Assert.Equal((-3d, -1d), Seeded(-3));
+            Assert.Equal((-3d, -3d), Seeded(-3));
         }
 
         [Fact]
@@ -96,7 +96,7 @@ namespace Tests.Parts
             Assert.Equal((-4d, 7d), (bounds.Min, bounds.Max));
 
             var collapsed = new Bounds();
-            Internal(collapsed, "AppendValue", null, -0.5d);
+            Internal(collapsed, "AppendValue", null, -0.7d);
             Internal(collapsed, "AppendValue", null, -0.7d);
             Assert.True(collapsed.Max > collapsed.Min);
             Assert.Equal(-0.7d, (collapsed.Max + collapsed.Min) / 2, 10);
@@ -115,7 +115,7 @@ namespace Tests.Parts
             Set(axis, nameof(Bounds.RequestedGeometrySize), 0.5d);
             Internal(axis, "AppendValue", null, other);
 
-            Assert.Equal((-2.5d, 12.5d), (axis.Min, axis.Max));
+            Assert.Equal((0.5d, 12.5d), (axis.Min, axis.Max));
         }
 
         [Fact]

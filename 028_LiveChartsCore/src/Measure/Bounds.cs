@@ -86,11 +86,11 @@ public class Bounds : Il2CppSystem.Object
         {
             IsEmpty = false;
 
-            // The first value seeds a range that also reaches past zero to -1 or +1. For example,
-            // 5 gives -1..5, 0 gives -1..1 and -3 gives -3..-1.
+            // The first value seeds the range; only a zero seed is widened to -1..+1. For example,
+            // 5 gives 5..5, 0 gives -1..1 and -3 gives -3..-3.
             if (value > 0)
             {
-                Min = -1;
+                Min = value;
                 Max = value;
             }
             else
@@ -102,7 +102,7 @@ public class Bounds : Il2CppSystem.Object
                 }
                 else
                 {
-                    Max = -1;
+                    Max = value;
                     Min = value;
                 }
             }
