@@ -111,17 +111,17 @@ public abstract partial class VisualElement<TDrawingContext> : ChartElement<TDra
         var location = GetTargetLocation();
         var size = GetTargetSize();
 
-        // Half extents are used because the hit box is centred on the location.
+        // Half extents of the element.
         double midXSize = size.Width * 0.5f;
         double midYSize = size.Height * 0.5f;
 
         double midXPoint = point.X;
         double midYPoint = point.Y;
 
-        // The location is treated as the element's centre and both edges are inclusive. For
-        // example, a location X of 100 with width 40 accepts point X values from 80 to 120.
-        if (location.X + midXSize >= midXPoint && midXPoint >= location.X - midXSize)
-            if (location.Y + midYSize >= midYPoint && midYPoint >= location.Y - midYSize)
+        // The location is treated as the element's top-left corner and both edges are inclusive. For
+        // example, a location X of 100 with width 40 accepts point X values from 100 to 140.
+        if (location.X + midXSize * 2 >= midXPoint && midXPoint >= location.X)
+            if (location.Y + midYSize * 2 >= midYPoint && midYPoint >= location.Y)
                 yield return this;
 
         // A miss yields an empty sequence rather than null, so callers can always enumerate the
