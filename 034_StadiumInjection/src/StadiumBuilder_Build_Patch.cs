@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using BepInEx;
 using System.Collections;
+using System.Collections.Generic;
 using BepInEx.Unity.IL2CPP.Utils.Collections;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine.SceneManagement;
@@ -21,6 +22,7 @@ namespace StadiumInjection
     /// </summary>
     public class StadiumBuilder_Build_Patch
     {
+        private static readonly List<GameObject> hiddenProceduralObjects = new List<GameObject>();
         /// <summary>
         /// Entry point once the procedural stadium build has finished. It reads the stadium ID from
         /// plugin state rather than from the builder. Any exception is logged and swallowed, so a
@@ -195,6 +197,18 @@ namespace StadiumInjection
             ClearProceduralStadium(builder);
         }
 
+        private static void RestoreProceduralStadium()
+        {
+            StadiumInjectionPlugin.HasCustomStadium = false;
+            foreach (GameObject obj in hiddenProceduralObjects)
+            {
+                if (obj != null)
+                    obj.SetActive(true);
+            }
+            hiddenProceduralObjects.Clear();
+            StadiumInjectionPlugin.Log.LogWarning("Custom stadium failed to load - restored procedural stadium");
+        }
+
         /// <summary>
         /// Objects are only deactivated, not destroyed, so the game's own references to stand
         /// objects stay valid. Goals, corner flags, crowds and, by choice, adboards stay in place
@@ -209,6 +223,7 @@ namespace StadiumInjection
             // Stands", or kept as a whole subtree when any descendant has a matching name.
             int childCount = builder.transform.childCount;
             int hiddenCount = 0;
+            hiddenProceduralObjects.Clear();
 
             for (int i = 0; i < childCount; i++)
             {
@@ -236,6 +251,7 @@ namespace StadiumInjection
                         {
                             // Hide everything else in Main Stands
                             grandChild.gameObject.SetActive(false);
+                            hiddenProceduralObjects.Add(grandChild.gameObject);
                             StadiumInjectionPlugin.Log.LogInfo($"    Hiding: {grandChildName}");
                             hiddenCount++;
                         }
@@ -281,6 +297,7 @@ namespace StadiumInjection
                 {
                     StadiumInjectionPlugin.Log.LogInfo($"  Hiding: {childName}");
                     child.gameObject.SetActive(false);
+                    hiddenProceduralObjects.Add(child.gameObject);
                     hiddenCount++;
                 }
             }
@@ -299,9 +316,8 @@ namespace StadiumInjection
         }
 
         /// <summary>
-        /// Shared with other callers through internal access. Every failure ends with yield break
-        /// after the procedural stadium has already been hidden, so the scene is left without
-        /// stands.
+        /// Shared with other callers through internal access. Every failure restores the hidden
+        /// procedural stadium and then ends with yield break.
         /// </summary>
         internal static System.Collections.IEnumerator LoadStadiumBundleCoroutine(StadiumBuilder builder, string bundlePath, string bundleName)
         {
@@ -328,6 +344,7 @@ namespace StadiumInjection
                 if (bundleRequest.assetBundle == null)
                 {
                     StadiumInjectionPlugin.Log.LogError($"Failed to load bundle: {bundlePath}");
+                    RestoreProceduralStadium();
                     yield break;
                 }
 
@@ -343,6 +360,7 @@ namespace StadiumInjection
             if (allAssetsRequest == null)
             {
                 StadiumInjectionPlugin.Log.LogError("LoadAllAssetsAsync returned null!");
+                RestoreProceduralStadium();
                 yield break;
             }
 
@@ -353,6 +371,7 @@ namespace StadiumInjection
             if (allAssetsRequest.allAssets == null || allAssetsRequest.allAssets.Length == 0)
             {
                 StadiumInjectionPlugin.Log.LogError("No GameObjects found in bundle!");
+                RestoreProceduralStadium();
                 yield break;
             }
 
@@ -382,6 +401,7 @@ namespace StadiumInjection
             if (bestPrefab == null)
             {
                 StadiumInjectionPlugin.Log.LogError("Failed to find valid GameObject prefab in bundle!");
+                RestoreProceduralStadium();
                 yield break;
             }
 
