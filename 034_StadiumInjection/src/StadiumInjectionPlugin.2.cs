@@ -39,9 +39,15 @@ namespace StadiumInjection
         /// </summary>
         static void Postfix(StadiumBuilder __instance, StadiumSetupInfo info, PitchSetupInfo pitchInfo)
         {
-            // When the feature is off, the flags keep whatever values the previous match left;
-            // Start still reads NoCustomStadiumForThisMatch and SkipProceduralGeneration.
-            if (!StadiumInjectionPlugin.EnableCustomStadiums.Value) return;
+            // When the feature is off, the fast path flags are cleared so Start does not load a
+            // bundle chosen for an earlier match.
+            if (!StadiumInjectionPlugin.EnableCustomStadiums.Value)
+            {
+                StadiumInjectionPlugin.SkipProceduralGeneration = false;
+                StadiumInjectionPlugin.PendingCustomBundlePath = null;
+                StadiumInjectionPlugin.PendingCustomBundleName = null;
+                return;
+            }
             
             StadiumInjectionPlugin.Log.LogInfo($"═══════════════════════════════════════════════════");
             StadiumInjectionPlugin.Log.LogInfo($"StadiumBuilder.Setup() - EXTRACTING TEAM ID");
@@ -51,10 +57,10 @@ namespace StadiumInjection
 
             // Reset mapping flag for new stadium setup
             StadiumInjectionPlugin.NoCustomStadiumForThisMatch = false;
+            StadiumInjectionPlugin.CurrentStadiumID = 0;
 
             // The field is looked up by name through reflection, so a renamed or non-public field
-            // gives null and only a warning. CurrentStadiumID then keeps the previous match's
-            // value.
+            // gives null and only a warning. CurrentStadiumID then stays 0.
             try
             {
                 // ═══════════════════════════════════════════════════════════
@@ -68,7 +74,7 @@ namespace StadiumInjection
                     if (stadiumIDValue != null)
                     {
                         // Convert.ToInt32 throws on a value outside the int range; the catch below
-                        // logs it and the fast path check further down still runs with the old ID.
+                        // logs it and the fast path check further down still runs with ID 0.
                         int stadiumID = Convert.ToInt32(stadiumIDValue);
                         // Zero and negative numbers are treated as no stadium, and nothing is
                         // stored for them.
@@ -200,7 +206,7 @@ namespace StadiumInjection
                 bool replaceAll = StadiumInjectionPlugin.ReplaceAllStadiums.Value;
 
                 // This repeats the mapping decision made above, but it uses CurrentStadiumID,
-                // which may still hold an earlier match's number if extraction failed.
+                // which is 0 if extraction failed.
                 if (replaceAll || StadiumBuilder_Build_Patch.HasStadiumMapping(stadiumID))
                 {
                     // Look for custom bundle
