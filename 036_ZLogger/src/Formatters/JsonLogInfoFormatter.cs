@@ -45,7 +45,7 @@ namespace ZLogger.Formatters
 			void** args = stackalloc void*[2];
 			// The writer may be null here, unlike this instance and info, which must be non-null.
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(jsonWriter);
-			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(info);
+			args[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(info));
 			// Arguments go as an array of native pointers in declared order: writer first, then
 			// info.
 			IL2CPP.il2cpp_runtime_invoke(JsonLogInfoFormatter.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Utf8JsonWriter_byref_LogInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
