@@ -22,11 +22,11 @@ namespace ZLogger.Formatters
         {
             // Throws early if the delegate wrapper has no native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            // The two by-reference arguments are passed as native object pointers in declaration
-            // order.
+            // The two by-reference arguments are passed as the addresses of their boxed data in
+            // declaration order.
             IntPtr* args = stackalloc IntPtr[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(template);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(info);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(template));
+            args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(info));
             // Native exceptions come back here and are rethrown as managed ones by the next step.
             IntPtr exc = default;
             IL2CPP.il2cpp_runtime_invoke(MessageTemplateFormatter.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_MessageTemplate_byref_LogInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
