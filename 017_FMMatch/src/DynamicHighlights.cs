@@ -515,7 +515,7 @@ public sealed class DynamicHighlights : MatchComponent
         // The argument array lives on this stack frame only, so the native side must not keep the
         // pointer past this call.
         void** obj = stackalloc void*[1];
-        *obj = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+        *obj = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
         // The handle has to be non-null, because its native pointer is taken with the NotNull
         // variant before the invoke.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSettingsLoaded_Private_Void_byref_ResourceHandle_1_DynamicHighlightSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out ex);
@@ -576,9 +576,9 @@ public sealed class DynamicHighlights : MatchComponent
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
         void** obj = stackalloc void*[1];
-        *obj = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(frame);
-        // The frame argument is marked [In], and it is passed to the native method as its native
-        // object pointer.
+        *obj = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
+        // The frame argument is marked [In], and it is passed to the native method as the address
+        // of its boxed data.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchTick_Public_Virtual_Void_byref_MatchFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -590,7 +590,7 @@ public sealed class DynamicHighlights : MatchComponent
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
         void** obj = stackalloc void*[1];
-        *obj = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(frame);
+        *obj = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGoalsAhead_Private_Int32_byref_MatchFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The native call returns a boxed int, so the result is unboxed and read as four bytes.

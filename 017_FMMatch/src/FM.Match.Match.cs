@@ -180,7 +180,7 @@ namespace FM.Match
             var __this = this;
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             // The NotNull conversion rejects a null handle before any native call is made.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGeneralReplaySettingsLoaded_Private_Void_byref_ResourceHandle_1_GeneralReplaySettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out var __e);
             Il2CppException.RaiseExceptionIfNecessary(__e);
         }

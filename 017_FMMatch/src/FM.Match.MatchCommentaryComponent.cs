@@ -1547,7 +1547,7 @@ namespace FM.Match
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtrNotNull(frame);
+            *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
             IL2CPP.il2cpp_runtime_invoke(MatchCommentaryComponent.NativeMethodInfoPtr_MatchTick_Public_Virtual_Void_byref_MatchFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
         }

@@ -22,7 +22,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		// One argument slot per native parameter. The buffer lives on the stack, so it is valid
 		// only for the duration of the invoke.
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup);
+		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup));
 		// The native method runs against this instance. Whatever it writes goes to the native
 		// object behind characterSetup, not to a managed copy.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfigureReferee_Private_Void_byref_MatchCharacterSetup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
@@ -38,7 +38,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup);
+		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup));
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfigureManager_Private_Void_byref_MatchCharacterSetup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -50,7 +50,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup);
+		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup));
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfigureDefault_Private_Void_byref_MatchCharacterSetup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

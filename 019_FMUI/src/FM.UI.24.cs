@@ -203,7 +203,7 @@ public sealed class FMFSetPieceFrequencyPieChart : global::BRARARIO.Bindable.Cha
     {
         nint exc;
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BindToDataInternal_b__13_0_Private_Void_byref_ResourceHandle_1_DataCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -164,10 +164,10 @@ namespace FM.UI
             // The argument array lives on the stack only for this call. The runtime reads the
             // argument pointers from it during the invoke.
             var array = stackalloc nint[2];
-            *array = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            *array = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             // OpenOptions is a value type, so the runtime expects a pointer to its unboxed data
-            // rather than to the box that wraps it. The handle, by contrast, goes in as an object
-            // pointer.
+            // rather than to the box that wraps it. The handle, a value type passed by reference,
+            // goes in the same way.
             array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(options));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleOpenCardEvent_Private_Void_byref_ResourceHandle_1_DynamicCardCollection_OpenOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -212,9 +212,9 @@ namespace FM.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint obj;
             var array = stackalloc nint[2];
-            *array = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
-            // Same rule as in HandleOpenCardEvent: the value-type argument is passed unboxed, and
-            // the handle is passed as an object pointer.
+            *array = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
+            // Same rule as in HandleOpenCardEvent: the value-type argument and the handle are both
+            // passed unboxed.
             array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(evt));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__2_1_Private_Void_byref_ResourceHandle_1_DynamicCardCollection_OpenOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);

@@ -148,7 +148,7 @@ namespace FM.UI
 				{
 						IntPtr intPtr;
 						IntPtr* args = stackalloc IntPtr[1];
-						*args = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+						*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 						IL2CPP.il2cpp_runtime_invoke(UIColourPresetsManager.NativeMethodInfoPtr__SI_Core_IInitialisationStep_Run_b__13_0_Private_Void_byref_ResourceHandle_1_UIColourPresetsDataHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}

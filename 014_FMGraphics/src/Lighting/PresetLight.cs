@@ -425,7 +425,7 @@ public sealed class PresetLight : Il2CppSystem.ValueType
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(system).ToPointer();
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(resourceHandle).ToPointer();
+		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(resourceHandle)).ToPointer();
 		// The native method runs on the unboxed value, so the call sees the struct's fields
 		// directly rather than through the managed wrapper; resourceHandle is passed as a non-null
 		// pointer and throws here if it is null, while system may be null.
@@ -442,7 +442,7 @@ public sealed class PresetLight : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle).ToPointer();
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle)).ToPointer();
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(system).ToPointer();
 		// Same invocation pattern as EnableOnScene but with the argument order reversed: handle
 		// first, then system. Keep the order of the pointer array matched to the native signature.

@@ -149,7 +149,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         nint num;
         // This one-slot argument array lives on the stack only for the duration of this call.
         nint* nintPtr = stackalloc nint[1];
-        *nintPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)handle);
+        *nintPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)handle));
         nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_OnAlbedoLoaded_Private_Void_byref_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)nintPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
@@ -161,7 +161,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         nint num;
         nint* nintPtr = stackalloc nint[1];
-        *nintPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)handle);
+        *nintPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)handle));
         nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_OnNormalLoaded_Private_Void_byref_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)nintPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
@@ -173,7 +173,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         nint num;
         nint* nintPtr = stackalloc nint[1];
-        *nintPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)handle);
+        *nintPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)handle));
         nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_OnAoLoaded_Private_Void_byref_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)nintPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }

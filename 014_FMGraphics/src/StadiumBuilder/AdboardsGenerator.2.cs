@@ -133,7 +133,7 @@ public sealed partial class AdboardsGenerator : MonoBehaviour
         // The handle goes through the non-null conversion, so a null handle throws here before the
         // native call runs. It is passed as a single pointer and never reassigned, so the caller's
         // ref variable keeps the same object afterwards.
-        args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
         IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_TryLoadAdsFromXml_Private_Void_byref_ResourceHandle_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -146,7 +146,7 @@ public sealed partial class AdboardsGenerator : MonoBehaviour
         nint* args = stackalloc nint[1];
         // Same rule as TryLoadAdsFromXml: the handle must not be null, and the ref variable is not
         // rebound.
-        args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
         IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_OnBackingLoad_Private_Void_byref_ResourceHandle_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -158,7 +158,7 @@ public sealed partial class AdboardsGenerator : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* args = stackalloc nint[1];
         // The handle must be non-null, the same as the generic loaders.
-        args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStaticAdsLoaded_Private_Void_byref_ResourceHandle_1_IList_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -546,7 +546,7 @@ namespace FM.Match.Audio
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
             // NotNull makes a null handle throw here, before the native call.
-            ptr[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             IntPtr intPtr;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSoundDataLoaded_Private_Void_byref_ResourceHandle_1_AudioDatabase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -639,7 +639,7 @@ namespace FM.Match.Audio
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
-            ptr[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(frame);
+            ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
             IntPtr intPtr;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchTick_Public_Virtual_Void_byref_MatchFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -708,7 +708,7 @@ namespace FM.Match.Audio
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[2];
-            ptr[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             // Unboxing yields the address of the struct data inside the box, which is what the
             // native invoke expects for a by-value struct argument.
             ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(playParams));
@@ -727,7 +727,7 @@ namespace FM.Match.Audio
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[2];
-            ptr[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(playParams));
             IntPtr intPtr;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLoopEventLoadedAway_Private_Void_byref_ResourceHandle_1_AudioEvent_PlaySoundParams_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
@@ -791,7 +791,7 @@ namespace FM.Match.Audio
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[2];
-            ptr[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
             IntPtr intPtr;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCallSoundLoaded_Private_Void_byref_ResourceHandle_1_AudioEvent_ValueTuple_3_PlayOneShotParams_SoundChannel_MatchCommentaryEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
@@ -808,7 +808,7 @@ namespace FM.Match.Audio
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[2];
-            ptr[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
             IntPtr intPtr;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPlayOnceLoaded_Private_Void_byref_ResourceHandle_1_AudioEvent_ValueTuple_2_PlaySoundParams_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);

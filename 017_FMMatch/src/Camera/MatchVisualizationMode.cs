@@ -260,7 +260,7 @@ public class MatchVisualizationMode : MonoBehaviour
 		// The runtime invoke takes an array of argument pointers, here a single slot on the stack.
 		// A null frame throws here, before the native call.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(frame);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
 		// MatchTick is abstract on the native side, so only the virtual lookup reaches a body.
 		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MatchTick_Public_Abstract_Virtual_New_Void_byref_MatchFrame_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var _));
 	}
@@ -368,7 +368,7 @@ public class MatchVisualizationMode : MonoBehaviour
 		// mode, an int, the camera info and the event. It is unboxed so the callee gets the value
 		// data.
 		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(resourceHandle);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(resourceHandle));
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		// This static takes no this pointer, unlike every other method in the class.
 		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMatchCameraPrefabLoaded_Private_Static_Void_byref_ResourceHandle_1_GameObject_ValueTuple_4_MatchVisualizationMode_Int32_ICameraInfo_Nullable_1_MatchCommentaryEvent_0, IntPtr.Zero, (void**)ptr, out var _));

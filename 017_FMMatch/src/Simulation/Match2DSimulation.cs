@@ -320,12 +320,12 @@ namespace FM.Match.Simulation
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 721159, XrefRangeEnd = 721162, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override void MatchTick([In] ref MatchFrame frame)
         {
-            // One argument slot holding the frame's native object pointer. A null frame is
+            // One argument slot holding the address of the frame's boxed data. A null frame is
             // rejected before the call.
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(frame);
+            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
             IntPtr intPtr;
-            // Only the frame's object pointer goes to the native method; the ref parameter itself
+            // Only the frame's boxed data goes to the native method; the ref parameter itself
             // is never reassigned here.
             IL2CPP.il2cpp_runtime_invoke(Match2DSimulation.NativeMethodInfoPtr_MatchTick_Public_Virtual_Void_byref_MatchFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -370,7 +370,7 @@ namespace FM.Match.Simulation
         {
             // Argument slot set up the same way as in MatchTick; frame must not be null.
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(frame);
+            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
             IntPtr intPtr;
             IL2CPP.il2cpp_runtime_invoke(Match2DSimulation.NativeMethodInfoPtr_HandleCommentaryEvent_Private_Void_byref_MatchFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -41,7 +41,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             {
                 IntPtr intPtr;
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(Il2CppSystem.ValueType)a);
+                *(nint*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(Il2CppSystem.ValueType)a));
                 // Static methods are invoked with a zero instance pointer.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref_ResourceHandle_1_AppearanceDataSources_PDM_0, IntPtr.Zero, (void**)ptr, out intPtr);
                 // Native exceptions surface here as managed exceptions after the call returns.
@@ -54,7 +54,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             {
                 IntPtr intPtr;
                 IntPtr* ptr = stackalloc IntPtr[2];
-                *(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(Il2CppSystem.ValueType)handle);
+                *(nint*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(Il2CppSystem.ValueType)handle));
                 // A null data source becomes a zero pointer, while the handle must be non-null
                 // because it is boxed from a struct.
                 ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)dataSource);

@@ -125,7 +125,7 @@ public sealed class InitStepInstantiator<T> : Il2CppSystem.Object where T : Unit
     IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr* arguments = stackalloc IntPtr[1];
     // The handle must not be null, because it is converted with the not-null pointer conversion.
-    arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+    arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
     IntPtr exception;
     IL2CPP.il2cpp_runtime_invoke(s_instantiatedCallbackMethod, self, (void**)arguments, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
