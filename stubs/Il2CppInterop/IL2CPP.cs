@@ -443,7 +443,7 @@ namespace Il2CppInterop.Runtime
                     objectPointer = il2cpp_object_unbox(objectPointer);
                 return Unsafe.Read<T>((void*)objectPointer);
             }
-            return objectPointer == IntPtr.Zero ? default : (T)(object)Runtime.Il2CppObjectPool.Get(objectPointer, typeof(T));
+            return objectPointer == IntPtr.Zero ? default : (T)Runtime.Il2CppObjectPool.Get(objectPointer, typeof(T));
         }
     }
 }
