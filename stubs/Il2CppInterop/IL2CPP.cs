@@ -118,8 +118,7 @@ namespace Il2CppInterop.Runtime
             Type baseType = info.ManagedType?.BaseType;
             if (baseType != null && typeof(Il2CppObjectBase).IsAssignableFrom(baseType) && !baseType.ContainsGenericParameters)
             {
-                IntPtr baseClass = ClassPointerOf(baseType);
-                ClassInfo baseInfo = GetClass(baseClass);
+                ClassInfo baseInfo = GetClass(ClassPointerOf(baseType));
                 if (baseInfo != null && baseInfo != info)
                 {
                     Layout(baseInfo);

@@ -46,8 +46,7 @@ namespace Il2CppSystem
         {
             if (managed == null)
                 return null;
-            System.Type wrapperType = IL2CPP.GetManagedType(klass) ?? typeof(Delegate);
-            return FromManaged(wrapperType, managed);
+            return FromManaged(IL2CPP.GetManagedType(klass) ?? typeof(Delegate), managed);
         }
 
         public static Delegate Combine(Delegate a, Delegate b)

@@ -131,8 +131,7 @@ namespace UnityEngine
 
         internal virtual void DestroyNow()
         {
-            State state = Native;
-            state.Destroyed = true;
+            Native.Destroyed = true;
             Live.Remove(this);
         }
 
@@ -141,8 +140,7 @@ namespace UnityEngine
             GameObject go = target as GameObject ?? (target as Component)?.gameObject;
             if (go == null)
                 return;
-            Transform root = go.transform.root;
-            SceneManager.MoveToDontDestroyOnLoad(root.gameObject);
+            SceneManager.MoveToDontDestroyOnLoad(go.transform.root.gameObject);
         }
 
         // ---- finding ----
