@@ -8,7 +8,7 @@ namespace UnityEngine
         /// <summary>Reads "#RGB", "#RGBA", "#RRGGBB" or "#RRGGBBAA"; anything else gives false and black.</summary>
         public static bool TryParseHtmlString(string htmlString, out Color color)
         {
-            color = new Color(0f, 0f, 0f, 1f);
+            color = Color.black;
             if (string.IsNullOrEmpty(htmlString) || htmlString[0] != '#')
                 return false;
             string hex = htmlString.Substring(1);

@@ -127,12 +127,12 @@ namespace UnityEngine
             get
             {
                 Quaternion q = rotation;
-                float sx = Math.Clamp(-2f * (q.y * q.z - q.w * q.x), -1f, 1f), deg = 180f / MathF.PI;
+                float sx = Math.Clamp(-2f * (q.y * q.z - q.w * q.x), -1f, 1f);
                 bool locked = MathF.Abs(sx) > 0.9999f; // x at +-90: y and z turn about one axis, z is taken as 0
                 float y = locked ? MathF.Atan2(-2f * (q.x * q.z - q.w * q.y), 1f - 2f * (q.y * q.y + q.z * q.z))
                     : MathF.Atan2(2f * (q.x * q.z + q.w * q.y), 1f - 2f * (q.x * q.x + q.y * q.y));
                 float z = locked ? 0f : MathF.Atan2(2f * (q.x * q.y + q.w * q.z), 1f - 2f * (q.x * q.x + q.z * q.z));
-                float Wrap(float a) => (a * deg % 360f + 360f) % 360f;
+                float Wrap(float a) => (a * Mathf.Rad2Deg % 360f + 360f) % 360f;
                 return new Vector3(Wrap(MathF.Asin(sx)), Wrap(y), Wrap(z));
             }
             set => rotation = Quaternion.Euler(value);
