@@ -67,17 +67,17 @@ namespace Host
             string path = Path.Combine(gameFolder, FileName);
             if (!File.Exists(path))
                 return match;
-            string[] text = File.ReadAllLines(path);
-            for (int i = 0; i < text.Length; i++)
+            string[] lines = File.ReadAllLines(path);
+            for (int i = 0; i < lines.Length; i++)
             {
-                string line = text[i].Trim();
+                string line = lines[i].Trim();
                 if (line.Length == 0 || line.StartsWith("#"))
                     continue;
                 int eq = line.IndexOf('=');
                 string key = eq < 0 ? line : line.Substring(0, eq).Trim().ToLowerInvariant();
                 string value = eq < 0 ? "" : line.Substring(eq + 1).Trim();
                 if (eq < 0 || !match.Set(key, value))
-                    Console.WriteLine($"{FileName}:{i + 1}: ignored: {text[i]}");
+                    Console.WriteLine($"{FileName}:{i + 1}: ignored: {lines[i]}");
             }
             return match;
         }
