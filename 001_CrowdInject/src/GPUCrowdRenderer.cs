@@ -233,8 +233,8 @@ namespace CrowdInject
 
             foreach (Transform t in allTransforms)
             {
-                if (((UnityEngine.Object)t).name.StartsWith("C_") && 
-                    ((UnityEngine.Component)t).GetComponent<MeshFilter>() != null)
+                if (t.name.StartsWith("C_") &&
+                    t.GetComponent<MeshFilter>() != null)
                 {
                     audiArea = t;
                     break;
@@ -249,10 +249,10 @@ namespace CrowdInject
 
             // Get the world position of AUDIAREA
             Vector3 worldPos = audiArea.position;
-            _log.LogInfo($"  Found AUDIAREA: {((UnityEngine.Object)audiArea).name} at world pos {worldPos}");
+            _log.LogInfo($"  Found AUDIAREA: {audiArea.name} at world pos {worldPos}");
 
             // Get mesh filter bounds to confirm
-            MeshFilter? meshFilter = ((UnityEngine.Component)audiArea).GetComponent<MeshFilter>();
+            MeshFilter? meshFilter = audiArea.GetComponent<MeshFilter>();
             if (meshFilter != null && meshFilter.sharedMesh != null)
             {
                 var bounds = meshFilter.sharedMesh.bounds;
@@ -273,7 +273,7 @@ namespace CrowdInject
                         Vector3 localOffset = parent.localPosition;
                         if (localOffset != Vector3.zero)
                         {
-                            _log.LogInfo($"  Found offset in parent {((UnityEngine.Object)parent).name}: {localOffset}");
+                            _log.LogInfo($"  Found offset in parent {parent.name}: {localOffset}");
                             _positionOffset += localOffset;
                         }
                         parent = parent.parent;
@@ -336,7 +336,7 @@ namespace CrowdInject
 
             foreach (Transform t in allTransforms)
             {
-                string name = ((UnityEngine.Object)t).name;
+                string name = t.name;
                 string nameLower = name.ToLower();
                 
                 // Must contain a filter keyword
@@ -359,8 +359,8 @@ namespace CrowdInject
                 for (int i = 0; i < t.childCount; i++)
                 {
                     Transform child = t.GetChild(i);
-                    if (((UnityEngine.Object)child).name.ToLower().Contains("lod0_vat") || 
-                        ((UnityEngine.Object)child).name.ToLower().EndsWith("_vat"))
+                    if (child.name.ToLower().Contains("lod0_vat") ||
+                        child.name.ToLower().EndsWith("_vat"))
                     {
                         targetTransform = child;
                         break;
@@ -383,22 +383,22 @@ namespace CrowdInject
                 Mesh? mesh = null;
                 Material? mat = null;
 
-                MeshFilter? mf = ((UnityEngine.Component)targetTransform).GetComponent<MeshFilter>();
-                MeshRenderer? mr = ((UnityEngine.Component)targetTransform).GetComponent<MeshRenderer>();
+                MeshFilter? mf = targetTransform.GetComponent<MeshFilter>();
+                MeshRenderer? mr = targetTransform.GetComponent<MeshRenderer>();
 
                 if (mf != null && mf.sharedMesh != null)
                 {
                     mesh = mf.sharedMesh;
                 }
 
-                if (mr != null && ((Renderer)mr).sharedMaterial != null)
+                if (mr != null && mr.sharedMaterial != null)
                 {
-                    mat = ((Renderer)mr).sharedMaterial;
+                    mat = mr.sharedMaterial;
                 }
 
                 if (mesh == null)
                 {
-                    _log.LogWarning($"  {name}: No mesh found in {((UnityEngine.Object)targetTransform).name}");
+                    _log.LogWarning($"  {name}: No mesh found in {targetTransform.name}");
                     continue;
                 }
 
@@ -1070,7 +1070,7 @@ namespace CrowdInject
                         skinCount = (int)meshSet.Material.GetFloat(skinCountID);
                         if (skinCount > 0)
                         {
-                            _log.LogInfo($"  Detected _SkinCount = {skinCount} from {((UnityEngine.Object)meshSet.Material).name}");
+                            _log.LogInfo($"  Detected _SkinCount = {skinCount} from {meshSet.Material.name}");
                             break;
                         }
                     }
@@ -1098,13 +1098,13 @@ namespace CrowdInject
 
         private static Transform? FindChildRecursive(Transform parent, string name)
         {
-            if (((UnityEngine.Object)parent).name == name)
+            if (parent.name == name)
                 return parent;
 
             for (int i = 0; i < parent.childCount; i++)
             {
                 Transform child = parent.GetChild(i);
-                if (((UnityEngine.Object)child).name == name)
+                if (child.name == name)
                     return child;
 
                 Transform? found = FindChildRecursive(child, name);
@@ -1138,7 +1138,7 @@ namespace CrowdInject
                 for (int i = 0; i < _materialVariantCount; i++)
                 {
                     Material variant = new Material(femaleSourceMaterial);
-                    ((UnityEngine.Object)variant).name = $"CrowdFemale_Variant_{i}";
+                    variant.name = $"CrowdFemale_Variant_{i}";
                     variant.enableInstancing = true;
 
                     // INDEPENDENT SKIN RANDOMIZATION
@@ -1190,7 +1190,7 @@ namespace CrowdInject
                 for (int i = 0; i < _materialVariantCount; i++)
                 {
                     Material variant = new Material(maleSourceMaterial);
-                    ((UnityEngine.Object)variant).name = $"CrowdMale_Variant_{i}";
+                    variant.name = $"CrowdMale_Variant_{i}";
                     variant.enableInstancing = true;
 
                     // INDEPENDENT SKIN RANDOMIZATION

@@ -64,7 +64,7 @@ namespace CrowdInject
 
                 // Start coroutine to check for custom stadium and prepare AUDIAREA data
                 // This happens AFTER build is complete, avoiding the offset issue
-                ((MonoBehaviour)__instance).StartCoroutine(CheckAndPrepareAudiareaData(__instance).WrapToIl2Cpp());
+                __instance.StartCoroutine(CheckAndPrepareAudiareaData(__instance).WrapToIl2Cpp());
             }
             catch (System.Exception ex)
             {

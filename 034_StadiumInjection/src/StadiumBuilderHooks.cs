@@ -181,7 +181,7 @@ namespace StadiumInjection
                 {
                     // This is a float division for logging only, e.g. 30000 / 40000 = 0.75, shown
                     // as 75%. The capacity guard above avoids dividing by zero.
-                    float crowdPercent = (float)StadiumInjectionPlugin.CurrentAttendance / (float)StadiumInjectionPlugin.CurrentStadiumCapacity;
+                    float crowdPercent = StadiumInjectionPlugin.CurrentAttendance / (float)StadiumInjectionPlugin.CurrentStadiumCapacity;
                     StadiumInjectionPlugin.Log.LogInfo($"  ✓✓✓ ATTENDANCE: {StadiumInjectionPlugin.CurrentAttendance}/{StadiumInjectionPlugin.CurrentStadiumCapacity} = {crowdPercent:P0} ✓✓✓");
                 }
             }
