@@ -53,11 +53,11 @@ public class CinemachineFollow : CinemachineComponentBase
 			// Reads the Vector3 straight out of native memory at the field's runtime offset; the
 			// value is copied, so changing the returned struct does not touch the camera until it
 			// is assigned back.
-			return *(Vector3*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowOffset));
+			return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowOffset));
 		}
 		set
 		{
-			*(Vector3*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowOffset)) = value;
+			*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FollowOffset)) = value;
 		}
 	}
 
@@ -67,11 +67,11 @@ public class CinemachineFollow : CinemachineComponentBase
 		{
 			// Copied out by value like FollowOffset; to change one setting, read the struct, edit
 			// it, then assign the whole struct back.
-			return *(TrackerSettings*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrackerSettings));
+			return *(TrackerSettings*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrackerSettings));
 		}
 		set
 		{
-			*(TrackerSettings*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrackerSettings)) = value;
+			*(TrackerSettings*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrackerSettings)) = value;
 		}
 	}
 
@@ -81,7 +81,7 @@ public class CinemachineFollow : CinemachineComponentBase
 		{
 			// Boxes a copy of the native struct, so the returned Tracker is a snapshot and writes
 			// to it never reach the component; there is no setter for this reason.
-			return new Tracker(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Tracker>.NativeClassPtr, (nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TargetTracker))));
+			return new Tracker(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Tracker>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TargetTracker)));
 		}
 	}
 

@@ -33,11 +33,11 @@ public class CinemachineHardLookAt : CinemachineComponentBase
 		{
 			// Copies the offset out of native memory; modifying the returned Vector3 has no effect
 			// until it is written back through the setter.
-			return *(Vector3*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LookAtOffset));
+			return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LookAtOffset));
 		}
 		set
 		{
-			*(Vector3*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LookAtOffset)) = value;
+			*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LookAtOffset)) = value;
 		}
 	}
 
