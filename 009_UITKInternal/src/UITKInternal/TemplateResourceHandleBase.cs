@@ -424,14 +424,14 @@ namespace UITKInternal
 			{
 				// Combines both native delegates into one invocation list and casts the result
 				// back to this type.
-				return Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate)c, (Il2CppSystem.Delegate)e).Cast<TemplateResourceHandleBase.LoadComplete<TResult, TArg>>();
+				return Il2CppSystem.Delegate.Combine(c, e).Cast<TemplateResourceHandleBase.LoadComplete<TResult, TArg>>();
 			}
 
 			public static TemplateResourceHandleBase.LoadComplete<TResult, TArg> operator -(TemplateResourceHandleBase.LoadComplete<TResult, TArg> c, TemplateResourceHandleBase.LoadComplete<TResult, TArg> e)
 			{
 				// Removing the last entry leaves no delegate. The null check returns null instead
 				// of casting nothing.
-				Il2CppSystem.Delegate delegate2 = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate)c, (Il2CppSystem.Delegate)e);
+				Il2CppSystem.Delegate delegate2 = Il2CppSystem.Delegate.Remove(c, e);
 				return (delegate2 != null) ? delegate2.Cast<TemplateResourceHandleBase.LoadComplete<TResult, TArg>>() : null;
 			}
 
@@ -471,14 +471,14 @@ namespace UITKInternal
 
 			public static TemplateResourceHandleBase.LoadComplete<TArg> operator +(TemplateResourceHandleBase.LoadComplete<TArg> c, TemplateResourceHandleBase.LoadComplete<TArg> e)
 			{
-				return Il2CppSystem.Delegate.Combine((Il2CppSystem.Delegate)c, (Il2CppSystem.Delegate)e).Cast<TemplateResourceHandleBase.LoadComplete<TArg>>();
+				return Il2CppSystem.Delegate.Combine(c, e).Cast<TemplateResourceHandleBase.LoadComplete<TArg>>();
 			}
 
 			public static TemplateResourceHandleBase.LoadComplete<TArg> operator -(TemplateResourceHandleBase.LoadComplete<TArg> c, TemplateResourceHandleBase.LoadComplete<TArg> e)
 			{
 				// Null when the removal leaves an empty invocation list, as in the two-argument
 				// delegate.
-				Il2CppSystem.Delegate delegate2 = Il2CppSystem.Delegate.Remove((Il2CppSystem.Delegate)c, (Il2CppSystem.Delegate)e);
+				Il2CppSystem.Delegate delegate2 = Il2CppSystem.Delegate.Remove(c, e);
 				return (delegate2 != null) ? delegate2.Cast<TemplateResourceHandleBase.LoadComplete<TArg>>() : null;
 			}
 

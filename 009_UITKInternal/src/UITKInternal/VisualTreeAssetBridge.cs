@@ -474,14 +474,14 @@ namespace UITKInternal
 			=> global::Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<UITKInternal.VisualTreeAssetBridge.CloneCompleted>(c);
 
 			public static CloneCompleted operator +(CloneCompleted c, CloneCompleted e)
-			=> global::Il2CppSystem.Delegate.Combine((global::Il2CppSystem.Delegate) c,(global::Il2CppSystem.Delegate) e).Cast<UITKInternal.VisualTreeAssetBridge.CloneCompleted>();
+			=> global::Il2CppSystem.Delegate.Combine(c, e).Cast<UITKInternal.VisualTreeAssetBridge.CloneCompleted>();
 
 			public static CloneCompleted operator -(CloneCompleted c, CloneCompleted e)
 			{
-				global::Il2CppSystem.Delegate d = global::Il2CppSystem.Delegate.Remove((global::Il2CppSystem.Delegate) c,(global::Il2CppSystem.Delegate) e);
+				global::Il2CppSystem.Delegate d = global::Il2CppSystem.Delegate.Remove(c, e);
 				// Removing the last handler leaves no delegate, so null is returned instead of
 				// casting a null result.
-				return (object)d == null ? null : d.Cast<CloneCompleted>();
+				return d == null ? null : d.Cast<CloneCompleted>();
 			}
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
@@ -778,7 +778,7 @@ namespace UITKInternal
 				IntPtr ptr;
 				// Static fields are copied out by value into a local pointer rather than read from
 				// an instance offset.
-				IL2CPP.il2cpp_field_static_get_value(VisualTreeAssetBridge.NativeFieldInfoPtr__Dbg_k__BackingField, (void*)(&ptr));
+				IL2CPP.il2cpp_field_static_get_value(VisualTreeAssetBridge.NativeFieldInfoPtr__Dbg_k__BackingField, &ptr);
 				return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UITKInternal.IVisualTreeBridgeDebug>(ptr);
 			}
 			set
@@ -794,7 +794,7 @@ namespace UITKInternal
 			get
 			{
 				IntPtr ptr;
-				IL2CPP.il2cpp_field_static_get_value(VisualTreeAssetBridge.NativeFieldInfoPtr__MethodContext_k__BackingField, (void*)(&ptr));
+				IL2CPP.il2cpp_field_static_get_value(VisualTreeAssetBridge.NativeFieldInfoPtr__MethodContext_k__BackingField, &ptr);
 				return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UITKInternal.IVisualTreeBridgeContext>(ptr);
 			}
 			set
@@ -812,7 +812,7 @@ namespace UITKInternal
 			get
 			{
 				IntPtr ptr;
-				IL2CPP.il2cpp_field_static_get_value(VisualTreeAssetBridge.NativeFieldInfoPtr_s_visualElementAssetComparerForOrder, (void*)(&ptr));
+				IL2CPP.il2cpp_field_static_get_value(VisualTreeAssetBridge.NativeFieldInfoPtr_s_visualElementAssetComparerForOrder, &ptr);
 				return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Comparison<UnityEngine.UIElements.VisualElementAsset>>(ptr);
 			}
 			set
