@@ -15,7 +15,7 @@ public abstract partial class FM_GameConfig_ReferenceRegistration : Il2CppSystem
     public static unsafe void Initialise()
     {
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Static_Void_0, (nint) 0, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Static_Void_0, 0, null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public FM_GameConfig_ReferenceRegistration(nint pointer) : base(pointer)
