@@ -27,7 +27,7 @@ namespace FM {
                         var __retval = new IntPtr();
                         // A null instance turns into a zero pointer here rather than throwing, so
                         // the native marshaller decides what an empty reference becomes.
-                        __args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)instance);
+                        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(instance);
                         // Static method, so the target object pointer is zero; only the argument
                         // array carries the instance.
                         var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Marshal_ToNative_Public_Static_ObjectRef_IPluginMatchPlaybackInterface_0, IntPtr.Zero, (void**)__args, ref __retval);
@@ -135,7 +135,7 @@ namespace FM {
                         // NativeArray is a struct, so after boxing it into an Il2Cpp object the
                         // unboxed pointer to its data is what gets passed; the native method
                         // receives the array header by value, not a managed object reference.
-                        __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)events));
+                        __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(events));
                         var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestMatchEventsUpdate_Public_Virtual_Final_New_UInt32_NativeArray_1_MatchEvent_0, this.Pointer, (void**)__args, ref __retval);
                         Il2CppException.RaiseExceptionIfNecessary(__retval);
                         return *(uint*)IL2CPP.il2cpp_object_unbox(__result0);
@@ -151,7 +151,7 @@ namespace FM {
                         // so the callee gets a pointer to the struct's own bytes, and the
                         // null-checking conversion means a missing array throws here instead of
                         // passing a null pointer on.
-                        __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)stopTimeInfos));
+                        __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(stopTimeInfos));
                         var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestMatchStopTimeInfosUpdate_Public_Virtual_Final_New_UInt32_NativeArray_1_StopTimeInfo_0, this.Pointer, (void**)__args, ref __retval);
                         Il2CppException.RaiseExceptionIfNecessary(__retval);
                         return *(uint*)IL2CPP.il2cpp_object_unbox(__result0);

@@ -32,7 +32,7 @@ namespace FM.GamePlugin
                 IntPtr value = GameInteropSubsystem.NativeFieldInfoPtr_m_handlers;
                 // Reads the object pointer held at this field's offset inside the native instance.
                 // The offset comes from the field handle resolved in the static constructor.
-                IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(value));
+                IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(value));
                 IntPtr intPtr2 = intPtr;
                 // A zero pointer maps to null. Any other pointer comes back as a pool wrapper over
                 // the game's own dictionary, so edits through it act on the live table.
@@ -49,7 +49,7 @@ namespace FM.GamePlugin
                 // the native collector records the new reference. A raw write could leave the
                 // assigned object unseen by the collector. Assigning null stores zero, because
                 // Il2CppObjectBaseToPtr accepts null where the NotNull variant throws.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)pointer + (nint)IL2CPP.il2cpp_field_get_offset(value2), pointer2);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(value2), pointer2);
             }
         }
 
@@ -62,7 +62,7 @@ namespace FM.GamePlugin
             get
             {
                 IntPtr value = GameInteropSubsystem.NativeFieldInfoPtr_m_conditionalHandlers;
-                IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(value));
+                IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(value));
                 IntPtr intPtr2 = intPtr;
                 return (intPtr2 == IntPtr.Zero)
                     ? null
@@ -74,7 +74,7 @@ namespace FM.GamePlugin
                 IntPtr value2 = GameInteropSubsystem.NativeFieldInfoPtr_m_conditionalHandlers;
                 IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Same write-barrier store as m_handlers; null clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)pointer + (nint)IL2CPP.il2cpp_field_get_offset(value2), pointer2);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(value2), pointer2);
             }
         }
 
@@ -87,7 +87,7 @@ namespace FM.GamePlugin
             get
             {
                 IntPtr value = GameInteropSubsystem.NativeFieldInfoPtr_m_batchedRequests;
-                IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(value));
+                IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(value));
                 IntPtr intPtr2 = intPtr;
                 return (intPtr2 == IntPtr.Zero)
                     ? null
@@ -98,7 +98,7 @@ namespace FM.GamePlugin
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr value2 = GameInteropSubsystem.NativeFieldInfoPtr_m_batchedRequests;
                 IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)pointer + (nint)IL2CPP.il2cpp_field_get_offset(value2), pointer2);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(value2), pointer2);
             }
         }
 
@@ -111,7 +111,7 @@ namespace FM.GamePlugin
             get
             {
                 IntPtr value = GameInteropSubsystem.NativeFieldInfoPtr_m_batchedRequestInterrupts;
-                IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(value));
+                IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(value));
                 IntPtr intPtr2 = intPtr;
                 return (intPtr2 == IntPtr.Zero)
                     ? null
@@ -122,7 +122,7 @@ namespace FM.GamePlugin
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr value2 = GameInteropSubsystem.NativeFieldInfoPtr_m_batchedRequestInterrupts;
                 IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)pointer + (nint)IL2CPP.il2cpp_field_get_offset(value2), pointer2);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(value2), pointer2);
             }
         }
 
@@ -134,7 +134,7 @@ namespace FM.GamePlugin
             get
             {
                 IntPtr value = GameInteropSubsystem.NativeFieldInfoPtr_m_readTick;
-                IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(value));
+                IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(value));
                 IntPtr intPtr2 = intPtr;
                 return (intPtr2 == IntPtr.Zero)
                     ? null
@@ -146,7 +146,7 @@ namespace FM.GamePlugin
                 IntPtr value2 = GameInteropSubsystem.NativeFieldInfoPtr_m_readTick;
                 IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Same write-barrier store; null clears the read helper.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)pointer + (nint)IL2CPP.il2cpp_field_get_offset(value2), pointer2);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(value2), pointer2);
             }
         }
 
@@ -155,7 +155,7 @@ namespace FM.GamePlugin
             get
             {
                 IntPtr value = GameInteropSubsystem.NativeFieldInfoPtr_m_writeTick;
-                IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(value));
+                IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(value));
                 IntPtr intPtr2 = intPtr;
                 return (intPtr2 == IntPtr.Zero)
                     ? null
@@ -166,7 +166,7 @@ namespace FM.GamePlugin
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr value2 = GameInteropSubsystem.NativeFieldInfoPtr_m_writeTick;
                 IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)pointer + (nint)IL2CPP.il2cpp_field_get_offset(value2), pointer2);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(value2), pointer2);
             }
         }
 
@@ -178,7 +178,7 @@ namespace FM.GamePlugin
             get
             {
                 IntPtr value = GameInteropSubsystem.NativeFieldInfoPtr_m_plugin;
-                IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(value));
+                IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(value));
                 IntPtr intPtr2 = intPtr;
                 return (intPtr2 == IntPtr.Zero)
                     ? null
@@ -189,7 +189,7 @@ namespace FM.GamePlugin
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr value2 = GameInteropSubsystem.NativeFieldInfoPtr_m_plugin;
                 IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)pointer + (nint)IL2CPP.il2cpp_field_get_offset(value2), pointer2);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(value2), pointer2);
             }
         }
 
@@ -580,7 +580,7 @@ namespace FM.GamePlugin
                 get
                 {
                     IntPtr value = ReadTick.NativeFieldInfoPtr_m_subsystem;
-                    IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(value));
+                    IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(value));
                     IntPtr intPtr2 = intPtr;
                     // Zero maps to null; otherwise the pooled wrapper for the subsystem is
                     // returned.
@@ -592,7 +592,7 @@ namespace FM.GamePlugin
                     IntPtr value2 = ReadTick.NativeFieldInfoPtr_m_subsystem;
                     IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtr(value);
                     // Write-barrier store, so the collector sees the new subsystem reference.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)pointer + (nint)IL2CPP.il2cpp_field_get_offset(value2), pointer2);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(value2), pointer2);
                 }
             }
 
@@ -642,7 +642,7 @@ namespace FM.GamePlugin
                 get
                 {
                     IntPtr value = WriteTick.NativeFieldInfoPtr_m_subsystem;
-                    IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(value));
+                    IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(value));
                     IntPtr intPtr2 = intPtr;
                     return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameInteropSubsystem>(intPtr);
                 }
@@ -652,7 +652,7 @@ namespace FM.GamePlugin
                     IntPtr value2 = WriteTick.NativeFieldInfoPtr_m_subsystem;
                     IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtr(value);
                     // Write-barrier store, so the collector sees the new subsystem reference.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)pointer + (nint)IL2CPP.il2cpp_field_get_offset(value2), pointer2);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(value2), pointer2);
                 }
             }
 

@@ -83,7 +83,7 @@ namespace FM.GamePlugin {
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &val);
                     // A zero pointer maps to null. Any other value is resolved through
                     // Il2CppObjectPool rather than by building a new wrapper directly.
-                    return (val == (IntPtr)0) ? null : (Il2CppObjectPool.Get<CashTranslatable.__c>(val));
+                    return (val == 0) ? null : (Il2CppObjectPool.Get<CashTranslatable.__c>(val));
                 }
                 // This writes the native pointer behind value straight into the native static
                 // field.
@@ -97,7 +97,7 @@ namespace FM.GamePlugin {
                 get {
                     IntPtr val;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__8_0, &val);
-                    return (val == (IntPtr)0) ? null : (Il2CppObjectPool.Get<BRARARIO.Bindable.BindableTranslationUtils.TranslationArgFormatTypeAdder>(val));
+                    return (val == 0) ? null : (Il2CppObjectPool.Get<BRARARIO.Bindable.BindableTranslationUtils.TranslationArgFormatTypeAdder>(val));
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__8_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -105,7 +105,7 @@ namespace FM.GamePlugin {
                 get {
                     IntPtr val;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__8_1, &val);
-                    return (val == (IntPtr)0) ? null : (Il2CppObjectPool.Get<BRARARIO.Bindable.BindableTranslationUtils.TranslationArgFormatTypeAdder>(val));
+                    return (val == 0) ? null : (Il2CppObjectPool.Get<BRARARIO.Bindable.BindableTranslationUtils.TranslationArgFormatTypeAdder>(val));
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__8_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -174,7 +174,7 @@ namespace FM.GamePlugin {
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &val);
                     // A zero pointer reads back as null. Any other value is resolved through
                     // Il2CppObjectPool.
-                    return (val == (IntPtr)0) ? null : (Il2CppObjectPool.Get<DistanceTranslatable.__c>(val));
+                    return (val == 0) ? null : (Il2CppObjectPool.Get<DistanceTranslatable.__c>(val));
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -186,7 +186,7 @@ namespace FM.GamePlugin {
                 get {
                     IntPtr val;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__11_0, &val);
-                    return (val == (IntPtr)0) ? null : (Il2CppObjectPool.Get<BRARARIO.Bindable.BindableTranslationUtils.TranslationArgFormatTypeAdder>(val));
+                    return (val == 0) ? null : (Il2CppObjectPool.Get<BRARARIO.Bindable.BindableTranslationUtils.TranslationArgFormatTypeAdder>(val));
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__11_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -198,7 +198,7 @@ namespace FM.GamePlugin {
                 get {
                     IntPtr val;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__11_1, &val);
-                    return (val == (IntPtr)0) ? null : (Il2CppObjectPool.Get<BRARARIO.Bindable.BindableTranslationUtils.TranslationArgFormatTypeAdder>(val));
+                    return (val == 0) ? null : (Il2CppObjectPool.Get<BRARARIO.Bindable.BindableTranslationUtils.TranslationArgFormatTypeAdder>(val));
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__11_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }

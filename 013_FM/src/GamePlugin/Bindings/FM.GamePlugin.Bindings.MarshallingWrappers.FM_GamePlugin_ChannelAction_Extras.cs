@@ -28,10 +28,10 @@ public abstract unsafe partial class MarshallingWrappers
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835599, XrefRangeEnd = 835601, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static nint Get_FM_GamePlugin_ChannelAction_LayoutSignature()
 		{
-			nint exc = (nint)0;
+			nint exc = 0;
 			nint* args = null;
 			// A parameterless static invoke: zero instance and null argument array.
-			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_FM_GamePlugin_ChannelAction_LayoutSignature_Private_Static_IntPtr_0, (nint)0, (void**)args, ref exc);
+			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_FM_GamePlugin_ChannelAction_LayoutSignature_Private_Static_IntPtr_0, 0, (void**)args, ref exc);
 			// Any game exception is rethrown here before the box is read.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxes the returned value and reads it as a pointer-sized integer.
@@ -42,10 +42,10 @@ public abstract unsafe partial class MarshallingWrappers
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 835661, RefRangeEnd = 835662, XrefRangeStart = 835601, XrefRangeEnd = 835661, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static void CheckLayoutSignature()
 		{
-			nint exc = (nint)0;
+			nint exc = 0;
 			nint* args = null;
 			// Static and void; only an exception signals a failure.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, (nint)0, (void**)args, ref exc);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, 0, (void**)args, ref exc);
 			// This is how a layout mismatch reported inside the game reaches the add-on.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

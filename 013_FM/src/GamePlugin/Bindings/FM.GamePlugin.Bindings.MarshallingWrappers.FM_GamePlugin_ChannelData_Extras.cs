@@ -28,10 +28,10 @@ public abstract unsafe partial class MarshallingWrappers
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835548, XrefRangeEnd = 835550, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static nint Get_FM_GamePlugin_ChannelData_LayoutSignature()
 		{
-			nint exc = (nint)0;
+			nint exc = 0;
 			nint* args = null;
 			// No instance and no arguments are passed, since the target is a parameterless static.
-			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_FM_GamePlugin_ChannelData_LayoutSignature_Private_Static_IntPtr_0, (nint)0, (void**)args, ref exc);
+			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_FM_GamePlugin_ChannelData_LayoutSignature_Private_Static_IntPtr_0, 0, (void**)args, ref exc);
 			// A game exception is rethrown before the result box is dereferenced.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxing yields a pointer to the payload, read as a single pointer-sized value.
@@ -42,10 +42,10 @@ public abstract unsafe partial class MarshallingWrappers
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 835598, RefRangeEnd = 835599, XrefRangeStart = 835550, XrefRangeEnd = 835598, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static void CheckLayoutSignature()
 		{
-			nint exc = (nint)0;
+			nint exc = 0;
 			nint* args = null;
 			// A void static call; nothing is returned.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, (nint)0, (void**)args, ref exc);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, 0, (void**)args, ref exc);
 			// A failed game-side check reaches the caller only as an exception raised here.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

@@ -26,10 +26,10 @@ public abstract unsafe partial class MarshallingWrappers
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835713, XrefRangeEnd = 835715, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static nint Get_SI_Anim_HeldObjects_LayoutSignature()
 		{
-			nint exc = (nint)0;
+			nint exc = 0;
 			nint* args = null;
 			// The target is a parameterless static, so the instance is zero and args is null.
-			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_SI_Anim_HeldObjects_LayoutSignature_Private_Static_IntPtr_0, (nint)0, (void**)args, ref exc);
+			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_SI_Anim_HeldObjects_LayoutSignature_Private_Static_IntPtr_0, 0, (void**)args, ref exc);
 			// A game exception is rethrown before the box is dereferenced.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxes to the pointer-sized signature value.
@@ -40,10 +40,10 @@ public abstract unsafe partial class MarshallingWrappers
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 835787, RefRangeEnd = 835788, XrefRangeStart = 835715, XrefRangeEnd = 835787, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static void CheckLayoutSignature()
 		{
-			nint exc = (nint)0;
+			nint exc = 0;
 			nint* args = null;
 			// A void static invoke.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, (nint)0, (void**)args, ref exc);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, 0, (void**)args, ref exc);
 			// A game-side layout mismatch appears to the caller as this exception.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

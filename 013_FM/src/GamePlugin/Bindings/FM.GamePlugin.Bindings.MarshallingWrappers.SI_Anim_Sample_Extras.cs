@@ -27,10 +27,10 @@ public abstract unsafe partial class MarshallingWrappers
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835662, XrefRangeEnd = 835664, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static nint Get_SI_Anim_Sample_LayoutSignature()
 		{
-			nint exc = (nint)0;
+			nint exc = 0;
 			nint* args = null;
 			// A static call with no parameters, so no instance or arguments are passed.
-			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_SI_Anim_Sample_LayoutSignature_Private_Static_IntPtr_0, (nint)0, (void**)args, ref exc);
+			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_SI_Anim_Sample_LayoutSignature_Private_Static_IntPtr_0, 0, (void**)args, ref exc);
 			// Rethrows a game-side exception before the result is unboxed.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed signature is read as a pointer-sized integer.
@@ -41,10 +41,10 @@ public abstract unsafe partial class MarshallingWrappers
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 835712, RefRangeEnd = 835713, XrefRangeStart = 835664, XrefRangeEnd = 835712, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static void CheckLayoutSignature()
 		{
-			nint exc = (nint)0;
+			nint exc = 0;
 			nint* args = null;
 			// A void static call; no result.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, (nint)0, (void**)args, ref exc);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, 0, (void**)args, ref exc);
 			// A failed check surfaces here as an exception.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

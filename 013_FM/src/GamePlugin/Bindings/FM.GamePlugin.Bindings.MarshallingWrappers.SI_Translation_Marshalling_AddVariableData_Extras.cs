@@ -30,11 +30,11 @@ public abstract unsafe partial class MarshallingWrappers
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835788, XrefRangeEnd = 835790, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static nint Get_SI_Translation_Marshalling_AddVariableData_LayoutSignature()
 		{
-			nint exc = (nint)0;
+			nint exc = 0;
 			nint* args = null;
 			// The static getter takes no arguments, hence the zero instance and null argument
 			// array.
-			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_SI_Translation_Marshalling_AddVariableData_LayoutSignature_Private_Static_IntPtr_0, (nint)0, (void**)args, ref exc);
+			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_SI_Translation_Marshalling_AddVariableData_LayoutSignature_Private_Static_IntPtr_0, 0, (void**)args, ref exc);
 			// An exception from the game is raised here before unboxing is attempted.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed result is unboxed and read as one pointer-sized integer.
@@ -45,10 +45,10 @@ public abstract unsafe partial class MarshallingWrappers
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 835922, RefRangeEnd = 835923, XrefRangeStart = 835790, XrefRangeEnd = 835922, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static void CheckLayoutSignature()
 		{
-			nint exc = (nint)0;
+			nint exc = 0;
 			nint* args = null;
 			// A void static call whose only failure signal is an exception.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, (nint)0, (void**)args, ref exc);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, 0, (void**)args, ref exc);
 			// A layout mismatch detected in the game reaches the add-on through this rethrow.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

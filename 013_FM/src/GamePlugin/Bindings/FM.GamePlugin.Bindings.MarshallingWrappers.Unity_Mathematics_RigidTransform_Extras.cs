@@ -29,11 +29,11 @@ public abstract unsafe partial class MarshallingWrappers
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835497, XrefRangeEnd = 835499, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static nint Get_Unity_Mathematics_RigidTransform_LayoutSignature()
 		{
-			nint exc = (nint)0;
+			nint exc = 0;
 			nint* args = null;
 			// A static call with no arguments, so the instance is zero and no argument array is
 			// passed.
-			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Unity_Mathematics_RigidTransform_LayoutSignature_Private_Static_IntPtr_0, (nint)0, (void**)args, ref exc);
+			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Unity_Mathematics_RigidTransform_LayoutSignature_Private_Static_IntPtr_0, 0, (void**)args, ref exc);
 			// Exceptions thrown in the game are rethrown here, before unboxing.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result comes back boxed and is unboxed to a pointer-sized integer.
@@ -44,10 +44,10 @@ public abstract unsafe partial class MarshallingWrappers
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 835547, RefRangeEnd = 835548, XrefRangeStart = 835499, XrefRangeEnd = 835547, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static void CheckLayoutSignature()
 		{
-			nint exc = (nint)0;
+			nint exc = 0;
 			nint* args = null;
 			// A void static invoke; the return value is ignored.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, (nint)0, (void**)args, ref exc);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, 0, (void**)args, ref exc);
 			// A layout mismatch reported by the game would surface only through this exception
 			// path.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -26,11 +26,11 @@ public abstract unsafe partial class MarshallingWrappers
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 835376, XrefRangeEnd = 835378, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static nint Get_Unity_Mathematics_float4x4_LayoutSignature()
 		{
-			nint exc = (nint)0;
+			nint exc = 0;
 			nint* args = null;
 			// Both methods are static and take no arguments, so the instance is zero and the
 			// argument array is null.
-			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Unity_Mathematics_float4x4_LayoutSignature_Private_Static_IntPtr_0, (nint)0, (void**)args, ref exc);
+			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Unity_Mathematics_float4x4_LayoutSignature_Private_Static_IntPtr_0, 0, (void**)args, ref exc);
 			// A managed exception thrown inside the game is rethrown here, before the boxed result
 			// is read.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -44,9 +44,9 @@ public abstract unsafe partial class MarshallingWrappers
 		public static void CheckLayoutSignature()
 		{
 			// The same zero-instance, no-argument invoke pattern applies; no result is read.
-			nint exc = (nint)0;
+			nint exc = 0;
 			nint* args = null;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, (nint)0, (void**)args, ref exc);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, 0, (void**)args, ref exc);
 			// Any failure raised by the game-side check surfaces to the caller as an exception
 			// here.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

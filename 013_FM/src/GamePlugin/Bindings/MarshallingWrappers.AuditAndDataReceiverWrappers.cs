@@ -56,7 +56,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
 				// The field address is the object's native base pointer plus the field offset the
 				// runtime reports, so a layout change in the game is picked up without
 				// recompiling.
-				IntPtr fieldPtr = new IntPtr((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instance));
+				IntPtr fieldPtr = new IntPtr((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instance));
 				// The field holds a raw native pointer, read as-is with no null check or object
 				// wrapping.
 				return *(IntPtr*)(void*)fieldPtr;
@@ -65,7 +65,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
 			{
 				// Writing stores the raw pointer straight into the native object; nothing here
 				// keeps the pointed-to data alive.
-				IntPtr fieldPtr = new IntPtr((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instance));
+				IntPtr fieldPtr = new IntPtr((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instance));
 				*(IntPtr*)(void*)fieldPtr = value;
 			}
 		}
@@ -92,16 +92,16 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
 		{
 			// Called first so a wrapper whose native pointer is gone throws before any argument is
 			// converted.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			// Two argument slots, in the native parameter order: the feature name, then the audit
 			// data.
 			IntPtr* args = stackalloc IntPtr[2];
 			*args = IL2CPP.ManagedStringToIl2Cpp(feature);
-			*(nint*)((byte*)args + (nint)1 * (nint)sizeof(IntPtr)) = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)auditData));
+			*(nint*)((byte*)args + 1 * (nint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(auditData));
 			// The call is dispatched on this object's native pointer, so virtual overrides on the
 			// native side apply.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AuditFeature_Public_Virtual_Final_New_Void_String_Span_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AuditFeature_Public_Virtual_Final_New_Void_String_Span_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -110,14 +110,14 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
 		public virtual unsafe void SetStoredProperty(string name, Il2CppSystem.Span<byte> value)
 		{
 			// Checks the native pointer before the name is converted to a native string.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			// Two argument slots, in the native parameter order: the property name, then the value
 			// bytes.
 			IntPtr* args = stackalloc IntPtr[2];
 			*args = IL2CPP.ManagedStringToIl2Cpp(name);
-			*(nint*)((byte*)args + (nint)1 * (nint)sizeof(IntPtr)) = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStoredProperty_Public_Virtual_Final_New_Void_String_Span_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+			*(nint*)((byte*)args + 1 * (nint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStoredProperty_Public_Virtual_Final_New_Void_String_Span_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -17,10 +17,10 @@ public unsafe abstract partial class MarshallingWrappers : Il2CppSystem.Object
             void** __args = stackalloc void*[1];
             // The managed interface reference is turned into its native object pointer. This is
             // the single argument that the static native method receives.
-            __args[0] = (void*)(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(instance)));
+            __args[0] = (void*)(IL2CPP.Il2CppObjectBaseToPtr(instance));
             // Static native methods are invoked with a zero target pointer. The instance travels
             // only through the argument array.
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Marshal_ToNative_Public_Static_ObjectRef_ICharacters_0, IntPtr.Zero, (void**)__args, ref exception);
+            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Marshal_ToNative_Public_Static_ObjectRef_ICharacters_0, IntPtr.Zero, __args, ref exception);
             // Any exception reported by the native call is rethrown here as a managed exception,
             // before the return value is touched. Because of this, a failed call never reaches the
             // unbox.
@@ -41,7 +41,7 @@ public unsafe abstract partial class MarshallingWrappers : Il2CppSystem.Object
             void** __args = null;
             // This wraps the private static accessor. It returns the service as an ObjectRef
             // rather than as a managed object.
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SI_Anim_ICharacters_GetInstance_Private_Static_ObjectRef_0, IntPtr.Zero, (void**)__args, ref exception);
+            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SI_Anim_ICharacters_GetInstance_Private_Static_ObjectRef_0, IntPtr.Zero, __args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(global::BRARARIO.Marshalling.MarshallingHelpers.Structs.ObjectRef*) IL2CPP.il2cpp_object_unbox(__retval);
         }
@@ -54,7 +54,7 @@ public unsafe abstract partial class MarshallingWrappers : Il2CppSystem.Object
             // is no unbox and a null result is possible.
             IntPtr exception = default;
             void** __args = null;
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_Object_0, IntPtr.Zero, (void**)__args, ref exception);
+            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_Object_0, IntPtr.Zero, __args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer becomes null instead of a wrapper. Any other pointer is handed to the
             // interop object pool, which supplies the managed wrapper for it.
@@ -73,7 +73,7 @@ public unsafe abstract partial class MarshallingWrappers : Il2CppSystem.Object
             void** __args = null;
             // The wrapper's own pointer is the target object, so the native method runs against
             // this instance. The zero-argument array matches the parameterless signature.
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Virtual_Final_New_CharacterID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Virtual_Final_New_CharacterID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // CharacterID is a value type returned boxed. It is copied out of the box the same way
             // as the ObjectRef results.

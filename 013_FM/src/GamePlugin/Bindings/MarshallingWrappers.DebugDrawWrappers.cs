@@ -174,7 +174,7 @@ namespace FM.GamePlugin.Bindings
 
                 // A null instance turns into IntPtr.Zero here, not into an exception, so the
                 // native side receives a null argument.
-                var __0 = Il2CppObjectBaseToPtr((Il2CppObjectBase)instance);
+                var __0 = Il2CppObjectBaseToPtr(instance);
 
                 // One slot for the single parameter. The buffer lives only on this stack frame,
                 // which is long enough because the invoke call is synchronous.

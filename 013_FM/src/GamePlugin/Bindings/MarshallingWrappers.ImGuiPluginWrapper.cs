@@ -17,13 +17,13 @@ namespace FM.GamePlugin.Bindings
                 // The nested class is looked up through the outer class pointer, so
                 // MarshallingWrappers must already have its native class registered before this
                 // runs.
-                Il2CppClassPointerStore<SI_Debug_IImGuiPlugin_NativeWrapper>.NativeClassPtr = (IntPtr)IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MarshallingWrappers>.NativeClassPtr, "SI_Debug_IImGuiPlugin_NativeWrapper");
+                Il2CppClassPointerStore<SI_Debug_IImGuiPlugin_NativeWrapper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MarshallingWrappers>.NativeClassPtr, "SI_Debug_IImGuiPlugin_NativeWrapper");
                 // The class is initialised before its field and method handles are fetched, so
                 // native static state exists before any call made through them.
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SI_Debug_IImGuiPlugin_NativeWrapper>.NativeClassPtr);
                 // Only the field handle is stored here. The byte offset is asked for again on each
                 // access to the instance property.
-                NativeFieldInfoPtr_instance = (IntPtr)IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SI_Debug_IImGuiPlugin_NativeWrapper>.NativeClassPtr, "instance");
+                NativeFieldInfoPtr_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SI_Debug_IImGuiPlugin_NativeWrapper>.NativeClassPtr, "instance");
                 // Methods are resolved by metadata token, not by name, so these numbers must match
                 // the loaded game assembly exactly. Tokens come in pairs: the private static
                 // SI_Debug_ form that takes an ObjectRef, then the public instance form.
@@ -224,7 +224,7 @@ namespace FM.GamePlugin.Bindings
                 }
                 set
                 {
-                    *(System.IntPtr*)(void*)((IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instance)) = (System.IntPtr)value;
+                    *(System.IntPtr*)(void*)((IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instance)) = value;
                 }
             }
         }

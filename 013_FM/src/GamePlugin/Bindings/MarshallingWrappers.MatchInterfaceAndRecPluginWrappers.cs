@@ -100,7 +100,7 @@ namespace FM.GamePlugin.Bindings
                 // argument array, which is the form il2cpp_runtime_invoke takes.
                 var __params = stackalloc void* [1] {(void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(instance)};
                 // Static method, so the target object is IntPtr.Zero.
-                var __retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Marshal_ToNative_Public_Static_ObjectRef_IPluginMatchInterface_0, IntPtr.Zero, (void**) __params, ref __exception);
+                var __retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Marshal_ToNative_Public_Static_ObjectRef_IPluginMatchInterface_0, IntPtr.Zero, __params, ref __exception);
                 // Any native exception is turned into a managed one here, before the return value
                 // is touched, because the result cannot be used after a failure.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -116,7 +116,7 @@ namespace FM.GamePlugin.Bindings
                 var __exception = IntPtr.Zero;
                 // This method takes no parameters, so a null argument array is passed.
                 void** __params = null;
-                var __retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SI_Match_IPluginMatchInterface_GetInstance_Private_Static_ObjectRef_0, IntPtr.Zero, (void**) __params, ref __exception);
+                var __retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SI_Match_IPluginMatchInterface_GetInstance_Private_Static_ObjectRef_0, IntPtr.Zero, __params, ref __exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(global::BRARARIO.Marshalling.MarshallingHelpers.Structs.ObjectRef*) IL2CPP.il2cpp_object_unbox(__retVal);
             }
@@ -127,11 +127,11 @@ namespace FM.GamePlugin.Bindings
             {
                 var __exception = IntPtr.Zero;
                 void** __params = null;
-                var __retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_Object_0, IntPtr.Zero, (void**) __params, ref __exception);
+                var __retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_Object_0, IntPtr.Zero, __params, ref __exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The zero check keeps a null native result from reaching the object pool, so
                 // callers get null back and not a wrapper around address zero.
-                var __result = (IntPtr) __retVal != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>((IntPtr) __retVal) : null;
+                var __result = __retVal != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(__retVal) : null;
                 return __result;
             }
 
