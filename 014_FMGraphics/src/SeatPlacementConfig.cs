@@ -135,20 +135,20 @@ namespace FM.Graphics
         /// </summary>
         public unsafe float m_borderOffsetMeters
         {
-            get => *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SeatPlacementConfig.NativeFieldInfoPtr_m_borderOffsetMeters));
-            set => *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SeatPlacementConfig.NativeFieldInfoPtr_m_borderOffsetMeters)) = value;
+            get => *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SeatPlacementConfig.NativeFieldInfoPtr_m_borderOffsetMeters));
+            set => *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SeatPlacementConfig.NativeFieldInfoPtr_m_borderOffsetMeters)) = value;
         }
 
         public unsafe float m_seatOffsetMeters
         {
-            get => *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SeatPlacementConfig.NativeFieldInfoPtr_m_seatOffsetMeters));
-            set => *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SeatPlacementConfig.NativeFieldInfoPtr_m_seatOffsetMeters)) = value;
+            get => *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SeatPlacementConfig.NativeFieldInfoPtr_m_seatOffsetMeters));
+            set => *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SeatPlacementConfig.NativeFieldInfoPtr_m_seatOffsetMeters)) = value;
         }
 
         public unsafe float m_wheelchairOffsetMeters
         {
-            get => *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SeatPlacementConfig.NativeFieldInfoPtr_m_wheelchairOffsetMeters));
-            set => *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SeatPlacementConfig.NativeFieldInfoPtr_m_wheelchairOffsetMeters)) = value;
+            get => *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SeatPlacementConfig.NativeFieldInfoPtr_m_wheelchairOffsetMeters));
+            set => *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SeatPlacementConfig.NativeFieldInfoPtr_m_wheelchairOffsetMeters)) = value;
         }
 
         /// <summary>
@@ -156,8 +156,8 @@ namespace FM.Graphics
         /// </summary>
         public unsafe float m_maxAngleDegrees
         {
-            get => *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SeatPlacementConfig.NativeFieldInfoPtr_m_maxAngleDegrees));
-            set => *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SeatPlacementConfig.NativeFieldInfoPtr_m_maxAngleDegrees)) = value;
+            get => *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SeatPlacementConfig.NativeFieldInfoPtr_m_maxAngleDegrees));
+            set => *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SeatPlacementConfig.NativeFieldInfoPtr_m_maxAngleDegrees)) = value;
         }
     }
 }

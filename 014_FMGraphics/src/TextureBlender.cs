@@ -273,7 +273,7 @@ public sealed class TextureBlender : Il2CppSystem.Object
             int result;
             // The int is copied straight into the local. This relies on the native field being
             // exactly 32 bits.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_otherTexPropertyId, (void*)(&result));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_otherTexPropertyId, &result);
             return result;
         }
     }
@@ -287,7 +287,7 @@ public sealed class TextureBlender : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_blendFactorPropertyId, (void*)(&result));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_blendFactorPropertyId, &result);
             return result;
         }
     }
@@ -301,7 +301,7 @@ public sealed class TextureBlender : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_recolourRPropertyId, (void*)(&result));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_recolourRPropertyId, &result);
             return result;
         }
     }
@@ -311,7 +311,7 @@ public sealed class TextureBlender : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_recolourGPropertyId, (void*)(&result));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_recolourGPropertyId, &result);
             return result;
         }
     }
@@ -321,7 +321,7 @@ public sealed class TextureBlender : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_recolourBPropertyId, (void*)(&result));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_recolourBPropertyId, &result);
             return result;
         }
     }
@@ -335,7 +335,7 @@ public sealed class TextureBlender : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_mainTexASwizzleId, (void*)(&result));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_mainTexASwizzleId, &result);
             return result;
         }
     }
@@ -345,7 +345,7 @@ public sealed class TextureBlender : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_mainTexRSwizzleId, (void*)(&result));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_mainTexRSwizzleId, &result);
             return result;
         }
     }
@@ -355,7 +355,7 @@ public sealed class TextureBlender : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_mainTexGSwizzleId, (void*)(&result));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_mainTexGSwizzleId, &result);
             return result;
         }
     }
@@ -365,7 +365,7 @@ public sealed class TextureBlender : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_mainTexBSwizzleId, (void*)(&result));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_mainTexBSwizzleId, &result);
             return result;
         }
     }
@@ -378,7 +378,7 @@ public sealed class TextureBlender : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_otherTexASwizzleId, (void*)(&result));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_otherTexASwizzleId, &result);
             return result;
         }
     }
@@ -388,7 +388,7 @@ public sealed class TextureBlender : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_otherTexRSwizzleId, (void*)(&result));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_otherTexRSwizzleId, &result);
             return result;
         }
     }
@@ -398,7 +398,7 @@ public sealed class TextureBlender : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_otherTexGSwizzleId, (void*)(&result));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_otherTexGSwizzleId, &result);
             return result;
         }
     }
@@ -408,7 +408,7 @@ public sealed class TextureBlender : Il2CppSystem.Object
         get
         {
             int result;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_otherTexBSwizzleId, (void*)(&result));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_otherTexBSwizzleId, &result);
             return result;
         }
     }
@@ -424,7 +424,7 @@ public sealed class TextureBlender : Il2CppSystem.Object
             IntPtr intPtr;
             // A static reference field is read as a raw pointer first, then wrapped, so that a
             // zero pointer can become null.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_renderTextures, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_renderTextures, &intPtr);
             IntPtr intPtr2 = intPtr;
             Il2CppStructArray<int> result;
             if (intPtr != IntPtr.Zero)
@@ -453,7 +453,7 @@ public sealed class TextureBlender : Il2CppSystem.Object
         get
         {
             IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_colourBlendShader, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_colourBlendShader, &intPtr);
             IntPtr intPtr2 = intPtr;
             global::UnityEngine.Shader result;
             if (intPtr != IntPtr.Zero)
@@ -477,7 +477,7 @@ public sealed class TextureBlender : Il2CppSystem.Object
         get
         {
             IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_alphaBlendShader, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_alphaBlendShader, &intPtr);
             IntPtr intPtr2 = intPtr;
             global::UnityEngine.Shader result;
             if (intPtr != IntPtr.Zero)
@@ -501,7 +501,7 @@ public sealed class TextureBlender : Il2CppSystem.Object
         get
         {
             IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_channelPackShader, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_channelPackShader, &intPtr);
             IntPtr intPtr2 = intPtr;
             global::UnityEngine.Shader result;
             if (intPtr != IntPtr.Zero)
@@ -525,7 +525,7 @@ public sealed class TextureBlender : Il2CppSystem.Object
         get
         {
             IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_channelRecolourShader, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_channelRecolourShader, &intPtr);
             IntPtr intPtr2 = intPtr;
             global::UnityEngine.Shader result;
             if (intPtr != IntPtr.Zero)

@@ -106,7 +106,7 @@ namespace FM.Graphics
 				nint stringPtr;
 				// A static field needs no instance, so its value is copied into a local
 				// pointer-sized slot.
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CatalogAddress, (void*)(&stringPtr));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CatalogAddress, &stringPtr);
 				return IL2CPP.Il2CppStringToManaged(stringPtr);
 			}
 			set

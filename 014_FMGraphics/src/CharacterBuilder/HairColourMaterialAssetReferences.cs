@@ -56,7 +56,7 @@ namespace FM.Graphics.CharacterBuilder
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HairColourMaterialAssetReferences.NativeFieldInfoPtr_HairMaterialAssetReference));
                 AssetReferenceT<global::UnityEngine.Material> result;
                 // A zero field maps to null rather than to a wrapper around a null pointer.
-                if (value == (IntPtr)0)
+                if (value == 0)
                 {
                     result = null;
                     return result;

@@ -31,7 +31,7 @@ namespace FM.Graphics.CharacterBuilder
                 IntPtr value = intPtr2;
                 global::Il2CppSystem.Collections.Generic.IReadOnlyList<HairColourMaterialAssetReferences> result;
                 // A null native result maps to null, so callers must handle an absent list.
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == 0)
                 {
                     result = null;
                     return result;
@@ -49,7 +49,7 @@ namespace FM.Graphics.CharacterBuilder
                 // null, not an empty array.
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HairColoursSet.NativeFieldInfoPtr_m_hairColours));
                 Il2CppReferenceArray<HairColourMaterialAssetReferences> result;
-                if (value == (IntPtr)0)
+                if (value == 0)
                 {
                     result = null;
                     return result;
@@ -71,7 +71,7 @@ namespace FM.Graphics.CharacterBuilder
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HairColoursSet.NativeFieldInfoPtr_m_cachedData));
                 global::Il2CppSystem.Collections.Generic.IReadOnlyList<HairColourMaterialAssetReferences> result;
-                if (value == (IntPtr)0)
+                if (value == 0)
                 {
                     result = null;
                     return result;

@@ -36,7 +36,7 @@ namespace FM.Graphics.CharacterBuilder
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OutfitColourMaterialAssetReferences.NativeFieldInfoPtr_OutfitMaterialAssetReference));
                 AssetReferenceT<global::UnityEngine.Material> result;
                 // An unset reference field reads as null, not as a wrapper around a zero pointer.
-                if (value == (IntPtr)0)
+                if (value == 0)
                 {
                     result = null;
                     return result;

@@ -52,7 +52,7 @@ public abstract class RenderCamera : Il2CppSystem.Object
             int value;
             // Copies the static int straight into the local. This only works because the native
             // field is a 4-byte int, and a different field type would need a different local.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_inputTexture, (void*)(&value));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_inputTexture, &value);
             return value;
         }
     }
@@ -62,7 +62,7 @@ public abstract class RenderCamera : Il2CppSystem.Object
         get
         {
             int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_result, (void*)(&value));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_result, &value);
             return value;
         }
     }
@@ -72,7 +72,7 @@ public abstract class RenderCamera : Il2CppSystem.Object
         get
         {
             int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_fillHoles, (void*)(&value));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_fillHoles, &value);
             return value;
         }
     }
@@ -82,7 +82,7 @@ public abstract class RenderCamera : Il2CppSystem.Object
         get
         {
             int value;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_convertLinearToSrgb, (void*)(&value));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_convertLinearToSrgb, &value);
             return value;
         }
     }

@@ -91,7 +91,7 @@ namespace FM.Graphics.Crowd
                 // reference; writing the pointer straight into the field would skip it and the
                 // referenced object could be collected while still in use. A null value is stored
                 // as a zero pointer.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (global::System.IntPtr) ((byte*) objectPointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Material)), value != null ? (global::System.IntPtr) value.Pointer : global::System.IntPtr.Zero);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (global::System.IntPtr) ((byte*) objectPointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Material)), value != null ? value.Pointer : global::System.IntPtr.Zero);
                 return;
             }
         }
@@ -111,7 +111,7 @@ namespace FM.Graphics.Crowd
             set
             {
                 global::System.IntPtr objectPointer = this.Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (global::System.IntPtr) ((byte*) objectPointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShadowEnabledMaterial)), value != null ? (global::System.IntPtr) value.Pointer : global::System.IntPtr.Zero);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (global::System.IntPtr) ((byte*) objectPointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShadowEnabledMaterial)), value != null ? value.Pointer : global::System.IntPtr.Zero);
                 return;
             }
         }
@@ -155,7 +155,7 @@ namespace FM.Graphics.Crowd
             set
             {
                 global::System.IntPtr objectPointer = this.Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (global::System.IntPtr) ((byte*) objectPointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Moods)), value != null ? (global::System.IntPtr) value.Pointer : global::System.IntPtr.Zero);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (global::System.IntPtr) ((byte*) objectPointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Moods)), value != null ? value.Pointer : global::System.IntPtr.Zero);
                 return;
             }
         }
@@ -180,7 +180,7 @@ namespace FM.Graphics.Crowd
             set
             {
                 global::System.IntPtr objectPointer = this.Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (global::System.IntPtr) ((byte*) objectPointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Positions)), value != null ? (global::System.IntPtr) value.Pointer : global::System.IntPtr.Zero);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (global::System.IntPtr) ((byte*) objectPointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Positions)), value != null ? value.Pointer : global::System.IntPtr.Zero);
                 return;
             }
         }
@@ -204,7 +204,7 @@ namespace FM.Graphics.Crowd
             set
             {
                 global::System.IntPtr objectPointer = this.Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (global::System.IntPtr) ((byte*) objectPointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimTexture)), value != null ? (global::System.IntPtr) value.Pointer : global::System.IntPtr.Zero);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (global::System.IntPtr) ((byte*) objectPointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimTexture)), value != null ? value.Pointer : global::System.IntPtr.Zero);
                 return;
             }
         }
@@ -228,7 +228,7 @@ namespace FM.Graphics.Crowd
             set
             {
                 global::System.IntPtr objectPointer = this.Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (global::System.IntPtr) ((byte*) objectPointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Meshes)), value != null ? (global::System.IntPtr) value.Pointer : global::System.IntPtr.Zero);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (global::System.IntPtr) ((byte*) objectPointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Meshes)), value != null ? value.Pointer : global::System.IntPtr.Zero);
                 return;
             }
         }
@@ -253,7 +253,7 @@ namespace FM.Graphics.Crowd
             set
             {
                 global::System.IntPtr objectPointer = this.Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (global::System.IntPtr) ((byte*) objectPointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartTimes)), value != null ? (global::System.IntPtr) value.Pointer : global::System.IntPtr.Zero);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (global::System.IntPtr) ((byte*) objectPointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartTimes)), value != null ? value.Pointer : global::System.IntPtr.Zero);
                 return;
             }
         }
@@ -278,7 +278,7 @@ namespace FM.Graphics.Crowd
             set
             {
                 global::System.IntPtr objectPointer = this.Pointer;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (global::System.IntPtr) ((byte*) objectPointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Frames)), value != null ? (global::System.IntPtr) value.Pointer : global::System.IntPtr.Zero);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (global::System.IntPtr) ((byte*) objectPointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Frames)), value != null ? value.Pointer : global::System.IntPtr.Zero);
                 return;
             }
         }

@@ -16,13 +16,13 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
             // The field offset is looked up from the native field info on every access and added
             // to the object's base address. A null or destroyed native object throws inside
             // Il2CppObjectBaseToPtrNotNull before any memory is touched.
-            return *(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer.NativeFieldInfoPtr_m_show3DEnvironment));
+            return *(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer.NativeFieldInfoPtr_m_show3DEnvironment));
         }
         // This writes a single bool straight into native memory. No change notification fires
         // here, unlike the ValueWithChangeNotify members below.
         set
         {
-            *(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer.NativeFieldInfoPtr_m_show3DEnvironment)) = value;
+            *(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer.NativeFieldInfoPtr_m_show3DEnvironment)) = value;
         }
     }
 
@@ -34,7 +34,7 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr fieldPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer.NativeFieldInfoPtr_m_environmentPrerenderedTexture));
+            IntPtr fieldPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer.NativeFieldInfoPtr_m_environmentPrerenderedTexture));
             // il2cpp_value_box copies the field's current bytes into a new native box. The wrapper
             // therefore reflects the field as it was at this moment, not later changes.
             return new BRARARIO.Core.ValueWithChangeNotify<UnityEngine.Texture2D>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Core.ValueWithChangeNotify<UnityEngine.Texture2D>>.NativeClassPtr, fieldPtr));
@@ -45,7 +45,7 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr fieldPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer.NativeFieldInfoPtr_m_environmentRenderTexture));
+            IntPtr fieldPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer.NativeFieldInfoPtr_m_environmentRenderTexture));
             return new BRARARIO.Core.ValueWithChangeNotify<UnityEngine.RenderTexture>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Core.ValueWithChangeNotify<UnityEngine.RenderTexture>>.NativeClassPtr, fieldPtr));
         }
     }
@@ -54,7 +54,7 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr fieldPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer.NativeFieldInfoPtr_m_managerRenderTexture));
+            IntPtr fieldPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer.NativeFieldInfoPtr_m_managerRenderTexture));
             return new BRARARIO.Core.ValueWithChangeNotify<UnityEngine.RenderTexture>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Core.ValueWithChangeNotify<UnityEngine.RenderTexture>>.NativeClassPtr, fieldPtr));
         }
     }
@@ -63,7 +63,7 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr fieldPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer.NativeFieldInfoPtr_m_managerPortraitRenderTexture));
+            IntPtr fieldPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer.NativeFieldInfoPtr_m_managerPortraitRenderTexture));
             return new BRARARIO.Core.ValueWithChangeNotify<UnityEngine.RenderTexture>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Core.ValueWithChangeNotify<UnityEngine.RenderTexture>>.NativeClassPtr, fieldPtr));
         }
     }
@@ -76,7 +76,7 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr fieldPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer.NativeFieldInfoPtr_m_showManagerRenderTexture));
+            IntPtr fieldPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer.NativeFieldInfoPtr_m_showManagerRenderTexture));
             return new BRARARIO.Core.ValueWithChangeNotify<bool>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Core.ValueWithChangeNotify<bool>>.NativeClassPtr, fieldPtr));
         }
     }
@@ -204,13 +204,13 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 980, RefRangeEnd = 1370, XrefRangeStart = 980, XrefRangeEnd = 1370, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_IDisposable_Dispose()
         {
-            var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             *(long*)(&intPtr) = 0L;
             global::System.IntPtr exc = global::System.IntPtr.Zero;
             // Dispose takes no arguments, so the argument array pointer is left at zero. Any
             // native exception is raised as a managed one on the next line.
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnvironmentRenderer._ConfigEnvironment_d__40.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnvironmentRenderer._ConfigEnvironment_d__40.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -218,13 +218,13 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 701859, XrefRangeEnd = 701865, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool MoveNext()
         {
-            var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             *(long*)(&intPtr) = 0L;
             global::System.IntPtr exc = global::System.IntPtr.Zero;
             // MoveNext runs the native coroutine body, including any setup it does on the
             // renderer, on the calling thread.
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnvironmentRenderer._ConfigEnvironment_d__40.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnvironmentRenderer._ConfigEnvironment_d__40.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed bool, which is unboxed here. The return is only read
             // after exception handling, so a throwing step never returns a value.
@@ -241,11 +241,11 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 2170, RefRangeEnd = 2269, XrefRangeStart = 2170, XrefRangeEnd = 2269, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 *(long*)(&intPtr) = 0L;
                 global::System.IntPtr exc = global::System.IntPtr.Zero;
-                global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnvironmentRenderer._ConfigEnvironment_d__40.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+                global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnvironmentRenderer._ConfigEnvironment_d__40.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = ret;
                 Il2CppSystem.Object result;
@@ -270,11 +270,11 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 194875, RefRangeEnd = 194877, XrefRangeStart = 194875, XrefRangeEnd = 194877, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_Collections_IEnumerator_Reset() 
         {
-            var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             *(long*)(&intPtr) = 0L;
             global::System.IntPtr exc = global::System.IntPtr.Zero;
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnvironmentRenderer._ConfigEnvironment_d__40.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnvironmentRenderer._ConfigEnvironment_d__40.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -284,11 +284,11 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 2170, RefRangeEnd = 2269, XrefRangeStart = 2170, XrefRangeEnd = 2269, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 *(long*)(&intPtr) = 0L;
                 global::System.IntPtr exc = global::System.IntPtr.Zero;
-                global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnvironmentRenderer._ConfigEnvironment_d__40.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+                global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnvironmentRenderer._ConfigEnvironment_d__40.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = ret;
                 Il2CppSystem.Object result;
@@ -321,11 +321,11 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
         {
             get
             {
-                return *(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer._ConfigEnvironment_d__40.NativeFieldInfoPtr___1__state));
+                return *(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer._ConfigEnvironment_d__40.NativeFieldInfoPtr___1__state));
             }
             set
             {
-                *(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer._ConfigEnvironment_d__40.NativeFieldInfoPtr___1__state)) = value;
+                *(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer._ConfigEnvironment_d__40.NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
@@ -338,7 +338,7 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer._ConfigEnvironment_d__40.NativeFieldInfoPtr___2__current));
+                IntPtr intPtr = *(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer._ConfigEnvironment_d__40.NativeFieldInfoPtr___2__current));
                 Il2CppSystem.Object result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -353,10 +353,10 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
             }
             set
             {
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Il2CppObjectBaseToPtr is used for the value, not the NotNull form, so assigning
                 // null stores a zero reference.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer._ConfigEnvironment_d__40.NativeFieldInfoPtr___2__current)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer._ConfigEnvironment_d__40.NativeFieldInfoPtr___2__current)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -368,7 +368,7 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer._ConfigEnvironment_d__40.NativeFieldInfoPtr___4__this));
+                IntPtr intPtr = *(IntPtr*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer._ConfigEnvironment_d__40.NativeFieldInfoPtr___4__this));
                 EnvironmentRenderer result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -383,10 +383,10 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
             }
             set
             {
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Object fields need the write barrier. The value-type inputs field below does not
                 // get one.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer._ConfigEnvironment_d__40.NativeFieldInfoPtr___4__this)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer._ConfigEnvironment_d__40.NativeFieldInfoPtr___4__this)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -401,11 +401,11 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
             {
                 // The read returns a copy. Changing a field of the returned value does not reach
                 // the native object until the whole struct is assigned back.
-                return *(EnvironmentRenderer.EnvironmentSetupInputs*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer._ConfigEnvironment_d__40.NativeFieldInfoPtr_inputs));
+                return *(EnvironmentRenderer.EnvironmentSetupInputs*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer._ConfigEnvironment_d__40.NativeFieldInfoPtr_inputs));
             }
             set
             {
-                *(EnvironmentRenderer.EnvironmentSetupInputs*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer._ConfigEnvironment_d__40.NativeFieldInfoPtr_inputs)) = value;
+                *(EnvironmentRenderer.EnvironmentSetupInputs*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnvironmentRenderer._ConfigEnvironment_d__40.NativeFieldInfoPtr_inputs)) = value;
             }
         }
     }

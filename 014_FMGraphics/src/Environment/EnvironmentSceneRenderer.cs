@@ -41,7 +41,7 @@ namespace FM.Graphics.Environment
                 // The field address is the native object address plus the field's offset; an
                 // object at 0x1000 with a field offset of 0x18 gives 0x1018. The offset is looked
                 // up again on every access.
-                IntPtr fieldPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_environmentRenderTexture));
+                IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_environmentRenderTexture));
                 // il2cpp_value_box copies the struct found at the field address into a new boxed
                 // object, so the returned wrapper is a snapshot taken at this call. There is no
                 // setter, and changes made through the result do not reach this field.
@@ -57,7 +57,7 @@ namespace FM.Graphics.Environment
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_previousAssetGUID));
+                IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_previousAssetGUID));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
             }
             set
@@ -66,7 +66,7 @@ namespace FM.Graphics.Environment
                 // Reference fields are written through il2cpp_gc_wbarrier_set_field so the native
                 // garbage collector records the new reference; a plain pointer store would skip
                 // that step.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_previousAssetGUID)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_previousAssetGUID)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -74,7 +74,7 @@ namespace FM.Graphics.Environment
         {
             get
             {
-                IntPtr ptrObject = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentAssetReference));
+                IntPtr ptrObject = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentAssetReference));
                 // A zero pointer in the field reads as null instead of a wrapper.
                 return ptrObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<AssetReference>(ptrObject);
             }
@@ -82,7 +82,7 @@ namespace FM.Graphics.Environment
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A null value stores a zero pointer, which the getter turns back into null.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentAssetReference)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentAssetReference)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
             }
         }
 
@@ -90,7 +90,7 @@ namespace FM.Graphics.Environment
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_unloadSceneHandle));
+                IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_unloadSceneHandle));
                 // Boxed copy of the handle as it is at this call; it does not follow later changes
                 // to the field.
                 return new AsyncOperationHandle<SceneInstance>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncOperationHandle<SceneInstance>>.NativeClassPtr, fieldPtr));
@@ -101,7 +101,7 @@ namespace FM.Graphics.Environment
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loadSceneHandle));
+                IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loadSceneHandle));
                 // Same boxing as the unload handle: a copy, with no way to write back.
                 return new AsyncOperationHandle<SceneInstance>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncOperationHandle<SceneInstance>>.NativeClassPtr, fieldPtr));
             }
@@ -118,7 +118,7 @@ namespace FM.Graphics.Environment
                 int value;
                 // Copies the static value into a local; this relies on the class-init call in the
                 // static constructor having already run.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_snowAmountProperty, (void*)&value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_snowAmountProperty, &value);
                 return value;
             }
         }
@@ -356,11 +356,11 @@ namespace FM.Graphics.Environment
             {
                 get
                 {
-                    return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                 }
                 set
                 {
-                    *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -368,13 +368,13 @@ namespace FM.Graphics.Environment
             {
                 get
                 {
-                    IntPtr ptrObject = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    IntPtr ptrObject = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                     return ptrObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptrObject);
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
                 }
             }
 
@@ -382,13 +382,13 @@ namespace FM.Graphics.Environment
             {
                 get
                 {
-                    IntPtr ptrObject = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    IntPtr ptrObject = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     return ptrObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<EnvironmentSceneRenderer>(ptrObject);
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
                 }
             }
 
@@ -396,13 +396,13 @@ namespace FM.Graphics.Environment
             {
                 get
                 {
-                    IntPtr ptrObject = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_assetReference));
+                    IntPtr ptrObject = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_assetReference));
                     return ptrObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<AssetReference>(ptrObject);
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_assetReference)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_assetReference)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
                 }
             }
 
@@ -413,11 +413,11 @@ namespace FM.Graphics.Environment
                     // The struct is copied straight from memory at the field offset, so the
                     // managed EnvironmentSetupInputs layout must match the native one field for
                     // field; any difference in size or order reads shifted data.
-                    return *(EnvironmentRenderer.EnvironmentSetupInputs*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputs));
+                    return *(EnvironmentRenderer.EnvironmentSetupInputs*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputs));
                 }
                 set
                 {
-                    *(EnvironmentRenderer.EnvironmentSetupInputs*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputs)) = value;
+                    *(EnvironmentRenderer.EnvironmentSetupInputs*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputs)) = value;
                 }
             }
 
@@ -425,13 +425,13 @@ namespace FM.Graphics.Environment
             {
                 get
                 {
-                    IntPtr ptrObject = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetTexture_5__2));
+                    IntPtr ptrObject = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetTexture_5__2));
                     return ptrObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<RenderTexture>(ptrObject);
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetTexture_5__2)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetTexture_5__2)), value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
                 }
             }
         }

@@ -59,7 +59,7 @@ public sealed class RenderToCubemap : UnityEngine.MonoBehaviour
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference stores go through the GC write barrier so the collector tracks the new
 			// reference. A plain pointer write would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderCaptureParams)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderCaptureParams), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -77,7 +77,7 @@ public sealed class RenderToCubemap : UnityEngine.MonoBehaviour
 		set
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderConversionParams)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderConversionParams), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -94,7 +94,7 @@ public sealed class RenderToCubemap : UnityEngine.MonoBehaviour
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Each assignment creates a new native string before storing it through the write
 			// barrier.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputName)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputName), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -112,7 +112,7 @@ public sealed class RenderToCubemap : UnityEngine.MonoBehaviour
 		set
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_camera)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_camera), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -73,14 +73,14 @@ namespace FM.Graphics.EnvironmentBuilder
             {
                 // Reads the stored field directly at the object address plus its runtime offset,
                 // without going through the native getter.
-                return *(Vector2*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_surfaceTiling));
+                return *(Vector2*)(void*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_surfaceTiling));
             }
 
             // A plain write is enough here because Vector2 holds no object references, so the GC
             // write barrier is not needed.
             set
             {
-                *(Vector2*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_surfaceTiling)) = value;
+                *(Vector2*)(void*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_surfaceTiling)) = value;
             }
         }
 
@@ -88,12 +88,12 @@ namespace FM.Graphics.EnvironmentBuilder
         {
             get
             {
-                return *(Vector2*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outerSurfaceOffset));
+                return *(Vector2*)(void*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outerSurfaceOffset));
             }
 
             set
             {
-                *(Vector2*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outerSurfaceOffset)) = value;
+                *(Vector2*)(void*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outerSurfaceOffset)) = value;
             }
         }
 

@@ -198,7 +198,7 @@ public sealed class GenerateSurfaceMeshStep : Il2CppSystem.Object
 		// The argument is passed as the unboxed data pointer, which is how the native method
 		// receives this value. The instance argument is 0 because the method is static.
 		var value = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AppendStep_Public_Static_Void_Context_0, (nint)0, (void**)&value, out num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AppendStep_Public_Static_Void_Context_0, 0, (void**)&value, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

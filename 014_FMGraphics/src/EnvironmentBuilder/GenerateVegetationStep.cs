@@ -52,7 +52,7 @@ namespace FM.Graphics.EnvironmentBuilder
             UnityEngine.Awaitable result;
             // A zero return maps to null rather than to a wrapper around a zero pointer. Callers
             // awaiting the result must handle null.
-            if (num == (IntPtr)0)
+            if (num == 0)
             {
                 result = null;
             }
@@ -73,7 +73,7 @@ namespace FM.Graphics.EnvironmentBuilder
 			IntPtr exception;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            IL2CPP.il2cpp_runtime_invoke(GenerateVegetationStep.NativeMethodInfoPtr_AppendStep_Public_Static_Void_Context_0, (IntPtr)0, (void**)ptr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(GenerateVegetationStep.NativeMethodInfoPtr_AppendStep_Public_Static_Void_Context_0, 0, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -89,7 +89,7 @@ namespace FM.Graphics.EnvironmentBuilder
 			Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr nativeObject = num;
             UnityEngine.Awaitable result;
-            if (num == (IntPtr)0)
+            if (num == 0)
             {
                 result = null;
             }
@@ -127,8 +127,8 @@ namespace FM.Graphics.EnvironmentBuilder
             {
 				// Reads the reference stored at the field offset inside the native object. A zero
 				// pointer comes back as null rather than as an empty list.
-				IntPtr nativeObject = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_worldPoints)));
-				return (nativeObject == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Vector2>>(nativeObject);
+				IntPtr nativeObject = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_worldPoints)));
+				return (nativeObject == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Vector2>>(nativeObject);
             }
             set
             {
@@ -143,8 +143,8 @@ namespace FM.Graphics.EnvironmentBuilder
         {
             get
             {
-				IntPtr nativeObject = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_context)));
-				return (nativeObject == (IntPtr)0) ? null : Il2CppObjectPool.Get<GeneratorContext>(nativeObject);
+				IntPtr nativeObject = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_context)));
+				return (nativeObject == 0) ? null : Il2CppObjectPool.Get<GeneratorContext>(nativeObject);
             }
             set
             {
@@ -157,8 +157,8 @@ namespace FM.Graphics.EnvironmentBuilder
         {
             get
             {
-				IntPtr nativeObject = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_poissonDiscSampler)));
-				return (nativeObject == (IntPtr)0) ? null : Il2CppObjectPool.Get<PoissonDiscSampler>(nativeObject);
+				IntPtr nativeObject = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_poissonDiscSampler)));
+				return (nativeObject == 0) ? null : Il2CppObjectPool.Get<PoissonDiscSampler>(nativeObject);
             }
             set
             {
@@ -171,8 +171,8 @@ namespace FM.Graphics.EnvironmentBuilder
         {
             get
             {
-				IntPtr nativeObject = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_stadiumLocation)));
-				return (nativeObject == (IntPtr)0) ? null : Il2CppObjectPool.Get<StadiumLocation>(nativeObject);
+				IntPtr nativeObject = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_stadiumLocation)));
+				return (nativeObject == 0) ? null : Il2CppObjectPool.Get<StadiumLocation>(nativeObject);
             }
             set
             {
@@ -199,8 +199,8 @@ namespace FM.Graphics.EnvironmentBuilder
         {
             get
             {
-				IntPtr nativeObject = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_vegetationAssetsConfig)));
-				return (nativeObject == (IntPtr)0) ? null : Il2CppObjectPool.Get<VegetationAssetsConfig>(nativeObject);
+				IntPtr nativeObject = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_vegetationAssetsConfig)));
+				return (nativeObject == 0) ? null : Il2CppObjectPool.Get<VegetationAssetsConfig>(nativeObject);
             }
             set
             {
@@ -213,8 +213,8 @@ namespace FM.Graphics.EnvironmentBuilder
         {
             get
             {
-				IntPtr nativeObject = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_vegetationConfig)));
-				return (nativeObject == (IntPtr)0) ? null : Il2CppObjectPool.Get<VegetationConfig>(nativeObject);
+				IntPtr nativeObject = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_vegetationConfig)));
+				return (nativeObject == 0) ? null : Il2CppObjectPool.Get<VegetationConfig>(nativeObject);
             }
             set
             {
@@ -233,11 +233,11 @@ namespace FM.Graphics.EnvironmentBuilder
             {
 				// Returns a copy. Changing the returned Rect does not change the field until it is
 				// assigned back through the setter.
-				return *(Rect*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_exclusionBounds)));
+				return *(Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_exclusionBounds)));
             }
             set
             {
-				*(Rect*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_exclusionBounds))) = value;
+				*(Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_exclusionBounds))) = value;
             }
         }
 
@@ -249,11 +249,11 @@ namespace FM.Graphics.EnvironmentBuilder
         {
             get
             {
-				return *(Vector3*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_debugFieldBoundsExtents)));
+				return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_debugFieldBoundsExtents)));
             }
             set
             {
-				*(Vector3*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_debugFieldBoundsExtents))) = value;
+				*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_debugFieldBoundsExtents))) = value;
             }
         }
 
@@ -261,8 +261,8 @@ namespace FM.Graphics.EnvironmentBuilder
         {
             get
             {
-				IntPtr nativeObject = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_overlaps)));
-				return (nativeObject == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ICityEntity>>(nativeObject);
+				IntPtr nativeObject = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep.NativeFieldInfoPtr_m_overlaps)));
+				return (nativeObject == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ICityEntity>>(nativeObject);
             }
             set
             {
@@ -319,11 +319,11 @@ namespace FM.Graphics.EnvironmentBuilder
             {
                 get
                 {
-					return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep._ExecuteAsync_d__12.NativeFieldInfoPtr___1__state)));
+					return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep._ExecuteAsync_d__12.NativeFieldInfoPtr___1__state)));
                 }
                 set
                 {
-					*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep._ExecuteAsync_d__12.NativeFieldInfoPtr___1__state))) = value;
+					*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep._ExecuteAsync_d__12.NativeFieldInfoPtr___1__state))) = value;
                 }
             }
 
@@ -343,8 +343,8 @@ namespace FM.Graphics.EnvironmentBuilder
             {
                 get
                 {
-					IntPtr nativeObject = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep._ExecuteAsync_d__12.NativeFieldInfoPtr___4__this)));
-					return (nativeObject == (IntPtr)0) ? null : Il2CppObjectPool.Get<GenerateVegetationStep>(nativeObject);
+					IntPtr nativeObject = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep._ExecuteAsync_d__12.NativeFieldInfoPtr___4__this)));
+					return (nativeObject == 0) ? null : Il2CppObjectPool.Get<GenerateVegetationStep>(nativeObject);
                 }
                 set
                 {
@@ -357,8 +357,8 @@ namespace FM.Graphics.EnvironmentBuilder
             {
                 get
                 {
-					IntPtr nativeObject = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep._ExecuteAsync_d__12.NativeFieldInfoPtr_context)));
-					return (nativeObject == (IntPtr)0) ? null : Il2CppObjectPool.Get<GeneratorContext>(nativeObject);
+					IntPtr nativeObject = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep._ExecuteAsync_d__12.NativeFieldInfoPtr_context)));
+					return (nativeObject == 0) ? null : Il2CppObjectPool.Get<GeneratorContext>(nativeObject);
                 }
                 set
                 {
@@ -445,11 +445,11 @@ namespace FM.Graphics.EnvironmentBuilder
             {
                 get
                 {
-					return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep._Generate_d__15.NativeFieldInfoPtr___1__state)));
+					return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep._Generate_d__15.NativeFieldInfoPtr___1__state)));
                 }
                 set
                 {
-					*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep._Generate_d__15.NativeFieldInfoPtr___1__state))) = value;
+					*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep._Generate_d__15.NativeFieldInfoPtr___1__state))) = value;
                 }
             }
 
@@ -467,8 +467,8 @@ namespace FM.Graphics.EnvironmentBuilder
             {
                 get
                 {
-					IntPtr nativeObject = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep._Generate_d__15.NativeFieldInfoPtr___4__this)));
-					return (nativeObject == (IntPtr)0) ? null : Il2CppObjectPool.Get<GenerateVegetationStep>(nativeObject);
+					IntPtr nativeObject = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(GenerateVegetationStep._Generate_d__15.NativeFieldInfoPtr___4__this)));
+					return (nativeObject == 0) ? null : Il2CppObjectPool.Get<GenerateVegetationStep>(nativeObject);
                 }
                 set
                 {

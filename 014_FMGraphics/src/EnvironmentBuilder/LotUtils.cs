@@ -30,11 +30,11 @@ public abstract class LotUtils : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(lots);
 		// A zero instance pointer marks a static call; any native exception comes back through
 		// intPtr instead of unwinding.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LotUtils.NativeMethodInfoPtr_FindOuterLot_Public_Static_Lot_List_1_Lot_0, (IntPtr)0, (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LotUtils.NativeMethodInfoPtr_FindOuterLot_Public_Static_Lot_List_1_Lot_0, 0, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero result maps to null, so callers must handle the case where no outer lot is
 		// returned.
-		return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<Lot>(intPtr2) : null;
+		return (intPtr2 != 0) ? Il2CppObjectPool.Get<Lot>(intPtr2) : null;
 	}
 
 	public LotUtils(IntPtr pointer)

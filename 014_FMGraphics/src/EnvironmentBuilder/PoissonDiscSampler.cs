@@ -166,7 +166,7 @@ public sealed class PoissonDiscSampler : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(output);
 		// Instance call: the sampler's own native pointer is passed as the receiver.
-		IL2CPP.il2cpp_runtime_invoke(PoissonDiscSampler.NativeMethodInfoPtr_Generate_Public_Void_List_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(PoissonDiscSampler.NativeMethodInfoPtr_Generate_Public_Void_List_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -78,10 +78,10 @@ public abstract class StadiumBoundsCalculator : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(StadiumBoundsCalculator.NativeFieldInfoPtr_s_standBoundsData, (void*)(&intPtr));
+			IL2CPP.il2cpp_field_static_get_value(StadiumBoundsCalculator.NativeFieldInfoPtr_s_standBoundsData, &intPtr);
 			IntPtr intPtr2 = intPtr;
 			// A zero pointer means the field was never set, and null is returned in that case.
-			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<List<StandBoundsData>>(intPtr2) : null;
+			return (intPtr2 != 0) ? Il2CppObjectPool.Get<List<StandBoundsData>>(intPtr2) : null;
 		}
 		set
 		{
@@ -98,10 +98,10 @@ public abstract class StadiumBoundsCalculator : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stadium);
 		// Static call with a zero instance pointer; the stadium is the only argument.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StadiumBoundsCalculator.NativeMethodInfoPtr_GetStandsBounds_Public_Static_List_1_OBB2D_Stadium_0, (IntPtr)0, (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StadiumBoundsCalculator.NativeMethodInfoPtr_GetStandsBounds_Public_Static_List_1_OBB2D_Stadium_0, 0, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Null is returned when the native method yields no list, so check before iterating.
-		return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<List<OBB2D>>(intPtr2) : null;
+		return (intPtr2 != 0) ? Il2CppObjectPool.Get<List<OBB2D>>(intPtr2) : null;
 	}
 
 	[CallerCount(2)]
@@ -113,7 +113,7 @@ public abstract class StadiumBoundsCalculator : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stadium);
 		// Argument order must match the native signature: stadium first, then the list.
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(standBoundsData);
-		IL2CPP.il2cpp_runtime_invoke(StadiumBoundsCalculator.NativeMethodInfoPtr_GatherStands_Private_Static_Void_Stadium_List_1_StandBoundsData_0, (IntPtr)0, (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(StadiumBoundsCalculator.NativeMethodInfoPtr_GatherStands_Private_Static_Void_Stadium_List_1_StandBoundsData_0, 0, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -127,7 +127,7 @@ public abstract class StadiumBoundsCalculator : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(standBoundsData);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stand);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(standTransform);
-		IL2CPP.il2cpp_runtime_invoke(StadiumBoundsCalculator.NativeMethodInfoPtr_AddBounds_Private_Static_Void_List_1_StandBoundsData_StandScriptableObject_Transform_0, (IntPtr)0, (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(StadiumBoundsCalculator.NativeMethodInfoPtr_AddBounds_Private_Static_Void_List_1_StandBoundsData_StandScriptableObject_Transform_0, 0, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

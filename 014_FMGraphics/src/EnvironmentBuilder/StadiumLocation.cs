@@ -80,12 +80,12 @@ namespace FM.Graphics.EnvironmentBuilder
             {
                 // Reads and writes the backing field in place, bypassing the native property
                 // accessors. The plain write is fine because OBB2D is stored by value.
-                return *(global::SI.CityGen.OBB2D*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FieldBounds_k__BackingField));
+                return *(global::SI.CityGen.OBB2D*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FieldBounds_k__BackingField));
             }
 
             set
             {
-                *(global::SI.CityGen.OBB2D*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FieldBounds_k__BackingField)) = value;
+                *(global::SI.CityGen.OBB2D*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FieldBounds_k__BackingField)) = value;
             }
         }
 
@@ -95,8 +95,8 @@ namespace FM.Graphics.EnvironmentBuilder
             {
                 // The field holds an object reference, so the raw native pointer is read first and
                 // zero is mapped to null.
-                IntPtr num = *(IntPtr*)((nint)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StadiumStands_k__BackingField));
-                return (num == IntPtr.Zero) ? null : ((global::Il2CppSystem.Collections.Generic.List<OBB2D>)Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<OBB2D>>(num));
+                IntPtr num = *(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__StadiumStands_k__BackingField));
+                return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<OBB2D>>(num);
             }
             set
             {

@@ -73,12 +73,12 @@ namespace FM.Graphics.EnvironmentBuilder
             {
                 // Reads the stored float directly at its runtime field offset. Writes need no GC
                 // barrier because a float holds no reference.
-                return *(Single*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_minHighwayDistance));
+                return *(Single*)(void*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_minHighwayDistance));
             }
 
             set
             {
-                *(Single*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_minHighwayDistance)) = value;
+                *(Single*)(void*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_minHighwayDistance)) = value;
             }
         }
 
@@ -86,12 +86,12 @@ namespace FM.Graphics.EnvironmentBuilder
         {
             get
             {
-                return *(Single*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_safeZoneMeters));
+                return *(Single*)(void*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_safeZoneMeters));
             }
 
             set
             {
-                *(Single*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_safeZoneMeters)) = value;
+                *(Single*)(void*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_safeZoneMeters)) = value;
             }
         }
 

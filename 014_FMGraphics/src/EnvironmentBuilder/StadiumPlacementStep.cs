@@ -77,11 +77,11 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 			{
 				// Reads and writes the raw struct at the field's offset, bypassing the native OBB
 				// getter. The managed OBB2D layout must match the native one byte for byte.
-				return *(OBB2D*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OBB_k__BackingField));
+				return *(OBB2D*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OBB_k__BackingField));
 			}
 			set
 			{
-				*(OBB2D*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OBB_k__BackingField)) = value;
+				*(OBB2D*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OBB_k__BackingField)) = value;
 			}
 		}
 
@@ -145,11 +145,11 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(OBB2D*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OBB_k__BackingField));
+				return *(OBB2D*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OBB_k__BackingField));
 			}
 			set
 			{
-				*(OBB2D*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OBB_k__BackingField)) = value;
+				*(OBB2D*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OBB_k__BackingField)) = value;
 			}
 		}
 
@@ -211,11 +211,11 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(OBB2D*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OBB_k__BackingField));
+				return *(OBB2D*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OBB_k__BackingField));
 			}
 			set
 			{
-				*(OBB2D*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OBB_k__BackingField)) = value;
+				*(OBB2D*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OBB_k__BackingField)) = value;
 			}
 		}
 
@@ -323,11 +323,11 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 			get
 			{
 				// The current state of the state machine, read and written in place in the box.
-				return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -337,7 +337,7 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 			{
 				// il2cpp_value_box copies the builder out of the field at read time. Changes made
 				// through the returned wrapper never reach the stored field.
-				return new UnityEngine.Awaitable.AwaitableAsyncMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UnityEngine.Awaitable.AwaitableAsyncMethodBuilder>.NativeClassPtr, (nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
+				return new UnityEngine.Awaitable.AwaitableAsyncMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UnityEngine.Awaitable.AwaitableAsyncMethodBuilder>.NativeClassPtr, (nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
 			}
 		}
 
@@ -345,7 +345,7 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 		{
 			get
 			{
-				nint value = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				// A zero field maps to null rather than to an empty wrapper. Non-zero pointers go
 				// through Il2CppObjectPool, which hands back the wrapper for that native object.
 				if (value == 0)
@@ -360,7 +360,7 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 				// Reference fields are written through the GC write barrier so the native
 				// collector sees the new reference. A raw pointer store could leave it untracked.
 				// Assigning null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((nint)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -368,7 +368,7 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 		{
 			get
 			{
-				nint value = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_context));
+				nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_context));
 				if (value == 0)
 				{
 					return null;
@@ -378,7 +378,7 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((nint)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_context)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_context)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -386,7 +386,7 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 		/// Like the builder, the awaiter is boxed as a copy on every read, and there is no setter
 		/// to write it back.
 		/// </summary>
-		public unsafe UnityEngine.BackgroundThreadAwaitable __u__1 => new UnityEngine.BackgroundThreadAwaitable(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UnityEngine.BackgroundThreadAwaitable>.NativeClassPtr, (nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1))));
+		public unsafe UnityEngine.BackgroundThreadAwaitable __u__1 => new UnityEngine.BackgroundThreadAwaitable(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UnityEngine.BackgroundThreadAwaitable>.NativeClassPtr, (nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1))));
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_m_context;
@@ -476,7 +476,7 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_context));
+			nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_context));
 			if (value == 0)
 			{
 				return null;
@@ -486,7 +486,7 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((nint)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_context)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_context)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -494,7 +494,7 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_globalRoadConfig));
+			nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_globalRoadConfig));
 			if (value == 0)
 			{
 				return null;
@@ -504,7 +504,7 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((nint)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_globalRoadConfig)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_globalRoadConfig)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -512,7 +512,7 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_placementConfig));
+			nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_placementConfig));
 			if (value == 0)
 			{
 				return null;
@@ -522,7 +522,7 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((nint)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_placementConfig)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_placementConfig)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -530,7 +530,7 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 	{
 		get
 		{
-			nint value = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_locationConfig));
+			nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_locationConfig));
 			if (value == 0)
 			{
 				return null;
@@ -540,7 +540,7 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((nint)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_locationConfig)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_locationConfig)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -548,7 +548,7 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 	/// Each read boxes a fresh copy of the stored random state. Drawing numbers from the returned
 	/// value does not advance the step's own m_random, so two reads start from the same state.
 	/// </summary>
-	public unsafe SI.CityGen.Random m_random => new SI.CityGen.Random(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<SI.CityGen.Random>.NativeClassPtr, (nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_random))));
+	public unsafe SI.CityGen.Random m_random => new SI.CityGen.Random(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<SI.CityGen.Random>.NativeClassPtr, (nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_random))));
 
 	/// <summary>
 	/// Plain Vector3 stored inline, so it is read and written directly with no barrier. The layout
@@ -558,11 +558,11 @@ public sealed class StadiumPlacementStep : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(Vector3*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_debugFieldBoundsExtents));
+			return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_debugFieldBoundsExtents));
 		}
 		set
 		{
-			*(Vector3*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_debugFieldBoundsExtents)) = value;
+			*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_debugFieldBoundsExtents)) = value;
 		}
 	}
 

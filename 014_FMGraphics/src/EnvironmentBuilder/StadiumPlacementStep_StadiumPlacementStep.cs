@@ -128,7 +128,7 @@ public sealed class StadiumPlacementStep_StadiumPlacementStep : Node
          // applies to every reference-returning getter in this class.
          if (val == IntPtr.Zero)
          {
-            return (IInputExecSocket)null;
+            return null;
          }
          // Il2CppObjectPool.Get supplies the managed wrapper for the returned native pointer.
          return Il2CppObjectPool.Get<IInputExecSocket>(val);
@@ -146,7 +146,7 @@ public sealed class StadiumPlacementStep_StadiumPlacementStep : Node
          Il2CppException.RaiseExceptionIfNecessary(ex);
          if (val == IntPtr.Zero)
          {
-            return (IInputDelegateSocket)null;
+            return null;
          }
          return Il2CppObjectPool.Get<IInputDelegateSocket>(val);
       }
@@ -167,7 +167,7 @@ public sealed class StadiumPlacementStep_StadiumPlacementStep : Node
          Il2CppException.RaiseExceptionIfNecessary(ex);
          if (val == IntPtr.Zero)
          {
-            return (IReadOnlyList<IOutputExecSocket>)null;
+            return null;
          }
          return Il2CppObjectPool.Get<IReadOnlyList<IOutputExecSocket>>(val);
       }
@@ -183,7 +183,7 @@ public sealed class StadiumPlacementStep_StadiumPlacementStep : Node
          Il2CppException.RaiseExceptionIfNecessary(ex);
          if (val == IntPtr.Zero)
          {
-            return (IReadOnlyList<IOutputAsyncExecSocket>)null;
+            return null;
          }
          return Il2CppObjectPool.Get<IReadOnlyList<IOutputAsyncExecSocket>>(val);
       }
@@ -199,7 +199,7 @@ public sealed class StadiumPlacementStep_StadiumPlacementStep : Node
          Il2CppException.RaiseExceptionIfNecessary(ex);
          if (val == IntPtr.Zero)
          {
-            return (IReadOnlyList<IOutputDelegateSocket>)null;
+            return null;
          }
          return Il2CppObjectPool.Get<IReadOnlyList<IOutputDelegateSocket>>(val);
       }
@@ -216,7 +216,7 @@ public sealed class StadiumPlacementStep_StadiumPlacementStep : Node
          Il2CppException.RaiseExceptionIfNecessary(ex);
          if (val == IntPtr.Zero)
          {
-            return (IReadOnlyList<IInputDataSocket>)null;
+            return null;
          }
          return Il2CppObjectPool.Get<IReadOnlyList<IInputDataSocket>>(val);
       }
@@ -232,7 +232,7 @@ public sealed class StadiumPlacementStep_StadiumPlacementStep : Node
          Il2CppException.RaiseExceptionIfNecessary(ex);
          if (val == IntPtr.Zero)
          {
-            return (IReadOnlyList<IOutputDataSocket>)null;
+            return null;
          }
          return Il2CppObjectPool.Get<IReadOnlyList<IOutputDataSocket>>(val);
       }
@@ -312,7 +312,7 @@ public sealed class StadiumPlacementStep_StadiumPlacementStep : Node
          // wrapper around address zero.
          if (val2 == IntPtr.Zero)
          {
-            return (InputExecSocket)null;
+            return null;
          }
          return Il2CppObjectPool.Get<InputExecSocket>(val2);
       }
@@ -322,7 +322,7 @@ public sealed class StadiumPlacementStep_StadiumPlacementStep : Node
          // The write must go through the GC write barrier. Storing the pointer directly into the
          // object would let the collector miss the new reference. A null value stores a zero
          // pointer.
-         IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_execInExecInput)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+         IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_execInExecInput)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
    }
 
@@ -334,14 +334,14 @@ public sealed class StadiumPlacementStep_StadiumPlacementStep : Node
          IntPtr val2 = *(IntPtr*)(void*)val;
          if (val2 == IntPtr.Zero)
          {
-            return (OutputExecSocket)null;
+            return null;
          }
          return Il2CppObjectPool.Get<OutputExecSocket>(val2);
       }
       set
       {
          IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-         IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_execOutExecOutput)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+         IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_execOutExecOutput)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
    }
 
@@ -357,14 +357,14 @@ public sealed class StadiumPlacementStep_StadiumPlacementStep : Node
          IntPtr val2 = *(IntPtr*)(void*)val;
          if (val2 == IntPtr.Zero)
          {
-            return (InputDataSocket<GeneratorFlowDescription.Context>)null;
+            return null;
          }
          return Il2CppObjectPool.Get<InputDataSocket<GeneratorFlowDescription.Context>>(val2);
       }
       set
       {
          IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-         IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInContext)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+         IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInContext)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
    }
 
@@ -380,14 +380,14 @@ public sealed class StadiumPlacementStep_StadiumPlacementStep : Node
          IntPtr val2 = *(IntPtr*)(void*)val;
          if (val2 == IntPtr.Zero)
          {
-            return (Il2CppSystem.Collections.Generic.List<IOutputExecSocket>)null;
+            return null;
          }
          return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IOutputExecSocket>>(val2);
       }
       set
       {
          IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-         IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputExecutes)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+         IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputExecutes)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
    }
 
@@ -399,14 +399,14 @@ public sealed class StadiumPlacementStep_StadiumPlacementStep : Node
          IntPtr val2 = *(IntPtr*)(void*)val;
          if (val2 == IntPtr.Zero)
          {
-            return (Il2CppSystem.Collections.Generic.List<IOutputAsyncExecSocket>)null;
+            return null;
          }
          return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IOutputAsyncExecSocket>>(val2);
       }
       set
       {
          IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-         IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_asyncExecutes)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+         IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_asyncExecutes)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
    }
 
@@ -418,14 +418,14 @@ public sealed class StadiumPlacementStep_StadiumPlacementStep : Node
          IntPtr val2 = *(IntPtr*)(void*)val;
          if (val2 == IntPtr.Zero)
          {
-            return (Il2CppSystem.Collections.Generic.List<IOutputDelegateSocket>)null;
+            return null;
          }
          return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IOutputDelegateSocket>>(val2);
       }
       set
       {
          IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-         IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputDelegates)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+         IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputDelegates)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
    }
 
@@ -437,14 +437,14 @@ public sealed class StadiumPlacementStep_StadiumPlacementStep : Node
          IntPtr val2 = *(IntPtr*)(void*)val;
          if (val2 == IntPtr.Zero)
          {
-            return (Il2CppSystem.Collections.Generic.List<IInputDataSocket>)null;
+            return null;
          }
          return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IInputDataSocket>>(val2);
       }
       set
       {
          IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-         IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInputs)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+         IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInputs)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
    }
 
@@ -456,14 +456,14 @@ public sealed class StadiumPlacementStep_StadiumPlacementStep : Node
          IntPtr val2 = *(IntPtr*)(void*)val;
          if (val2 == IntPtr.Zero)
          {
-            return (Il2CppSystem.Collections.Generic.List<IOutputDataSocket>)null;
+            return null;
          }
          return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IOutputDataSocket>>(val2);
       }
       set
       {
          IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-         IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutputs)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+         IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutputs)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
    }
 }

@@ -22,7 +22,7 @@ namespace FM.Graphics.EnvironmentBuilder
             {
                 // Reads the raw native reference stored at this field's offset inside the object;
                 // the offset is looked up again on every access.
-                IntPtr value = *(IntPtr*) ((long) Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_assets));
+                IntPtr value = *(IntPtr*) (Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_assets));
                 // An unset array is a zero pointer in native memory, and it comes back as null
                 // rather than as a wrapper around nothing.
                 if (value == IntPtr.Zero) return null;
@@ -30,7 +30,7 @@ namespace FM.Graphics.EnvironmentBuilder
             }
             // Reference fields are written through the GC write barrier so the native collector
             // tracks the new array. A plain pointer store would bypass it.
-            set => IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr) ((long) Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_assets)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr) (Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_assets)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // Method FM.Graphics.EnvironmentBuilder.VegetationAssetsConfig.GetAsset

@@ -19,8 +19,8 @@ namespace FM.Graphics.EnvironmentBuilder
         {
             // The float lives inline in the native object. It is read and written directly at the
             // field offset, with no wrapper and no write barrier.
-            get => *(float*) ((long) Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_samplerMinRadius));
-            set => *(float*) ((long) Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_samplerMinRadius)) = value;
+            get => *(float*) (Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_samplerMinRadius));
+            set => *(float*) (Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_samplerMinRadius)) = value;
         }
 
         // Property get_SamplerMinRadius -> Single
@@ -45,8 +45,8 @@ namespace FM.Graphics.EnvironmentBuilder
         // Field FM.Graphics.EnvironmentBuilder.VegetationConfig.m_samplerMaxRadius
         public float m_samplerMaxRadius
         {
-            get => *(float*) ((long) Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_samplerMaxRadius));
-            set => *(float*) ((long) Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_samplerMaxRadius)) = value;
+            get => *(float*) (Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_samplerMaxRadius));
+            set => *(float*) (Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_samplerMaxRadius)) = value;
         }
 
         // Property get_SamplerMaxRadius -> Single
@@ -71,8 +71,8 @@ namespace FM.Graphics.EnvironmentBuilder
             // The m_startFalloffRadius and m_falloffPower accessors touch raw memory.
             // StartFalloffRadius and FalloffPower go through native getters and may not return the
             // same value.
-            get => *(float*) ((long) Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_startFalloffRadius));
-            set => *(float*) ((long) Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_startFalloffRadius)) = value;
+            get => *(float*) (Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_startFalloffRadius));
+            set => *(float*) (Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_startFalloffRadius)) = value;
         }
 
         // Property get_StartFalloffRadius -> Single
@@ -92,10 +92,10 @@ namespace FM.Graphics.EnvironmentBuilder
         // Field FM.Graphics.EnvironmentBuilder.VegetationConfig.m_falloffPower
         public float m_falloffPower
         {
-            get => *(float*) ((long) Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_falloffPower));
+            get => *(float*) (Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_falloffPower));
             // Writing the raw field runs no native validation. Any clamping happens only if
             // OnValidate or the native getter applies it.
-            set => *(float*) ((long) Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_falloffPower)) = value;
+            set => *(float*) (Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_falloffPower)) = value;
         }
 
         // Property get_FalloffPower -> Single

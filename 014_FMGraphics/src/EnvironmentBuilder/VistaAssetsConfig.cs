@@ -22,13 +22,13 @@ namespace FM.Graphics.EnvironmentBuilder
             {
                 // Reads the list reference at the field offset. An unset list is a zero pointer
                 // and returns null, so callers must handle a missing list.
-                IntPtr value = *(IntPtr*) ((long) Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Assets));
+                IntPtr value = *(IntPtr*) (Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Assets));
                 if (value == IntPtr.Zero) return null;
                 return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.AddressableAssets.AssetReferenceGameObject>>(value);
             }
             // Stored through the GC write barrier so the native collector tracks the assigned
             // list.
-            set => IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr) ((long) Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Assets)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr) (Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Assets)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // Constructor FM.Graphics.EnvironmentBuilder.VistaAssetsConfig..ctor

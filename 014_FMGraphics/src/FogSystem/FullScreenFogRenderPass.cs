@@ -245,7 +245,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       nint value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CopyColourPassName, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CopyColourPassName, &value);
       return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
     }
     set
@@ -263,7 +263,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       nint value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MainPassName, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MainPassName, &value);
       return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
     }
     set
@@ -281,7 +281,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ProceduralVertexCount, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ProceduralVertexCount, &value);
       return value;
     }
   }
@@ -291,7 +291,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ProceduralInstanceCount, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ProceduralInstanceCount, &value);
       return value;
     }
   }
@@ -301,7 +301,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ProceduralShaderPass, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ProceduralShaderPass, &value);
       return value;
     }
   }
@@ -314,7 +314,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       float value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultMipLevel, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultMipLevel, &value);
       return value;
     }
   }
@@ -328,7 +328,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_blitTextureShaderID, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_blitTextureShaderID, &value);
       return value;
     }
   }
@@ -338,7 +338,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_blitScaleBias, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_blitScaleBias, &value);
       return value;
     }
   }
@@ -348,7 +348,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_mainParamsShaderID, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_mainParamsShaderID, &value);
       return value;
     }
   }
@@ -358,7 +358,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_mainLightDirectionID, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_mainLightDirectionID, &value);
       return value;
     }
   }
@@ -368,7 +368,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_mainLightColorID, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_mainLightColorID, &value);
       return value;
     }
   }
@@ -378,7 +378,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_noiseTexShaderID, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_noiseTexShaderID, &value);
       return value;
     }
   }
@@ -388,7 +388,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_noiseParamsShaderID, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_noiseParamsShaderID, &value);
       return value;
     }
   }
@@ -398,7 +398,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_enableDirectionalLightBrightnessId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_enableDirectionalLightBrightnessId, &value);
       return value;
     }
   }
@@ -408,7 +408,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_directionalBrightnessIntensityId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_directionalBrightnessIntensityId, &value);
       return value;
     }
   }
@@ -418,7 +418,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_directionalBrightnessSharpnessId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_directionalBrightnessSharpnessId, &value);
       return value;
     }
   }
@@ -428,7 +428,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_useLightColourId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_useLightColourId, &value);
       return value;
     }
   }
@@ -438,7 +438,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_lightColourInfluenceId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_lightColourInfluenceId, &value);
       return value;
     }
   }
@@ -448,7 +448,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_horizonFalloffId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_horizonFalloffId, &value);
       return value;
     }
   }
@@ -458,7 +458,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_horizonFalloffStrengthId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_horizonFalloffStrengthId, &value);
       return value;
     }
   }
@@ -468,7 +468,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_horizonThicknessId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_horizonThicknessId, &value);
       return value;
     }
   }
@@ -478,7 +478,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_horizonDepthFadeId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_horizonDepthFadeId, &value);
       return value;
     }
   }
@@ -488,7 +488,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_enableColourHarmonisationId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_enableColourHarmonisationId, &value);
       return value;
     }
   }
@@ -498,7 +498,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyColourInfluenceId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyColourInfluenceId, &value);
       return value;
     }
   }
@@ -508,7 +508,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_distantFogDensityMultiplierId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_distantFogDensityMultiplierId, &value);
       return value;
     }
   }
@@ -518,7 +518,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_horizonBlendStartId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_horizonBlendStartId, &value);
       return value;
     }
   }
@@ -528,7 +528,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_horizonBlendAmountId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_horizonBlendAmountId, &value);
       return value;
     }
   }
@@ -538,7 +538,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_enableSkyboxFogId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_enableSkyboxFogId, &value);
       return value;
     }
   }
@@ -548,7 +548,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyboxFogFalloffId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyboxFogFalloffId, &value);
       return value;
     }
   }
@@ -558,7 +558,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyboxFogBottomId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyboxFogBottomId, &value);
       return value;
     }
   }
@@ -568,7 +568,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyboxFogHeightId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyboxFogHeightId, &value);
       return value;
     }
   }
@@ -578,7 +578,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_maxFogDistanceId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_maxFogDistanceId, &value);
       return value;
     }
   }
@@ -588,7 +588,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyFogBlendFactorId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyFogBlendFactorId, &value);
       return value;
     }
   }
@@ -598,7 +598,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_enhancedSkyboxDetectionId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_enhancedSkyboxDetectionId, &value);
       return value;
     }
   }
@@ -608,7 +608,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyThresholdId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_skyThresholdId, &value);
       return value;
     }
   }
@@ -618,7 +618,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_softStartDistanceId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_softStartDistanceId, &value);
       return value;
     }
   }
@@ -628,7 +628,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_softGradientStrengthId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_softGradientStrengthId, &value);
       return value;
     }
   }
@@ -638,7 +638,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_fogExponentId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_fogExponentId, &value);
       return value;
     }
   }
@@ -648,7 +648,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_useAccumulatedFogId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_useAccumulatedFogId, &value);
       return value;
     }
   }
@@ -658,7 +658,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_minFogIntervalId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_minFogIntervalId, &value);
       return value;
     }
   }
@@ -668,7 +668,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_initialFogStrengthId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_initialFogStrengthId, &value);
       return value;
     }
   }
@@ -682,7 +682,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_enableDirectionalLightBrightnessToggleId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_enableDirectionalLightBrightnessToggleId, &value);
       return value;
     }
   }
@@ -692,7 +692,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_useLightColourToggleId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_useLightColourToggleId, &value);
       return value;
     }
   }
@@ -702,7 +702,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_enableSkyboxFogToggleId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_enableSkyboxFogToggleId, &value);
       return value;
     }
   }
@@ -712,7 +712,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_enhancedSkyboxDetectionToggleId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_enhancedSkyboxDetectionToggleId, &value);
       return value;
     }
   }
@@ -722,7 +722,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       int value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_enableColourHarmonisationToggleId, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_enableColourHarmonisationToggleId, &value);
       return value;
     }
   }
@@ -736,7 +736,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       nint value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_distanceModeShaderKeywords, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_distanceModeShaderKeywords, &value);
       return value == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<Il2CppSystem.ValueTuple<string, FullScreenFogMode>>>(value);
     }
     set
@@ -754,7 +754,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       nint value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_noiseModeShaderKeywords, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_noiseModeShaderKeywords, &value);
       return value == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<Il2CppSystem.ValueTuple<string, FullScreenFogNoiseMode>>>(value);
     }
     set
@@ -772,7 +772,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       Vector4 value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_blitScaleBiasValue, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_blitScaleBiasValue, &value);
       return value;
     }
   }
@@ -785,7 +785,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     get
     {
       Vector4 value;
-      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_defaultLightDirection, (void*)(&value));
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_defaultLightDirection, &value);
       return value;
     }
   }
@@ -882,7 +882,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     // The override is resolved on the object's actual native class before invoking. A native
     // subclass that overrides RecordRenderGraph is then the one that runs. Invoking the stored
     // base method pointer directly would bypass that override.
-    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RecordRenderGraph_Public_Virtual_Void_RenderGraph_ContextContainer_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RecordRenderGraph_Public_Virtual_Void_RenderGraph_ContextContainer_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
   }
 
@@ -899,7 +899,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     *ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(cmd);
     ptr[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sourceTexture);
     // Static native methods take a zero instance pointer.
-    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteCopyColorPass_Private_Static_Void_RasterCommandBuffer_RTHandle_0, (nint)0, (void**)ptr, out num);
+    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteCopyColorPass_Private_Static_Void_RasterCommandBuffer_RTHandle_0, 0, ptr, out num);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
   }
 
@@ -914,7 +914,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     ptr[2] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(material);
     ptr[3] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fog);
     // Uses a zero instance pointer because the native method is static.
-    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteMainPass_Private_Static_Void_RasterCommandBuffer_RTHandle_Material_FullScreenFog_0, (nint)0, (void**)ptr, out num);
+    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteMainPass_Private_Static_Void_RasterCommandBuffer_RTHandle_Material_FullScreenFog_0, 0, ptr, out num);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
   }
 
@@ -926,7 +926,7 @@ public class FullScreenFogRenderPass : ScriptableRenderPass
     void** ptr = stackalloc void*[2];
     *ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(material);
     ptr[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fog);
-    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFogParameters_Private_Static_Void_Material_FullScreenFog_0, (nint)0, (void**)ptr, out num);
+    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFogParameters_Private_Static_Void_Material_FullScreenFog_0, 0, ptr, out num);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
   }
 

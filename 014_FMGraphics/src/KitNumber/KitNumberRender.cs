@@ -65,7 +65,7 @@ namespace FM.Graphics.KitNumber
                 // pointer itself.
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)KitNumberRender.NativeMethodInfoPtr_set_PlayerName_Public_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)KitNumberRender.NativeMethodInfoPtr_set_PlayerName_Public_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary((IntPtr)((void*)exc));
             }
         }
@@ -91,7 +91,7 @@ namespace FM.Graphics.KitNumber
                 IntPtr exc = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)KitNumberRender.NativeMethodInfoPtr_set_PlayerNumber_Public_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)KitNumberRender.NativeMethodInfoPtr_set_PlayerNumber_Public_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary((IntPtr)((void*)exc));
             }
         }

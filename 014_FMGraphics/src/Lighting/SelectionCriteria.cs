@@ -127,7 +127,7 @@ namespace FM.Graphics.Lighting
                 {
                     // Reads the object reference straight out of native memory at the field's
                     // runtime offset. A zero pointer comes back as null instead of a wrapper.
-                    IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_system));
+                    IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_system));
                     if (intPtr == IntPtr.Zero)
                     {
                         return null;
@@ -141,7 +141,7 @@ namespace FM.Graphics.Lighting
                     // The store goes through the GC write barrier so the native collector sees the
                     // new reference. A plain pointer write here would skip that. A null value is
                     // stored as a zero pointer.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_system)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_system)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

@@ -61,11 +61,11 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         {
             // This throws before the native call if the wrapper has no native object behind it.
             // Its result is discarded because the invoke call fetches the pointer again.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num;
             // The getter takes no arguments, so a null argument array is passed.
             nint* third = null;
-            nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_get_AssetsLoaded_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)third, out num);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_get_AssetsLoaded_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)third, out num);
             // A native exception comes back through num and is rethrown here as a managed
             // exception. This check must run before obj is touched, since obj has no valid value
             // when the call throws.
@@ -120,12 +120,12 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 699081, XrefRangeEnd = 699084, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void Initialise()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num;
         nint* third = null;
         // Only the native implementation runs here. Its exception, if any, is rethrown on the next
         // line.
-        IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_Initialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)third, out num);
+        IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_Initialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)third, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -133,11 +133,11 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 699084, XrefRangeEnd = 699095, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void Deinitialise()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num;
         nint* third = null;
         // Only the native implementation runs here, and any native exception is rethrown below.
-        IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_Deinitialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)third, out num);
+        IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_Deinitialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)third, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -145,12 +145,12 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 699148, XrefRangeEnd = 699155, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void OnAlbedoLoaded(ref ResourceHandle<Texture2D> handle)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num;
         // This one-slot argument array lives on the stack only for the duration of this call.
         nint* nintPtr = stackalloc nint[1];
-        *nintPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)handle));
-        nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_OnAlbedoLoaded_Private_Void_byref_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)nintPtr, out num);
+        *nintPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
+        nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_OnAlbedoLoaded_Private_Void_byref_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nintPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -158,11 +158,11 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 699155, XrefRangeEnd = 699162, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void OnNormalLoaded(ref ResourceHandle<Texture2D> handle)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num;
         nint* nintPtr = stackalloc nint[1];
-        *nintPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)handle));
-        nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_OnNormalLoaded_Private_Void_byref_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)nintPtr, out num);
+        *nintPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
+        nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_OnNormalLoaded_Private_Void_byref_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nintPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -170,11 +170,11 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 699162, XrefRangeEnd = 699169, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void OnAoLoaded(ref ResourceHandle<Texture2D> handle)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num;
         nint* nintPtr = stackalloc nint[1];
-        *nintPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)handle));
-        nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_OnAoLoaded_Private_Void_byref_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)nintPtr, out num);
+        *nintPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
+        nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_OnAoLoaded_Private_Void_byref_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nintPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -182,12 +182,12 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 699169, XrefRangeEnd = 699177, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public void ReleaseAssets()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num;
         nint* third = null;
         // The call forwards to the native release with no arguments. Any native exception is
         // rethrown below.
-        IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_ReleaseAssets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)third, out num);
+        IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_ReleaseAssets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)third, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -198,18 +198,18 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
       BallManager.OnAssetsLoaded onNormalLoaded,
       BallManager.OnAssetsLoaded onAoLoaded)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num;
         // There is one slot per parameter, and the slot order must match the native parameter
         // order: albedo, normal, then AO. Swapping slots would attach a callback to the wrong
         // texture.
         nint* nintPtr = stackalloc nint[3];
-        *nintPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)onAlbedoLoaded);
-        nintPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)onNormalLoaded);
-        nintPtr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)onAoLoaded);
+        *nintPtr = IL2CPP.Il2CppObjectBaseToPtr(onAlbedoLoaded);
+        nintPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(onNormalLoaded);
+        nintPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(onAoLoaded);
         // Any native exception, including one raised while wiring the callbacks, is rethrown right
         // after this call.
-        nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_LoadTextures_Public_Void_OnAssetsLoaded_OnAssetsLoaded_OnAssetsLoaded_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)nintPtr, out num);
+        nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_LoadTextures_Public_Void_OnAssetsLoaded_OnAssetsLoaded_OnAssetsLoaded_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nintPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -220,15 +220,15 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
       BallManager.OnAssetsLoaded onNormalLoaded,
       BallManager.OnAssetsLoaded onAOLoaded)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num;
         // The slots follow the same albedo, normal, AO order as LoadTextures. onTextureLoaded
         // fills the albedo slot.
         nint* nintPtr = stackalloc nint[3];
-        *nintPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)onTextureLoaded);
-        nintPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)onNormalLoaded);
-        nintPtr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)onAOLoaded);
-        nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_Unsubscribe_Public_Void_OnAssetsLoaded_OnAssetsLoaded_OnAssetsLoaded_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)nintPtr, out num);
+        *nintPtr = IL2CPP.Il2CppObjectBaseToPtr(onTextureLoaded);
+        nintPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(onNormalLoaded);
+        nintPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(onAOLoaded);
+        nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_Unsubscribe_Public_Void_OnAssetsLoaded_OnAssetsLoaded_OnAssetsLoaded_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nintPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -240,7 +240,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         nint num;
         nint* third = null;
         // The constructor takes no arguments, so a null argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)third, out num);
+        IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)third, out num);
         // If the native constructor throws, the exception surfaces here, after the native object
         // has already been allocated and wrapped.
         Il2CppException.RaiseExceptionIfNecessary(num);
@@ -264,7 +264,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
             nint ptr;
             // The native field holds a string pointer. il2cpp_field_static_get_value copies that
             // pointer into ptr.
-            IL2CPP.il2cpp_field_static_get_value(BallManager.NativeFieldInfoPtr_FmfcWinterBallKey, (void*)&ptr);
+            IL2CPP.il2cpp_field_static_get_value(BallManager.NativeFieldInfoPtr_FmfcWinterBallKey, &ptr);
             // Each read converts the native string into a new managed string.
             return IL2CPP.Il2CppStringToManaged(ptr);
         }
@@ -281,7 +281,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         get
         {
             nint ptr;
-            IL2CPP.il2cpp_field_static_get_value(BallManager.NativeFieldInfoPtr_FmfcStandardBallKey, (void*)&ptr);
+            IL2CPP.il2cpp_field_static_get_value(BallManager.NativeFieldInfoPtr_FmfcStandardBallKey, &ptr);
             return IL2CPP.Il2CppStringToManaged(ptr);
         }
         set
@@ -295,7 +295,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         get
         {
             nint ptr;
-            IL2CPP.il2cpp_field_static_get_value(BallManager.NativeFieldInfoPtr_FmfcBallNormalKey, (void*)&ptr);
+            IL2CPP.il2cpp_field_static_get_value(BallManager.NativeFieldInfoPtr_FmfcBallNormalKey, &ptr);
             return IL2CPP.Il2CppStringToManaged(ptr);
         }
         set
@@ -309,7 +309,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         get
         {
             nint ptr;
-            IL2CPP.il2cpp_field_static_get_value(BallManager.NativeFieldInfoPtr_FmfcBallAoKey, (void*)&ptr);
+            IL2CPP.il2cpp_field_static_get_value(BallManager.NativeFieldInfoPtr_FmfcBallAoKey, &ptr);
             return IL2CPP.Il2CppStringToManaged(ptr);
         }
         set
@@ -323,7 +323,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         get
         {
             nint ptr;
-            IL2CPP.il2cpp_field_static_get_value(BallManager.NativeFieldInfoPtr_Balls3DPrefix, (void*)&ptr);
+            IL2CPP.il2cpp_field_static_get_value(BallManager.NativeFieldInfoPtr_Balls3DPrefix, &ptr);
             return IL2CPP.Il2CppStringToManaged(ptr);
         }
         set
@@ -337,7 +337,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         get
         {
             nint ptr;
-            IL2CPP.il2cpp_field_static_get_value(BallManager.NativeFieldInfoPtr_NormalSuffix, (void*)&ptr);
+            IL2CPP.il2cpp_field_static_get_value(BallManager.NativeFieldInfoPtr_NormalSuffix, &ptr);
             return IL2CPP.Il2CppStringToManaged(ptr);
         }
         set
@@ -351,7 +351,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         get
         {
             nint ptr;
-            IL2CPP.il2cpp_field_static_get_value(BallManager.NativeFieldInfoPtr_AoSuffix, (void*)&ptr);
+            IL2CPP.il2cpp_field_static_get_value(BallManager.NativeFieldInfoPtr_AoSuffix, &ptr);
             return IL2CPP.Il2CppStringToManaged(ptr);
         }
         set
@@ -365,7 +365,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         get
         {
             nint ptr;
-            IL2CPP.il2cpp_field_static_get_value(BallManager.NativeFieldInfoPtr_WinterSuffix, (void*)&ptr);
+            IL2CPP.il2cpp_field_static_get_value(BallManager.NativeFieldInfoPtr_WinterSuffix, &ptr);
             return IL2CPP.Il2CppStringToManaged(ptr);
         }
         set
@@ -454,7 +454,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
             nint nativeObject = *(nint*)num;
             // A zero pointer means the field holds no delegate, so it maps to null. Otherwise the
             // pool returns the managed wrapper for that native object.
-            return nativeObject == 0L ? (BallManager.OnAssetsLoaded)null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BallManager.OnAssetsLoaded>(nativeObject);
+            return nativeObject == 0L ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BallManager.OnAssetsLoaded>(nativeObject);
         }
         set
         {
@@ -462,7 +462,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
             // A reference field in native memory is written through the GC write barrier, so the
             // collector sees the new reference. Il2CppObjectBaseToPtr allows null, which clears
             // the field. Assigning here replaces the whole invocation list, unlike + or -.
-            IL2CPP.il2cpp_gc_wbarrier_set_field((nint)(void*)ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(BallManager.NativeFieldInfoPtr_m_onAlbedoLoaded)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field((nint)(void*)ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(BallManager.NativeFieldInfoPtr_m_onAlbedoLoaded)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -472,12 +472,12 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         {
             nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BallManager.NativeFieldInfoPtr_m_onNormalLoaded));
             nint nativeObject = *(nint*)num;
-            return nativeObject == 0L ? (BallManager.OnAssetsLoaded)null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BallManager.OnAssetsLoaded>(nativeObject);
+            return nativeObject == 0L ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BallManager.OnAssetsLoaded>(nativeObject);
         }
         set
         {
             nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field((nint)(void*)ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(BallManager.NativeFieldInfoPtr_m_onNormalLoaded)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field((nint)(void*)ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(BallManager.NativeFieldInfoPtr_m_onNormalLoaded)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -487,12 +487,12 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         {
             nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BallManager.NativeFieldInfoPtr_m_onAoLoaded));
             nint nativeObject = *(nint*)num;
-            return nativeObject == 0L ? (BallManager.OnAssetsLoaded)null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BallManager.OnAssetsLoaded>(nativeObject);
+            return nativeObject == 0L ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BallManager.OnAssetsLoaded>(nativeObject);
         }
         set
         {
             nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field((nint)(void*)ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(BallManager.NativeFieldInfoPtr_m_onAoLoaded)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field((nint)(void*)ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(BallManager.NativeFieldInfoPtr_m_onAoLoaded)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -504,14 +504,14 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
             nint nativeObject = *(nint*)num;
             // Same pattern as the delegate fields: zero becomes null, and any other pointer is
             // wrapped through the object pool.
-            return nativeObject == 0L ? (ResourcesSubsystem)null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ResourcesSubsystem>(nativeObject);
+            return nativeObject == 0L ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ResourcesSubsystem>(nativeObject);
         }
         set
         {
             nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Written through the write barrier for the same reason as the delegate fields.
             // Passing null stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field((nint)(void*)ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(BallManager.NativeFieldInfoPtr_m_resourcesSubsystem)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field((nint)(void*)ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(BallManager.NativeFieldInfoPtr_m_resourcesSubsystem)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -526,13 +526,13 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         [CallerCount(0)]
         public unsafe void Invoke(Texture2D texture)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num;
             nint* nintPtr = stackalloc nint[1];
-            *nintPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)texture);
+            *nintPtr = IL2CPP.Il2CppObjectBaseToPtr(texture);
             // Every target in the native invocation list runs inside this single call. An
             // exception from any target surfaces after it.
-            nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.OnAssetsLoaded.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)nintPtr, out num);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.OnAssetsLoaded.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nintPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -552,14 +552,14 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         /// <summary>
         /// Each conversion creates a new native delegate object wrapping the managed Action.
         /// </summary>
-        public static implicit operator BallManager.OnAssetsLoaded(System.Action<Texture2D> a) => Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<BallManager.OnAssetsLoaded>((System.Delegate)a);
+        public static implicit operator BallManager.OnAssetsLoaded(System.Action<Texture2D> a) => Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<BallManager.OnAssetsLoaded>(a);
 
         public static BallManager.OnAssetsLoaded operator +(
           BallManager.OnAssetsLoaded a,
           BallManager.OnAssetsLoaded b)
         {
-            Il2CppSystem.Delegate a1 = (Il2CppSystem.Delegate)a;
-            Il2CppSystem.Delegate b1 = (Il2CppSystem.Delegate)b;
+            Il2CppSystem.Delegate a1 = a;
+            Il2CppSystem.Delegate b1 = b;
             // Combine appends b's invocation list after a's, so b's targets run after a's. For
             // example, x + y calls x, then y.
             return Il2CppSystem.Delegate.Combine(a1, b1).Cast<BallManager.OnAssetsLoaded>();
@@ -569,14 +569,14 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
           BallManager.OnAssetsLoaded a,
           BallManager.OnAssetsLoaded b)
         {
-            Il2CppSystem.Delegate a1 = (Il2CppSystem.Delegate)a;
-            Il2CppSystem.Delegate b1 = (Il2CppSystem.Delegate)b;
+            Il2CppSystem.Delegate a1 = a;
+            Il2CppSystem.Delegate b1 = b;
             // Remove takes out the last occurrence of b's invocation list from a. For example, (x
             // + y + x) - x leaves x + y. If b does not occur, a is returned unchanged.
             Il2CppSystem.Delegate del = Il2CppSystem.Delegate.Remove(a1, b1);
             // Remove returns null when nothing is left, for example x - x. That null is passed
             // through instead of being cast.
-            return del == null ? (BallManager.OnAssetsLoaded)null : del.Cast<BallManager.OnAssetsLoaded>();
+            return del == null ? null : del.Cast<BallManager.OnAssetsLoaded>();
         }
     }
 }

@@ -22,7 +22,7 @@ public sealed class StadiumColourable : MonoBehaviour
 			// Reads the raw reference stored at the field's offset inside the native object. A
 			// zero pointer is returned as null rather than wrapped.
 			IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_materialsToRecolour));
-			return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Material>>(intPtr2);
+			return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Material>>(intPtr2);
 		}
 		set
 		{
@@ -61,7 +61,7 @@ public sealed class StadiumColourable : MonoBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instancedMaterialsToRecolour));
-			return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<Material, MaterialType>>>(intPtr2);
+			return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<Material, MaterialType>>>(intPtr2);
 		}
 		set
 		{
@@ -77,7 +77,7 @@ public sealed class StadiumColourable : MonoBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderer));
-			return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Renderer>(intPtr2);
+			return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Renderer>(intPtr2);
 		}
 		set
 		{
@@ -94,7 +94,7 @@ public sealed class StadiumColourable : MonoBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instantiatedMaterials));
-			return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Material>>(intPtr2);
+			return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Material>>(intPtr2);
 		}
 		set
 		{
@@ -129,7 +129,7 @@ public sealed class StadiumColourable : MonoBehaviour
 		// used, because that pointer is not meaningful when the call failed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result means the native method returned null, and null is passed through.
-		return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
+		return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_SetColours_Public_Virtual_Final_New_Void_Color_Color_Color_0;
@@ -207,7 +207,7 @@ public sealed class StadiumColourable : MonoBehaviour
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+				return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 			}
 			set
 			{
@@ -226,7 +226,7 @@ public sealed class StadiumColourable : MonoBehaviour
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<StadiumColourable>(intPtr2);
+				return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<StadiumColourable>(intPtr2);
 			}
 			set
 			{
@@ -282,7 +282,7 @@ public sealed class StadiumColourable : MonoBehaviour
 				IntPtr exc = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
+				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
 		}
 
@@ -306,7 +306,7 @@ public sealed class StadiumColourable : MonoBehaviour
 				IntPtr exc = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
+				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
 		}
 

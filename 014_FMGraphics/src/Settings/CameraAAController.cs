@@ -37,7 +37,7 @@ public sealed class CameraAAController : UnityEngine.MonoBehaviour
             UniversalAdditionalCameraData additionalCameraData;
             if (!(ptr == 0) && (additionalCameraData = Il2CppObjectPool.Get<UniversalAdditionalCameraData>(ptr)) != null)
                 return additionalCameraData;
-            return (UniversalAdditionalCameraData)null;
+            return null;
         }
         set
         {

@@ -60,7 +60,7 @@ public class CameraFoVController : UnityEngine.MonoBehaviour
             UnityEngine.Camera camera;
             if (!(ptr == 0) && (camera = Il2CppObjectPool.Get<UnityEngine.Camera>(ptr)) != null)
                 return camera;
-            return (UnityEngine.Camera)null;
+            return null;
         }
         set
         {
@@ -81,7 +81,7 @@ public class CameraFoVController : UnityEngine.MonoBehaviour
         get
         {
             float num;
-            IL2CPP.il2cpp_field_static_get_value(CameraFoVController.NativeFieldInfoPtr_DefaultAspect, (void*)&num);
+            IL2CPP.il2cpp_field_static_get_value(CameraFoVController.NativeFieldInfoPtr_DefaultAspect, &num);
             return num;
         }
     }

@@ -59,7 +59,7 @@ public sealed class SettingsHolder : ScriptableObject
     [CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=698940, XrefRangeEnd=698943, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]
     get
     {
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(SettingsHolder.NativeMethodInfoPtr_get_Settings_Public_get_PlatformSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out var ex);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(SettingsHolder.NativeMethodInfoPtr_get_Settings_Public_get_PlatformSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var ex);
       // Must run before unboxing, since a call that threw leaves no valid result to read.
       Il2CppException.RaiseExceptionIfNecessary(ex);
       // The getter returns a boxed struct; unboxing yields a pointer to its payload, and
@@ -78,7 +78,7 @@ public sealed class SettingsHolder : ScriptableObject
     [CachedScanResults(RefRangeStart=698946, RefRangeEnd=698947, XrefRangeStart=698943, XrefRangeEnd=698946, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]
     get
     {
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(SettingsHolder.NativeMethodInfoPtr_get_KitTextureSize_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out var ex);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(SettingsHolder.NativeMethodInfoPtr_get_KitTextureSize_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var ex);
       Il2CppException.RaiseExceptionIfNecessary(ex);
       return *(int*) IL2CPP.il2cpp_object_unbox(result);
     }
@@ -89,7 +89,7 @@ public sealed class SettingsHolder : ScriptableObject
   public unsafe SettingsHolder()
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SettingsHolder>.NativeClassPtr))
   {
-    IL2CPP.il2cpp_runtime_invoke(SettingsHolder.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out var ex);
+    IL2CPP.il2cpp_runtime_invoke(SettingsHolder.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var ex);
     Il2CppException.RaiseExceptionIfNecessary(ex);
   }
 
@@ -106,52 +106,52 @@ public sealed class SettingsHolder : ScriptableObject
   {
     // Reads the struct straight from native memory at the object's address plus the field offset,
     // with no native call in between.
-    get => *(SettingsHolder.PlatformSettings*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_defaultPlatform));
+    get => *(SettingsHolder.PlatformSettings*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_defaultPlatform));
     // Writes in place into the native object. Because the type is a struct, change a copy and
     // assign it back; setting MaxTextureSize on the getter's result does not compile.
-    set => *(SettingsHolder.PlatformSettings*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_defaultPlatform)) = value;
+    set => *(SettingsHolder.PlatformSettings*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_defaultPlatform)) = value;
   }
 
   public unsafe SettingsHolder.PlatformSettings m_pcPlatform
   {
-    get => *(SettingsHolder.PlatformSettings*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_pcPlatform));
-    set => *(SettingsHolder.PlatformSettings*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_pcPlatform)) = value;
+    get => *(SettingsHolder.PlatformSettings*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_pcPlatform));
+    set => *(SettingsHolder.PlatformSettings*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_pcPlatform)) = value;
   }
 
   public unsafe SettingsHolder.PlatformSettings m_iOSPlatform
   {
-    get => *(SettingsHolder.PlatformSettings*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_iOSPlatform));
-    set => *(SettingsHolder.PlatformSettings*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_iOSPlatform)) = value;
+    get => *(SettingsHolder.PlatformSettings*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_iOSPlatform));
+    set => *(SettingsHolder.PlatformSettings*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_iOSPlatform)) = value;
   }
 
   public unsafe SettingsHolder.PlatformSettings m_tvOSPlatform
   {
-    get => *(SettingsHolder.PlatformSettings*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_tvOSPlatform));
-    set => *(SettingsHolder.PlatformSettings*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_tvOSPlatform)) = value;
+    get => *(SettingsHolder.PlatformSettings*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_tvOSPlatform));
+    set => *(SettingsHolder.PlatformSettings*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_tvOSPlatform)) = value;
   }
 
   public unsafe SettingsHolder.PlatformSettings m_switchPlatform
   {
-    get => *(SettingsHolder.PlatformSettings*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_switchPlatform));
-    set => *(SettingsHolder.PlatformSettings*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_switchPlatform)) = value;
+    get => *(SettingsHolder.PlatformSettings*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_switchPlatform));
+    set => *(SettingsHolder.PlatformSettings*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_switchPlatform)) = value;
   }
 
   public unsafe SettingsHolder.PlatformSettings m_ps5Platform
   {
-    get => *(SettingsHolder.PlatformSettings*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_ps5Platform));
-    set => *(SettingsHolder.PlatformSettings*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_ps5Platform)) = value;
+    get => *(SettingsHolder.PlatformSettings*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_ps5Platform));
+    set => *(SettingsHolder.PlatformSettings*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_ps5Platform)) = value;
   }
 
   public unsafe SettingsHolder.PlatformSettings m_xboxOnePlatform
   {
-    get => *(SettingsHolder.PlatformSettings*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_xboxOnePlatform));
-    set => *(SettingsHolder.PlatformSettings*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_xboxOnePlatform)) = value;
+    get => *(SettingsHolder.PlatformSettings*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_xboxOnePlatform));
+    set => *(SettingsHolder.PlatformSettings*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_xboxOnePlatform)) = value;
   }
 
   public unsafe SettingsHolder.PlatformSettings m_xboxSeriesPlatform
   {
-    get => *(SettingsHolder.PlatformSettings*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_xboxSeriesPlatform));
-    set => *(SettingsHolder.PlatformSettings*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_xboxSeriesPlatform)) = value;
+    get => *(SettingsHolder.PlatformSettings*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_xboxSeriesPlatform));
+    set => *(SettingsHolder.PlatformSettings*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SettingsHolder.NativeFieldInfoPtr_m_xboxSeriesPlatform)) = value;
   }
 
   [Serializable]

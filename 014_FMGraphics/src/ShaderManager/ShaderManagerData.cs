@@ -71,7 +71,7 @@ public sealed class ShaderManagerData : UnityEngine.ScriptableObject
                 // A zero pointer returns null without going to the object pool.
                 if (!(ptr == 0) && (shader = Il2CppObjectPool.Get<Shader>(ptr)) != null)
                     return shader;
-                return (Shader)null;
+                return null;
             }
             set
             {

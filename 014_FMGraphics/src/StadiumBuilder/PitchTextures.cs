@@ -19,7 +19,7 @@ public sealed partial class PitchTextures : ScriptableObject
 			// Reads the raw object pointer stored at this object's base address plus the field's
 			// native offset. A zero pointer means the field is unset and comes back as null.
 			// Otherwise the pool returns the wrapper for that native array.
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_SurfaceTextures));
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_SurfaceTextures));
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<PitchTextureGroup<PitchSurface>>>(intPtr);
 		}
 		set
@@ -30,7 +30,7 @@ public sealed partial class PitchTextures : ScriptableObject
 			// The store goes through the GC write barrier instead of a raw pointer write, so the
 			// native collector sees the new reference. A raw write could let the referenced array
 			// be collected while still in use.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_SurfaceTextures)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_SurfaceTextures), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -42,13 +42,13 @@ public sealed partial class PitchTextures : ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_MobileTextures));
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_MobileTextures));
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<PitchTextureGroup<PerformanceSurfaceKey>>>(intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_MobileTextures)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_MobileTextures), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -56,13 +56,13 @@ public sealed partial class PitchTextures : ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_ConditionTextures));
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_ConditionTextures));
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<PitchTexture<PitchCondition>>>(intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_ConditionTextures)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_ConditionTextures), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -70,13 +70,13 @@ public sealed partial class PitchTextures : ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_PatternTextures));
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_PatternTextures));
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<PitchTexture<Pattern>>>(intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_PatternTextures)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_PatternTextures), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -84,13 +84,13 @@ public sealed partial class PitchTextures : ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_PrecipitationTextures));
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_PrecipitationTextures));
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<PitchTexture<PrecipitationType>>>(intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_PrecipitationTextures)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_PrecipitationTextures), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -102,13 +102,13 @@ public sealed partial class PitchTextures : ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_PrecipitationNormals));
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_PrecipitationNormals));
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<PitchTexture<PrecipitationType>>>(intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_PrecipitationNormals)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.NativeFieldInfoPtr_PrecipitationNormals), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -145,13 +145,13 @@ public sealed partial class PitchTextures : ScriptableObject
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTextureGroup<T>.NativeFieldInfoPtr_Colour));
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTextureGroup<T>.NativeFieldInfoPtr_Colour));
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AssetReferenceTexture2D>(intPtr);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTextureGroup<T>.NativeFieldInfoPtr_Colour)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTextureGroup<T>.NativeFieldInfoPtr_Colour), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -159,13 +159,13 @@ public sealed partial class PitchTextures : ScriptableObject
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTextureGroup<T>.NativeFieldInfoPtr_Normal));
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTextureGroup<T>.NativeFieldInfoPtr_Normal));
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AssetReferenceTexture2D>(intPtr);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTextureGroup<T>.NativeFieldInfoPtr_Normal)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTextureGroup<T>.NativeFieldInfoPtr_Normal), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -173,13 +173,13 @@ public sealed partial class PitchTextures : ScriptableObject
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTextureGroup<T>.NativeFieldInfoPtr_HAOM));
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTextureGroup<T>.NativeFieldInfoPtr_HAOM));
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AssetReferenceTexture2D>(intPtr);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTextureGroup<T>.NativeFieldInfoPtr_HAOM)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTextureGroup<T>.NativeFieldInfoPtr_HAOM), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -187,7 +187,7 @@ public sealed partial class PitchTextures : ScriptableObject
 		/// Read in place from the object's memory with no setter, so Key cannot be changed through
 		/// this wrapper. For a struct T such as PerformanceSurfaceKey, the result is a copy.
 		/// </summary>
-		public unsafe T Key => IL2CPP.PointerToValueGeneric<T>((IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTextureGroup<T>.NativeFieldInfoPtr_Key)), true, false);
+		public unsafe T Key => IL2CPP.PointerToValueGeneric<T>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTextureGroup<T>.NativeFieldInfoPtr_Key), true, false);
 
 		public virtual unsafe Il2CppSystem.Type EqualityContract
 		{
@@ -364,20 +364,20 @@ public sealed partial class PitchTextures : ScriptableObject
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTexture<T>.NativeFieldInfoPtr_Value));
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTexture<T>.NativeFieldInfoPtr_Value));
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AssetReferenceTexture2D>(intPtr);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTexture<T>.NativeFieldInfoPtr_Value)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTexture<T>.NativeFieldInfoPtr_Value), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
 		/// <summary>
 		/// Read-only copy of the native key, the same as PitchTextureGroup.Key.
 		/// </summary>
-		public unsafe T Key => IL2CPP.PointerToValueGeneric<T>((IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTexture<T>.NativeFieldInfoPtr_Key)), true, false);
+		public unsafe T Key => IL2CPP.PointerToValueGeneric<T>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PitchTextures.PitchTexture<T>.NativeFieldInfoPtr_Key), true, false);
 
 		public virtual unsafe Il2CppSystem.Type EqualityContract
 		{

@@ -30,7 +30,7 @@ namespace FM.Graphics.StadiumBuilder
                 // The native static field is copied into this local. The local has to stay the
                 // same size as the native 32-bit int, or the copy writes past it.
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EmptyStandLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EmptyStandLimit, &__value);
                 return __value;
             }
         }
@@ -44,7 +44,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZeroFiveKTouchlineLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZeroFiveKTouchlineLimit, &__value);
                 return __value;
             }
         }
@@ -54,7 +54,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZeroFiveKGoallineLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZeroFiveKGoallineLimit, &__value);
                 return __value;
             }
         }
@@ -64,7 +64,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZeroFiveKCornerLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZeroFiveKCornerLimit, &__value);
                 return __value;
             }
         }
@@ -74,7 +74,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FiveTenKTouchlineLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FiveTenKTouchlineLimit, &__value);
                 return __value;
             }
         }
@@ -84,7 +84,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FiveTenKGoallineLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FiveTenKGoallineLimit, &__value);
                 return __value;
             }
         }
@@ -94,7 +94,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FiveTenKCornerLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FiveTenKCornerLimit, &__value);
                 return __value;
             }
         }
@@ -104,7 +104,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TenTwentyKTouchlineLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TenTwentyKTouchlineLimit, &__value);
                 return __value;
             }
         }
@@ -114,7 +114,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TenTwentyKGoallineLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TenTwentyKGoallineLimit, &__value);
                 return __value;
             }
         }
@@ -124,7 +124,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TenTwentyKCornerLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TenTwentyKCornerLimit, &__value);
                 return __value;
             }
         }
@@ -134,7 +134,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TwentyThirtyKTouchlineLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TwentyThirtyKTouchlineLimit, &__value);
                 return __value;
             }
         }
@@ -144,7 +144,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TwentyThirtyKGoallineLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TwentyThirtyKGoallineLimit, &__value);
                 return __value;
             }
         }
@@ -154,7 +154,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TwentyThirtyKCornerLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TwentyThirtyKCornerLimit, &__value);
                 return __value;
             }
         }
@@ -164,7 +164,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ThirtyFortyKTouchlineLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ThirtyFortyKTouchlineLimit, &__value);
                 return __value;
             }
         }
@@ -174,7 +174,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ThirtyFortyKGoallineLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ThirtyFortyKGoallineLimit, &__value);
                 return __value;
             }
         }
@@ -184,7 +184,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ThirtyFortyKCornerLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ThirtyFortyKCornerLimit, &__value);
                 return __value;
             }
         }
@@ -194,7 +194,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FortyFiftyKTouchlineLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FortyFiftyKTouchlineLimit, &__value);
                 return __value;
             }
         }
@@ -204,7 +204,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FortyFiftyKGoallineLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FortyFiftyKGoallineLimit, &__value);
                 return __value;
             }
         }
@@ -214,7 +214,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FortyFiftyKCornerLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FortyFiftyKCornerLimit, &__value);
                 return __value;
             }
         }
@@ -224,7 +224,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FiftySeventyFiveKTouchlineLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FiftySeventyFiveKTouchlineLimit, &__value);
                 return __value;
             }
         }
@@ -234,7 +234,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FiftySeventyFiveKGoallineLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FiftySeventyFiveKGoallineLimit, &__value);
                 return __value;
             }
         }
@@ -244,7 +244,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FiftySeventyFiveKCornerLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FiftySeventyFiveKCornerLimit, &__value);
                 return __value;
             }
         }
@@ -258,7 +258,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EmptyStadiumLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EmptyStadiumLimit, &__value);
                 return __value;
             }
         }
@@ -268,7 +268,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZeroFiveKStadiumLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZeroFiveKStadiumLimit, &__value);
                 return __value;
             }
         }
@@ -278,7 +278,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FiveTenKStadiumLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FiveTenKStadiumLimit, &__value);
                 return __value;
             }
         }
@@ -288,7 +288,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TenTwentyKStadiumLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TenTwentyKStadiumLimit, &__value);
                 return __value;
             }
         }
@@ -298,7 +298,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TwentyThirtyKStadiumLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TwentyThirtyKStadiumLimit, &__value);
                 return __value;
             }
         }
@@ -308,7 +308,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ThirtyFortyKStadiumLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ThirtyFortyKStadiumLimit, &__value);
                 return __value;
             }
         }
@@ -318,7 +318,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FortyFiftyKStadiumLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FortyFiftyKStadiumLimit, &__value);
                 return __value;
             }
         }
@@ -328,7 +328,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FiftySeventyFiveKStadiumLimit, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FiftySeventyFiveKStadiumLimit, &__value);
                 return __value;
             }
         }
@@ -342,7 +342,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxEmptySmallCapacity, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxEmptySmallCapacity, &__value);
                 return __value;
             }
         }
@@ -352,7 +352,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxEmptyMediumCapacity, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxEmptyMediumCapacity, &__value);
                 return __value;
             }
         }
@@ -366,7 +366,7 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 int __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ModernBoundaryInclusive, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ModernBoundaryInclusive, &__value);
                 return __value;
             }
         }
@@ -381,14 +381,14 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 IntPtr __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_stadiumLimits, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_stadiumLimits, &__value);
                 return __value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppStructArray<int>>(__value);
             }
             set
             {
                 // The setter stores the wrapper's native pointer into the static field. Only an
                 // array that is backed by a native array has a pointer that can be stored here.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_stadiumLimits, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_stadiumLimits, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -401,12 +401,12 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 IntPtr __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_standLimitsTouchline, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_standLimitsTouchline, &__value);
                 return __value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppStructArray<int>>(__value);
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_standLimitsTouchline, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_standLimitsTouchline, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -415,12 +415,12 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 IntPtr __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_standLimitsGoalline, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_standLimitsGoalline, &__value);
                 return __value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppStructArray<int>>(__value);
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_standLimitsGoalline, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_standLimitsGoalline, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -429,12 +429,12 @@ namespace FM.Graphics.StadiumBuilder
             get
             {
                 IntPtr __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_standLimitsCorner, (void*)&__value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_standLimitsCorner, &__value);
                 return __value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppStructArray<int>>(__value);
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_standLimitsCorner, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_standLimitsCorner, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -450,10 +450,10 @@ namespace FM.Graphics.StadiumBuilder
             {
                 // This throws here, before any native call is made, if the wrapper has no native
                 // object behind it.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The native object is passed as the receiver. The argument array is null because
                 // the getter takes no parameters.
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var __exception);
+                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
                 // A native exception is turned into a managed one here, before the result is
                 // touched. The result pointer is not valid after a call that threw.
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -470,8 +470,8 @@ namespace FM.Graphics.StadiumBuilder
             [CachedScanResults(RefRangeStart = 118, RefRangeEnd = 127, XrefRangeStart = 118, XrefRangeEnd = 127, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StandType_Public_get_StandType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var __exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StandType_Public_get_StandType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // This pointer cast only works if StandType has the same size as the native enum.
                 // A size mismatch reads the wrong bytes.
@@ -489,8 +489,8 @@ namespace FM.Graphics.StadiumBuilder
             [CachedScanResults(RefRangeStart = 127, RefRangeEnd = 210, XrefRangeStart = 127, XrefRangeEnd = 210, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StandAssetReference_Public_get_AssetReferenceT_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var __exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StandAssetReference_Public_get_AssetReferenceT_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // A zero result maps to null, so a stand with no asset reference gives null here
                 // rather than an empty wrapper.
@@ -501,12 +501,12 @@ namespace FM.Graphics.StadiumBuilder
             [CachedScanResults(RefRangeStart = 179196, RefRangeEnd = 180080, XrefRangeStart = 179196, XrefRangeEnd = 180080, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The native invoke expects an array of argument pointers. Its one slot holds the
                 // native pointer of the new asset reference.
                 var __arg0 = stackalloc System.IntPtr[1];
-                *__arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StandAssetReference_Public_set_Void_AssetReferenceT_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)__arg0, out var __exception);
+                *__arg0 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StandAssetReference_Public_set_Void_AssetReferenceT_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__arg0, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
@@ -517,8 +517,8 @@ namespace FM.Graphics.StadiumBuilder
             [CachedScanResults(RefRangeStart = 81449, RefRangeEnd = 81476, XrefRangeStart = 81449, XrefRangeEnd = 81476, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SizeGroup_Public_get_StadiumSizeGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var __exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SizeGroup_Public_get_StadiumSizeGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // Same rule as StandType: StadiumSizeGroup must match the native enum's size for
                 // this cast to read the right value.
@@ -535,8 +535,8 @@ namespace FM.Graphics.StadiumBuilder
             [CallerCount(0)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRenovationOrEmpty_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var __exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRenovationOrEmpty_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(___result);
             }
@@ -547,8 +547,8 @@ namespace FM.Graphics.StadiumBuilder
             [CallerCount(0)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRennovation_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var __exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRennovation_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(___result);
             }
@@ -559,8 +559,8 @@ namespace FM.Graphics.StadiumBuilder
             [CallerCount(0)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DateGroup_Public_get_StadiumDateGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var __exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DateGroup_Public_get_StadiumDateGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // Same size rule for StadiumDateGroup as for the other enums read by pointer cast.
                 return *(FM.Graphics.StadiumBuilder.StadiumDateGroup*)IL2CPP.il2cpp_object_unbox(___result);
@@ -577,8 +577,8 @@ namespace FM.Graphics.StadiumBuilder
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 698824, XrefRangeEnd = 698850, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FolderPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var __exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FolderPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return IL2CPP.Il2CppStringToManaged(___result);
             }
@@ -593,8 +593,8 @@ namespace FM.Graphics.StadiumBuilder
             [CallerCount(0)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var __exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(UnityEngine.Bounds*)IL2CPP.il2cpp_object_unbox(___result);
             }
@@ -608,12 +608,12 @@ namespace FM.Graphics.StadiumBuilder
         [CachedScanResults(RefRangeStart = 698875, RefRangeEnd = 698876, XrefRangeStart = 698872, XrefRangeEnd = 698875, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void CalculateAndSetBounds(GameObject prefab)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The prefab is passed as its native object pointer. A reference-type argument goes in
             // the slot directly, not boxed.
             var __arg0 = stackalloc System.IntPtr[1];
-            *__arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)prefab);
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateAndSetBounds_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)__arg0, out var __exception);
+            *__arg0 = IL2CPP.Il2CppObjectBaseToPtr(prefab);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateAndSetBounds_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__arg0, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -625,8 +625,8 @@ namespace FM.Graphics.StadiumBuilder
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 698876, XrefRangeEnd = 698877, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe int GetCapacityAverage()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCapacityAverage_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var __exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCapacityAverage_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(___result);
         }
@@ -641,7 +641,7 @@ namespace FM.Graphics.StadiumBuilder
         {
             get
             {
-                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabled));
+                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabled));
                 // This reads the field as one byte, the size of both the managed and the native
                 // bool.
                 return *(bool*)__this;
@@ -650,7 +650,7 @@ namespace FM.Graphics.StadiumBuilder
             {
                 // The value is written straight into native memory. No GC write barrier is needed
                 // because a bool holds no object reference.
-                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabled));
+                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabled));
                 *(bool*)__this = value;
             }
         }
@@ -663,12 +663,12 @@ namespace FM.Graphics.StadiumBuilder
         {
             get
             {
-                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_standType));
+                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_standType));
                 return *(FM.Graphics.StadiumBuilder.StandType*)__this;
             }
             set
             {
-                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_standType));
+                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_standType));
                 *(FM.Graphics.StadiumBuilder.StandType*)__this = value;
             }
         }
@@ -681,7 +681,7 @@ namespace FM.Graphics.StadiumBuilder
         {
             get
             {
-                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_assetReference));
+                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_assetReference));
                 // This reads the stored object pointer. Zero means no reference is set, and it
                 // gives null.
                 var ___result = *(IntPtr*)__this;
@@ -690,8 +690,8 @@ namespace FM.Graphics.StadiumBuilder
             }
             set
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                var __value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase?)value);
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var __value = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The reference is stored through the GC write barrier so the native collector
                 // sees the new reference. A plain pointer write like the value-type setters use
                 // could let the collector miss it.
@@ -703,12 +703,12 @@ namespace FM.Graphics.StadiumBuilder
         {
             get
             {
-                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sizeGroup));
+                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sizeGroup));
                 return *(FM.Graphics.StadiumBuilder.StadiumSizeGroup*)__this;
             }
             set
             {
-                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sizeGroup));
+                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sizeGroup));
                 *(FM.Graphics.StadiumBuilder.StadiumSizeGroup*)__this = value;
             }
         }
@@ -721,12 +721,12 @@ namespace FM.Graphics.StadiumBuilder
         {
             get
             {
-                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dateGroup));
+                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dateGroup));
                 return *(FM.Graphics.StadiumBuilder.StadiumDateGroup*)__this;
             }
             set
             {
-                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dateGroup));
+                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dateGroup));
                 *(FM.Graphics.StadiumBuilder.StadiumDateGroup*)__this = value;
             }
         }
@@ -739,14 +739,14 @@ namespace FM.Graphics.StadiumBuilder
         {
             get
             {
-                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_standBounds));
+                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_standBounds));
                 return *(UnityEngine.Bounds*)__this;
             }
             set
             {
                 // Bounds holds no object references, so a direct struct write into native memory
                 // is enough here too.
-                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_standBounds));
+                var __this = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_standBounds));
                 *(UnityEngine.Bounds*)__this = value;
             }
         }
@@ -763,7 +763,7 @@ namespace FM.Graphics.StadiumBuilder
         {
             // Without this call, the native object would stay in its freshly allocated state with
             // none of its constructor's effects.
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var __exception);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

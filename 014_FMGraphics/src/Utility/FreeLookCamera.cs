@@ -294,7 +294,7 @@ namespace FM.Graphics.Utility
 				// A static field has no instance offset, so its value is copied into a local
 				// through the static-field accessor. There is no setter, so this value cannot be
 				// changed from the managed side.
-				IL2CPP.il2cpp_field_static_get_value(FreeLookCamera.NativeFieldInfoPtr_PitchClamp, (void*)(&result));
+				IL2CPP.il2cpp_field_static_get_value(FreeLookCamera.NativeFieldInfoPtr_PitchClamp, &result);
 				return result;
 			}
 		}

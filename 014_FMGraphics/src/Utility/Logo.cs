@@ -40,7 +40,7 @@ public sealed class Logo : Il2CppSystem.Object
 	{
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[(int)(UIntPtr)1];
-		*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(value);
+		*(long*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		// The native constructor runs on the object already allocated by the chained constructor;
 		// the argument pointer may be zero when value is null.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Logo.NativeMethodInfoPtr__ctor_Private_Void_Texture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
@@ -55,7 +55,7 @@ public sealed class Logo : Il2CppSystem.Object
 	{
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[(int)(UIntPtr)1];
-		*(long*)ptr = (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+		*(long*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Logo.NativeMethodInfoPtr__ctor_Private_Void_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -66,13 +66,13 @@ public sealed class Logo : Il2CppSystem.Object
 	{
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[(int)(UIntPtr)1];
-		*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(value);
+		*(long*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Logo.NativeMethodInfoPtr_CreateFromTexture_Public_Static_Logo_Texture_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		Logo logo;
 		// A zero native result maps to null instead of a proxy, so callers must check for null.
-		if (intPtr2 == (IntPtr)0)
+		if (intPtr2 == 0)
 		{
 			logo = null;
 		}
@@ -91,12 +91,12 @@ public sealed class Logo : Il2CppSystem.Object
 	{
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[(int)(UIntPtr)1];
-		*(long*)ptr = (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+		*(long*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Logo.NativeMethodInfoPtr_CreateFromTextureHandle_Public_Static_Logo_ResourceHandle_1_Texture2D_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		Logo logo;
-		if (intPtr2 == (IntPtr)0)
+		if (intPtr2 == 0)
 		{
 			logo = null;
 		}
@@ -130,7 +130,7 @@ public sealed class Logo : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		Texture texture;
-		if (intPtr2 == (IntPtr)0)
+		if (intPtr2 == 0)
 		{
 			texture = null;
 		}
@@ -157,7 +157,7 @@ public sealed class Logo : Il2CppSystem.Object
 			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Logo.NativeFieldInfoPtr_m_value));
 			IntPtr intPtr = *(IntPtr*)ptr;
 			Il2CppSystem.Object result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == 0)
 			{
 				result = null;
 			}

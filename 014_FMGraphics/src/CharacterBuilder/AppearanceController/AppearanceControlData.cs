@@ -20,7 +20,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
             // The getter takes no arguments, but the invoke call still expects an argument array,
             // so a zero-length one is passed.
-            IntPtr* __args = stackalloc IntPtr[(int)0];
+            IntPtr* __args = stackalloc IntPtr[0];
             // The return value is a native object pointer, not a managed reference.
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BlendShapeControlData_Public_get_IReadOnlyList_1_ControlData_0, __this.Pointer, (void**)__args, out var __exception);
             // A native exception is rethrown here as a managed one. The result pointer is
@@ -37,7 +37,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             // This works the same way as BlendShapeControlData, but returns the bone-shape list.
             var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-            IntPtr* __args = stackalloc IntPtr[(int)0];
+            IntPtr* __args = stackalloc IntPtr[0];
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoneShapeControlData_Public_get_IReadOnlyList_1_BoneControlData_0, __this.Pointer, (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __returnValue = __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<FM.Graphics.CharacterBuilder.AppearanceController.BoneControlData>>(__result);
@@ -50,7 +50,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             // list.
             var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-            IntPtr* __args = stackalloc IntPtr[(int)0];
+            IntPtr* __args = stackalloc IntPtr[0];
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EthnicityControlData_Public_get_IReadOnlyList_1_EthnicityControlData_0, __this.Pointer, (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __returnValue = __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<FM.Graphics.CharacterBuilder.AppearanceController.EthnicityControlData>>(__result);
@@ -63,7 +63,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             // list holds floats, not wrapped objects.
             var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-            IntPtr* __args = stackalloc IntPtr[(int)0];
+            IntPtr* __args = stackalloc IntPtr[0];
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BodyTypeValues_Public_get_IReadOnlyList_1_Single_0, __this.Pointer, (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __returnValue = __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<System.Single>>(__result);
@@ -79,7 +79,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             // The slot address is the native object address plus the field offset. For example, an
             // object at 0x1000 with offset 0x18 gives a slot at 0x1018. The offset counts from the
             // object start, header included.
-            var __pointer = (IntPtr*)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blendShapeData));
+            var __pointer = (IntPtr*)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blendShapeData));
             // This is a plain read of the stored reference; only writes go through a write
             // barrier.
             var __resultPointer = *__pointer;
@@ -91,7 +91,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
             // Assigning here replaces only the backing array. m_cachedBlendShapeData is a
             // different slot and is not updated by this setter.
-            var __fieldPtr = (IntPtr*)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blendShapeData));
+            var __fieldPtr = (IntPtr*)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blendShapeData));
             // The store goes through the garbage collector's write barrier so the collector sees
             // the new reference. A raw pointer write here could let the referenced array be
             // treated as unreachable.
@@ -102,7 +102,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
         public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<FM.Graphics.CharacterBuilder.AppearanceController.BoneControlData> m_boneShapeData { get {
             var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-            var __pointer = (IntPtr*)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boneShapeData));
+            var __pointer = (IntPtr*)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boneShapeData));
             var __resultPointer = *__pointer;
             var __result = __resultPointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<FM.Graphics.CharacterBuilder.AppearanceController.BoneControlData>>(__resultPointer);
             return __result;
@@ -111,7 +111,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
             // Assigning here replaces only the backing array. m_cachedBoneShapeData is not updated
             // by this setter.
-            var __fieldPtr = (IntPtr*)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boneShapeData));
+            var __fieldPtr = (IntPtr*)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boneShapeData));
             IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)__fieldPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         } }
 
@@ -119,7 +119,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
         public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<FM.Graphics.CharacterBuilder.AppearanceController.EthnicityControlData> m_ethnicityData { get {
             var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-            var __pointer = (IntPtr*)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ethnicityData));
+            var __pointer = (IntPtr*)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ethnicityData));
             var __resultPointer = *__pointer;
             var __result = __resultPointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<FM.Graphics.CharacterBuilder.AppearanceController.EthnicityControlData>>(__resultPointer);
             return __result;
@@ -128,7 +128,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
             // Assigning here replaces only the backing array. m_cachedEthnicityData is not updated
             // by this setter.
-            var __fieldPtr = (IntPtr*)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ethnicityData));
+            var __fieldPtr = (IntPtr*)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ethnicityData));
             IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)__fieldPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         } }
 
@@ -138,7 +138,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
             // The field holds a reference to a float array. The floats sit inline in that array,
             // but the field itself is still a reference.
-            var __pointer = (IntPtr*)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bodyTypeValues));
+            var __pointer = (IntPtr*)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bodyTypeValues));
             var __resultPointer = *__pointer;
             var __result = __resultPointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Single>>(__resultPointer);
             return __result;
@@ -147,7 +147,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
             // Assigning here replaces only the backing array. m_cachedBodyTypeValues is not
             // updated by this setter.
-            var __fieldPtr = (IntPtr*)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bodyTypeValues));
+            var __fieldPtr = (IntPtr*)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bodyTypeValues));
             // The write barrier is still required even though the elements are value types,
             // because the field stores an array reference.
             IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)__fieldPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -159,14 +159,14 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
             // The cached fields are typed as read-only lists, not arrays, so the pool wraps them
             // through the list interface.
-            var __pointer = (IntPtr*)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedBlendShapeData));
+            var __pointer = (IntPtr*)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedBlendShapeData));
             var __resultPointer = *__pointer;
             var __result = __resultPointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<FM.Graphics.CharacterBuilder.AppearanceController.ControlData>>(__resultPointer);
             return __result;
         } set {
             var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-            var __fieldPtr = (IntPtr*)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedBlendShapeData));
+            var __fieldPtr = (IntPtr*)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedBlendShapeData));
             // This stores any list object in the cache slot. It need not be a view of
             // m_blendShapeData, and the backing array keeps whatever it held before.
             IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)__fieldPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -176,14 +176,14 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
         public unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<FM.Graphics.CharacterBuilder.AppearanceController.BoneControlData> m_cachedBoneShapeData { get {
             var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-            var __pointer = (IntPtr*)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedBoneShapeData));
+            var __pointer = (IntPtr*)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedBoneShapeData));
             var __resultPointer = *__pointer;
             var __result = __resultPointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<FM.Graphics.CharacterBuilder.AppearanceController.BoneControlData>>(__resultPointer);
             return __result;
         } set {
             var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-            var __fieldPtr = (IntPtr*)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedBoneShapeData));
+            var __fieldPtr = (IntPtr*)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedBoneShapeData));
             // The write barrier applies here for the same reason as for the backing arrays.
             IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)__fieldPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         } }
@@ -192,14 +192,14 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
         public unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<FM.Graphics.CharacterBuilder.AppearanceController.EthnicityControlData> m_cachedEthnicityData { get {
             var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-            var __pointer = (IntPtr*)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedEthnicityData));
+            var __pointer = (IntPtr*)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedEthnicityData));
             var __resultPointer = *__pointer;
             var __result = __resultPointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<FM.Graphics.CharacterBuilder.AppearanceController.EthnicityControlData>>(__resultPointer);
             return __result;
         } set {
             var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-            var __fieldPtr = (IntPtr*)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedEthnicityData));
+            var __fieldPtr = (IntPtr*)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedEthnicityData));
             // The write barrier applies here for the same reason as for the backing arrays.
             IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)__fieldPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         } }
@@ -208,14 +208,14 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
         public unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<System.Single> m_cachedBodyTypeValues { get {
             var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-            var __pointer = (IntPtr*)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedBodyTypeValues));
+            var __pointer = (IntPtr*)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedBodyTypeValues));
             var __resultPointer = *__pointer;
             var __result = __resultPointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<System.Single>>(__resultPointer);
             return __result;
         } set {
             var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-            var __fieldPtr = (IntPtr*)((long)ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedBodyTypeValues));
+            var __fieldPtr = (IntPtr*)(ptr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedBodyTypeValues));
             // The write barrier applies here for the same reason as for the backing arrays.
             IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)__fieldPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         } }
@@ -286,7 +286,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
                 // allocated native object.
                 var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-                IntPtr* __args = stackalloc IntPtr[(int)0];
+                IntPtr* __args = stackalloc IntPtr[0];
                 // Without this call, the native object keeps the runtime's default field values
                 // and skips whatever the native constructor sets up.
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this.Pointer, (void**)__args, out var __exception);

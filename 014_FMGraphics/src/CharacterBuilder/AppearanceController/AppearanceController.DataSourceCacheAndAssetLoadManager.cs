@@ -41,7 +41,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             {
                 IntPtr intPtr;
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *(nint*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(Il2CppSystem.ValueType)a));
+                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
                 // Static methods are invoked with a zero instance pointer.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref_ResourceHandle_1_AppearanceDataSources_PDM_0, IntPtr.Zero, (void**)ptr, out intPtr);
                 // Native exceptions surface here as managed exceptions after the call returns.
@@ -54,10 +54,10 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             {
                 IntPtr intPtr;
                 IntPtr* ptr = stackalloc IntPtr[2];
-                *(nint*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(Il2CppSystem.ValueType)handle));
+                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
                 // A null data source becomes a zero pointer, while the handle must be non-null
                 // because it is boxed from a struct.
-                ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)dataSource);
+                ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(dataSource);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref_ResourceHandle_1_AppearanceDataSourceAssets_AppearanceDataSource_PDM_0, IntPtr.Zero, (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
@@ -74,7 +74,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
                     // The handle is boxed to reach the native value, then unboxed so the static
                     // field receives the struct's raw bytes rather than a reference to the boxed
                     // copy.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_dataSourcesHandle, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(Il2CppSystem.ValueType)value)));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_dataSourcesHandle, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
                 }
             }
 
@@ -83,7 +83,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
                 get
                 {
                     IntPtr intPtr;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_dataSourceHandles, (void*)(&intPtr));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_dataSourceHandles, &intPtr);
                     // A zero field value maps to null; otherwise the pooled wrapper for that
                     // native list is returned.
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<LoadedDataSource>>(intPtr);
@@ -91,7 +91,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
                 set
                 {
                     // Assigning null stores a zero pointer in the static field.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_dataSourceHandles, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_dataSourceHandles, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -101,7 +101,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
                 {
                     InitialisationState state;
                     // The state enum is copied by value straight out of the static field storage.
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_initState, (void*)(&state));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_initState, &state);
                     return state;
                 }
             }
@@ -111,13 +111,13 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
                 get
                 {
                     IntPtr intPtr;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_onInitialise, (void*)(&intPtr));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_onInitialise, &intPtr);
                     // Returns null when no callback is registered.
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr);
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_onInitialise, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(Il2CppSystem.Object)value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_onInitialise, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -175,11 +175,11 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
                     {
                         // Role is read in place at its field offset, so the value reflects the
                         // native memory at the moment of the read.
-                        return *(CharacterRole*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Role));
+                        return *(CharacterRole*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Role));
                     }
                     set
                     {
-                        *(CharacterRole*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Role)) = value;
+                        *(CharacterRole*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Role)) = value;
                     }
                 }
 
@@ -187,11 +187,11 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
                 {
                     get
                     {
-                        return *(GenderType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Gender));
+                        return *(GenderType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Gender));
                     }
                     set
                     {
-                        *(GenderType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Gender)) = value;
+                        *(GenderType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Gender)) = value;
                     }
                 }
 
@@ -199,7 +199,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
                 /// Boxes a copy of the embedded handle, so the returned value is a snapshot;
                 /// writing to it does not change the field inside this entry.
                 /// </summary>
-                public unsafe ResourceHandle<AppearanceDataSourceAssets> Handle => new ResourceHandle<AppearanceDataSourceAssets>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ResourceHandle<AppearanceDataSourceAssets>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handle))));
+                public unsafe ResourceHandle<AppearanceDataSourceAssets> Handle => new ResourceHandle<AppearanceDataSourceAssets>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ResourceHandle<AppearanceDataSourceAssets>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handle))));
             }
         }
 
@@ -314,10 +314,10 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             {
                 IntPtr intPtr;
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(controllerCallback));
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(controllerCallback));
                 // The native constructor runs on the object allocated by the chained constructor
                 // above; a null callback is passed as a zero pointer.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AssetLoadManagerLoadCompleteCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AssetLoadManagerLoadCompleteCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 // Turns any exception raised in native code into a managed exception, so a failing
                 // constructor does not leave silent half-built state.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -329,11 +329,11 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             {
                 // Fails early with a managed exception if this wrapper no longer points at a
                 // native object.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 void** param = null;
                 // Dispose takes no arguments, so a null argument array is passed.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -348,16 +348,16 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
                 {
                     // The array pointer is read directly at the field offset inside this object's
                     // native memory; a zero pointer becomes null instead of a wrapper.
-                    IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_handleMap));
+                    IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_handleMap));
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<BRARARIO.Core.ResourceHandle<UnityEngine.Object>>>(intPtr);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference fields on a managed native object must be stored through the GC
                     // write barrier; a plain pointer write could leave the collector unaware of
                     // the new array.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_handleMap)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_handleMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

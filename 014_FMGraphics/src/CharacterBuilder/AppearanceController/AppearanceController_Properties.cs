@@ -39,7 +39,7 @@ public sealed partial class AppearanceController : UnityEngine.MonoBehaviour
             // A zero pointer maps to null instead of a wrapper, so callers must expect null
             // whenever the native source has not been assigned; non-null pointers are resolved
             // through the object pool rather than wrapped fresh each time.
-            var __resultObject = __result == (nint) 0 ? null : Il2CppObjectPool.Get<AppearanceDataSourceAssets>(__result);
+            var __resultObject = __result == 0 ? null : Il2CppObjectPool.Get<AppearanceDataSourceAssets>(__result);
             return __resultObject;
         }
     }
@@ -58,7 +58,7 @@ public sealed partial class AppearanceController : UnityEngine.MonoBehaviour
             var _err = (nint)0;
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ManagerHairRegistry_Public_get_HairRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out _err);
             Il2CppException.RaiseExceptionIfNecessary(_err);
-            var __resultObject = __result == (nint) 0 ? null : Il2CppObjectPool.Get<HairRegistry>(__result);
+            var __resultObject = __result == 0 ? null : Il2CppObjectPool.Get<HairRegistry>(__result);
             return __resultObject;
         }
     }
@@ -73,7 +73,7 @@ public sealed partial class AppearanceController : UnityEngine.MonoBehaviour
             var _err = (nint)0;
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutfitsRegistry_Public_get_OutfitsRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out _err);
             Il2CppException.RaiseExceptionIfNecessary(_err);
-            var __resultObject = __result == (nint) 0 ? null : Il2CppObjectPool.Get<OutfitsRegistry>(__result);
+            var __resultObject = __result == 0 ? null : Il2CppObjectPool.Get<OutfitsRegistry>(__result);
             return __resultObject;
         }
     }
@@ -88,7 +88,7 @@ public sealed partial class AppearanceController : UnityEngine.MonoBehaviour
             var _err = (nint)0;
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutfitsPresetsRegistry_Public_get_OutfitPresetsRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out _err);
             Il2CppException.RaiseExceptionIfNecessary(_err);
-            var __resultObject = __result == (nint) 0 ? null : Il2CppObjectPool.Get<OutfitPresetsRegistry>(__result);
+            var __resultObject = __result == 0 ? null : Il2CppObjectPool.Get<OutfitPresetsRegistry>(__result);
             return __resultObject;
         }
     }
@@ -103,7 +103,7 @@ public sealed partial class AppearanceController : UnityEngine.MonoBehaviour
             var _err = (nint)0;
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ManagerSkinTextures_Public_get_ManagerSkinTextureRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out _err);
             Il2CppException.RaiseExceptionIfNecessary(_err);
-            var __resultObject = __result == (nint) 0 ? null : Il2CppObjectPool.Get<ManagerSkinTextureRegistry>(__result);
+            var __resultObject = __result == 0 ? null : Il2CppObjectPool.Get<ManagerSkinTextureRegistry>(__result);
             return __resultObject;
         }
     }
@@ -118,7 +118,7 @@ public sealed partial class AppearanceController : UnityEngine.MonoBehaviour
             var _err = (nint)0;
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AppearanceControlData_Public_get_AppearanceControlData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out _err);
             Il2CppException.RaiseExceptionIfNecessary(_err);
-            var __resultObject = __result == (nint) 0 ? null : Il2CppObjectPool.Get<AppearanceControlData>(__result);
+            var __resultObject = __result == 0 ? null : Il2CppObjectPool.Get<AppearanceControlData>(__result);
             return __resultObject;
         }
     }
@@ -132,7 +132,7 @@ public sealed partial class AppearanceController : UnityEngine.MonoBehaviour
             var _err = (nint)0;
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ManagerAppearanceObject_Public_get_AppearanceObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out _err);
             Il2CppException.RaiseExceptionIfNecessary(_err);
-            var __resultObject = __result == (nint) 0 ? null : Il2CppObjectPool.Get<AppearanceObject>(__result);
+            var __resultObject = __result == 0 ? null : Il2CppObjectPool.Get<AppearanceObject>(__result);
             return __resultObject;
         }
     }
@@ -154,7 +154,7 @@ public sealed partial class AppearanceController : UnityEngine.MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(_err);
             // Null when the native getter returns no sequence; an empty sequence and a missing one
             // are therefore distinct to the caller.
-            var __resultObject = __result == (nint) 0 ? null : Il2CppObjectPool.Get<IEnumerable<IMorphData>>(__result);
+            var __resultObject = __result == 0 ? null : Il2CppObjectPool.Get<IEnumerable<IMorphData>>(__result);
             return __resultObject;
         }
     }

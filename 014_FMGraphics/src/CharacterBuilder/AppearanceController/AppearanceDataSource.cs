@@ -27,12 +27,12 @@ public sealed unsafe class AppearanceDataSource : Il2CppSystem.Object
         {
             // The offset comes from the runtime's own class layout, looked up once in the static
             // constructor, so it follows whichever game build is loaded.
-            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSource.NativeFieldInfoPtr_Name);
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSource.NativeFieldInfoPtr_Name);
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
         }
         set
         {
-            var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields go through the write barrier so the native garbage collector sees
             // the new string. Each set allocates a fresh native string.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSource.NativeFieldInfoPtr_Name), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -43,14 +43,14 @@ public sealed unsafe class AppearanceDataSource : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSource.NativeFieldInfoPtr_CharacterType);
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSource.NativeFieldInfoPtr_CharacterType);
             // Enum fields sit inline in the object, so a plain memory read or write is enough and
             // no barrier is needed.
             return *(CharacterRole*)ptr;
         }
         set
         {
-            *(CharacterRole*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSource.NativeFieldInfoPtr_CharacterType)) = value;
+            *(CharacterRole*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSource.NativeFieldInfoPtr_CharacterType)) = value;
         }
     }
 
@@ -58,12 +58,12 @@ public sealed unsafe class AppearanceDataSource : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSource.NativeFieldInfoPtr_GenderType);
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSource.NativeFieldInfoPtr_GenderType);
             return *(GenderType*)ptr;
         }
         set
         {
-            *(GenderType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSource.NativeFieldInfoPtr_GenderType)) = value;
+            *(GenderType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSource.NativeFieldInfoPtr_GenderType)) = value;
         }
     }
 
@@ -71,7 +71,7 @@ public sealed unsafe class AppearanceDataSource : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSource.NativeFieldInfoPtr_Assets);
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSource.NativeFieldInfoPtr_Assets);
             var intPtr = *(IntPtr*)ptr;
             UnityEngine.AddressableAssets.AssetReferenceT<AppearanceDataSourceAssets> @object;
             // A zero native pointer is returned as null rather than as a wrapper around nothing.
@@ -88,9 +88,9 @@ public sealed unsafe class AppearanceDataSource : Il2CppSystem.Object
         }
         set
         {
-            var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The non-throwing conversion lets a null value store zero and clear the reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSource.NativeFieldInfoPtr_Assets), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSource.NativeFieldInfoPtr_Assets), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -67,8 +67,8 @@ public sealed unsafe class AppearanceDataSources : UnityEngine.ScriptableObject
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out IntPtr num);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         IntPtr intPtr = result;
         Il2CppSystem.Collections.IEnumerator @object;
@@ -105,7 +105,7 @@ public sealed unsafe class AppearanceDataSources : UnityEngine.ScriptableObject
     {
         get
         {
-            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSources.NativeFieldInfoPtr_m_dataSources);
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSources.NativeFieldInfoPtr_m_dataSources);
             var intPtr = *(IntPtr*)ptr;
             Il2CppReferenceArray<AppearanceDataSource> @object;
             if (intPtr == IntPtr.Zero)
@@ -121,10 +121,10 @@ public sealed unsafe class AppearanceDataSources : UnityEngine.ScriptableObject
         }
         set
         {
-            var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write barrier keeps the collector aware of the new array. The non-throwing
             // conversion lets a null value store zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSources.NativeFieldInfoPtr_m_dataSources), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(AppearanceDataSources.NativeFieldInfoPtr_m_dataSources), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

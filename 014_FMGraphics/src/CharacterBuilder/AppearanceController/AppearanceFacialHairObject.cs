@@ -245,7 +245,7 @@ public sealed class AppearanceFacialHairObject : MonoBehaviour
 			IntPtr stringPtr;
 			// Reads the native string reference out of the static field, then copies it into a new
 			// managed string on every get.
-			IL2CPP.il2cpp_field_static_get_value(AppearanceFacialHairObject.NativeFieldInfoPtr_BeardTag, (void*)(&stringPtr));
+			IL2CPP.il2cpp_field_static_get_value(AppearanceFacialHairObject.NativeFieldInfoPtr_BeardTag, &stringPtr);
 			return IL2CPP.Il2CppStringToManaged(stringPtr);
 		}
 		set
@@ -264,7 +264,7 @@ public sealed class AppearanceFacialHairObject : MonoBehaviour
 			get
 			{
 				IntPtr stringPtr;
-				IL2CPP.il2cpp_field_static_get_value(AppearanceFacialHairObject.NativeFieldInfoPtr_BeardCapTag, (void*)(&stringPtr));
+				IL2CPP.il2cpp_field_static_get_value(AppearanceFacialHairObject.NativeFieldInfoPtr_BeardCapTag, &stringPtr);
 				return IL2CPP.Il2CppStringToManaged(stringPtr);
 			}
 			set

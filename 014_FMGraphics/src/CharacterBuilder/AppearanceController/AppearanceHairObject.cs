@@ -227,7 +227,7 @@ public sealed class AppearanceHairObject : MonoBehaviour
             IntPtr num;
             // The static field holds a native string reference. It is copied into the local and
             // then converted, so each read yields a new managed string.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(AppearanceHairObject.NativeFieldInfoPtr_HairTag, (void*)(&num));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(AppearanceHairObject.NativeFieldInfoPtr_HairTag, &num);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(num);
         }
         set
@@ -243,7 +243,7 @@ public sealed class AppearanceHairObject : MonoBehaviour
         get
         {
             IntPtr num;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(AppearanceHairObject.NativeFieldInfoPtr_HairCapTag, (void*)(&num));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(AppearanceHairObject.NativeFieldInfoPtr_HairCapTag, &num);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(num);
         }
         set
@@ -257,7 +257,7 @@ public sealed class AppearanceHairObject : MonoBehaviour
         get
         {
             IntPtr num;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(AppearanceHairObject.NativeFieldInfoPtr_HairAccessoryTag, (void*)(&num));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(AppearanceHairObject.NativeFieldInfoPtr_HairAccessoryTag, &num);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(num);
         }
         set

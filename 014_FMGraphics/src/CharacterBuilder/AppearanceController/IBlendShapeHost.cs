@@ -21,12 +21,12 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             get
             {
                 // Throws before any native call if this wrapper has no native object behind it.
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint ptr;
                 nint* parameterPtrs = null;
                 // The getter is resolved per instance through il2cpp_object_get_virtual_method, so
                 // the concrete implementing class decides the result; no argument array is needed.
-                nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_BlendShapeRenderers_Public_Abstract_Virtual_New_get_IEnumerable_1_SkinnedMeshRenderer_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)parameterPtrs, out ptr);
+                nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BlendShapeRenderers_Public_Abstract_Virtual_New_get_IEnumerable_1_SkinnedMeshRenderer_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameterPtrs, out ptr);
                 // A native exception comes back through ptr and is rethrown here, before the
                 // return value is read.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);

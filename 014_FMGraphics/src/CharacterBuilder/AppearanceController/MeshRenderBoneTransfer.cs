@@ -49,7 +49,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
                 IntPtr intPtr2 = *(nint*)intPtr;
                 // A zero native pointer maps to null; otherwise the pool supplies the wrapper for
                 // that pointer.
-                return (IntPtr)intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStringArray>(intPtr2);
+                return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStringArray>(intPtr2);
             }
             set
             {
@@ -69,7 +69,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
             // argument is passed as a zero pointer.
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(root);
-            *(nint*)((byte*)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(cache);
+            *(nint*)((byte*)ptr + 1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(cache);
             // Static method, so the instance pointer is zero.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAllChildren_Private_Static_Void_Transform_Dictionary_2_String_Transform_0, IntPtr.Zero, (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);

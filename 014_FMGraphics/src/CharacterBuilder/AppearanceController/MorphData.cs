@@ -43,7 +43,7 @@ public sealed class MorphData : BaseMorphData
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(target);
 		// The argument array holds exactly one slot, for target; a null target is passed as a null
 		// pointer rather than rejected here, unlike this.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveMorphTarget_Public_Virtual_Void_IMorphTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);

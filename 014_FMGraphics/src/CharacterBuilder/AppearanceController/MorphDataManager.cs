@@ -29,7 +29,7 @@ public sealed class MorphDataManager : Il2CppSystem.Object
 			IntPtr intPtr2 = intPtr3;
 			global::Il2CppSystem.Collections.Generic.IEnumerable<IMorphData> result;
 			// A zero return from the native getter is passed back as null rather than wrapped.
-			if (intPtr3 == (IntPtr)0)
+			if (intPtr3 == 0)
 			{
 				result = null;
 			}
@@ -93,7 +93,7 @@ public sealed class MorphDataManager : Il2CppSystem.Object
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nameToMorphDataMapping);
 			IntPtr intPtr = *(IntPtr*)(void*)num;
 			global::Il2CppSystem.Collections.Generic.Dictionary<string, IMorphData> result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == 0)
 			{
 				result = null;
 			}
@@ -120,7 +120,7 @@ public sealed class MorphDataManager : Il2CppSystem.Object
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nameToBlendShapeTargetMapping);
 			IntPtr intPtr = *(IntPtr*)(void*)num;
 			global::Il2CppSystem.Collections.Generic.Dictionary<string, BlendShapeTarget> result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == 0)
 			{
 				result = null;
 			}
@@ -148,7 +148,7 @@ public sealed class MorphDataManager : Il2CppSystem.Object
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetMappings);
 			IntPtr intPtr = *(IntPtr*)(void*)num;
 			global::Il2CppSystem.Collections.Generic.Dictionary<UnityEngine.Object, TargetMapping> result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == 0)
 			{
 				result = null;
 			}
@@ -172,7 +172,7 @@ public sealed class MorphDataManager : Il2CppSystem.Object
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blendAndBoneShapes);
 			IntPtr intPtr = *(IntPtr*)(void*)num;
 			global::Il2CppSystem.Collections.Generic.List<IMorphData> result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == 0)
 			{
 				result = null;
 			}
@@ -196,7 +196,7 @@ public sealed class MorphDataManager : Il2CppSystem.Object
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ethnicityBlendShapes);
 			IntPtr intPtr = *(IntPtr*)(void*)num;
 			global::Il2CppSystem.Collections.Generic.List<EthnicityMorphData> result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == 0)
 			{
 				result = null;
 			}
@@ -318,7 +318,7 @@ public sealed class MorphDataManager : Il2CppSystem.Object
 		IMorphData result;
 		// If the native lookup finds nothing and returns zero, this method returns null rather
 		// than a wrapper.
-		if (intPtr2 == (IntPtr)0)
+		if (intPtr2 == 0)
 		{
 			result = null;
 		}
@@ -393,7 +393,7 @@ public sealed class MorphDataManager : Il2CppSystem.Object
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		IMorphTarget result;
-		if (intPtr2 == (IntPtr)0)
+		if (intPtr2 == 0)
 		{
 			result = null;
 		}

@@ -91,7 +91,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 				InputExecSocket result;
 				// An empty slot comes back as null instead of going through the object pool, so
 				// callers must handle an unconnected socket as null.
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -123,7 +123,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Utils_InitialiseSliderFromAppearanceControlData.NativeFieldInfoPtr_m_execOutExecOutput);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				OutputExecSocket result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -147,7 +147,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Utils_InitialiseSliderFromAppearanceControlData.NativeFieldInfoPtr_m_dataInSlider);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				InputDataSocket<SISlider> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -176,7 +176,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Utils_InitialiseSliderFromAppearanceControlData.NativeFieldInfoPtr_m_dataInAppearanceControlDataObject);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				InputDataSocket<Il2CppSystem.Object> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -200,7 +200,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Utils_InitialiseSliderFromAppearanceControlData.NativeFieldInfoPtr_m_dataInProperty);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				InputDataSocket<string> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -228,7 +228,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Utils_InitialiseSliderFromAppearanceControlData.NativeFieldInfoPtr_m_dataInSteps);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				InputDataSocket<int> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -257,7 +257,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Utils_InitialiseSliderFromAppearanceControlData.NativeFieldInfoPtr_m_outputExecutes);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				List<IOutputExecSocket> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -281,7 +281,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Utils_InitialiseSliderFromAppearanceControlData.NativeFieldInfoPtr_m_asyncExecutes);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				List<IOutputAsyncExecSocket> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -305,7 +305,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Utils_InitialiseSliderFromAppearanceControlData.NativeFieldInfoPtr_m_outputDelegates);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				List<IOutputDelegateSocket> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -329,7 +329,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Utils_InitialiseSliderFromAppearanceControlData.NativeFieldInfoPtr_m_dataInputs);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				List<IInputDataSocket> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -353,7 +353,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Utils_InitialiseSliderFromAppearanceControlData.NativeFieldInfoPtr_m_dataOutputs);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				List<IOutputDataSocket> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -401,7 +401,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr ptr = intPtr2;
 				IInputExecSocket result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -425,7 +425,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr ptr = intPtr2;
 				IInputDelegateSocket result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -452,7 +452,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr ptr = intPtr2;
 				IReadOnlyList<IOutputExecSocket> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -474,7 +474,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr ptr = intPtr2;
 				IReadOnlyList<IOutputAsyncExecSocket> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -496,7 +496,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr ptr = intPtr2;
 				IReadOnlyList<IOutputDelegateSocket> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -518,7 +518,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr ptr = intPtr2;
 				IReadOnlyList<IInputDataSocket> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -540,7 +540,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr ptr = intPtr2;
 				IReadOnlyList<IOutputDataSocket> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}

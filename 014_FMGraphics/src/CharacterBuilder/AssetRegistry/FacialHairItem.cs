@@ -43,7 +43,7 @@ public sealed class FacialHairItem : HairItem
             IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_get_FacialHairLength_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out typedPtr);
             Il2CppException.RaiseExceptionIfNecessary(typedPtr);
             // The result arrives boxed and is unboxed before the read.
-            return *(FacialHairLength*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr)).ToPointer();
+            return *(FacialHairLength*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
         }
     }
 

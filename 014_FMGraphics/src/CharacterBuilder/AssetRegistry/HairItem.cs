@@ -110,7 +110,7 @@ public class HairItem : RegistryChanceItem<AssetReference>
         IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHairColoursCount_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out typedPtr);
         Il2CppException.RaiseExceptionIfNecessary(typedPtr);
         // The native call returns the int boxed, so it is unboxed before reading.
-        return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr)).ToPointer();
+        return *(int*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
     }
 
     /// <summary>

@@ -59,7 +59,7 @@ public sealed class HeadHairItem : HairItem
             IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HairLength_Public_get_HairLength_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out typedPtr);
             Il2CppException.RaiseExceptionIfNecessary(typedPtr);
             // The native getter returns the value boxed, so it is unboxed before reading.
-            return *(HairLength*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr)).ToPointer();
+            return *(HairLength*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
         }
     }
 

@@ -25,11 +25,11 @@ public abstract class KitMaterials : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_materialRenderAlphaBlendMaskedRecoloured, (void*)(&intPtr));
+			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_materialRenderAlphaBlendMaskedRecoloured, &intPtr);
 			IntPtr handle = intPtr;
 			// A zero native pointer maps to null. Otherwise the pool returns a managed wrapper for
 			// the native Material.
-			return (handle == (nint)0) ? null : Il2CppObjectPool.Get<Material>(handle);
+			return (handle == 0) ? null : Il2CppObjectPool.Get<Material>(handle);
 		}
 		set
 		{
@@ -44,10 +44,10 @@ public abstract class KitMaterials : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_pbrConversionMaterial, (void*)(&intPtr));
+			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_pbrConversionMaterial, &intPtr);
 			IntPtr handle = intPtr;
 			// Same null mapping as the other material getters: zero gives null.
-			return (handle == (nint)0) ? null : Il2CppObjectPool.Get<Material>(handle);
+			return (handle == 0) ? null : Il2CppObjectPool.Get<Material>(handle);
 		}
 		set
 		{
@@ -63,7 +63,7 @@ public abstract class KitMaterials : Il2CppSystem.Object
 		get
 		{
 			int num;
-			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_otherTexPropertyId, (void*)(&num));
+			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_otherTexPropertyId, &num);
 			// The int is copied straight out of the native static slot.
 			return num;
 		}
@@ -74,7 +74,7 @@ public abstract class KitMaterials : Il2CppSystem.Object
 		get
 		{
 			int num;
-			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_maskTexPropertyId, (void*)(&num));
+			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_maskTexPropertyId, &num);
 			return num;
 		}
 	}
@@ -84,7 +84,7 @@ public abstract class KitMaterials : Il2CppSystem.Object
 		get
 		{
 			int num;
-			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_recolourRPropertyId, (void*)(&num));
+			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_recolourRPropertyId, &num);
 			return num;
 		}
 	}
@@ -94,7 +94,7 @@ public abstract class KitMaterials : Il2CppSystem.Object
 		get
 		{
 			int num;
-			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_recolourGPropertyId, (void*)(&num));
+			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_recolourGPropertyId, &num);
 			return num;
 		}
 	}
@@ -104,7 +104,7 @@ public abstract class KitMaterials : Il2CppSystem.Object
 		get
 		{
 			int num;
-			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_recolourBPropertyId, (void*)(&num));
+			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_recolourBPropertyId, &num);
 			return num;
 		}
 	}
@@ -114,7 +114,7 @@ public abstract class KitMaterials : Il2CppSystem.Object
 		get
 		{
 			int num;
-			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_minValuePropertyId, (void*)(&num));
+			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_minValuePropertyId, &num);
 			return num;
 		}
 	}
@@ -124,7 +124,7 @@ public abstract class KitMaterials : Il2CppSystem.Object
 		get
 		{
 			int num;
-			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_maxValuePropertyId, (void*)(&num));
+			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_maxValuePropertyId, &num);
 			return num;
 		}
 	}
@@ -134,10 +134,10 @@ public abstract class KitMaterials : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_materialRenderDecal, (void*)(&intPtr));
+			IL2CPP.il2cpp_field_static_get_value(KitMaterials.NativeFieldInfoPtr_s_materialRenderDecal, &intPtr);
 			IntPtr handle = intPtr;
 			// Zero maps to null, so callers must check for a missing decal material.
-			return (handle == (nint)0) ? null : Il2CppObjectPool.Get<Material>(handle);
+			return (handle == 0) ? null : Il2CppObjectPool.Get<Material>(handle);
 		}
 		set
 		{
@@ -284,7 +284,7 @@ public abstract class KitMaterials : Il2CppSystem.Object
 				IntPtr intPtr3 = intPtr2;
 				// Wraps through the pool, so the same native object can come back as an existing
 				// wrapper.
-				return (intPtr3 == (nint)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+				return (intPtr3 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
 			}
 		}
 
@@ -311,7 +311,7 @@ public abstract class KitMaterials : Il2CppSystem.Object
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(KitMaterials._ApplyGenericKitToTextureArray_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
-				return (intPtr3 == (nint)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+				return (intPtr3 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
 			}
 		}
 
@@ -343,7 +343,7 @@ public abstract class KitMaterials : Il2CppSystem.Object
 				// Reads the raw reference slot. Zero means nothing has been yielded yet, or a null
 				// was yielded.
 				IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(KitMaterials._ApplyGenericKitToTextureArray_d__12.NativeFieldInfoPtr___2__current));
-				return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
+				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
 			set
 			{
@@ -377,7 +377,7 @@ public abstract class KitMaterials : Il2CppSystem.Object
 			{
 				// The registry reference is read at its offset. Zero gives null.
 				IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(KitMaterials._ApplyGenericKitToTextureArray_d__12.NativeFieldInfoPtr_textureRegistry));
-				return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<VALMEBEX.Graphics.CharacterBuilder.AssetRegistry.KitBuilderRegistry>(intPtr);
+				return (intPtr == 0) ? null : Il2CppObjectPool.Get<VALMEBEX.Graphics.CharacterBuilder.AssetRegistry.KitBuilderRegistry>(intPtr);
 			}
 			set
 			{
@@ -393,7 +393,7 @@ public abstract class KitMaterials : Il2CppSystem.Object
 			{
 				// The mesh used for number projection can be null. Zero maps to null.
 				IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(KitMaterials._ApplyGenericKitToTextureArray_d__12.NativeFieldInfoPtr_numberProjectionMesh));
-				return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<UnityEngine.Mesh>(intPtr);
+				return (intPtr == 0) ? null : Il2CppObjectPool.Get<UnityEngine.Mesh>(intPtr);
 			}
 			set
 			{
@@ -411,7 +411,7 @@ public abstract class KitMaterials : Il2CppSystem.Object
 			{
 				// The number texture is read the same way. Zero gives null.
 				IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(KitMaterials._ApplyGenericKitToTextureArray_d__12.NativeFieldInfoPtr_kitNumberTexture));
-				return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<UnityEngine.Texture2D>(intPtr);
+				return (intPtr == 0) ? null : Il2CppObjectPool.Get<UnityEngine.Texture2D>(intPtr);
 			}
 			set
 			{
@@ -442,7 +442,7 @@ public abstract class KitMaterials : Il2CppSystem.Object
 			{
 				// Texture array that receives the result. Zero gives null.
 				IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(KitMaterials._ApplyGenericKitToTextureArray_d__12.NativeFieldInfoPtr_renderTarget));
-				return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<UnityEngine.Texture2DArray>(intPtr);
+				return (intPtr == 0) ? null : Il2CppObjectPool.Get<UnityEngine.Texture2DArray>(intPtr);
 			}
 			set
 			{

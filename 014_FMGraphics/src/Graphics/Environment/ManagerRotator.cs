@@ -206,7 +206,7 @@ public sealed class ManagerRotator : UnityEngine.MonoBehaviour
         {
             // The offset is read from the runtime on every access rather than fixed, so the read
             // follows the native layout.
-            IntPtr fieldValue = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_managerRoot));
+            IntPtr fieldValue = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_managerRoot));
             // A zero pointer means the field is unset. Any other value goes through the object
             // pool, so repeated reads can return the same wrapper.
             return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Transform>(fieldValue);
@@ -217,7 +217,7 @@ public sealed class ManagerRotator : UnityEngine.MonoBehaviour
             // The store goes through the GC write barrier so the collector notices the new
             // reference. Assigning null stores a zero pointer, which the getter turns back into
             // null.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((IntPtr) num + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_managerRoot)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) (num + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_managerRoot)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -225,21 +225,21 @@ public sealed class ManagerRotator : UnityEngine.MonoBehaviour
     {
         // Floats sit inline in the object, so they are read and written in place. No barrier is
         // needed because no reference is stored.
-        get => *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_dragRotationSpeed));
-        set => *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_dragRotationSpeed)) = value;
+        get => *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_dragRotationSpeed));
+        set => *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_dragRotationSpeed)) = value;
     }
 
     public unsafe float m_inputRotationSpeed
     {
-        get => *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_inputRotationSpeed));
-        set => *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_inputRotationSpeed)) = value;
+        get => *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_inputRotationSpeed));
+        set => *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_inputRotationSpeed)) = value;
     }
 
     public unsafe SI.Input.SIInputActionReference m_rotateInputActionReference
     {
         get
         {
-            IntPtr fieldValue = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_rotateInputActionReference));
+            IntPtr fieldValue = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_rotateInputActionReference));
             return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<SI.Input.SIInputActionReference>(fieldValue);
         }
         set
@@ -247,7 +247,7 @@ public sealed class ManagerRotator : UnityEngine.MonoBehaviour
             IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier rule as m_managerRoot. A plain pointer store here would hide the
             // reference from the collector.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((IntPtr) num + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_rotateInputActionReference)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) (num + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_rotateInputActionReference)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -255,13 +255,13 @@ public sealed class ManagerRotator : UnityEngine.MonoBehaviour
     {
         // Quaternion comes back by value. Changing the returned copy leaves the field untouched
         // until it is assigned back through the setter.
-        get => *(UnityEngine.Quaternion*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_rotation));
-        set => *(UnityEngine.Quaternion*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_rotation)) = value;
+        get => *(UnityEngine.Quaternion*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_rotation));
+        set => *(UnityEngine.Quaternion*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_rotation)) = value;
     }
 
     public unsafe float m_delta
     {
-        get => *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_delta));
-        set => *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_delta)) = value;
+        get => *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_delta));
+        set => *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) (int) IL2CPP.il2cpp_field_get_offset(ManagerRotator.NativeFieldInfoPtr_m_delta)) = value;
     }
 }

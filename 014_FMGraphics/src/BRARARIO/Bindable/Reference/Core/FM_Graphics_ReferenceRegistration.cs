@@ -31,7 +31,7 @@ namespace BRARARIO.Bindable.Reference.Core
                 bool result;
                 // Copies the current native static bool into the local on each read, so callers
                 // always see live native state.
-                IL2CPP.il2cpp_field_static_get_value(FM_Graphics_ReferenceRegistration.NativeFieldInfoPtr_s_initialised, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(FM_Graphics_ReferenceRegistration.NativeFieldInfoPtr_s_initialised, &result);
                 return result;
             }
         }

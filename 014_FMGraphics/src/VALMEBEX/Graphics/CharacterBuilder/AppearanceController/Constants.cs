@@ -314,7 +314,7 @@ namespace VALMEBEX.Graphics.CharacterBuilder.AppearanceController
             T value;
             // The runtime fills the stack local through the pointer. Because T is constrained to
             // unmanaged, the local has a fixed address and needs no pinning.
-            IL2CPP.il2cpp_field_static_get_value(field, (void*)(&value));
+            IL2CPP.il2cpp_field_static_get_value(field, &value);
             return value;
         }
         /// <summary>
@@ -877,7 +877,7 @@ namespace VALMEBEX.Graphics.CharacterBuilder.AppearanceController
                 // reader sees the new table at once. Assigning null becomes a zero pointer, which
                 // the getter then reports as null. The cast to Il2CppObjectBase needs value to be
                 // a runtime-backed wrapper.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_AgeToAgeMorphLookup, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_AgeToAgeMorphLookup, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -68,7 +68,7 @@ public sealed class KitBuilderRegistry : ScriptableObject
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				AssetReferenceTexture2D result;
 				// A zero native reference maps to null instead of being wrapped.
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -102,7 +102,7 @@ public sealed class KitBuilderRegistry : ScriptableObject
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BoundingColours));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				Il2CppStructArray<Color> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == 0)
 				{
 					result = null;
 				}
@@ -157,7 +157,7 @@ public sealed class KitBuilderRegistry : ScriptableObject
 			IntPtr intPtr3 = intPtr2;
 			Il2CppReferenceArray<ArmbandDefinition> result;
 			// A zero return from the native getter becomes null for the caller.
-			if (intPtr2 == (IntPtr)0 || intPtr3 == (IntPtr)0)
+			if (intPtr2 == 0 || intPtr3 == 0)
 			{
 				result = null;
 			}
@@ -221,7 +221,7 @@ public sealed class KitBuilderRegistry : ScriptableObject
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_settingsHolder));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			SettingsHolder result;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == 0)
 			{
 				result = null;
 			}
@@ -251,7 +251,7 @@ public sealed class KitBuilderRegistry : ScriptableObject
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_armbandDefinitions));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			Il2CppReferenceArray<ArmbandDefinition> result;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == 0)
 			{
 				result = null;
 			}
@@ -280,7 +280,7 @@ public sealed class KitBuilderRegistry : ScriptableObject
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerShirtMask));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			AssetReferenceTexture2D result;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == 0)
 			{
 				result = null;
 			}
@@ -306,7 +306,7 @@ public sealed class KitBuilderRegistry : ScriptableObject
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerShortsMask));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			AssetReferenceTexture2D result;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == 0)
 			{
 				result = null;
 			}
@@ -332,7 +332,7 @@ public sealed class KitBuilderRegistry : ScriptableObject
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerSocksMask));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			AssetReferenceTexture2D result;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == 0)
 			{
 				result = null;
 			}
@@ -361,7 +361,7 @@ public sealed class KitBuilderRegistry : ScriptableObject
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrackTopRecolour));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			AssetReferenceTexture2D result;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == 0)
 			{
 				result = null;
 			}
@@ -387,7 +387,7 @@ public sealed class KitBuilderRegistry : ScriptableObject
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrackBottomRecolour));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			AssetReferenceTexture2D result;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == 0)
 			{
 				result = null;
 			}
@@ -413,7 +413,7 @@ public sealed class KitBuilderRegistry : ScriptableObject
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrackTopRecolourFemale));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			AssetReferenceTexture2D result;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == 0)
 			{
 				result = null;
 			}
@@ -439,7 +439,7 @@ public sealed class KitBuilderRegistry : ScriptableObject
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrackBottomRecolourFemale));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			AssetReferenceTexture2D result;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == 0)
 			{
 				result = null;
 			}
@@ -468,7 +468,7 @@ public sealed class KitBuilderRegistry : ScriptableObject
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UnderArmourRecolour));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			AssetReferenceTexture2D result;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == 0)
 			{
 				result = null;
 			}
@@ -494,7 +494,7 @@ public sealed class KitBuilderRegistry : ScriptableObject
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UnderArmourRecolourFemale));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			AssetReferenceTexture2D result;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == 0)
 			{
 				result = null;
 			}
