@@ -396,7 +396,7 @@ namespace FM.Graphics.Tools {
 					IntPtr intPtr = default(System.IntPtr);
 					// The static value is copied into a local first and then wrapped. A zero value
 					// yields null.
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&intPtr));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &intPtr);
 					IntPtr intPtr2 = intPtr;
 					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MatchGraphicsLoader.__c>(intPtr2);
 				}
@@ -415,7 +415,7 @@ namespace FM.Graphics.Tools {
 				get
 				{
 					IntPtr intPtr = default(System.IntPtr);
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_0, (void*)(&intPtr));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_0, &intPtr);
 					IntPtr intPtr2 = intPtr;
 					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(intPtr2);
 				}

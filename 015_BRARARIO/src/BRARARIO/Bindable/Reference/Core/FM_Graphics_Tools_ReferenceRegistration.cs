@@ -53,7 +53,7 @@ namespace BRARARIO.Bindable.Reference.Core
             
             get {
                 bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_initialised, (void*) &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_initialised, &value);
                 return value;
             }
         }
