@@ -59,7 +59,7 @@ public sealed partial class InputRebindingDataHandler : LookupDataHandler
             Il2CppException.RaiseExceptionIfNecessary(___exc);
             // A zero result from the runtime is returned as null rather than as an empty
             // dictionary.
-            return returnValue == (nint)0 ? null : Il2CppObjectPool.Get<StringDictionary<PropertyHandler>>(returnValue);
+            return returnValue == 0 ? null : Il2CppObjectPool.Get<StringDictionary<PropertyHandler>>(returnValue);
         }
     }
 
@@ -74,7 +74,7 @@ public sealed partial class InputRebindingDataHandler : LookupDataHandler
         {
             IntPtr value;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_handlers, &value);
-            return value == (nint)0 ? null : Il2CppObjectPool.Get<StringDictionary<PropertyHandler>>(value);
+            return value == 0 ? null : Il2CppObjectPool.Get<StringDictionary<PropertyHandler>>(value);
         }
         set
         {
@@ -90,7 +90,7 @@ public sealed partial class InputRebindingDataHandler : LookupDataHandler
         // The dictionary the call returns is not stored in s_handlers by this wrapper.
         var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePropertyLookup_Private_Static_StringDictionary_1_PropertyHandler_0, IntPtr.Zero, null, out var ___exc);
         Il2CppException.RaiseExceptionIfNecessary(___exc);
-        return returnValue == (nint)0 ? null : Il2CppObjectPool.Get<StringDictionary<PropertyHandler>>(returnValue);
+        return returnValue == 0 ? null : Il2CppObjectPool.Get<StringDictionary<PropertyHandler>>(returnValue);
     }
 
     [CallerCount(0)]
@@ -120,8 +120,8 @@ public sealed partial class InputRebindingDataHandler : LookupDataHandler
     {
         get
         {
-            var value = (IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_callbacks));
-            return *value == (nint)0 ? null : Il2CppObjectPool.Get<Dictionary<Key, Il2CppSystem.Action<InputRebindingData>>>(*value);
+            var value = (IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_callbacks));
+            return *value == 0 ? null : Il2CppObjectPool.Get<Dictionary<Key, Il2CppSystem.Action<InputRebindingData>>>(*value);
         }
         set
         {

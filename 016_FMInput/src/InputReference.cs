@@ -213,7 +213,7 @@ namespace FM.Input
     private static unsafe nint InvokeStatic(nint methodInfo, void** args)
     {
       // Static methods are invoked with a zero instance pointer.
-      nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, (nint)0, args, out nint exception);
+      nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, 0, args, out nint exception);
       // A native exception is rethrown here, before the caller reads a result that was never set.
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return result;

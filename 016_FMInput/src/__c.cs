@@ -81,7 +81,7 @@ public sealed partial class InputRebindingDataHandler
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
                 // A zero pointer is reported as null. Any other value is handed to the object pool
                 // instead of being wrapped directly.
-                return value == (nint)0 ? null : Il2CppObjectPool.Get<__c>(value);
+                return value == 0 ? null : Il2CppObjectPool.Get<__c>(value);
             }
             set
             {
@@ -103,7 +103,7 @@ public sealed partial class InputRebindingDataHandler
             {
                 IntPtr value;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__6_0, &value);
-                return value == (nint)0 ? null : Il2CppObjectPool.Get<PropertyHandler.OpenChannel>(value);
+                return value == 0 ? null : Il2CppObjectPool.Get<PropertyHandler.OpenChannel>(value);
             }
             set
             {
@@ -118,7 +118,7 @@ public sealed partial class InputRebindingDataHandler
             {
                 IntPtr value;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__6_1, &value);
-                return value == (nint)0 ? null : Il2CppObjectPool.Get<PropertyHandler.OpenChannel>(value);
+                return value == 0 ? null : Il2CppObjectPool.Get<PropertyHandler.OpenChannel>(value);
             }
             set
             {
@@ -133,7 +133,7 @@ public sealed partial class InputRebindingDataHandler
             {
                 IntPtr value;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__6_2, &value);
-                return value == (nint)0 ? null : Il2CppObjectPool.Get<PropertyHandler.CloseChannel>(value);
+                return value == 0 ? null : Il2CppObjectPool.Get<PropertyHandler.CloseChannel>(value);
             }
             set
             {
@@ -148,7 +148,7 @@ public sealed partial class InputRebindingDataHandler
             {
                 IntPtr value;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__6_5, &value);
-                return value == (nint)0 ? null : Il2CppObjectPool.Get<PropertyHandler.OpenChannel>(value);
+                return value == 0 ? null : Il2CppObjectPool.Get<PropertyHandler.OpenChannel>(value);
             }
             set
             {
@@ -163,7 +163,7 @@ public sealed partial class InputRebindingDataHandler
             {
                 IntPtr value;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__6_6, &value);
-                return value == (nint)0 ? null : Il2CppObjectPool.Get<PropertyHandler.CloseChannel>(value);
+                return value == 0 ? null : Il2CppObjectPool.Get<PropertyHandler.CloseChannel>(value);
             }
             set
             {

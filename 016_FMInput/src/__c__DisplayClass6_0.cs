@@ -86,8 +86,8 @@ public sealed partial class InputRebindingDataHandler
             {
                 // Reference fields are read at this object's address plus the field offset. A zero
                 // pointer is reported as null.
-                var value = (IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entry));
-                return *value == (nint)0 ? null : Il2CppObjectPool.Get<InputRebindingData>(*value);
+                var value = (IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entry));
+                return *value == 0 ? null : Il2CppObjectPool.Get<InputRebindingData>(*value);
             }
             set
             {
@@ -105,7 +105,7 @@ public sealed partial class InputRebindingDataHandler
             {
                 // The struct at the field offset is boxed, which copies it. Changes to the
                 // returned BindingTree never reach the field, and there is no setter.
-                var value = (IntPtr)((IntPtr)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tree);
+                var value = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tree);
                 return new BindingTree(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingTree>.NativeClassPtr, value));
             }
         }
@@ -118,12 +118,12 @@ public sealed partial class InputRebindingDataHandler
                 // Key is read and written in place by pointer, which the language allows only for
                 // unmanaged types. No write barrier is needed because the value holds no
                 // references.
-                var value = (IntPtr)((IntPtr)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key);
+                var value = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key);
                 return *(BRARARIO.Bindable.Bindings.Key*)value;
             }
             set
             {
-                var mem = (IntPtr)((IntPtr)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key);
+                var mem = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key);
                 *(BRARARIO.Bindable.Bindings.Key*)mem = value;
             }
         }
@@ -134,8 +134,8 @@ public sealed partial class InputRebindingDataHandler
             get
             {
                 // Same read pattern as entry. A zero pointer gives null.
-                var value = (IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__4));
-                return *value == (nint)0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<InputBinding>>(*value);
+                var value = (IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__4));
+                return *value == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<InputBinding>>(*value);
             }
             set
             {

@@ -85,8 +85,8 @@ public sealed partial class InputRebindingDataHandler
             get
             {
                 // The reference is read from this object's field offset. Zero maps to null.
-                var value = (IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entry));
-                return *value == (nint)0 ? null : Il2CppObjectPool.Get<InputRebindingData>(*value);
+                var value = (IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entry));
+                return *value == 0 ? null : Il2CppObjectPool.Get<InputRebindingData>(*value);
             }
             set
             {
@@ -104,7 +104,7 @@ public sealed partial class InputRebindingDataHandler
             {
                 // Boxing copies the struct, so the returned tree is a snapshot. Writing to it does
                 // not change this object.
-                var value = (IntPtr)((IntPtr)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tree);
+                var value = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tree);
                 return new BindingTree(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingTree>.NativeClassPtr, value));
             }
         }
@@ -116,12 +116,12 @@ public sealed partial class InputRebindingDataHandler
             {
                 // Direct pointer access is valid only because Key is unmanaged. For the same
                 // reason, no barrier is needed on the set.
-                var value = (IntPtr)((IntPtr)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key);
+                var value = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key);
                 return *(BRARARIO.Bindable.Bindings.Key*)value;
             }
             set
             {
-                var mem = (IntPtr)((IntPtr)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key);
+                var mem = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key);
                 *(BRARARIO.Bindable.Bindings.Key*)mem = value;
             }
         }
@@ -132,8 +132,8 @@ public sealed partial class InputRebindingDataHandler
             get
             {
                 // Follows the same pattern as entry. The pool wraps any non-zero pointer.
-                var value = (IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__8));
-                return *value == (nint)0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<InputBinding>>(*value);
+                var value = (IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__8));
+                return *value == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<InputBinding>>(*value);
             }
             set
             {
