@@ -55,7 +55,7 @@ public class AnimatorCharacterVisuals3D : SI.Anim.Character
                 // A zero pointer maps to null. Any other pointer is resolved through the object
                 // pool, so repeated reads of the same native object give back a pooled wrapper
                 // instead of a fresh one each time.
-                return (CustomAnimationState)((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CustomAnimationState>(intPtr3));
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CustomAnimationState>(intPtr3);
             }
             [CallerCount(1)]
             [CachedScanResults(RefRangeStart = 288421, RefRangeEnd = 288422, XrefRangeStart = 288421, XrefRangeEnd = 288422, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -168,7 +168,7 @@ public class AnimatorCharacterVisuals3D : SI.Anim.Character
                 // Reads the raw reference stored in the field. A zero reference yields null
                 // without touching the pool.
                 IntPtr intPtr2= *(IntPtr*)intPtr;
-                return (CustomAnimationState)((intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CustomAnimationState>(intPtr2));
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CustomAnimationState>(intPtr2);
             }
             set
             {

@@ -42,10 +42,10 @@ namespace FM.Match
 			get
 			{
 				IntPtr num;
-				IL2CPP.il2cpp_field_static_get_value(DynamicHighlightModeCriteria.NativeFieldInfoPtr_normalTimeChoices, (void*)(&num));
+				IL2CPP.il2cpp_field_static_get_value(DynamicHighlightModeCriteria.NativeFieldInfoPtr_normalTimeChoices, &num);
 				IntPtr intPtr = num;
 				Il2CppSystem.Collections.Generic.List<int> result;
-				if (intPtr != (IntPtr)0)
+				if (intPtr != 0)
 				{
 					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr);
 				}
@@ -67,10 +67,10 @@ namespace FM.Match
 			get
 			{
 				IntPtr num;
-				IL2CPP.il2cpp_field_static_get_value(DynamicHighlightModeCriteria.NativeFieldInfoPtr_extraTimeChoices, (void*)(&num));
+				IL2CPP.il2cpp_field_static_get_value(DynamicHighlightModeCriteria.NativeFieldInfoPtr_extraTimeChoices, &num);
 				IntPtr intPtr = num;
 				Il2CppSystem.Collections.Generic.List<int> result;
-				if (intPtr != (IntPtr)0)
+				if (intPtr != 0)
 				{
 					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr);
 				}
@@ -95,7 +95,7 @@ namespace FM.Match
 				// near address zero.
 				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DynamicHighlightModeCriteria.NativeFieldInfoPtr_m_highlightModePickers));
 				Il2CppReferenceArray<HighlightModePicker> result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == 0)
 				{
 					result = null;
 				}
@@ -121,7 +121,7 @@ namespace FM.Match
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DynamicHighlightModeCriteria.NativeFieldInfoPtr_m_extraTimeHighlightModePickers));
 				Il2CppReferenceArray<HighlightModePicker> result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == 0)
 				{
 					result = null;
 				}

@@ -37,7 +37,7 @@ namespace FM.Match
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DynamicHighlightSettings.NativeFieldInfoPtr_m_highlightModes));
 				Il2CppSystem.Collections.Generic.List<HighlightModeData> result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == 0)
 				{
 					result = null;
 				}
@@ -65,7 +65,7 @@ namespace FM.Match
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DynamicHighlightSettings.NativeFieldInfoPtr_m_dynamicHighlightModeCriterias));
 				BRARARIO.Core.SerializableDictionary<DynamicHighlights.MatchImportanceLevel, DynamicHighlightModeCriteria> result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == 0)
 				{
 					result = null;
 				}

@@ -518,7 +518,7 @@ public sealed class DynamicHighlights : MatchComponent
         *obj = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
         // The handle has to be non-null, because its native pointer is taken with the NotNull
         // variant before the invoke.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSettingsLoaded_Private_Void_byref_ResourceHandle_1_DynamicHighlightSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSettingsLoaded_Private_Void_byref_ResourceHandle_1_DynamicHighlightSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out ex);
         // A native exception is returned through ex rather than thrown. It is rethrown here as a
         // managed exception, and without this step failures would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -555,7 +555,7 @@ public sealed class DynamicHighlights : MatchComponent
         *obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
         // The open method pointer cannot be invoked directly, so the pointer closed over T is used
         // instead.
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_OnMatchPreferenceChanged_Private_Void_MatchPreferenceChangedEvent_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out ex);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_OnMatchPreferenceChanged_Private_Void_MatchPreferenceChangedEvent_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -579,7 +579,7 @@ public sealed class DynamicHighlights : MatchComponent
         *obj = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
         // The frame argument is marked [In], and it is passed to the native method as the address
         // of its boxed data.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchTick_Public_Virtual_Void_byref_MatchFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchTick_Public_Virtual_Void_byref_MatchFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -591,7 +591,7 @@ public sealed class DynamicHighlights : MatchComponent
         IntPtr ex;
         void** obj = stackalloc void*[1];
         *obj = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGoalsAhead_Private_Int32_byref_MatchFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGoalsAhead_Private_Int32_byref_MatchFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The native call returns a boxed int, so the result is unboxed and read as four bytes.
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -373,12 +373,12 @@ namespace FM.Match
                     get
                     {
                         IntPtr value;
-                        IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, (void*) (&value));
+                        IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, &value);
                         IntPtr intPtr = value;
                         MatchCommentaryComponent.MatchReferenceDataHandler.__c result;
-                        if (intPtr == (IntPtr) 0)
+                        if (intPtr == 0)
                         {
-                            result = (MatchCommentaryComponent.MatchReferenceDataHandler.__c) null;
+                            result = null;
                         }
                         else
                         {
@@ -528,12 +528,12 @@ namespace FM.Match
                 get
                 {
                     IntPtr value;
-                    IL2CPP.il2cpp_field_static_get_value(MatchReferenceDataHandler.NativeFieldInfoPtr_s_handlers, (void*) (&value));
+                    IL2CPP.il2cpp_field_static_get_value(MatchReferenceDataHandler.NativeFieldInfoPtr_s_handlers, &value);
                     IntPtr intPtr = value;
                     StringDictionary<PropertyHandler> result;
-                    if (intPtr == (IntPtr) 0)
+                    if (intPtr == 0)
                     {
-                        result = (StringDictionary<PropertyHandler>) null;
+                        result = null;
                     }
                     else
                     {
@@ -568,9 +568,9 @@ namespace FM.Match
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                     IntPtr intPtr4 = intPtr3;
                     StringDictionary<PropertyHandler> result;
-                    if (intPtr3 == (IntPtr) 0)
+                    if (intPtr3 == 0)
                     {
-                        result = (StringDictionary<PropertyHandler>) null;
+                        result = null;
                     }
                     else
                     {
@@ -592,9 +592,9 @@ namespace FM.Match
                     IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent.MatchReferenceDataHandler.NativeFieldInfoPtr_m_reference));
                     IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                     FM.UI.MatchReference result;
-                    if (intPtr2 == (IntPtr) 0)
+                    if (intPtr2 == 0)
                     {
-                        result = (FM.UI.MatchReference) null;
+                        result = null;
                     }
                     else
                     {
@@ -624,9 +624,9 @@ namespace FM.Match
                     IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent.MatchReferenceDataHandler.NativeFieldInfoPtr_m_commentaryState));
                     IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                     CommentaryState result;
-                    if (intPtr2 == (IntPtr) 0)
+                    if (intPtr2 == 0)
                     {
-                        result = (CommentaryState) null;
+                        result = null;
                     }
                     else
                     {
@@ -654,9 +654,9 @@ namespace FM.Match
                     IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent.MatchReferenceDataHandler.NativeFieldInfoPtr_m_isVisibleCallback));
                     IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                     Il2CppSystem.Action<Boolean> result;
-                    if (intPtr2 == (IntPtr) 0)
+                    if (intPtr2 == 0)
                     {
-                        result = (Il2CppSystem.Action<Boolean>) null;
+                        result = null;
                     }
                     else
                     {
@@ -684,9 +684,9 @@ namespace FM.Match
                     IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent.MatchReferenceDataHandler.NativeFieldInfoPtr_m_primaryColourCallback));
                     IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                     Il2CppSystem.Action<Color> result;
-                    if (intPtr2 == (IntPtr) 0)
+                    if (intPtr2 == 0)
                     {
-                        result = (Il2CppSystem.Action<Color>) null;
+                        result = null;
                     }
                     else
                     {
@@ -714,9 +714,9 @@ namespace FM.Match
                     IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent.MatchReferenceDataHandler.NativeFieldInfoPtr_m_secondaryColourCallback));
                     IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                     Il2CppSystem.Action<Color> result;
-                    if (intPtr2 == (IntPtr) 0)
+                    if (intPtr2 == 0)
                     {
-                        result = (Il2CppSystem.Action<Color>) null;
+                        result = null;
                     }
                     else
                     {
@@ -744,9 +744,9 @@ namespace FM.Match
                     IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent.MatchReferenceDataHandler.NativeFieldInfoPtr_m_messageCallback));
                     IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                     Il2CppSystem.Action<String> result;
-                    if (intPtr2 == (IntPtr) 0)
+                    if (intPtr2 == 0)
                     {
-                        result = (Il2CppSystem.Action<String>) null;
+                        result = null;
                     }
                     else
                     {
@@ -1043,9 +1043,9 @@ namespace FM.Match
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                     IntPtr intPtr4 = intPtr3;
                     Il2CppSystem.Object result;
-                    if (intPtr3 == (IntPtr) 0)
+                    if (intPtr3 == 0)
                     {
-                        result = (Il2CppSystem.Object) null;
+                        result = null;
                     }
                     else
                     {
@@ -1088,9 +1088,9 @@ namespace FM.Match
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                     IntPtr intPtr4 = intPtr3;
                     Il2CppSystem.Object result;
-                    if (intPtr3 == (IntPtr) 0)
+                    if (intPtr3 == 0)
                     {
-                        result = (Il2CppSystem.Object) null;
+                        result = null;
                     }
                     else
                     {
@@ -1130,9 +1130,9 @@ namespace FM.Match
                     IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent._Flash_d__31.NativeFieldInfoPtr___2__current));
                     IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                     Il2CppSystem.Object result;
-                    if (intPtr2 == (IntPtr) 0)
+                    if (intPtr2 == 0)
                     {
-                        result = (Il2CppSystem.Object) null;
+                        result = null;
                     }
                     else
                     {
@@ -1159,9 +1159,9 @@ namespace FM.Match
                     IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent._Flash_d__31.NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                     MatchCommentaryComponent result;
-                    if (intPtr2 == (IntPtr) 0)
+                    if (intPtr2 == 0)
                     {
-                        result = (MatchCommentaryComponent) null;
+                        result = null;
                     }
                     else
                     {
@@ -1283,9 +1283,9 @@ namespace FM.Match
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                     IntPtr intPtr4 = intPtr3;
                     Il2CppSystem.Object result;
-                    if (intPtr3 == (IntPtr) 0)
+                    if (intPtr3 == 0)
                     {
-                        result = (Il2CppSystem.Object) null;
+                        result = null;
                     }
                     else
                     {
@@ -1326,9 +1326,9 @@ namespace FM.Match
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                     IntPtr intPtr4 = intPtr3;
                     Il2CppSystem.Object result;
-                    if (intPtr3 == (IntPtr) 0)
+                    if (intPtr3 == 0)
                     {
-                        result = (Il2CppSystem.Object) null;
+                        result = null;
                     }
                     else
                     {
@@ -1367,9 +1367,9 @@ namespace FM.Match
                     IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent._UpdateCommentary_d__30.NativeFieldInfoPtr___2__current));
                     IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                     Il2CppSystem.Object result;
-                    if (intPtr2 == (IntPtr) 0)
+                    if (intPtr2 == 0)
                     {
-                        result = (Il2CppSystem.Object) null;
+                        result = null;
                     }
                     else
                     {
@@ -1396,9 +1396,9 @@ namespace FM.Match
                     IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent._UpdateCommentary_d__30.NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                     MatchCommentaryComponent result;
-                    if (intPtr2 == (IntPtr) 0)
+                    if (intPtr2 == 0)
                     {
-                        result = (MatchCommentaryComponent) null;
+                        result = null;
                     }
                     else
                     {
@@ -1427,9 +1427,9 @@ namespace FM.Match
                     IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent._UpdateCommentary_d__30.NativeFieldInfoPtr_commentaryInfos));
                     IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                     Il2CppSystem.Collections.Generic.Queue<MatchCommentaryComponent.CommentaryInfo> result;
-                    if (intPtr2 == (IntPtr) 0)
+                    if (intPtr2 == 0)
                     {
-                        result = (Il2CppSystem.Collections.Generic.Queue<MatchCommentaryComponent.CommentaryInfo>) null;
+                        result = null;
                     }
                     else
                     {
@@ -1601,9 +1601,9 @@ namespace FM.Match
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             IntPtr intPtr4 = intPtr3;
             Il2CppSystem.Collections.IEnumerator result;
-            if (intPtr3 == (IntPtr) 0)
+            if (intPtr3 == 0)
             {
-                result = (Il2CppSystem.Collections.IEnumerator) null;
+                result = null;
             }
             else
             {
@@ -1699,9 +1699,9 @@ namespace FM.Match
                 IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent.NativeFieldInfoPtr_m_onAddCommentary));
                 IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                 Il2CppSystem.Action<String, MatchCommentaryEvent> result;
-                if (intPtr2 == (IntPtr) 0)
+                if (intPtr2 == 0)
                 {
-                    result = (Il2CppSystem.Action<String, MatchCommentaryEvent>) null;
+                    result = null;
                 }
                 else
                 {
@@ -1728,9 +1728,9 @@ namespace FM.Match
                 IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent.NativeFieldInfoPtr_m_onRemoveCommentary));
                 IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                 Il2CppSystem.Action<String> result;
-                if (intPtr2 == (IntPtr) 0)
+                if (intPtr2 == 0)
                 {
-                    result = (Il2CppSystem.Action<String>) null;
+                    result = null;
                 }
                 else
                 {
@@ -1757,9 +1757,9 @@ namespace FM.Match
                 IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent.NativeFieldInfoPtr_m_playbackController));
                 IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                 MatchPlaybackController result;
-                if (intPtr2 == (IntPtr) 0)
+                if (intPtr2 == 0)
                 {
-                    result = (MatchPlaybackController) null;
+                    result = null;
                 }
                 else
                 {
@@ -1854,9 +1854,9 @@ namespace FM.Match
                 IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent.NativeFieldInfoPtr_m_updateCommentaryRoutine));
                 IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                 Coroutine result;
-                if (intPtr2 == (IntPtr) 0)
+                if (intPtr2 == 0)
                 {
-                    result = (Coroutine) null;
+                    result = null;
                 }
                 else
                 {
@@ -1883,9 +1883,9 @@ namespace FM.Match
                 IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent.NativeFieldInfoPtr_m_flashCommentaryCoroutine));
                 IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                 Coroutine result;
-                if (intPtr2 == (IntPtr) 0)
+                if (intPtr2 == 0)
                 {
-                    result = (Coroutine) null;
+                    result = null;
                 }
                 else
                 {
@@ -1947,9 +1947,9 @@ namespace FM.Match
                 IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent.NativeFieldInfoPtr_m_commentaryState));
                 IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                 CommentaryState result;
-                if (intPtr2 == (IntPtr) 0)
+                if (intPtr2 == 0)
                 {
-                    result = (CommentaryState) null;
+                    result = null;
                 }
                 else
                 {
@@ -1976,9 +1976,9 @@ namespace FM.Match
                 IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent.NativeFieldInfoPtr_m_matchReferenceHandler));
                 IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                 MatchReferenceDataHandler result;
-                if (intPtr2 == (IntPtr) 0)
+                if (intPtr2 == 0)
                 {
-                    result = (MatchReferenceDataHandler) null;
+                    result = null;
                 }
                 else
                 {
@@ -2005,9 +2005,9 @@ namespace FM.Match
                 IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent.NativeFieldInfoPtr_m_matchPreferences));
                 IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                 MatchPreferences result;
-                if (intPtr2 == (IntPtr) 0)
+                if (intPtr2 == 0)
                 {
-                    result = (MatchPreferences) null;
+                    result = null;
                 }
                 else
                 {
@@ -2051,9 +2051,9 @@ namespace FM.Match
                 IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(MatchCommentaryComponent.NativeFieldInfoPtr_m_eventSubsystem));
                 IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
                 EventSubsystem result;
-                if (intPtr2 == (IntPtr) 0)
+                if (intPtr2 == 0)
                 {
-                    result = (EventSubsystem) null;
+                    result = null;
                 }
                 else
                 {

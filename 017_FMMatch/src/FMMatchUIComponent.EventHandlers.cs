@@ -169,7 +169,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
     {
         // The parameters argument is optional. A missing array is sent to native code as an empty
         // array of length 0, so the native method always receives an array and never null.
-        if ((object)parameters == null)
+        if (parameters == null)
         {
             parameters = new Il2CppReferenceArray<Il2CppSystem.ValueTuple<string, TypedValue>>(0L);
         }

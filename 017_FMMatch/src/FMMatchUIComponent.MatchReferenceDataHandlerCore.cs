@@ -182,7 +182,7 @@ namespace FM.Match
                 {
                     // Field address is the object base plus the offset the runtime reports for the
                     // cached field handle.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchUIState));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchUIState));
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     // A zero reference in the field reads as null rather than as a wrapper around
                     // a zero pointer.
@@ -195,35 +195,35 @@ namespace FM.Match
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Assigning null stores a zero pointer, which clears the field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchUIState)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchUIState)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe MatchPlaybackController m_controller
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_controller));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_controller));
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MatchPlaybackController>(intPtr2);
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_controller)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_controller)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe MatchPreferences m_matchPreferences
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchPreferences));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchPreferences));
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MatchPreferences>(intPtr2);
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchPreferences)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchPreferences)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -234,7 +234,7 @@ namespace FM.Match
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerThirdVisibleCallback));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerThirdVisibleCallback));
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<bool>>(intPtr2);
                 }
@@ -243,49 +243,49 @@ namespace FM.Match
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // A delegate assigned here is referenced natively only through this field; the
                     // barrier keeps the collector aware of that reference.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerThirdVisibleCallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerThirdVisibleCallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe Il2CppSystem.Action<bool> m_eventBannerVisibleCallback
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eventBannerVisibleCallback));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eventBannerVisibleCallback));
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<bool>>(intPtr2);
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eventBannerVisibleCallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_eventBannerVisibleCallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe Il2CppSystem.Action<bool> m_lowerThirdIsHomeTeamCallback
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerThirdIsHomeTeamCallback));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerThirdIsHomeTeamCallback));
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<bool>>(intPtr2);
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerThirdIsHomeTeamCallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerThirdIsHomeTeamCallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe Il2CppSystem.Action<bool> m_lowerThirdBooleanCallback
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerThirdBooleanCallback));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerThirdBooleanCallback));
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<bool>>(intPtr2);
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerThirdBooleanCallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lowerThirdBooleanCallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

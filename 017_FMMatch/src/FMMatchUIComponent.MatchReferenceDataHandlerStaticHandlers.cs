@@ -185,7 +185,7 @@ namespace FM.Match
                     IntPtr _ptr;
                     // The runtime copies the stored reference into _ptr through its address. Zero
                     // means the table has not been assigned, and the getter returns null.
-                    IL2CPP.il2cpp_field_static_get_value(FMMatchUIComponent.MatchReferenceDataHandler.NativeFieldInfoPtr_s_handlers, (void*)(&_ptr));
+                    IL2CPP.il2cpp_field_static_get_value(FMMatchUIComponent.MatchReferenceDataHandler.NativeFieldInfoPtr_s_handlers, &_ptr);
                     IntPtr obj = _ptr;
                     // The table itself is wrapped through the object pool, so repeated reads of
                     // the same native pointer map to the same native dictionary.

@@ -247,7 +247,7 @@ public sealed partial class FMMatchUIComponent : FM.Match.MatchUIComponent
             get
             {
                 var value1 = default(IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&value1));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value1);
                 // Static reference fields are read into a local pointer; a null field gives null
                 // rather than a pooled wrapper.
                 return (value1 == default(IntPtr)) ? default(__c) : Il2CppObjectPool.Get<__c>(value1);
@@ -266,7 +266,7 @@ public sealed partial class FMMatchUIComponent : FM.Match.MatchUIComponent
             get
             {
                 var value1 = default(IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__97_0, (void*)(&value1));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__97_0, &value1);
                 // This cached predicate stays null until the native code first creates it; callers
                 // must handle the null case.
                 return (value1 == default(IntPtr)) ? default(Il2CppSystem.Predicate<BRARARIO.Core.StateMachine.StateScript>) : Il2CppObjectPool.Get<Il2CppSystem.Predicate<BRARARIO.Core.StateMachine.StateScript>>(value1);

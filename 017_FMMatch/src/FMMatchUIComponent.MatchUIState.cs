@@ -33,7 +33,7 @@ namespace FM.Match
                 // Allocation on the line above only reserves the native object. This call runs the
                 // constructor through the method pointer resolved last in the static constructor.
                 // Passing null arguments matches its parameterless signature.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FMMatchUIComponent.MatchUIState.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out nint exception);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FMMatchUIComponent.MatchUIState.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exception);
                 // If the native constructor threw, the error comes back through the out pointer
                 // rather than as a managed exception. This line turns it into one so a half-built
                 // object is not used silently.
@@ -55,30 +55,30 @@ namespace FM.Match
             /// A wrapper whose native pointer is null fails here instead of reading from address
             /// zero.
             /// </summary>
-            public unsafe BRARARIO.Core.ValueWithChangeNotify<bool> m_lowerThirdVisible { get { nint num = (nint)(byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMMatchUIComponent.MatchUIState.NativeFieldInfoPtr_m_lowerThirdVisible); return new BRARARIO.Core.ValueWithChangeNotify<bool>((IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Core.ValueWithChangeNotify<bool>>.NativeClassPtr, (IntPtr)num)); } }
+            public unsafe BRARARIO.Core.ValueWithChangeNotify<bool> m_lowerThirdVisible { get { nint num = (nint)(byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMMatchUIComponent.MatchUIState.NativeFieldInfoPtr_m_lowerThirdVisible); return new BRARARIO.Core.ValueWithChangeNotify<bool>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Core.ValueWithChangeNotify<bool>>.NativeClassPtr, num)); } }
             /// <summary>
             /// Same in-place read as m_lowerThirdVisible, for whether the event banner is showing.
             /// </summary>
-            public unsafe BRARARIO.Core.ValueWithChangeNotify<bool> m_eventBannerVisible { get { nint num = (nint)(byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMMatchUIComponent.MatchUIState.NativeFieldInfoPtr_m_eventBannerVisible); return new BRARARIO.Core.ValueWithChangeNotify<bool>((IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Core.ValueWithChangeNotify<bool>>.NativeClassPtr, (IntPtr)num)); } }
+            public unsafe BRARARIO.Core.ValueWithChangeNotify<bool> m_eventBannerVisible { get { nint num = (nint)(byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMMatchUIComponent.MatchUIState.NativeFieldInfoPtr_m_eventBannerVisible); return new BRARARIO.Core.ValueWithChangeNotify<bool>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Core.ValueWithChangeNotify<bool>>.NativeClassPtr, num)); } }
             /// <summary>
             /// Same in-place read. This flag says whether the lower-third caption refers to the
             /// home team.
             /// </summary>
-            public unsafe BRARARIO.Core.ValueWithChangeNotify<bool> m_lowerThirdIsHomeTeam { get { nint num = (nint)(byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMMatchUIComponent.MatchUIState.NativeFieldInfoPtr_m_lowerThirdIsHomeTeam); return new BRARARIO.Core.ValueWithChangeNotify<bool>((IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Core.ValueWithChangeNotify<bool>>.NativeClassPtr, (IntPtr)num)); } }
+            public unsafe BRARARIO.Core.ValueWithChangeNotify<bool> m_lowerThirdIsHomeTeam { get { nint num = (nint)(byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMMatchUIComponent.MatchUIState.NativeFieldInfoPtr_m_lowerThirdIsHomeTeam); return new BRARARIO.Core.ValueWithChangeNotify<bool>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Core.ValueWithChangeNotify<bool>>.NativeClassPtr, num)); } }
             /// <summary>
             /// Same in-place read. This holds the yes/no outcome attached to the current caption.
             /// </summary>
-            public unsafe BRARARIO.Core.ValueWithChangeNotify<bool> m_lowerThirdBoolean { get { nint num = (nint)(byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMMatchUIComponent.MatchUIState.NativeFieldInfoPtr_m_lowerThirdBoolean); return new BRARARIO.Core.ValueWithChangeNotify<bool>((IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Core.ValueWithChangeNotify<bool>>.NativeClassPtr, (IntPtr)num)); } }
+            public unsafe BRARARIO.Core.ValueWithChangeNotify<bool> m_lowerThirdBoolean { get { nint num = (nint)(byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMMatchUIComponent.MatchUIState.NativeFieldInfoPtr_m_lowerThirdBoolean); return new BRARARIO.Core.ValueWithChangeNotify<bool>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Core.ValueWithChangeNotify<bool>>.NativeClassPtr, num)); } }
             /// <summary>
             /// Same in-place read, typed as string because the event time is stored as display text
             /// rather than as a number.
             /// </summary>
-            public unsafe BRARARIO.Core.ValueWithChangeNotify<string> m_lowerThirdEventTime { get { nint num = (nint)(byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMMatchUIComponent.MatchUIState.NativeFieldInfoPtr_m_lowerThirdEventTime); return new BRARARIO.Core.ValueWithChangeNotify<string>((IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Core.ValueWithChangeNotify<string>>.NativeClassPtr, (IntPtr)num)); } }
+            public unsafe BRARARIO.Core.ValueWithChangeNotify<string> m_lowerThirdEventTime { get { nint num = (nint)(byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMMatchUIComponent.MatchUIState.NativeFieldInfoPtr_m_lowerThirdEventTime); return new BRARARIO.Core.ValueWithChangeNotify<string>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Core.ValueWithChangeNotify<string>>.NativeClassPtr, num)); } }
             /// <summary>
             /// Same in-place read. The caption type is kept as a plain int here, so any mapping to
             /// named kinds lives on the game side.
             /// </summary>
-            public unsafe BRARARIO.Core.ValueWithChangeNotify<int> m_lowerThirdType { get { nint num = (nint)(byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMMatchUIComponent.MatchUIState.NativeFieldInfoPtr_m_lowerThirdType); return new BRARARIO.Core.ValueWithChangeNotify<int>((IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Core.ValueWithChangeNotify<int>>.NativeClassPtr, (IntPtr)num)); } }
+            public unsafe BRARARIO.Core.ValueWithChangeNotify<int> m_lowerThirdType { get { nint num = (nint)(byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMMatchUIComponent.MatchUIState.NativeFieldInfoPtr_m_lowerThirdType); return new BRARARIO.Core.ValueWithChangeNotify<int>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Core.ValueWithChangeNotify<int>>.NativeClassPtr, num)); } }
 
             /// <summary>
             /// Resolves every native handle this wrapper needs, once per process, before any

@@ -394,7 +394,7 @@ namespace FM.Match
                 // A value-type instance method takes a pointer to the struct data, not to the box.
                 // That is why the box is unboxed to get the 'this' pointer. Passing the box itself
                 // would shift every field write by the header size.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_byref_MatchCommentaryEvent_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_byref_MatchCommentaryEvent_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
                 // Any exception thrown by the native constructor is rethrown here as a managed
                 // exception. If that happens, the allocated box may be only partly initialised.
                 Il2CppException.RaiseExceptionIfNecessary(exc);

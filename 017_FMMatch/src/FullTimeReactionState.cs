@@ -81,12 +81,12 @@ public sealed class FullTimeReactionState : CutsceneState
         get
         {
             // The native bool takes one byte, and any non-zero byte reads as true.
-            return *(byte*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_liveLeagueTableUpdated)) != 0;
+            return *((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_liveLeagueTableUpdated)) != 0;
         }
         set
         {
             // Writes are normalised to exactly 1 or 0.
-            byte* ptr = (byte*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_liveLeagueTableUpdated));
+            byte* ptr = (byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_liveLeagueTableUpdated);
             *ptr = (value ? ((byte)1) : ((byte)0));
         }
     }
@@ -97,7 +97,7 @@ public sealed class FullTimeReactionState : CutsceneState
     {
         // The method takes no arguments, so the argument array is null. The call runs the native
         // override for this instance.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_0, this.Pointer, null, out var exc);
         // A native exception comes back in exc and is rethrown here as a managed exception, so the
         // state machine sees the failure rather than a silent return.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -107,7 +107,7 @@ public sealed class FullTimeReactionState : CutsceneState
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719838, XrefRangeEnd = 719842, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void OnStateLateUpdate()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateLateUpdate_Public_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateLateUpdate_Public_Virtual_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -115,7 +115,7 @@ public sealed class FullTimeReactionState : CutsceneState
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719842, XrefRangeEnd = 719846, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void OnStateExit()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -127,7 +127,7 @@ public sealed class FullTimeReactionState : CutsceneState
     [CachedScanResults(RefRangeStart = 719870, RefRangeEnd = 719871, XrefRangeStart = 719846, XrefRangeEnd = 719870, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void SetupReferenceKey()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupReferenceKey_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupReferenceKey_Private_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -137,7 +137,7 @@ public sealed class FullTimeReactionState : CutsceneState
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FullTimeReactionState>.NativeClassPtr))
     {
         // The native constructor must run before any field or method is used.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

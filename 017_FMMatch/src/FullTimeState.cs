@@ -34,12 +34,12 @@ public sealed class FullTimeState : CutsceneState
         get
         {
             // The flag is one native byte, and any non-zero value reads as true.
-            return *(byte*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loopedCutscenePlaying)) != 0;
+            return *((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loopedCutscenePlaying)) != 0;
         }
         set
         {
             // Stored as exactly 1 or 0 so native code reading the byte sees a canonical bool.
-            byte* ptr = (byte*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loopedCutscenePlaying));
+            byte* ptr = (byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loopedCutscenePlaying);
             *ptr = (value ? ((byte)1) : ((byte)0));
         }
     }
@@ -50,7 +50,7 @@ public sealed class FullTimeState : CutsceneState
     {
         // The override sends the base-class cutscene hook to the native implementation. Callers
         // going through a CutsceneState reference still reach the full-time behaviour.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunCutsceneBehaviour_Protected_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunCutsceneBehaviour_Protected_Virtual_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -58,7 +58,7 @@ public sealed class FullTimeState : CutsceneState
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719886, XrefRangeEnd = 719889, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void OnStateLateUpdate()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateLateUpdate_Public_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateLateUpdate_Public_Virtual_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -68,7 +68,7 @@ public sealed class FullTimeState : CutsceneState
     {
         // Any native exception is rethrown as managed, so a failed enter does not look like a
         // completed one.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -76,7 +76,7 @@ public sealed class FullTimeState : CutsceneState
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 719897, XrefRangeEnd = 719900, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void OnStateExit()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -86,7 +86,7 @@ public sealed class FullTimeState : CutsceneState
     {
         // HandleContinue is virtual, so continue handling reaches this override whether the caller
         // holds a FullTimeState or a base reference.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleContinue_Public_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleContinue_Public_Virtual_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -95,7 +95,7 @@ public sealed class FullTimeState : CutsceneState
     public unsafe FullTimeState()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FullTimeState>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -34,7 +34,7 @@ public sealed class HalfTimeBreakState : LoopedCutsceneState
         {
             // The native getter returns an IL2CPP string pointer. It must be converted before
             // managed code can use it.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeferredContinueEvent_Protected_Virtual_get_String_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeferredContinueEvent_Protected_Virtual_get_String_0, this.Pointer, null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result is typed as nullable, so callers must handle a missing event name.
             return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -46,7 +46,7 @@ public sealed class HalfTimeBreakState : LoopedCutsceneState
     public override unsafe void OnStateEnter()
     {
         // A native exception is rethrown here, so a failed enter reaches the managed caller.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -54,7 +54,7 @@ public sealed class HalfTimeBreakState : LoopedCutsceneState
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void HandleContinue()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleContinue_Public_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleContinue_Public_Virtual_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -63,7 +63,7 @@ public sealed class HalfTimeBreakState : LoopedCutsceneState
     public unsafe HalfTimeBreakState()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HalfTimeBreakState>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -245,7 +245,7 @@ namespace FM.Match
                 // The field offset is counted in bytes from the start of the native object, object
                 // header included, which is why the pointer is cast to byte* before adding it.
                 var ___fieldValue = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_name));
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr*) ___fieldValue));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)___fieldValue);
             }
             
             // A native string is a reference, so it is stored with the GC write barrier. A plain

@@ -54,7 +54,7 @@ namespace FM.Match
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The field offset is looked up at run time from the native class, so this read
                 // still lands on the right slot if the native layout moves.
-                IntPtr intPtr = *(IntPtr*)((long)objectPointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchPlaybackController));
+                IntPtr intPtr = *(IntPtr*)(objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchPlaybackController));
                 // A zero slot maps to null. Any other pointer goes through the object pool, so
                 // repeated reads reuse one managed wrapper rather than wrapping the native object
                 // afresh each time.
@@ -66,7 +66,7 @@ namespace FM.Match
                 // Reference fields are written through the GC write barrier rather than by a raw
                 // pointer store, so the collector sees the new reference. A null value stores a
                 // zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((long)objectPointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchPlaybackController)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)(objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchPlaybackController)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -75,12 +75,12 @@ namespace FM.Match
             get
             {
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(bool*)((long)objectPointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_editorOnly));
+                return *(bool*)(objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_editorOnly));
             }
             set
             {
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(bool*)((long)objectPointer + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_editorOnly)) = value;
+                *(bool*)(objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_editorOnly)) = value;
             }
         }
 
@@ -108,9 +108,9 @@ namespace FM.Match
         {
             IntPtr intPtr = default(IntPtr);
             void** array = stackalloc void*[1];
-            *array = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)matchPlaybackController);
+            *array = (void*)IL2CPP.Il2CppObjectBaseToPtr(matchPlaybackController);
             IntPtr intPtr2 = NativeMethodInfoPtr__ctor_Public_Void_MatchPlaybackController_0;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
             // A native exception is rethrown as a managed one, so a failed constructor leaves the
             // half-built wrapper unreachable to the caller.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -70,10 +70,10 @@ public sealed partial class Match : MonoBehaviour
         {
             // Receives any exception raised on the native side. It stays zero when the call
             // completes normally.
-            nint num = (nint)0;
+            nint num = 0;
             nint intPtr =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
             // Turns a native exception into a managed one. Without this check a failure inside the
             // coroutine would pass unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -182,11 +182,11 @@ public sealed partial class Match : MonoBehaviour
             XrefRangeEnd = 1370, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void System_IDisposable_Dispose()
         {
-            nint num = (nint)0;
+            nint num = 0;
             nint intPtr =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -195,10 +195,10 @@ public sealed partial class Match : MonoBehaviour
             MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe bool MoveNext()
         {
-            nint num = (nint)0;
+            nint num = 0;
             nint intPtr1 =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The native MoveNext returns its bool boxed, so the result is unboxed and read here;
             // this line runs only after the exception check, so a native throw never reaches the
@@ -213,18 +213,18 @@ public sealed partial class Match : MonoBehaviour
                 MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                nint num = (nint)0;
+                nint num = 0;
                 // Calls the generic IEnumerator<object>.Current implementation. A null native
                 // pointer maps to null; otherwise the pooled wrapper for that pointer is returned.
                 nint ptr =
                     IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 nint key = ptr;
                 // Il2CppObjectPool is used instead of a new wrapper, so repeated reads of the same
                 // native object yield the pooled wrapper.
-                return ptr == (nint)0 ? (Il2CppSystem.Object)null : Il2CppObjectPool.Get<Il2CppSystem.Object>(key);
+                return ptr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(key);
             }
         }
 
@@ -233,11 +233,11 @@ public sealed partial class Match : MonoBehaviour
             XrefRangeEnd = 194877, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void System_Collections_IEnumerator_Reset()
         {
-            nint num = (nint)0;
+            nint num = 0;
             nint intPtr =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -248,16 +248,16 @@ public sealed partial class Match : MonoBehaviour
                 MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                nint num = (nint)0;
+                nint num = 0;
                 // Calls the non-generic IEnumerator.Current implementation. It follows the same
                 // null-to-null rule as the generic getter above.
                 nint ptr =
                     IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 nint key = ptr;
-                return ptr == (nint)0 ? (Il2CppSystem.Object)null : Il2CppObjectPool.Get<Il2CppSystem.Object>(key);
+                return ptr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(key);
             }
         }
 
@@ -280,13 +280,13 @@ public sealed partial class Match : MonoBehaviour
                 // Each field is reached by adding the runtime field offset to the native object
                 // address. The offset comes from the cached field info, so the static constructor
                 // must have resolved it before any accessor runs.
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                   IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                 return *(int*)num;
             }
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                         IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
             }
         }
@@ -298,21 +298,21 @@ public sealed partial class Match : MonoBehaviour
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                   IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                 nint ptr = *(nint*)num;
-                return ptr == (nint)0 ? (Il2CppSystem.Object)null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
+                return ptr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
             }
             set
             {
-                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are written through the IL2CPP write barrier rather than a raw
                 // pointer store, so the garbage collector sees the new reference. A plain store
                 // could let the collector free an object the coroutine still holds.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr,
                     (nint)((byte*)ptr +
                            IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)),
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -323,18 +323,18 @@ public sealed partial class Match : MonoBehaviour
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                   IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                 nint ptr = *(nint*)num;
-                return ptr == (nint)0 ? (Match)null : Il2CppObjectPool.Get<Match>(ptr);
+                return ptr == 0 ? null : Il2CppObjectPool.Get<Match>(ptr);
             }
             set
             {
-                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr,
                     (nint)((byte*)ptr +
                            IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)),
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -342,7 +342,7 @@ public sealed partial class Match : MonoBehaviour
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                   IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_commentaryEventDefinitions));
                 // CommentaryEventDefinitions is read by dereferencing the field address as that
                 // type, so it is copied inline rather than looked up as an object reference. The
@@ -351,7 +351,7 @@ public sealed partial class Match : MonoBehaviour
             }
             set
             {
-                *(CommentaryEventDefinitions*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                *(CommentaryEventDefinitions*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                                IL2CPP.il2cpp_field_get_offset(
                                                    NativeFieldInfoPtr_commentaryEventDefinitions)) = value;
             }
@@ -365,20 +365,20 @@ public sealed partial class Match : MonoBehaviour
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                   IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_func));
                 nint ptr = *(nint*)num;
                 // A zero pointer means no delegate is set, and the getter returns null in that
                 // case.
-                return ptr == (nint)0 ? (Il2CppSystem.Action<int>)null : Il2CppObjectPool.Get<Il2CppSystem.Action<int>>(ptr);
+                return ptr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<int>>(ptr);
             }
             set
             {
-                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr,
                     (nint)((byte*)ptr +
                            IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_func)),
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -386,13 +386,13 @@ public sealed partial class Match : MonoBehaviour
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                   IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__previousTimeSlice_5__2));
                 return *(int*)num;
             }
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                         IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__previousTimeSlice_5__2)) = value;
             }
         }
@@ -401,13 +401,13 @@ public sealed partial class Match : MonoBehaviour
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                   IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cycleCount_5__3));
                 return *(int*)num;
             }
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                         IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cycleCount_5__3)) = value;
             }
         }
@@ -420,13 +420,13 @@ public sealed partial class Match : MonoBehaviour
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                   IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isExtraTimeSecondHalf_5__4));
                 return *(bool*)num;
             }
             set
             {
-                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                          IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isExtraTimeSecondHalf_5__4)) = value;
             }
         }
@@ -439,13 +439,13 @@ public sealed partial class Match : MonoBehaviour
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                   IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__seekToTimeSlice_5__5));
                 return *(int*)num;
             }
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                         IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__seekToTimeSlice_5__5)) = value;
             }
         }

@@ -545,7 +545,7 @@ public class MatchCharacter : MonoBehaviour
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(int*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TeamID_k__BackingField)) = (int)value;
+            *(int*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TeamID_k__BackingField)) = value;
         }
     }
 

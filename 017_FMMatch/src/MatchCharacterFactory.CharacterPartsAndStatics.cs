@@ -25,7 +25,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup));
 		// The native method runs against this instance. Whatever it writes goes to the native
 		// object behind characterSetup, not to a managed copy.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfigureReferee_Private_Void_byref_MatchCharacterSetup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfigureReferee_Private_Void_byref_MatchCharacterSetup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		// Converts a native exception into a managed throw, so a failed configure never returns
 		// silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -39,7 +39,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfigureManager_Private_Void_byref_MatchCharacterSetup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfigureManager_Private_Void_byref_MatchCharacterSetup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -51,7 +51,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfigureDefault_Private_Void_byref_MatchCharacterSetup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfigureDefault_Private_Void_byref_MatchCharacterSetup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -63,7 +63,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(visuals?.Pointer ?? IntPtr.Zero);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePlayerKit_Public_Void_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePlayerKit_Public_Void_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -75,7 +75,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(visuals?.Pointer ?? IntPtr.Zero);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyPlayerKit_Public_Void_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyPlayerKit_Public_Void_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -87,7 +87,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(visuals?.Pointer ?? IntPtr.Zero);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroySubTrackSuit_Public_Void_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroySubTrackSuit_Public_Void_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -99,7 +99,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(visuals?.Pointer ?? IntPtr.Zero);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBoots_Private_Void_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBoots_Private_Void_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -115,7 +115,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup));
 		// A null visuals becomes a zero pointer. Only the setup is required to be non-null.
 		ptr[1] = (void*)(visuals?.Pointer ?? IntPtr.Zero);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateHead_Private_Void_MatchCharacterSetup_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateHead_Private_Void_MatchCharacterSetup_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -128,7 +128,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup));
 		ptr[1] = (void*)(visuals?.Pointer ?? IntPtr.Zero);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSkins_Public_Void_MatchCharacterSetup_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSkins_Public_Void_MatchCharacterSetup_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -140,7 +140,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(visuals?.Pointer ?? IntPtr.Zero);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroySkins_Public_Void_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroySkins_Public_Void_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -153,7 +153,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup));
 		ptr[1] = (void*)(visuals?.Pointer ?? IntPtr.Zero);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateAccessories_Private_Void_MatchCharacterSetup_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateAccessories_Private_Void_MatchCharacterSetup_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -165,7 +165,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(visuals?.Pointer ?? IntPtr.Zero);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateGoalkeeperGloves_Public_Void_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateGoalkeeperGloves_Public_Void_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -177,7 +177,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(visuals?.Pointer ?? IntPtr.Zero);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyGoalkeeperGloves_Public_Void_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyGoalkeeperGloves_Public_Void_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -190,7 +190,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup));
 		ptr[1] = (void*)(visuals?.Pointer ?? IntPtr.Zero);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMedicParts_Private_Void_MatchCharacterSetup_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMedicParts_Private_Void_MatchCharacterSetup_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -202,7 +202,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)(kitNumber?.Pointer ?? IntPtr.Zero);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRenderKitNumberCompleted_Private_Void_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRenderKitNumberCompleted_Private_Void_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -218,7 +218,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		ptr[1] = (void*)(material?.Pointer ?? IntPtr.Zero);
 		// Passing IntPtr.Zero as the instance is what makes this a static invoke. Because no
 		// factory is needed, callers can use it without an instance.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSkinMaterialArrayIndices_Private_Static_Void_MatchCharacterSetup_Material_0, IntPtr.Zero, (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSkinMaterialArrayIndices_Private_Static_Void_MatchCharacterSetup_Material_0, IntPtr.Zero, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

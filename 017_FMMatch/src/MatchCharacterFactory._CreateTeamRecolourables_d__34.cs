@@ -175,7 +175,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
             }
             set
             {
-                *(int*)((byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MatchCharacterFactory._CreateTeamRecolourables_d__34.NativeFieldInfoPtr___1__state))) = value;
+                *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MatchCharacterFactory._CreateTeamRecolourables_d__34.NativeFieldInfoPtr___1__state))) = value;
             }
         }
         
@@ -185,7 +185,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
             {
                 // Reads the stored object reference directly from the field, without calling the
                 // native getter.
-                nint num = *(IntPtr*)((byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MatchCharacterFactory._CreateTeamRecolourables_d__34.NativeFieldInfoPtr___2__current));
+                nint num = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MatchCharacterFactory._CreateTeamRecolourables_d__34.NativeFieldInfoPtr___2__current));
                 Il2CppSystem.Object result;
                 if (num == 0)
                 {
@@ -215,12 +215,12 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
         {
             get
             {
-                nint value = (nint)((byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MatchCharacterFactory._CreateTeamRecolourables_d__34.NativeFieldInfoPtr_isMale));
+                nint value = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MatchCharacterFactory._CreateTeamRecolourables_d__34.NativeFieldInfoPtr_isMale));
                 return *(sbyte*)((void*)value) != 0;
             }
             set
             {
-                *(sbyte*)((byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MatchCharacterFactory._CreateTeamRecolourables_d__34.NativeFieldInfoPtr_isMale))) = (sbyte)(value ? 1 : 0);
+                *(sbyte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MatchCharacterFactory._CreateTeamRecolourables_d__34.NativeFieldInfoPtr_isMale))) = (sbyte)(value ? 1 : 0);
             }
         }
         
@@ -232,7 +232,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
         {
             get
             {
-                nint num = *(IntPtr*)((byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MatchCharacterFactory._CreateTeamRecolourables_d__34.NativeFieldInfoPtr___4__this));
+                nint num = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MatchCharacterFactory._CreateTeamRecolourables_d__34.NativeFieldInfoPtr___4__this));
                 MatchCharacterFactory result;
                 if (num == 0)
                 {
@@ -263,7 +263,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
             {
                 // Points at the struct inside the object rather than at a separate heap object,
                 // since the field holds the value itself.
-                nint value = (nint)((byte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MatchCharacterFactory._CreateTeamRecolourables_d__34.NativeFieldInfoPtr__trackTextures_5__2));
+                nint value = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MatchCharacterFactory._CreateTeamRecolourables_d__34.NativeFieldInfoPtr__trackTextures_5__2));
                 // Boxes a copy of the struct into a new native object, so changes made through the
                 // returned handle do not reach the field in the iterator.
                 return new ResourceHandle<IList<Texture2D>>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ResourceHandle<IList<Texture2D>>>.NativeClassPtr, value));

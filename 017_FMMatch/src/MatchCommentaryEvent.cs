@@ -96,10 +96,10 @@ public sealed class MatchCommentaryEvent : Il2CppSystem.ValueType
         {
             // Fields are read at the runtime-reported offset from the boxed object pointer; this
             // offset already includes the object header, so no unboxing is done here.
-            IntPtr il2CppString = *(IntPtr*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextPresent)));
+            IntPtr il2CppString = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextPresent));
             // A zero pointer maps to null; otherwise the pool returns a wrapper for the native
             // array.
-            return (il2CppString == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(il2CppString);
+            return (il2CppString == 0) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(il2CppString);
         }
         set
         {
@@ -107,7 +107,7 @@ public sealed class MatchCommentaryEvent : Il2CppSystem.ValueType
             // Reference fields go through the GC write barrier so the native collector sees the
             // new reference; a plain pointer store could let the array be collected while still
             // referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(thisPtr + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextPresent)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextPresent), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -115,13 +115,13 @@ public sealed class MatchCommentaryEvent : Il2CppSystem.ValueType
     {
         get
         {
-            IntPtr il2CppString = *(IntPtr*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextPast)));
-            return (il2CppString == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(il2CppString);
+            IntPtr il2CppString = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextPast));
+            return (il2CppString == 0) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(il2CppString);
         }
         set
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(thisPtr + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextPast)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextPast), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -132,13 +132,13 @@ public sealed class MatchCommentaryEvent : Il2CppSystem.ValueType
     {
         get
         {
-            IntPtr il2CppString = *(IntPtr*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerUniqueIDs)));
-            return (il2CppString == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(il2CppString);
+            IntPtr il2CppString = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerUniqueIDs));
+            return (il2CppString == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(il2CppString);
         }
         set
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)(thisPtr + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerUniqueIDs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerUniqueIDs), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -146,8 +146,8 @@ public sealed class MatchCommentaryEvent : Il2CppSystem.ValueType
     {
         // Value-typed fields are read and written in place with no write barrier, since they hold
         // no managed references.
-        get => *(MatchEventPlayerTeams*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerTeams)));
-        set => *(MatchEventPlayerTeams*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerTeams))) = value;
+        get => *(MatchEventPlayerTeams*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerTeams));
+        set => *(MatchEventPlayerTeams*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerTeams)) = value;
     }
 
     /// <summary>
@@ -156,50 +156,50 @@ public sealed class MatchCommentaryEvent : Il2CppSystem.ValueType
     /// </summary>
     public unsafe int TimeSlice
     {
-        get => *(int*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeSlice)));
-        set => *(int*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeSlice))) = value;
+        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeSlice));
+        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeSlice)) = value;
     }
 
     public unsafe int Duration
     {
-        get => *(int*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Duration)));
-        set => *(int*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Duration))) = value;
+        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Duration));
+        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Duration)) = value;
     }
 
     public unsafe int ContributorTimeSlice
     {
-        get => *(int*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ContributorTimeSlice)));
-        set => *(int*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ContributorTimeSlice))) = value;
+        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ContributorTimeSlice));
+        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ContributorTimeSlice)) = value;
     }
 
     public unsafe CommentaryEventDefinitions CommentaryEventID
     {
-        get => *(CommentaryEventDefinitions*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommentaryEventID)));
-        set => *(CommentaryEventDefinitions*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommentaryEventID))) = value;
+        get => *(CommentaryEventDefinitions*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommentaryEventID));
+        set => *(CommentaryEventDefinitions*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommentaryEventID)) = value;
     }
 
     public unsafe CommentaryEventFlags Flags
     {
-        get => *(CommentaryEventFlags*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)));
-        set => *(CommentaryEventFlags*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags))) = value;
+        get => *(CommentaryEventFlags*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
+        set => *(CommentaryEventFlags*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)) = value;
     }
 
     public unsafe CommentaryImportance CommentaryImportance
     {
-        get => *(CommentaryImportance*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommentaryImportance)));
-        set => *(CommentaryImportance*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommentaryImportance))) = value;
+        get => *(CommentaryImportance*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommentaryImportance));
+        set => *(CommentaryImportance*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommentaryImportance)) = value;
     }
 
     public unsafe IncidentImportance IncidentImportance
     {
-        get => *(IncidentImportance*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IncidentImportance)));
-        set => *(IncidentImportance*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IncidentImportance))) = value;
+        get => *(IncidentImportance*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IncidentImportance));
+        set => *(IncidentImportance*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IncidentImportance)) = value;
     }
 
     public unsafe int Data1
     {
-        get => *(int*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data1)));
-        set => *(int*) ((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data1))) = value;
+        get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data1));
+        set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data1)) = value;
     }
 
     #region Il2Cpp Pointers

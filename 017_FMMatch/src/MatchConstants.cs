@@ -37,7 +37,7 @@ namespace FM.Match
                 // Copies the native static field's bytes straight into the local, so the managed
                 // Color layout must match the native one exactly; a failed lookup leaves the
                 // handle zero and the result is not guarded here.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(MatchConstants.NativeFieldInfoPtr_YellowCardBackgroundColor, (void*)(&ret));
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(MatchConstants.NativeFieldInfoPtr_YellowCardBackgroundColor, &ret);
                 return ret;
             }
         }
@@ -47,7 +47,7 @@ namespace FM.Match
             get
             {
                 global::UnityEngine.Color ret = default(global::UnityEngine.Color);
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(MatchConstants.NativeFieldInfoPtr_YellowCardForegroundColor, (void*)(&ret));
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(MatchConstants.NativeFieldInfoPtr_YellowCardForegroundColor, &ret);
                 return ret;
             }
         }
@@ -57,7 +57,7 @@ namespace FM.Match
             get
             {
                 global::UnityEngine.Color ret = default(global::UnityEngine.Color);
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(MatchConstants.NativeFieldInfoPtr_RedCardBackgroundColor, (void*)(&ret));
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(MatchConstants.NativeFieldInfoPtr_RedCardBackgroundColor, &ret);
                 return ret;
             }
         }
@@ -67,7 +67,7 @@ namespace FM.Match
             get
             {
                 global::UnityEngine.Color ret = default(global::UnityEngine.Color);
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(MatchConstants.NativeFieldInfoPtr_RedCardForegroundColor, (void*)(&ret));
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(MatchConstants.NativeFieldInfoPtr_RedCardForegroundColor, &ret);
                 return ret;
             }
         }

@@ -80,7 +80,7 @@ public class MatchOnlinePauseEventContext : BRARARIO.Bindable.Events.EventContex
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr value = intPtr2;
         // A zero native result becomes null instead of a wrapper around address zero.
-        return (intPtr2 != (IntPtr)0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BRARARIO.Bindable.Events.EventContextBase>(value) : null;
+        return (intPtr2 != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BRARARIO.Bindable.Events.EventContextBase>(value) : null;
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]

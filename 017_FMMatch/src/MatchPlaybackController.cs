@@ -262,7 +262,7 @@ namespace FM.Match
 
         private void OnIsHotSeatReceived(Key _key, TypedValue _value)
         {
-            IsHotSeat = (bool) ((BooleanValue) (_value.Value)).Value;
+            IsHotSeat = ((BooleanValue)(_value.Value)).Value;
         }
 
         private void OnEventFromPlugin(BRARARIO.Interop.EventFromPlugin evt)
@@ -323,7 +323,7 @@ namespace FM.Match
 
         public void OnTunnelInterviewIDReceived(Key _key, TypedValue _value)
         {
-            PreMatchTunnelInterviewId = (int)((IntegerValue) _value.Value).Value;
+            PreMatchTunnelInterviewId = ((IntegerValue)_value.Value).Value;
         }
 
         #endregion
@@ -585,17 +585,17 @@ namespace FM.Match
         /// </summary>
         private void OnManagerReceived(Key _key, TypedValue _value, Il2CppSystem.Object _managerType)
         {
-            if (_managerType == (Il2CppSystem.Object)m_managersReferences?[(int)FixtureTeam.kHomeTeam])
+            if (_managerType == (m_managersReferences?[(int)FixtureTeam.kHomeTeam]))
             {
                 FixtureTeam team = FixtureTeam.kHomeTeam;
                 SetCurrentManager(team);
             }
-            else if (_managerType == (Il2CppSystem.Object)m_managersReferences?[(int)FixtureTeam.kAwayTeam])
+            else if (_managerType == (m_managersReferences?[(int)FixtureTeam.kAwayTeam]))
             {
                 FixtureTeam team = FixtureTeam.kAwayTeam;
                 SetCurrentManager(team);
             }
-            else if(_managerType == (Il2CppSystem.Object) m_managersReferences?[(int)FixtureTeam.kBothTeam])
+            else if(_managerType == (m_managersReferences?[(int)FixtureTeam.kBothTeam]))
             {
                 FixtureTeam team = FixtureTeam.kBothTeam;
                 SetCurrentManager(team);

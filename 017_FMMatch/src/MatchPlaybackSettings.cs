@@ -64,13 +64,13 @@ public sealed class MatchPlaybackSettings : Il2CppSystem.ValueType
         set
         {
             *(MatchPlaybackMode*)((ulong)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                    (ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mode)) =
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mode)) =
                 value;
         }
         get
         {
             return *(MatchPlaybackMode*)((ulong)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                         (ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
+                                         Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
                                              NativeFieldInfoPtr_m_mode));
         }
     }
@@ -83,12 +83,12 @@ public sealed class MatchPlaybackSettings : Il2CppSystem.ValueType
         set
         {
             *(float*)((ulong)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                      (ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_speed)) = value;
+                      Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_speed)) = value;
         }
         get
         {
             return *(float*)((ulong)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                             (ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_speed));
+                             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_speed));
         }
     }
 
@@ -103,14 +103,14 @@ public sealed class MatchPlaybackSettings : Il2CppSystem.ValueType
             // new array; a plain pointer store could let it be collected while still referenced.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
                 (IntPtr)((ulong)intPtr +
-                         (ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_speedValues)),
+                         Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_speedValues)),
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
         get
         {
             var intPtr =
                 *(IntPtr*)((ulong)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                           (ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_speedValues));
+                           Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_speedValues));
 
             // Zero maps to null, matching SpeedValues.
             return intPtr != IntPtr.Zero

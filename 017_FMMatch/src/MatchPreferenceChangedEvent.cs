@@ -28,10 +28,10 @@ public sealed class MatchPreferenceChangedEvent<T> : BRARARIO.Core.EventBase<Mat
         get
         {
             // Throws if this wrapper has no native object, before any native call is made.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
             nint* args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NewValue_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NewValue_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Rethrows any managed exception raised by the native getter.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Converts the returned native pointer into T; the two flags differ from those used
@@ -47,10 +47,10 @@ public sealed class MatchPreferenceChangedEvent<T> : BRARARIO.Core.EventBase<Mat
         [CachedScanResults(RefRangeStart = 118, RefRangeEnd = 127, XrefRangeStart = 118, XrefRangeEnd = 127, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
             nint* args = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Property_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Property_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The invoke result is a boxed UInt32, so it is unboxed and then dereferenced to get
             // the value.
@@ -88,10 +88,10 @@ public sealed class MatchPreferenceChangedEvent<T> : BRARARIO.Core.EventBase<Mat
     [CallerCount(0)]
     public unsafe override void Reset()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         nint* args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -102,7 +102,7 @@ public sealed class MatchPreferenceChangedEvent<T> : BRARARIO.Core.EventBase<Mat
     {
         nint exception;
         nint* args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -120,7 +120,7 @@ public sealed class MatchPreferenceChangedEvent<T> : BRARARIO.Core.EventBase<Mat
         {
             // Adds the native field offset to the object's base address; the offset is looked up
             // on every access, and only a read is offered for this field.
-            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NewValue_k__BackingField));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NewValue_k__BackingField));
             return IL2CPP.PointerToValueGeneric<T>(fieldAddress, true, false);
         }
     }
@@ -129,14 +129,14 @@ public sealed class MatchPreferenceChangedEvent<T> : BRARARIO.Core.EventBase<Mat
     {
         get
         {
-            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Property_k__BackingField));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Property_k__BackingField));
             // Reads the raw uint straight from object memory, with no call into the getter.
             return *(uint*)fieldAddress;
         }
         // Writes straight into object memory, so any logic in the native setter is not run.
         set
         {
-            *(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Property_k__BackingField)) = value;
+            *(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Property_k__BackingField)) = value;
         }
     }
 }

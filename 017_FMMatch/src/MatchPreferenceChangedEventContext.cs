@@ -47,7 +47,7 @@ public class MatchPreferenceChangedEventContext<T> : EventContext<MatchPreferenc
 		MatchPreferenceChangedEventContext<T> matchPreferenceChangedEventContext = this;
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(matchPreferenceChangedEventContext);
 		// A null evt is passed on as a zero pointer; only this instance is checked for null.
-		nint ptr = (nint)IL2CPP.Il2CppObjectBaseToPtr(evt);
+		nint ptr = IL2CPP.Il2CppObjectBaseToPtr(evt);
 		void* ptr2 = &ptr;
 		nint exc = default(nint);
 		// Looks up the override on the object's actual native class, so a native subclass's

@@ -41,7 +41,7 @@ namespace FM.Match
                     System.IntPtr exception; void** arguments = default(void**);
                     // Allocation alone leaves the native object unconstructed; this runs its real
                     // constructor on the new instance.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MatchPreferences.MatchPreferencesDataHandler.__c__DisplayClass17_22.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MatchPreferences.MatchPreferencesDataHandler.__c__DisplayClass17_22.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                     // Turns a native exception from the constructor into a managed one instead of
                     // letting it pass silently.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -56,7 +56,7 @@ namespace FM.Match
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr exception; void** arguments = default(void**);
                     // Runs the closure's callback on the native side with no arguments.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MatchPreferences.MatchPreferencesDataHandler.__c__DisplayClass17_22.NativeMethodInfoPtr___ctor_b__87_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MatchPreferences.MatchPreferencesDataHandler.__c__DisplayClass17_22.NativeMethodInfoPtr___ctor_b__87_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                     // Rethrows any native exception raised by the callback as a managed exception.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
@@ -162,7 +162,7 @@ namespace FM.Match
                     System.IntPtr exception; void** arguments = default(void**);
                     // Runs the native constructor on the freshly allocated object; without it the
                     // fields keep their zeroed defaults.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MatchPreferences.MatchPreferencesDataHandler.__c__DisplayClass17_23.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MatchPreferences.MatchPreferencesDataHandler.__c__DisplayClass17_23.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
@@ -174,7 +174,7 @@ namespace FM.Match
                     System.IntPtr exception; void** arguments = default(void**);
                     // Invokes the native callback; any failure surfaces through the check that
                     // follows.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MatchPreferences.MatchPreferencesDataHandler.__c__DisplayClass17_23.NativeMethodInfoPtr___ctor_b__99_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MatchPreferences.MatchPreferencesDataHandler.__c__DisplayClass17_23.NativeMethodInfoPtr___ctor_b__99_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
@@ -274,7 +274,7 @@ namespace FM.Match
                 {
                     System.IntPtr exception; void** arguments = default(void**);
                     // Constructs the newly allocated native object before it is used.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MatchPreferences.MatchPreferencesDataHandler.__c__DisplayClass17_24.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MatchPreferences.MatchPreferencesDataHandler.__c__DisplayClass17_24.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
                 
@@ -285,7 +285,7 @@ namespace FM.Match
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr exception; void** arguments = default(void**);
                     // Calls the native callback body with an empty argument list.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MatchPreferences.MatchPreferencesDataHandler.__c__DisplayClass17_24.NativeMethodInfoPtr___ctor_b__103_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MatchPreferences.MatchPreferencesDataHandler.__c__DisplayClass17_24.NativeMethodInfoPtr___ctor_b__103_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
                 

@@ -34,7 +34,7 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
                 {
                     // The value is read directly at the field offset from the wrapped native
                     // object.
-                    nint ptr = (nint)base.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_19.NativeFieldInfoPtr_key);
+                    nint ptr = Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_19.NativeFieldInfoPtr_key);
                     return *(Key*)ptr;
                 }
                 set
@@ -48,7 +48,7 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
             {
                 get
                 {
-                    nint ptr = (nint)base.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_19.NativeFieldInfoPtr_cameraMode);
+                    nint ptr = Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_19.NativeFieldInfoPtr_cameraMode);
                     // The field holds a native object pointer; zero means no camera mode was
                     // captured and is mapped to null instead of being handed to the object pool.
                     nint objectPtr = *(nint*)ptr;
@@ -153,12 +153,12 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
                     // The offset is looked up on every access rather than cached, so each read
                     // costs one runtime call but always follows the field layout the runtime
                     // reports.
-                    nint ptr = (nint)base.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_2.NativeFieldInfoPtr_tree);
+                    nint ptr = Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_2.NativeFieldInfoPtr_tree);
                     // BindingTree is a value type stored inline in the closure, so the getter
                     // boxes the bytes at the field offset into a new native object. The wrapper
                     // returned is a snapshot; changing it does not change the closure's tree,
                     // which is why there is no setter.
-                    IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingTree>.NativeClassPtr, (IntPtr)ptr);
+                    IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingTree>.NativeClassPtr, ptr);
                     return new BindingTree(value);
                 }
             }
@@ -170,7 +170,7 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
             {
                 get
                 {
-                    nint ptr = (nint)base.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_2.NativeFieldInfoPtr_key);
+                    nint ptr = Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_2.NativeFieldInfoPtr_key);
                     return *(Key*)ptr;
                 }
                 set
@@ -191,7 +191,7 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
             {
                 get
                 {
-                    nint ptr = (nint)base.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_2.NativeFieldInfoPtr_speedValuesMaxIndex);
+                    nint ptr = Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_2.NativeFieldInfoPtr_speedValuesMaxIndex);
                     return *(int*)ptr;
                 }
                 set
@@ -259,10 +259,10 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
             {
                 get
                 {
-                    nint ptr = (nint)base.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_20.NativeFieldInfoPtr_tree);
+                    nint ptr = Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_20.NativeFieldInfoPtr_tree);
                     // The tree is boxed from its inline storage, so the returned BindingTree is a
                     // copy, not a live view of the closure's field.
-                    IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingTree>.NativeClassPtr, (IntPtr)ptr);
+                    IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingTree>.NativeClassPtr, ptr);
                     return new BindingTree(value);
                 }
             }
@@ -271,7 +271,7 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
             {
                 get
                 {
-                    nint ptr = (nint)base.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_20.NativeFieldInfoPtr_key);
+                    nint ptr = Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_20.NativeFieldInfoPtr_key);
                     return *(Key*)ptr;
                 }
                 set
@@ -285,7 +285,7 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
             {
                 get
                 {
-                    nint ptr = (nint)base.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_20.NativeFieldInfoPtr_cameraMode);
+                    nint ptr = Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_20.NativeFieldInfoPtr_cameraMode);
                     nint objectPtr = *(nint*)ptr;
                     // A zero pointer reads as null; any other value is wrapped through the object
                     // pool.
@@ -360,10 +360,10 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
             {
                 get
                 {
-                    nint ptr = (nint)base.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_21.NativeFieldInfoPtr_tree);
+                    nint ptr = Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_21.NativeFieldInfoPtr_tree);
                     // The returned tree is a boxed copy of the inline value, so edits to it are
                     // not written back to the closure.
-                    IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingTree>.NativeClassPtr, (IntPtr)ptr);
+                    IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingTree>.NativeClassPtr, ptr);
                     return new BindingTree(value);
                 }
             }
@@ -372,7 +372,7 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
             {
                 get
                 {
-                    nint ptr = (nint)base.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_21.NativeFieldInfoPtr_key);
+                    nint ptr = Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_21.NativeFieldInfoPtr_key);
                     return *(Key*)ptr;
                 }
                 set
@@ -386,7 +386,7 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
             {
                 get
                 {
-                    nint ptr = (nint)base.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_21.NativeFieldInfoPtr_cameraMode);
+                    nint ptr = Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass17_21.NativeFieldInfoPtr_cameraMode);
                     nint objectPtr = *(nint*)ptr;
                     return objectPtr == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<MatchVisualizationModeData>(objectPtr);
                 }

@@ -23,7 +23,7 @@ namespace FM.Match
             [CachedScanResults(RefRangeStart = 212746, RefRangeEnd = 212770, XrefRangeStart = 212746, XrefRangeEnd = 212770, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                var __this = (MatchSeekEvent)this;
+                var __this = this;
                 // The native getter returns the float boxed, so it is unboxed before reading. The
                 // exception check runs first, so a failed call never reaches the unbox.
                 var _result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Time_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)null, out var exc);
@@ -51,7 +51,7 @@ namespace FM.Match
             [CachedScanResults(RefRangeStart = 183671, RefRangeEnd = 183672, XrefRangeStart = 183671, XrefRangeEnd = 183672, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                var __this = (MatchSeekEvent)this;
+                var __this = this;
                 var _result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AbsoluteTime_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(_result);
@@ -83,7 +83,7 @@ namespace FM.Match
         {
             // This calls the stored method pointer directly rather than resolving it virtually, so
             // it always runs this class's native Reset.
-            var __this = (MatchSeekEvent)this;
+            var __this = this;
             var _result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -31,7 +31,7 @@ namespace FM.Match
             [CallerCount(0)]
             get
             {
-                var __this = (MatchSeekEventContext)this;
+                var __this = this;
                 // The method is resolved through il2cpp_object_get_virtual_method, so a native
                 // subclass override runs. The class is not sealed, so such overrides can exist.
                 var _result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)null, out var exc);
@@ -74,7 +74,7 @@ namespace FM.Match
         {
             // This is virtual dispatch, like the other overrides here. The event pointer goes in a
             // one-slot stackalloc array that lives only for this call.
-            var __this = (MatchSeekEventContext)this;
+            var __this = this;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
             var _result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_MatchSeekEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)args, out var exc);
@@ -88,7 +88,7 @@ namespace FM.Match
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 711633, XrefRangeEnd = 711636, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe EventContextBase Copy()
         {
-            var __this = (MatchSeekEventContext)this;
+            var __this = this;
             var _result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr = _result;
@@ -101,7 +101,7 @@ namespace FM.Match
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 711636, XrefRangeEnd = 711642, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe void Serialize(SerializationStream stream)
         {
-            var __this = (MatchSeekEventContext)this;
+            var __this = this;
             IntPtr* args = stackalloc IntPtr[1];
             // The stream object's native pointer is the single argument, and it is passed the same
             // way as the event in FillEvent.

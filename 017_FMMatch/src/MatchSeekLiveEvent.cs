@@ -25,7 +25,7 @@ namespace FM.Match
         {
             // This is called non-virtually through the stored pointer, so it always runs this
             // class's native Reset.
-            var __this = (MatchSeekLiveEvent)this;
+            var __this = this;
             var _result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

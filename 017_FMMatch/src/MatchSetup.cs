@@ -133,7 +133,7 @@ public sealed class MatchSetup : Il2CppSystem.Object
             // synchronous native call.
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPPUtils.Il2CppObjectBaseToPtr(value);
-            System.IntPtr intPtr2 = IL2CPPUtils.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Entities_Public_set_Void_Il2CppStructArray_1_MatchEntitySetup_0, IL2CPPUtils.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            System.IntPtr intPtr2 = IL2CPPUtils.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Entities_Public_set_Void_Il2CppStructArray_1_MatchEntitySetup_0, IL2CPPUtils.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             // Errors from the native setter are raised only after the call has returned, so the
             // native side may already have done part of its work.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -173,7 +173,7 @@ public sealed class MatchSetup : Il2CppSystem.Object
             System.IntPtr intPtr;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPPUtils.Il2CppObjectBaseToPtr(value);
-            System.IntPtr intPtr2 = IL2CPPUtils.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_HomeCrowdKits_Public_set_Void_Il2CppStructArray_1_CrowdKitSetup_0, IL2CPPUtils.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            System.IntPtr intPtr2 = IL2CPPUtils.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_HomeCrowdKits_Public_set_Void_Il2CppStructArray_1_CrowdKitSetup_0, IL2CPPUtils.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -211,7 +211,7 @@ public sealed class MatchSetup : Il2CppSystem.Object
             System.IntPtr intPtr;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPPUtils.Il2CppObjectBaseToPtr(value);
-            System.IntPtr intPtr2 = IL2CPPUtils.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AwayCrowdKits_Public_set_Void_Il2CppStructArray_1_CrowdKitSetup_0, IL2CPPUtils.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            System.IntPtr intPtr2 = IL2CPPUtils.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AwayCrowdKits_Public_set_Void_Il2CppStructArray_1_CrowdKitSetup_0, IL2CPPUtils.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -291,7 +291,7 @@ public sealed class MatchSetup : Il2CppSystem.Object
             System.IntPtr intPtr;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPPUtils.Il2CppObjectBaseToPtr(value);
-            System.IntPtr intPtr2 = IL2CPPUtils.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Scene_Public_set_Void_MatchScene_0, IL2CPPUtils.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            System.IntPtr intPtr2 = IL2CPPUtils.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Scene_Public_set_Void_MatchScene_0, IL2CPPUtils.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -363,7 +363,7 @@ public sealed class MatchSetup : Il2CppSystem.Object
             System.IntPtr intPtr;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPPUtils.Il2CppObjectBaseToPtr(value);
-            System.IntPtr intPtr2 = IL2CPPUtils.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MatchPlaybackController_Public_set_Void_MatchPlaybackController_0, IL2CPPUtils.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            System.IntPtr intPtr2 = IL2CPPUtils.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MatchPlaybackController_Public_set_Void_MatchPlaybackController_0, IL2CPPUtils.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }

@@ -77,7 +77,7 @@ public class MatchShowNextHighlightEventContext : EventContext<MatchShowNextHigh
 		// Il2CppObjectBaseToPtr is used, a null stream goes through as a zero pointer instead of
 		// throwing here.
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
-		*(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr(stream);
+		*(long*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(stream);
 		IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

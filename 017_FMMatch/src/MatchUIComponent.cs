@@ -410,7 +410,7 @@ namespace FM.Match
                 {
                     // The runtime copies the static's raw pointer into this local by address.
                     System.IntPtr handle;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(FM.Match.MatchUIComponent.MatchReferenceDataHandler.NativeFieldInfoPtr_s_handlers, (void*)(&handle));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(FM.Match.MatchUIComponent.MatchReferenceDataHandler.NativeFieldInfoPtr_s_handlers, &handle);
                     return handle == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BRARARIO.Core.StringDictionary<BRARARIO.Bindable.PropertyHandler>>(handle);
                 }
 
@@ -544,7 +544,7 @@ namespace FM.Match
                     get
                     {
                         System.IntPtr handle;
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(FM.Match.MatchUIComponent.MatchReferenceDataHandler.LambdaCache.NativeFieldInfoPtr_Instance, (void*)(&handle));
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(FM.Match.MatchUIComponent.MatchReferenceDataHandler.LambdaCache.NativeFieldInfoPtr_Instance, &handle);
                         return handle == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<FM.Match.MatchUIComponent.MatchReferenceDataHandler.LambdaCache>(handle);
                     }
 

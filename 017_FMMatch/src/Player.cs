@@ -88,7 +88,7 @@ public sealed class Player : MatchCharacter
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnimCharacter_Public_Virtual_get_Character_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             // A native exception reported through exc is raised here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Character>(intPtr);
+            return (intPtr == 0) ? null : Il2CppObjectPool.Get<Character>(intPtr);
         }
     }
 
@@ -161,7 +161,7 @@ public sealed class Player : MatchCharacter
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Visuals3D_Public_get_PlayerVisuals3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<PlayerVisuals3D>(intPtr);
+            return (intPtr == 0) ? null : Il2CppObjectPool.Get<PlayerVisuals3D>(intPtr);
         }
     }
 
@@ -211,7 +211,7 @@ public sealed class Player : MatchCharacter
         // itself, so setup must not be null.
         void** arg = stackalloc void*[1];
         *(IntPtr*)arg = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(setup));
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Virtual_Void_MatchCharacterSetup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Virtual_Void_MatchCharacterSetup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -223,7 +223,7 @@ public sealed class Player : MatchCharacter
         // Unlike setup, a null evt is passed on as a zero pointer and not rejected here.
         void** arg = stackalloc void*[1];
         *(IntPtr*)arg = IL2CPP.Il2CppObjectBaseToPtr(evt);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHawkeyeReplayAnimationUpdate_Private_Void_OnHawkeyeReplayAnimationUpdateEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHawkeyeReplayAnimationUpdate_Private_Void_OnHawkeyeReplayAnimationUpdateEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

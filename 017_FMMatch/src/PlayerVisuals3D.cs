@@ -24,7 +24,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 			IntPtr exc = IntPtr.Zero;
 			// The runtime writes any thrown native exception into exc, which must start as zero.
 			// No arguments are passed, so the argument array is null.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PartCreated_Public_get_Action_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PartCreated_Public_get_Action_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			// This must run before val is used. When the native getter threw, val carries no
 			// meaningful result.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -42,7 +42,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			IntPtr exc = IntPtr.Zero;
 			// Setters return void, so the call's result is ignored and only exc is checked.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PartCreated_Public_set_Void_Action_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PartCreated_Public_set_Void_Action_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -53,7 +53,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		get
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HairMaterial_Public_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HairMaterial_Public_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer comes back as null, so a player without a hair material gives null
 			// rather than an empty wrapper.
@@ -66,7 +66,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_HairMaterial_Public_set_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_HairMaterial_Public_set_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -78,7 +78,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		get
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HairAccessoryMaterial_Public_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HairAccessoryMaterial_Public_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Same null mapping as HairMaterial. Callers must handle null here.
 			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Material>(val);
@@ -90,7 +90,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_HairAccessoryMaterial_Public_set_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_HairAccessoryMaterial_Public_set_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -105,7 +105,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		get
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KitArrayIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KitArrayIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns value types boxed, so the result is unboxed and read as a 4-byte
 			// int.
@@ -119,7 +119,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		get
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsGoalkeeper_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsGoalkeeper_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A native bool occupies one byte, so only one byte is read from the box. Any nonzero
 			// byte counts as true.
@@ -133,7 +133,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		get
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMale_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMale_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(val) != 0;
 		}
@@ -145,7 +145,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		get
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMedic_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMedic_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(val) != 0;
 		}
@@ -157,7 +157,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		get
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSubstitute_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSubstitute_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(val) != 0;
 		}
@@ -169,7 +169,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		get
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLongSleeve_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLongSleeve_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(val) != 0;
 		}
@@ -181,7 +181,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		get
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsTucked_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsTucked_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(val) != 0;
 		}
@@ -193,7 +193,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		get
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCarsonPickett_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCarsonPickett_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(val) != 0;
 		}
@@ -210,7 +210,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		get
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLoading_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLoading_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(val) != 0;
 		}
@@ -223,7 +223,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		// Lifecycle call forwarded to the native Awake. Exceptions are still rethrown on the
 		// managed side.
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -241,7 +241,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		// Passed by object pointer like the factory, without the NotNull conversion.
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)registry);
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Void_MatchCharacterFactory_MatchCharacterSetup_PlayerPartsRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Void_MatchCharacterFactory_MatchCharacterSetup_PlayerPartsRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -254,7 +254,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)action);
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForEachPartMaterial_Public_Void_Action_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForEachPartMaterial_Public_Void_Action_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -264,7 +264,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 	{
 		// Lifecycle call forwarded to the native OnDestroy.
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -275,7 +275,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		// The native method is private, as its pointer name records. This wrapper still calls it
 		// directly through the runtime.
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMaterials_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMaterials_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -297,7 +297,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerVisuals3D>.NativeClassPtr))
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -474,7 +474,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		{
 			// Starts at zero; the runtime call overwrites it with the field's value.
 			int result = default(int);
-			IL2CPP.il2cpp_field_static_get_value(PlayerVisuals3D.NativeFieldInfoPtr_s_opacityId, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(PlayerVisuals3D.NativeFieldInfoPtr_s_opacityId, &result);
 			return result;
 		}
 	}
@@ -591,7 +591,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisuals3D.NativeFieldInfoPtr__IsGoalkeeper_k__BackingField)) = (byte)(value ? 1 : 0);
+			*((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisuals3D.NativeFieldInfoPtr__IsGoalkeeper_k__BackingField)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -603,7 +603,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisuals3D.NativeFieldInfoPtr__IsMale_k__BackingField)) = (byte)(value ? 1 : 0);
+			*((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisuals3D.NativeFieldInfoPtr__IsMale_k__BackingField)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -615,7 +615,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisuals3D.NativeFieldInfoPtr__IsMedic_k__BackingField)) = (byte)(value ? 1 : 0);
+			*((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisuals3D.NativeFieldInfoPtr__IsMedic_k__BackingField)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -627,7 +627,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisuals3D.NativeFieldInfoPtr__IsSubstitute_k__BackingField)) = (byte)(value ? 1 : 0);
+			*((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisuals3D.NativeFieldInfoPtr__IsSubstitute_k__BackingField)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -639,7 +639,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisuals3D.NativeFieldInfoPtr__IsLongSleeve_k__BackingField)) = (byte)(value ? 1 : 0);
+			*((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisuals3D.NativeFieldInfoPtr__IsLongSleeve_k__BackingField)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -651,7 +651,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisuals3D.NativeFieldInfoPtr__IsTucked_k__BackingField)) = (byte)(value ? 1 : 0);
+			*((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisuals3D.NativeFieldInfoPtr__IsTucked_k__BackingField)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -663,7 +663,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisuals3D.NativeFieldInfoPtr__IsCarsonPickett_k__BackingField)) = (byte)(value ? 1 : 0);
+			*((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerVisuals3D.NativeFieldInfoPtr__IsCarsonPickett_k__BackingField)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -681,7 +681,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 		{
 			IntPtr exc = IntPtr.Zero;
 			// Runs the native constructor after allocation, as in the outer class.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -694,7 +694,7 @@ public sealed class PlayerVisuals3D : AnimatorCharacterVisuals3D
 			IntPtr exc = IntPtr.Zero;
 			// Invokes the native callback body on one material, using the captured owner and value
 			// stored in this object.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetOpacity_b__0_Internal_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetOpacity_b__0_Internal_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -137,7 +137,7 @@ public sealed class SetupPlaybackState : MatchPlaybackFSMState
         // itself, and null passes zero.
         nint* arguments = stackalloc nint[1];
         // Throws InvalidCastException if the component is not an Il2Cpp object wrapper.
-        arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)component);
+        arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(component);
         InvokeNative(NativeMethodInfoPtr_ComponentInitialised_Private_Void_IMatchComponent_0, (void**)arguments);
     }
 

@@ -148,13 +148,13 @@ namespace FM.Match
 			{
 				// The field offset is fetched on every access. The Key is copied out of native
 				// memory, so changing the returned value leaves the field untouched.
-				return *(Key*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.SpectatorJoinState.NativeFieldInfoPtr_m_referenceKey));
+				return *(Key*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.SpectatorJoinState.NativeFieldInfoPtr_m_referenceKey));
 			}
 			// A plain store with no GC write barrier is enough here because the pointer cast
 			// requires Key to be an unmanaged struct.
 			set
 			{
-				*(Key*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.SpectatorJoinState.NativeFieldInfoPtr_m_referenceKey)) = value;
+				*(Key*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.SpectatorJoinState.NativeFieldInfoPtr_m_referenceKey)) = value;
 			}
 		}
 	}

@@ -157,7 +157,7 @@ namespace FM.Match
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reads the raw object reference stored in the field.
-				nint num2 = *(nint*)(void*)((nint)num + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.TeamLineupState.NativeFieldInfoPtr_m_cutscenePlaybackComponent));
+				nint num2 = *(nint*)(void*)(num + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.TeamLineupState.NativeFieldInfoPtr_m_cutscenePlaybackComponent));
 				MatchCutscenePlaybackComponent result;
 				// A zero reference maps to null rather than to a wrapper around address zero.
 				if (num2 != 0)
@@ -176,7 +176,7 @@ namespace FM.Match
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// A reference store must go through the GC write barrier so the native collector
 				// sees the new reference. Assigning null stores a zero reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((nint)num + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.TeamLineupState.NativeFieldInfoPtr_m_cutscenePlaybackComponent)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.TeamLineupState.NativeFieldInfoPtr_m_cutscenePlaybackComponent), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -186,11 +186,11 @@ namespace FM.Match
 			{
 				// A value field is read in place with no wrapper. Writes need no barrier because
 				// no reference is involved.
-				return *(float*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.TeamLineupState.NativeFieldInfoPtr_m_transitionTimeSecs));
+				return *(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.TeamLineupState.NativeFieldInfoPtr_m_transitionTimeSecs));
 			}
 			set
 			{
-				*(float*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.TeamLineupState.NativeFieldInfoPtr_m_transitionTimeSecs)) = value;
+				*(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.TeamLineupState.NativeFieldInfoPtr_m_transitionTimeSecs)) = value;
 			}
 		}
 
@@ -200,11 +200,11 @@ namespace FM.Match
 			{
 				// The bool is read and written directly at the field offset, like the other value
 				// fields.
-				return *(bool*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.TeamLineupState.NativeFieldInfoPtr_m_isHomeTeam));
+				return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.TeamLineupState.NativeFieldInfoPtr_m_isHomeTeam));
 			}
 			set
 			{
-				*(bool*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.TeamLineupState.NativeFieldInfoPtr_m_isHomeTeam)) = value;
+				*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.TeamLineupState.NativeFieldInfoPtr_m_isHomeTeam)) = value;
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace FM.Match
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reads the raw timer reference. A zero value means no timer is assigned.
-				nint num2 = *(nint*)(void*)((nint)num + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.TeamLineupState.NativeFieldInfoPtr_m_timer));
+				nint num2 = *(nint*)(void*)(num + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.TeamLineupState.NativeFieldInfoPtr_m_timer));
 				DurationTimer result;
 				// Returns null when no timer is assigned, so callers must check before using it.
 				if (num2 != 0)
@@ -233,7 +233,7 @@ namespace FM.Match
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores the reference through the write barrier, for the same reason as
 				// m_cutscenePlaybackComponent.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((nint)num + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.TeamLineupState.NativeFieldInfoPtr_m_timer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)IL2CPP.il2cpp_field_get_offset(global::FM.Match.TeamLineupState.NativeFieldInfoPtr_m_timer), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

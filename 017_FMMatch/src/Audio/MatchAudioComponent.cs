@@ -108,7 +108,7 @@ namespace FM.Match.Audio
                     AssetReferenceT<SI.Audio.AudioEvent> result;
                     // A zero slot means no reference is assigned. It is returned as null rather
                     // than wrapped.
-                    if (*(IntPtr*)(void*)intPtr == (IntPtr)0)
+                    if (*(IntPtr*)(void*)intPtr == 0)
                     {
                         result = null;
                     }
@@ -285,7 +285,7 @@ namespace FM.Match.Audio
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &intPtr);
                     __c result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == 0)
                     {
                         result = null;
                     }
@@ -312,7 +312,7 @@ namespace FM.Match.Audio
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__50_0, &intPtr);
                     Il2CppSystem.Comparison<CrowdVolumeParams> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == 0)
                     {
                         result = null;
                     }
@@ -892,7 +892,7 @@ namespace FM.Match.Audio
             {
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchAudioComponent.NativeFieldInfoPtr_m_soundDataReference));
                 AssetReferenceT<AudioDatabase> result;
-                if (*(IntPtr*)(void*)intPtr == (IntPtr)0)
+                if (*(IntPtr*)(void*)intPtr == 0)
                 {
                     result = null;
                 }
@@ -915,7 +915,7 @@ namespace FM.Match.Audio
             {
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchAudioComponent.NativeFieldInfoPtr_m_matchCommentaryComponent));
                 MatchCommentaryComponent result;
-                if (*(IntPtr*)(void*)intPtr == (IntPtr)0)
+                if (*(IntPtr*)(void*)intPtr == 0)
                 {
                     result = null;
                 }
@@ -938,7 +938,7 @@ namespace FM.Match.Audio
             {
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchAudioComponent.NativeFieldInfoPtr_m_changingRoomAudioEvent));
                 AssetReferenceT<SI.Audio.AudioEvent> result;
-                if (*(IntPtr*)(void*)intPtr == (IntPtr)0)
+                if (*(IntPtr*)(void*)intPtr == 0)
                 {
                     result = null;
                 }
@@ -965,7 +965,7 @@ namespace FM.Match.Audio
             {
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchAudioComponent.NativeFieldInfoPtr_m_attendanceAmbienceVolumes));
                 Il2CppStructArray<CrowdVolumeParams> result;
-                if (*(IntPtr*)(void*)intPtr == (IntPtr)0)
+                if (*(IntPtr*)(void*)intPtr == 0)
                 {
                     result = null;
                 }
@@ -992,7 +992,7 @@ namespace FM.Match.Audio
             {
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchAudioComponent.NativeFieldInfoPtr_m_attendanceSFXVolumes));
                 Il2CppStructArray<CrowdVolumeParams> result;
-                if (*(IntPtr*)(void*)intPtr == (IntPtr)0)
+                if (*(IntPtr*)(void*)intPtr == 0)
                 {
                     result = null;
                 }
@@ -1125,7 +1125,7 @@ namespace FM.Match.Audio
             {
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchAudioComponent.NativeFieldInfoPtr_m_commentaryEvents));
                 Dictionary<string, MatchCommentaryEvent> result;
-                if (*(IntPtr*)(void*)intPtr == (IntPtr)0)
+                if (*(IntPtr*)(void*)intPtr == 0)
                 {
                     result = null;
                 }
@@ -1152,7 +1152,7 @@ namespace FM.Match.Audio
             {
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchAudioComponent.NativeFieldInfoPtr_m_cutsceneOneShotAudioHandles));
                 Dictionary<int, SI.Audio.AudioHandle> result;
-                if (*(IntPtr*)(void*)intPtr == (IntPtr)0)
+                if (*(IntPtr*)(void*)intPtr == 0)
                 {
                     result = null;
                 }
@@ -1235,7 +1235,7 @@ namespace FM.Match.Audio
             {
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchAudioComponent.NativeFieldInfoPtr_m_validKickOffCommentaryEvents));
                 List<CommentaryEventDefinitions> result;
-                if (*(IntPtr*)(void*)intPtr == (IntPtr)0)
+                if (*(IntPtr*)(void*)intPtr == 0)
                 {
                     result = null;
                 }
@@ -1258,7 +1258,7 @@ namespace FM.Match.Audio
             {
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchAudioComponent.NativeFieldInfoPtr_m_soundData));
                 AudioDatabase result;
-                if (*(IntPtr*)(void*)intPtr == (IntPtr)0)
+                if (*(IntPtr*)(void*)intPtr == 0)
                 {
                     result = null;
                 }
@@ -1293,7 +1293,7 @@ namespace FM.Match.Audio
             {
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchAudioComponent.NativeFieldInfoPtr_m_eventSubsystem));
                 BRARARIO.Core.EventSubsystem result;
-                if (*(IntPtr*)(void*)intPtr == (IntPtr)0)
+                if (*(IntPtr*)(void*)intPtr == 0)
                 {
                     result = null;
                 }
@@ -1316,7 +1316,7 @@ namespace FM.Match.Audio
             {
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchAudioComponent.NativeFieldInfoPtr_m_audioManager));
                 SI.Audio.AudioManager result;
-                if (*(IntPtr*)(void*)intPtr == (IntPtr)0)
+                if (*(IntPtr*)(void*)intPtr == 0)
                 {
                     result = null;
                 }
@@ -1373,7 +1373,7 @@ namespace FM.Match.Audio
             {
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchAudioComponent.NativeFieldInfoPtr_m_listDelay));
                 List<SoundWithDelay> result;
-                if (*(IntPtr*)(void*)intPtr == (IntPtr)0)
+                if (*(IntPtr*)(void*)intPtr == 0)
                 {
                     result = null;
                 }
@@ -1447,7 +1447,7 @@ namespace FM.Match.Audio
             {
                 IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchAudioComponent.NativeFieldInfoPtr_m_loadedAudioEvents));
                 Dictionary<string, ResourceHandle<SI.Audio.AudioEvent>> result;
-                if (*(IntPtr*)(void*)intPtr == (IntPtr)0)
+                if (*(IntPtr*)(void*)intPtr == 0)
                 {
                     result = null;
                 }

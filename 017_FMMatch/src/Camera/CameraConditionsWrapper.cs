@@ -17,13 +17,13 @@ public class CameraConditionsWrapper : Il2CppSystem.Object
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         // A zero pointer becomes null. Otherwise the object pool hands back a managed wrapper for
         // the native list.
-        return ___result == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.IReadOnlyList<CameraConditions>) null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<CameraConditions>>(___result);
+        return ___result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<CameraConditions>>(___result);
     } }
     public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<CameraConditions> m_cameraConditions { get {
         // Reads the native field directly without calling any native code. A missing array comes
         // back as null.
         var ___retval = *(IntPtr*)((byte*)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraConditions));
-        return ___retval == IntPtr.Zero ? (Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<CameraConditions>) null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<CameraConditions>>(___retval);
+        return ___retval == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<CameraConditions>>(___retval);
     } set {
         var __this = this.Pointer;
         // The field holds a reference, so the store goes through the garbage collector's write

@@ -48,7 +48,7 @@ public sealed class CameraModeData : MatchVisualizationModeData
         [CachedScanResults(RefRangeStart = 88341, RefRangeEnd = 88351, XrefRangeStart = 88341, XrefRangeEnd = 88351, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get
         {
-            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             // A native exception comes back through exc rather than being thrown, so the next line
             // must run before the result is used.
@@ -66,7 +66,7 @@ public sealed class CameraModeData : MatchVisualizationModeData
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CameraModeData>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -82,17 +82,17 @@ public sealed class CameraModeData : MatchVisualizationModeData
     {
         get
         {
-            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainObjectCameraInfo));
+            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainObjectCameraInfo));
             IntPtr intPtr = *(IntPtr*)fieldPtr;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ObjectCameraInfo>(intPtr);
         }
         set
         {
-            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value2 = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainObjectCameraInfo));
             // Stores go through the write barrier so the garbage collector sees the new reference.
             // A null value is stored as a zero pointer, which clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, value2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, value2, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -100,15 +100,15 @@ public sealed class CameraModeData : MatchVisualizationModeData
     {
         get
         {
-            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraModeCameraConditions));
+            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraModeCameraConditions));
             IntPtr intPtr = *(IntPtr*)fieldPtr;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SerializableDictionaryReference<CommentaryEventDefinitions, CameraConditionsWrapper>>(intPtr);
         }
         set
         {
-            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value2 = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraModeCameraConditions));
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, value2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, value2, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -99,7 +99,7 @@ public class CameraPropertiesPair : Il2CppSystem.Object
 		// The slots must follow the native parameter order: matchSetup first, then controller. The
 		// buffer lives only for the duration of this call.
 		IntPtr* args = stackalloc IntPtr[2];
-		*(nint*)args = IL2CPP.Il2CppObjectBaseToPtr(matchSetup);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(matchSetup);
 		// The non-NotNull conversion is used here, so a null argument goes through as a zero
 		// pointer instead of throwing on the managed side.
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(controller);
@@ -137,7 +137,7 @@ public class CameraPropertiesPair : Il2CppSystem.Object
 		// and a pointer to its data is passed. The wrapper itself must not be null or this throws.
 		// To pass no event, use a Nullable with no value.
 		IntPtr* args = stackalloc IntPtr[1];
-		*(nint*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(matchCommentaryEvent));
+		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(matchCommentaryEvent));
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Populate_Public_Void_Nullable_1_MatchCommentaryEvent_0, thisPtr, (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}

@@ -43,7 +43,7 @@ public class ICameraInfo : Il2CppObjectBase
             nint ___exception_ptr = default(nint);
             // The method is resolved on the object's runtime class, so an implementing type's
             // override runs rather than the abstract interface slot.
-            var __result = (nint) IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MatchCamera_Public_Abstract_Virtual_New_get_AssetReferenceT_1_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exception_ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MatchCamera_Public_Abstract_Virtual_New_get_AssetReferenceT_1_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exception_ptr);
             // A managed exception is raised here when the native call threw, before the result
             // pointer is touched.
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);

@@ -204,12 +204,12 @@ public sealed class MatchCamera : MonoBehaviour
             {
                 // The field offset is asked of the runtime on every access rather than cached, and
                 // it is added to the object's base address.
-                IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
                 return *(int*)fieldPtr;
             }
             set
             {
-                IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
                 *(int*)fieldPtr = value;
             }
         }
@@ -223,14 +223,14 @@ public sealed class MatchCamera : MonoBehaviour
             get
             {
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr fieldPtr = (IntPtr)(objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                IntPtr returnValue = *(IntPtr*)(IntPtr)fieldPtr;
+                IntPtr fieldPtr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                IntPtr returnValue = *(IntPtr*)fieldPtr;
                 return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue);
             }
             set
             {
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr fieldPtr = (IntPtr)(objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                IntPtr fieldPtr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
                 IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // A reference stored into a native object goes through the GC write barrier. A
                 // plain pointer write would hide the new reference from the collector. Only the
@@ -248,14 +248,14 @@ public sealed class MatchCamera : MonoBehaviour
             get
             {
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr fieldPtr = (IntPtr)(objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                IntPtr returnValue = *(IntPtr*)(IntPtr)fieldPtr;
+                IntPtr fieldPtr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                IntPtr returnValue = *(IntPtr*)fieldPtr;
                 return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<MatchCamera>(returnValue);
             }
             set
             {
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr fieldPtr = (IntPtr)(objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                IntPtr fieldPtr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                 IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, fieldPtr, valuePointer);
             }
@@ -315,14 +315,14 @@ public sealed class MatchCamera : MonoBehaviour
         // The slot count is computed in bytes and then divided back by 8; with 8-byte pointers
         // that is 3 * 8 / 8 = 3 slots, one per argument, in the order the native signature
         // declares them.
-        IntPtr* intPtr = stackalloc IntPtr[(int) checked(unchecked((ulong) 3U * (ulong) sizeof(IntPtr)) / 8UL)];
+        IntPtr* intPtr = stackalloc IntPtr[(int) checked(unchecked(3U * (ulong) sizeof(IntPtr)) / 8UL)];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(matchSetup);
         // The step is sizeof(IntPtr) * 8 / 8 bytes, so with 8-byte pointers the second slot sits
         // at base + 8 and the third at base + 16. The native call reads the slots in this order,
         // so swapping two stores swaps the arguments.
-        IntPtr* intPtr2 = (IntPtr*) ((long) intPtr + (long) unchecked((uint) sizeof(IntPtr) * 8U) / 8L);
+        IntPtr* intPtr2 = (IntPtr*) ((long) intPtr + unchecked((uint)sizeof(IntPtr) * 8U) / 8L);
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(controller);
-        IntPtr* intPtr4 = (IntPtr*) ((long) intPtr2 + (long) unchecked((uint) sizeof(IntPtr) * 8U) / 8L);
+        IntPtr* intPtr4 = (IntPtr*) ((long) intPtr2 + unchecked((uint)sizeof(IntPtr) * 8U) / 8L);
         *intPtr4 = IL2CPP.Il2CppObjectBaseToPtr(cameraBehaviourInfo);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Void_MatchSetup_MatchPlaybackController_ICameraInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -355,7 +355,7 @@ public sealed class MatchCamera : MonoBehaviour
     public unsafe void PopulateCamera(Il2CppSystem.Nullable<MatchCommentaryEvent> matchCommentaryEvent)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* voidPointer = stackalloc IntPtr[(int) checked(unchecked((ulong) 1U * (ulong) sizeof(IntPtr)) / 8UL)];
+        IntPtr* voidPointer = stackalloc IntPtr[(int) checked(unchecked(1U * (ulong) sizeof(IntPtr)) / 8UL)];
         // A value-type argument is passed as a pointer to its unboxed data, not to the box. The
         // wrapper itself must be non-null, so "no event" has to be a Nullable with no value, not a
         // managed null.
@@ -373,7 +373,7 @@ public sealed class MatchCamera : MonoBehaviour
     public unsafe void UpdateCameraBehaviourInfo(ICameraInfo cameraInfo)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* voidPointer = stackalloc IntPtr[(int) checked(unchecked((ulong) 1U * (ulong) sizeof(IntPtr)) / 8UL)];
+        IntPtr* voidPointer = stackalloc IntPtr[(int) checked(unchecked(1U * (ulong) sizeof(IntPtr)) / 8UL)];
         *voidPointer = IL2CPP.Il2CppObjectBaseToPtr(cameraInfo);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCameraBehaviourInfo_Private_Void_ICameraInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPointer, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -424,7 +424,7 @@ public sealed class MatchCamera : MonoBehaviour
     public unsafe void CalculateCameraLookingAtCommentaryGoal(Il2CppSystem.Nullable<MatchCommentaryEvent> matchCommentaryEvent)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* voidPointer = stackalloc IntPtr[(int) checked(unchecked((ulong) 1U * (ulong) sizeof(IntPtr)) / 8UL)];
+        IntPtr* voidPointer = stackalloc IntPtr[(int) checked(unchecked(1U * (ulong) sizeof(IntPtr)) / 8UL)];
         voidPointer[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(matchCommentaryEvent));
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateCameraLookingAtCommentaryGoal_Private_Void_Nullable_1_MatchCommentaryEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPointer, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -439,7 +439,7 @@ public sealed class MatchCamera : MonoBehaviour
     public unsafe void CalculateCameraLookingAtCornerClosestToBall(Il2CppSystem.Nullable<MatchCommentaryEvent> matchCommentaryEvent)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* voidPointer = stackalloc IntPtr[(int) checked(unchecked((ulong) 1U * (ulong) sizeof(IntPtr)) / 8UL)];
+        IntPtr* voidPointer = stackalloc IntPtr[(int) checked(unchecked(1U * (ulong) sizeof(IntPtr)) / 8UL)];
         voidPointer[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(matchCommentaryEvent));
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateCameraLookingAtCornerClosestToBall_Private_Void_Nullable_1_MatchCommentaryEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPointer, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -470,14 +470,14 @@ public sealed class MatchCamera : MonoBehaviour
         get
         {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = (IntPtr)(objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraPropertiesPairs));
-            IntPtr returnValue = *(IntPtr*)(IntPtr)fieldPtr;
+            IntPtr fieldPtr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraPropertiesPairs);
+            IntPtr returnValue = *(IntPtr*)fieldPtr;
             return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<CameraPropertiesPair>>(returnValue);
         }
         set
         {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = (IntPtr)(objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraPropertiesPairs));
+            IntPtr fieldPtr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraPropertiesPairs);
             IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, fieldPtr, valuePointer);
         }
@@ -491,12 +491,12 @@ public sealed class MatchCamera : MonoBehaviour
     {
         get
         {
-            IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateClosestCameraToBall));
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateClosestCameraToBall);
             return *(bool*)fieldPtr;
         }
         set
         {
-            IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateClosestCameraToBall));
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateClosestCameraToBall);
             *(bool*)fieldPtr = value;
         }
     }
@@ -505,12 +505,12 @@ public sealed class MatchCamera : MonoBehaviour
     {
         get
         {
-            IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateCameraLookingAtCommentaryGoal));
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateCameraLookingAtCommentaryGoal);
             return *(bool*)fieldPtr;
         }
         set
         {
-            IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateCameraLookingAtCommentaryGoal));
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateCameraLookingAtCommentaryGoal);
             *(bool*)fieldPtr = value;
         }
     }
@@ -519,12 +519,12 @@ public sealed class MatchCamera : MonoBehaviour
     {
         get
         {
-            IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateCameraLookingAtCornerClosestToBall));
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateCameraLookingAtCornerClosestToBall);
             return *(bool*)fieldPtr;
         }
         set
         {
-            IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateCameraLookingAtCornerClosestToBall));
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateCameraLookingAtCornerClosestToBall);
             *(bool*)fieldPtr = value;
         }
     }
@@ -533,12 +533,12 @@ public sealed class MatchCamera : MonoBehaviour
     {
         get
         {
-            IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateSetPieceStopMatch));
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateSetPieceStopMatch);
             return *(bool*)fieldPtr;
         }
         set
         {
-            IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateSetPieceStopMatch));
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateSetPieceStopMatch);
             *(bool*)fieldPtr = value;
         }
     }
@@ -547,12 +547,12 @@ public sealed class MatchCamera : MonoBehaviour
     {
         get
         {
-            IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_invertReserveCameraInCertainMatches));
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_invertReserveCameraInCertainMatches);
             return *(bool*)fieldPtr;
         }
         set
         {
-            IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_invertReserveCameraInCertainMatches));
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_invertReserveCameraInCertainMatches);
             *(bool*)fieldPtr = value;
         }
     }
@@ -561,12 +561,12 @@ public sealed class MatchCamera : MonoBehaviour
     {
         get
         {
-            IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reverseCamera));
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reverseCamera);
             return *(bool*)fieldPtr;
         }
         set
         {
-            IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reverseCamera));
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reverseCamera);
             *(bool*)fieldPtr = value;
         }
     }
@@ -575,12 +575,12 @@ public sealed class MatchCamera : MonoBehaviour
     {
         get
         {
-            IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_invertReverseCamera));
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_invertReverseCamera);
             return *(bool*)fieldPtr;
         }
         set
         {
-            IntPtr fieldPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_invertReverseCamera));
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_invertReverseCamera);
             *(bool*)fieldPtr = value;
         }
     }
@@ -594,14 +594,14 @@ public sealed class MatchCamera : MonoBehaviour
         get
         {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = (IntPtr)(objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabledCameraPair));
-            IntPtr returnValue = *(IntPtr*)(IntPtr)fieldPtr;
+            IntPtr fieldPtr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabledCameraPair);
+            IntPtr returnValue = *(IntPtr*)fieldPtr;
             return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<CameraPropertiesPair>(returnValue);
         }
         set
         {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = (IntPtr)(objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabledCameraPair));
+            IntPtr fieldPtr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabledCameraPair);
             IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, fieldPtr, valuePointer);
         }
@@ -616,14 +616,14 @@ public sealed class MatchCamera : MonoBehaviour
         get
         {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = (IntPtr)(objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateClosestCameraRoutine));
-            IntPtr returnValue = *(IntPtr*)(IntPtr)fieldPtr;
+            IntPtr fieldPtr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateClosestCameraRoutine);
+            IntPtr returnValue = *(IntPtr*)fieldPtr;
             return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(returnValue);
         }
         set
         {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = (IntPtr)(objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateClosestCameraRoutine));
+            IntPtr fieldPtr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_calculateClosestCameraRoutine);
             IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, fieldPtr, valuePointer);
         }
@@ -637,14 +637,14 @@ public sealed class MatchCamera : MonoBehaviour
         get
         {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = (IntPtr)(objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchScene));
-            IntPtr returnValue = *(IntPtr*)(IntPtr)fieldPtr;
+            IntPtr fieldPtr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchScene);
+            IntPtr returnValue = *(IntPtr*)fieldPtr;
             return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<MatchScene>(returnValue);
         }
         set
         {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr fieldPtr = (IntPtr)(objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchScene));
+            IntPtr fieldPtr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchScene);
             IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, fieldPtr, valuePointer);
         }

@@ -98,10 +98,10 @@ public class MatchVisualizationMode : MonoBehaviour
 			// Throws if this wrapper no longer points at a native object, before any memory is
 			// read.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchSetup));
+			IntPtr intPtr2 = *(IntPtr*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchSetup));
 			// A zero pointer in the native field comes back as null. Otherwise the pool hands back
 			// a managed wrapper for that native object.
-			return (intPtr2 != (nint)0) ? Il2CppObjectPool.Get<MatchSetup>(intPtr2) : null;
+			return (intPtr2 != 0) ? Il2CppObjectPool.Get<MatchSetup>(intPtr2) : null;
 		}
 		set
 		{
@@ -109,7 +109,7 @@ public class MatchVisualizationMode : MonoBehaviour
 			// The write goes through the GC write barrier so the collector sees the new reference.
 			// A plain pointer store could leave the referenced object unmarked. A null value
 			// stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field((intPtr != (nint)0) ? ((nint)intPtr) : IntPtr.Zero, (nint)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchSetup)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field((intPtr != 0) ? intPtr : IntPtr.Zero, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchSetup), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -118,13 +118,13 @@ public class MatchVisualizationMode : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_controller));
-			return (intPtr2 != (nint)0) ? Il2CppObjectPool.Get<MatchPlaybackController>(intPtr2) : null;
+			IntPtr intPtr2 = *(IntPtr*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_controller));
+			return (intPtr2 != 0) ? Il2CppObjectPool.Get<MatchPlaybackController>(intPtr2) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field((intPtr != (nint)0) ? ((nint)intPtr) : IntPtr.Zero, (nint)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_controller)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field((intPtr != 0) ? intPtr : IntPtr.Zero, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_controller), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -133,13 +133,13 @@ public class MatchVisualizationMode : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchPreferences));
-			return (intPtr2 != (nint)0) ? Il2CppObjectPool.Get<MatchPreferences>(intPtr2) : null;
+			IntPtr intPtr2 = *(IntPtr*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchPreferences));
+			return (intPtr2 != 0) ? Il2CppObjectPool.Get<MatchPreferences>(intPtr2) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field((intPtr != (nint)0) ? ((nint)intPtr) : IntPtr.Zero, (nint)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchPreferences)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field((intPtr != 0) ? intPtr : IntPtr.Zero, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchPreferences), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -148,13 +148,13 @@ public class MatchVisualizationMode : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentMatchCamera));
-			return (intPtr2 != (nint)0) ? Il2CppObjectPool.Get<MatchCamera>(intPtr2) : null;
+			IntPtr intPtr2 = *(IntPtr*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentMatchCamera));
+			return (intPtr2 != 0) ? Il2CppObjectPool.Get<MatchCamera>(intPtr2) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field((intPtr != (nint)0) ? ((nint)intPtr) : IntPtr.Zero, (nint)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentMatchCamera)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field((intPtr != 0) ? intPtr : IntPtr.Zero, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentMatchCamera), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -165,12 +165,12 @@ public class MatchVisualizationMode : MonoBehaviour
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Int fields sit inline in the object and hold no reference, so they are read and
 			// written directly with no barrier.
-			return *(int*)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentCameraPrefabInstanceId));
+			return *(int*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentCameraPrefabInstanceId));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentCameraPrefabInstanceId)) = value;
+			*(int*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentCameraPrefabInstanceId)) = value;
 		}
 	}
 
@@ -179,12 +179,12 @@ public class MatchVisualizationMode : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(int*)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nextCameraPrefabInstanceId));
+			return *(int*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nextCameraPrefabInstanceId));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nextCameraPrefabInstanceId)) = value;
+			*(int*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nextCameraPrefabInstanceId)) = value;
 		}
 	}
 
@@ -193,13 +193,13 @@ public class MatchVisualizationMode : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instantiatedCameras));
-			return (intPtr2 != (nint)0) ? Il2CppObjectPool.Get<Dictionary<int, MatchCamera>>(intPtr2) : null;
+			IntPtr intPtr2 = *(IntPtr*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instantiatedCameras));
+			return (intPtr2 != 0) ? Il2CppObjectPool.Get<Dictionary<int, MatchCamera>>(intPtr2) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field((intPtr != (nint)0) ? ((nint)intPtr) : IntPtr.Zero, (nint)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instantiatedCameras)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field((intPtr != 0) ? intPtr : IntPtr.Zero, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instantiatedCameras), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -208,13 +208,13 @@ public class MatchVisualizationMode : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraHandles));
-			return (intPtr2 != (nint)0) ? Il2CppObjectPool.Get<Dictionary<int, ResourceHandle<GameObject>>>(intPtr2) : null;
+			IntPtr intPtr2 = *(IntPtr*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraHandles));
+			return (intPtr2 != 0) ? Il2CppObjectPool.Get<Dictionary<int, ResourceHandle<GameObject>>>(intPtr2) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field((intPtr != (nint)0) ? ((nint)intPtr) : IntPtr.Zero, (nint)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraHandles)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field((intPtr != 0) ? intPtr : IntPtr.Zero, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraHandles), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -225,12 +225,12 @@ public class MatchVisualizationMode : MonoBehaviour
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The bool is stored as one byte. Any nonzero byte reads as true, and the setter
 			// always writes exactly 0 or 1.
-			return *(byte*)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isActive)) != 0;
+			return *(byte*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isActive)) != 0;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(byte*)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isActive)) = (byte)(value ? 1 : 0);
+			*(byte*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isActive)) = (byte)(value ? 1 : 0);
 		}
 	}
 

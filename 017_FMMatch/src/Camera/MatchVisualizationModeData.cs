@@ -288,13 +288,13 @@ namespace FM.Match.Camera
                 // This reads the field in place at the object address plus the field offset,
                 // without calling any native getter. The offset is fetched on every access instead
                 // of being cached.
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_id);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_id);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)offsetPtr);
             }
             set
             {
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var offsetPtr = (IntPtr)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_id);
+                var offsetPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_id);
                 // A string field holds a reference, so the write goes through the GC write barrier
                 // rather than a plain store, letting the collector see the new reference. Each
                 // write also creates a new native string from the managed value. The int, bool and
@@ -307,14 +307,14 @@ namespace FM.Match.Camera
         {
             get
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_translatedName);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_translatedName);
                 // TranslationID is copied out by value, so a change to the returned value must be
                 // written back through the setter to take effect.
                 return *(global::SI.Translation.TranslationID*)offsetPtr;
             }
             set
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_translatedName);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_translatedName);
                 *(global::SI.Translation.TranslationID*)offsetPtr = value;
             }
         }
@@ -323,7 +323,7 @@ namespace FM.Match.Camera
         {
             get
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_visuals);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_visuals);
                 // This returns a copy of the Visuals struct stored inline in the object. To change
                 // one member, read the struct, modify it, and then assign the whole struct back.
                 return *(Visuals*)offsetPtr;
@@ -332,7 +332,7 @@ namespace FM.Match.Camera
             {
                 // Assigning overwrites the whole inline struct in the native object. No write
                 // barrier is used on this store.
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_visuals);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_visuals);
                 *(Visuals*)offsetPtr = value;
             }
         }
@@ -341,14 +341,14 @@ namespace FM.Match.Camera
         {
             get
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enableReverseCamera);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enableReverseCamera);
                 // This reads the raw stored flag. EnableReverseCamera reads the same setting
                 // through the native getter.
                 return *(bool*)offsetPtr;
             }
             set
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enableReverseCamera);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enableReverseCamera);
                 *(bool*)offsetPtr = value;
             }
         }
@@ -357,12 +357,12 @@ namespace FM.Match.Camera
         {
             get
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enableCameraHeight);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enableCameraHeight);
                 return *(bool*)offsetPtr;
             }
             set
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enableCameraHeight);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enableCameraHeight);
                 *(bool*)offsetPtr = value;
             }
         }
@@ -371,14 +371,14 @@ namespace FM.Match.Camera
         {
             get
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraHeightMin);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraHeightMin);
                 return *(int*)offsetPtr;
             }
             set
             {
                 // Writing here changes only the stored bound. No check against m_cameraHeightMax
                 // or m_cameraHeightStep is made in this code.
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraHeightMin);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraHeightMin);
                 *(int*)offsetPtr = value;
             }
         }
@@ -387,12 +387,12 @@ namespace FM.Match.Camera
         {
             get
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraHeightMax);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraHeightMax);
                 return *(int*)offsetPtr;
             }
             set
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraHeightMax);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraHeightMax);
                 *(int*)offsetPtr = value;
             }
         }
@@ -401,12 +401,12 @@ namespace FM.Match.Camera
         {
             get
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraHeightStep);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraHeightStep);
                 return *(int*)offsetPtr;
             }
             set
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraHeightStep);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraHeightStep);
                 *(int*)offsetPtr = value;
             }
         }
@@ -415,12 +415,12 @@ namespace FM.Match.Camera
         {
             get
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enableCameraZoom);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enableCameraZoom);
                 return *(bool*)offsetPtr;
             }
             set
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enableCameraZoom);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enableCameraZoom);
                 *(bool*)offsetPtr = value;
             }
         }
@@ -429,14 +429,14 @@ namespace FM.Match.Camera
         {
             get
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraZoomMin);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraZoomMin);
                 return *(int*)offsetPtr;
             }
             set
             {
                 // As with the height fields, the zoom bounds and step are stored independently.
                 // Nothing here keeps the minimum below the maximum or the step above zero.
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraZoomMin);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraZoomMin);
                 *(int*)offsetPtr = value;
             }
         }
@@ -445,12 +445,12 @@ namespace FM.Match.Camera
         {
             get
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraZoomMax);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraZoomMax);
                 return *(int*)offsetPtr;
             }
             set
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraZoomMax);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraZoomMax);
                 *(int*)offsetPtr = value;
             }
         }
@@ -459,12 +459,12 @@ namespace FM.Match.Camera
         {
             get
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraZoomStep);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraZoomStep);
                 return *(int*)offsetPtr;
             }
             set
             {
-                var offsetPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraZoomStep);
+                var offsetPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraZoomStep);
                 *(int*)offsetPtr = value;
             }
         }

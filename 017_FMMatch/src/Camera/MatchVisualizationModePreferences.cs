@@ -407,7 +407,7 @@ namespace FM.Match.Camera
                 if(bindableValue.GetType() == typeof(IntBindableValue))
                 {
                     MessageLog.Log($"value.GetType() == IntBindableValue {preferenceDataItem.Value}");
-                    ((IntBindableValue)bindableValue).Set((int)Convert.ToInt32(preferenceDataItem.Value));
+                    ((IntBindableValue)bindableValue).Set(Convert.ToInt32(preferenceDataItem.Value));
                 }
 
                 if(bindableValue.GetType() == typeof(FloatBindableValue))
@@ -425,13 +425,13 @@ namespace FM.Match.Camera
                 if(bindableValue.GetType() == typeof(Int32RangeBindableValue))
                 {
                     MessageLog.Log($"value.GetType() == Int32RangeBindableValue {preferenceDataItem.Value}");
-                    ((Int32RangeBindableValue)bindableValue).Set((int)Convert.ToInt32(preferenceDataItem.Value));
+                    ((Int32RangeBindableValue)bindableValue).Set(Convert.ToInt32(preferenceDataItem.Value));
                 }
 
                 if(bindableValue.GetType().BaseType == typeof(EnumBindableValue))
                 {
                     MessageLog.Log($"value.GetType() == EnumBindableValue {preferenceDataItem.Value}");
-                    ((EnumBindableValue)bindableValue).SetInt((int)Convert.ToInt32(preferenceDataItem.Value));
+                    ((EnumBindableValue)bindableValue).SetInt(Convert.ToInt32(preferenceDataItem.Value));
                 }
                 // Advanced for every key, matched or not, so the position pairing with the asset
                 // list is kept.

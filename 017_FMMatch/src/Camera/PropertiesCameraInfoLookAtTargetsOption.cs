@@ -34,7 +34,7 @@ public class PropertiesCameraInfoLookAtTargetsOption : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer from the native getter comes back as null, not as an empty list.
             // Otherwise the pool supplies a wrapper for that pointer.
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<List<CameraLookAtTarget>>(intPtr);
+            return (intPtr == 0) ? null : Il2CppObjectPool.Get<List<CameraLookAtTarget>>(intPtr);
         }
     }
 
@@ -65,7 +65,7 @@ public class PropertiesCameraInfoLookAtTargetsOption : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cameraLookAtTargets));
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<List<CameraLookAtTarget>>(intPtr);
+            return (intPtr == 0) ? null : Il2CppObjectPool.Get<List<CameraLookAtTarget>>(intPtr);
         }
         set
         {

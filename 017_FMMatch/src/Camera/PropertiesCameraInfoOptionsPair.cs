@@ -40,7 +40,7 @@ public class PropertiesCameraInfoOptionsPair : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer comes back as null rather than an empty list, so callers must check
             // before iterating.
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<List<IPropertiesCameraInfoOption>>(intPtr);
+            return (intPtr == 0) ? null : Il2CppObjectPool.Get<List<IPropertiesCameraInfoOption>>(intPtr);
         }
     }
 
@@ -57,7 +57,7 @@ public class PropertiesCameraInfoOptionsPair : Il2CppSystem.Object
             // maps to null.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SecondPropertiesCameraInfoOptions_Public_get_List_1_IPropertiesCameraInfoOption_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<List<IPropertiesCameraInfoOption>>(intPtr);
+            return (intPtr == 0) ? null : Il2CppObjectPool.Get<List<IPropertiesCameraInfoOption>>(intPtr);
         }
     }
 
@@ -91,7 +91,7 @@ public class PropertiesCameraInfoOptionsPair : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_firstPropertiesCameraInfoOptions));
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<List<IPropertiesCameraInfoOption>>(intPtr);
+            return (intPtr == 0) ? null : Il2CppObjectPool.Get<List<IPropertiesCameraInfoOption>>(intPtr);
         }
         set
         {
@@ -107,7 +107,7 @@ public class PropertiesCameraInfoOptionsPair : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondPropertiesCameraInfoOptions));
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<List<IPropertiesCameraInfoOption>>(intPtr);
+            return (intPtr == 0) ? null : Il2CppObjectPool.Get<List<IPropertiesCameraInfoOption>>(intPtr);
         }
         set
         {

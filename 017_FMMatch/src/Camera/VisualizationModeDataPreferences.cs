@@ -167,7 +167,7 @@ public sealed class VisualizationModeDataPreferences : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field offset is looked up on every access. The result is then read at that byte
 			// offset inside the native object.
-			long fieldOffset = (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnableReverseCamera_k__BackingField);
+			long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnableReverseCamera_k__BackingField);
 			return *(bool*)(void*)(intPtr + (IntPtr)fieldOffset);
 		}
 		set
@@ -175,7 +175,7 @@ public sealed class VisualizationModeDataPreferences : Il2CppSystem.Object
 			// The bool is written as exactly one byte, 1 or 0, so the native side never sees any
 			// other byte value for true.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			long fieldOffset = (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnableReverseCamera_k__BackingField);
+			long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnableReverseCamera_k__BackingField);
 			*(byte*)(void*)(intPtr + (IntPtr)fieldOffset) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
@@ -185,13 +185,13 @@ public sealed class VisualizationModeDataPreferences : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			long fieldOffset = (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnableCameraHeight_k__BackingField);
+			long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnableCameraHeight_k__BackingField);
 			return *(bool*)(void*)(intPtr + (IntPtr)fieldOffset);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			long fieldOffset = (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnableCameraHeight_k__BackingField);
+			long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnableCameraHeight_k__BackingField);
 			*(byte*)(void*)(intPtr + (IntPtr)fieldOffset) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
@@ -201,13 +201,13 @@ public sealed class VisualizationModeDataPreferences : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			long fieldOffset = (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnableCameraZoom_k__BackingField);
+			long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnableCameraZoom_k__BackingField);
 			return *(bool*)(void*)(intPtr + (IntPtr)fieldOffset);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			long fieldOffset = (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnableCameraZoom_k__BackingField);
+			long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnableCameraZoom_k__BackingField);
 			*(byte*)(void*)(intPtr + (IntPtr)fieldOffset) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
@@ -217,7 +217,7 @@ public sealed class VisualizationModeDataPreferences : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			long fieldOffset = (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_preferences);
+			long fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_preferences);
 			IntPtr intPtr2 = *(IntPtr*)(void*)(intPtr + (IntPtr)fieldOffset);
 			Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
 			// A zero pointer means the native field is unset. It is returned as null, not as a
@@ -302,7 +302,7 @@ public sealed class VisualizationModeDataPreferences : Il2CppSystem.Object
 		IntPtr exc;
 		void** intPtr = stackalloc void*[1];
 		*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(matchVisualizationModeData);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_MatchVisualizationModeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_MatchVisualizationModeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		// An exception thrown on the native side is rethrown here as a managed exception. Without
 		// this, the failure would be silently ignored.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -316,7 +316,7 @@ public sealed class VisualizationModeDataPreferences : Il2CppSystem.Object
 		IntPtr exc;
 		void** intPtr = stackalloc void*[1];
 		*(nint*)intPtr = IL2CPP.ManagedStringToIl2Cpp(key);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetPreference_Public_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetPreference_Public_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// For a value type T, the native call returns a boxed object, so this unboxes it into T.
 		// For a reference type T, it wraps the returned pointer, and a zero pointer gives null.
@@ -331,7 +331,7 @@ public sealed class VisualizationModeDataPreferences : Il2CppSystem.Object
 		IntPtr exc;
 		void** intPtr = stackalloc void*[1];
 		*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(matchVisualizationModeData);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Void_MatchVisualizationModeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Void_MatchVisualizationModeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -343,7 +343,7 @@ public sealed class VisualizationModeDataPreferences : Il2CppSystem.Object
 		IntPtr exc;
 		void** intPtr = stackalloc void*[1];
 		*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(matchVisualizationModeData);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_MatchVisualizationModeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_MatchVisualizationModeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -356,7 +356,7 @@ public sealed class VisualizationModeDataPreferences : Il2CppSystem.Object
 		*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(matchVisualizationModeData);
 		// Clear is static, so no instance pointer is passed and the argument array holds only the
 		// data object.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Static_Void_MatchVisualizationModeData_0, IntPtr.Zero, (void**)intPtr, out exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Static_Void_MatchVisualizationModeData_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -370,7 +370,7 @@ public sealed class VisualizationModeDataPreferences : Il2CppSystem.Object
 		*(nint*)intPtr = IL2CPP.ManagedStringToIl2Cpp(key);
 		// InternalReset is private on the native side, but its handle lets it be invoked directly
 		// with any key string.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalReset_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalReset_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -85,7 +85,7 @@ public sealed class CameraClip : PlayableAsset
 			// Reads the shot reference straight from its native offset. Zero maps to null.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cinemachineShot);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<CinemachineShot>(intPtr2);
+			return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<CinemachineShot>(intPtr2);
 		}
 		set
 		{

@@ -18,10 +18,10 @@ namespace FM.Match.Cutscene
             // A null newData yields a zero pointer here, so the call below receives a null source.
             var newDataPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(newData);
             void* ptr = stackalloc IntPtr[1];
-            *(IntPtr*) ptr = (IntPtr) newDataPtr;
+            *(IntPtr*) ptr = newDataPtr;
             // The argument array holds the managed wrapper's native pointer, not the wrapper,
             // because the runtime call reads raw object pointers from it.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CutsceneCharacterInstantiationData_0,((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer,(void**)ptr, out IntPtr exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CutsceneCharacterInstantiationData_0, this.Pointer,(void**)ptr, out IntPtr exc);
             // A managed exception thrown inside the copy constructor comes back through exc and is
             // rethrown here; without this call the failure would be silently ignored.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -37,12 +37,12 @@ namespace FM.Match.Cutscene
             {
                 // The field offset is looked up on every access; the value is read straight from
                 // the object's memory, so no native getter runs.
-                var ptr=(IntPtr) ((byte*) (((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_role));
+                var ptr=(IntPtr) ((byte*) (this.Pointer) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_role));
                 return *(SI.Anim.Role*)ptr;
             }
             set
             {
-                var ptr = (IntPtr) ((byte*) (((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer) +
+                var ptr = (IntPtr) ((byte*) (this.Pointer) +
                           (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_role));
                 *(SI.Anim.Role*) ptr = value;
             }
@@ -56,12 +56,12 @@ namespace FM.Match.Cutscene
         {
             get
             {
-                var ptr=(IntPtr) ((byte*) (((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_count));
+                var ptr=(IntPtr) ((byte*) (this.Pointer) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_count));
                 return *(int*)ptr;
             }
             set
             {
-                var ptr = (IntPtr) ((byte*) (((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer) +
+                var ptr = (IntPtr) ((byte*) (this.Pointer) +
                           (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_count));
                 *(int*) ptr = value;
             }

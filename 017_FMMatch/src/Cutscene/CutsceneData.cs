@@ -27,7 +27,7 @@ namespace FM.Match.Cutscene
 				Il2CppSystem.Collections.Generic.List<CutsceneWrapper> result;
 				// A zero pointer means the native field holds no list, so callers get null rather
 				// than a wrapper.
-				if (intPtr == (IntPtr)0)
+				if (intPtr == 0)
 				{
 					result = null;
 				}
@@ -52,7 +52,7 @@ namespace FM.Match.Cutscene
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(CutsceneData.NativeFieldInfoPtr_m_cutsceneReference));
 				AssetReferenceT<GameObject> result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == 0)
 				{
 					result = null;
 				}
@@ -328,7 +328,7 @@ namespace FM.Match.Cutscene
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(CutsceneData.__c__DisplayClass4_1.NativeFieldInfoPtr_data));
 					CutsceneCharacterInstantiationData result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == 0)
 					{
 						result = null;
 					}

@@ -41,7 +41,7 @@ public sealed class CutsceneTrophiesData : ScriptableObject
         {
             // Field address is the native object pointer plus the field offset looked up at class
             // initialisation.
-            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                                           + (int) IL2CPP.il2cpp_field_get_offset(
                                               NativeFieldInfoPtr_m_cutsceneTrophies));
             System.IntPtr intPtr2 = *(nint*)intPtr;
@@ -52,7 +52,7 @@ public sealed class CutsceneTrophiesData : ScriptableObject
         }
         set
         {
-            System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the native collector sees the new
             // reference. A plain pointer write would bypass it.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,

@@ -21,9 +21,9 @@ public sealed class LoopingMatchAudioClip : MatchAudioClip
         [CallerCount(0)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The native getter returns its bool boxed as an object.
-            IntPtr utf = IL2CPP.il2cpp_runtime_invoke(LoopingMatchAudioClip.NativeMethodInfoPtr_get_StopPlayingAfterClipEnds_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out var utf2);
+            IntPtr utf = IL2CPP.il2cpp_runtime_invoke(LoopingMatchAudioClip.NativeMethodInfoPtr_get_StopPlayingAfterClipEnds_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var utf2);
             Il2CppException.RaiseExceptionIfNecessary(utf2);
             // Unboxing yields a pointer to the value inside the box, which is then read as a bool.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(utf);
@@ -37,14 +37,14 @@ public sealed class LoopingMatchAudioClip : MatchAudioClip
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int) IL2CPP.il2cpp_field_get_offset(LoopingMatchAudioClip.NativeFieldInfoPtr_m_stopPlayingAfterClipEnds));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(LoopingMatchAudioClip.NativeFieldInfoPtr_m_stopPlayingAfterClipEnds));
             // The native bool occupies one byte, and any nonzero byte reads as true.
             return *(byte*)(void*)intPtr != 0;
         }
         // Writes exactly 1 or 0, so the byte always holds a canonical bool.
         set
         {
-            *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(LoopingMatchAudioClip.NativeFieldInfoPtr_m_stopPlayingAfterClipEnds)) = (value ? (byte)1 : (byte)0);
+            *((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LoopingMatchAudioClip.NativeFieldInfoPtr_m_stopPlayingAfterClipEnds)) = (value ? (byte)1 : (byte)0);
         }
     }
 

@@ -54,7 +54,7 @@ public sealed class LoopingMatchAudioClipPlayable : PlayableBehaviour
 			IntPtr intPtr2 = intPtr;
 			// A zero pointer comes back as null. Otherwise the pool supplies a wrapper for the
 			// native object.
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<LoopingMatchAudioClip>(intPtr2);
+			return (intPtr == 0) ? null : Il2CppObjectPool.Get<LoopingMatchAudioClip>(intPtr2);
 		}
 		[CallerCount(13)]
 		[CachedScanResults(RefRangeStart = 81428, RefRangeEnd = 81441, XrefRangeStart = 81428, XrefRangeEnd = 81441, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -97,7 +97,7 @@ public sealed class LoopingMatchAudioClipPlayable : PlayableBehaviour
 			// native accessor.
 			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LoopingMatchAudioClipPlayable.NativeFieldInfoPtr_m_eventSubsystem));
 			IntPtr intPtr = *(IntPtr*)(void*)value;
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<EventSubsystem>(intPtr);
+			return (intPtr == 0) ? null : Il2CppObjectPool.Get<EventSubsystem>(intPtr);
 		}
 		set
 		{
@@ -118,7 +118,7 @@ public sealed class LoopingMatchAudioClipPlayable : PlayableBehaviour
 		{
 			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LoopingMatchAudioClipPlayable.NativeFieldInfoPtr__LoopingMatchAudioClip_k__BackingField));
 			IntPtr intPtr = *(IntPtr*)(void*)value;
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<LoopingMatchAudioClip>(intPtr);
+			return (intPtr == 0) ? null : Il2CppObjectPool.Get<LoopingMatchAudioClip>(intPtr);
 		}
 		set
 		{

@@ -47,7 +47,7 @@ public class MatchAudioClip : PlayableAsset
 			IntPtr intPtr2 = intPtr;
 			// A zero pointer becomes null. Otherwise the pool returns the wrapper for that native
 			// object.
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<AssetReferenceT<AudioEvent>>(intPtr2);
+			return (intPtr == 0) ? null : Il2CppObjectPool.Get<AssetReferenceT<AudioEvent>>(intPtr2);
 		}
 	}
 
@@ -61,7 +61,7 @@ public class MatchAudioClip : PlayableAsset
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MatchAudioClip.NativeMethodInfoPtr_get_TimelineClip_Public_get_TimelineClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			IntPtr intPtr2 = intPtr;
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<TimelineClip>(intPtr2);
+			return (intPtr == 0) ? null : Il2CppObjectPool.Get<TimelineClip>(intPtr2);
 		}
 		[CallerCount(884)]
 		[CachedScanResults(RefRangeStart = 179196, RefRangeEnd = 180080, XrefRangeStart = 179196, XrefRangeEnd = 180080, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -101,7 +101,7 @@ public class MatchAudioClip : PlayableAsset
 			// Raw read at the field's runtime offset, not through the AudioEventRef getter.
 			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchAudioClip.NativeFieldInfoPtr_m_audioEventRef));
 			IntPtr intPtr = *(IntPtr*)(void*)value;
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<AssetReferenceT<AudioEvent>>(intPtr);
+			return (intPtr == 0) ? null : Il2CppObjectPool.Get<AssetReferenceT<AudioEvent>>(intPtr);
 		}
 		set
 		{
@@ -118,7 +118,7 @@ public class MatchAudioClip : PlayableAsset
 		{
 			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchAudioClip.NativeFieldInfoPtr__TimelineClip_k__BackingField));
 			IntPtr intPtr = *(IntPtr*)(void*)value;
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<TimelineClip>(intPtr);
+			return (intPtr == 0) ? null : Il2CppObjectPool.Get<TimelineClip>(intPtr);
 		}
 		set
 		{

@@ -43,7 +43,7 @@ public sealed class MatchAudioTrackPlayable : PlayableBehaviour
 			IntPtr intPtr2 = intPtr;
 			// A zero pointer means no track is set and maps to null. Any other pointer is wrapped
 			// through the object pool.
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<MatchAudioTrack>(intPtr2);
+			return (intPtr == 0) ? null : Il2CppObjectPool.Get<MatchAudioTrack>(intPtr2);
 		}
 		[CallerCount(149)]
 		[CachedScanResults(RefRangeStart = 200599, RefRangeEnd = 200748, XrefRangeStart = 200599, XrefRangeEnd = 200748, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -100,7 +100,7 @@ public sealed class MatchAudioTrackPlayable : PlayableBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MatchAudioTrack_k__BackingField);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<MatchAudioTrack>(intPtr2);
+			return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<MatchAudioTrack>(intPtr2);
 		}
 		set
 		{

@@ -61,7 +61,7 @@ public sealed class MatchCutscene : MonoBehaviour
         {
             // Raw field read: the field offset is added to the native object address, then the
             // stored pointer is loaded.
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscene.NativeFieldInfoPtr_m_cutsceneInfo));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscene.NativeFieldInfoPtr_m_cutsceneInfo));
             IntPtr intPtr2 = *(nint*)intPtr;
             CutsceneInfo result;
             if (intPtr2 == IntPtr.Zero)
@@ -76,7 +76,7 @@ public sealed class MatchCutscene : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write barrier keeps the native GC aware of the new reference.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscene.NativeFieldInfoPtr_m_cutsceneInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }

@@ -21,11 +21,11 @@ namespace FM.Match.Cutscene
     {
       // The NotNull conversion stops the call before any native work when this wrapper has no
       // native object behind it.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
       // Parameterless native methods get a null argument array. The returned object pointer means
       // nothing for a void method, so it is ignored.
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       // This must come straight after the invoke. The out exception pointer is the only way a
       // native failure reaches managed code.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -35,9 +35,9 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 723377, RefRangeEnd = 723378, XrefRangeStart = 723352, XrefRangeEnd = 723377, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void ReleaseCutsceneInstances()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_ReleaseCutsceneInstances_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_ReleaseCutsceneInstances_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -49,13 +49,13 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 723413, XrefRangeEnd = 723414, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void TryInitialise<T>(ref ResourceHandle<T> handle)
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
       // The handle goes across as the address of its boxed data, which the native side works on in
       // place, and a null handle is rejected by the NotNull conversion.
       IntPtr* args = stackalloc IntPtr[1];
-      *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) handle));
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.MethodInfoStoreGeneric_TryInitialise_Private_Void_byref_ResourceHandle_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.MethodInfoStoreGeneric_TryInitialise_Private_Void_byref_ResourceHandle_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -67,13 +67,13 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 716005, RefRangeEnd = 716018, XrefRangeStart = 716005, XrefRangeEnd = 716018, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void TryInitialise(IMatchComponent component)
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
       // One slot per native parameter. The slot count and order must match the native signature
       // exactly.
       IntPtr* args = stackalloc IntPtr[1];
-      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) component);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_TryInitialise_Private_Void_IMatchComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      *args = IL2CPP.Il2CppObjectBaseToPtr(component);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_TryInitialise_Private_Void_IMatchComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -81,9 +81,9 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 723454, RefRangeEnd = 723455, XrefRangeStart = 723414, XrefRangeEnd = 723454, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void RegisterEvents()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_RegisterEvents_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_RegisterEvents_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -95,9 +95,9 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 723455, XrefRangeEnd = 723489, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe void TryInitialise()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_TryInitialise_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_TryInitialise_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -109,9 +109,9 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 723489, XrefRangeEnd = 723557, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe void Shutdown()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -122,11 +122,11 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 723557, XrefRangeEnd = 723559, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void OnEventFromPlugin(EventFromPlugin evt)
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[1];
-      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) evt);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnEventFromPlugin_Private_Void_EventFromPlugin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      *args = IL2CPP.Il2CppObjectBaseToPtr(evt);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnEventFromPlugin_Private_Void_EventFromPlugin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -138,11 +138,11 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 723559, XrefRangeEnd = 723561, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void OnAppearanceLoaded(CutsceneCharacter character)
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[1];
-      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) character);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnAppearanceLoaded_Private_Void_CutsceneCharacter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      *args = IL2CPP.Il2CppObjectBaseToPtr(character);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnAppearanceLoaded_Private_Void_CutsceneCharacter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -150,9 +150,9 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 723596, RefRangeEnd = 723597, XrefRangeStart = 723561, XrefRangeEnd = 723596, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void InitializeCutsceneCharacters()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_InitializeCutsceneCharacters_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_InitializeCutsceneCharacters_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -164,14 +164,14 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 723612, RefRangeEnd = 723614, XrefRangeStart = 723597, XrefRangeEnd = 723612, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void InitializeAppearance(AppearanceController controller, CutsceneCharacter newCharacter)
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
       // Two slots, matching the two native parameters.
       IntPtr* args = stackalloc IntPtr[2];
-      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) controller);
+      *args = IL2CPP.Il2CppObjectBaseToPtr(controller);
       // Both arguments use the plain conversion, so either may reach the native side as null.
-      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) newCharacter);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_InitializeAppearance_Private_Void_AppearanceController_CutsceneCharacter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(newCharacter);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_InitializeAppearance_Private_Void_AppearanceController_CutsceneCharacter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -179,9 +179,9 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 723614, XrefRangeEnd = 723620, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void DestroyCutsceneCharacters()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_DestroyCutsceneCharacters_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_DestroyCutsceneCharacters_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -192,9 +192,9 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 723639, RefRangeEnd = 723647, XrefRangeStart = 723637, XrefRangeEnd = 723639, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Stop()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -206,11 +206,11 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 723647, XrefRangeEnd = 723689, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void OnPlaybackStopped(UnityEngine.Playables.PlayableDirector playableDirector)
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[1];
-      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) playableDirector);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlaybackStopped_Private_Void_PlayableDirector_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      *args = IL2CPP.Il2CppObjectBaseToPtr(playableDirector);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlaybackStopped_Private_Void_PlayableDirector_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -222,11 +222,11 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 723717, XrefRangeEnd = 723723, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void OnDynamicPropStartEvent(DynamicCutscenePropEvent evt)
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[1];
-      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) evt);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnDynamicPropStartEvent_Private_Void_DynamicCutscenePropEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      *args = IL2CPP.Il2CppObjectBaseToPtr(evt);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnDynamicPropStartEvent_Private_Void_DynamicCutscenePropEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -234,11 +234,11 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 723723, XrefRangeEnd = 723740, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void OnPlayableBehaviourPlay(OnPlayableBehaviourPlayEvent evt)
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[1];
-      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) evt);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlayableBehaviourPlay_Private_Void_OnPlayableBehaviourPlayEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      *args = IL2CPP.Il2CppObjectBaseToPtr(evt);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlayableBehaviourPlay_Private_Void_OnPlayableBehaviourPlayEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -246,11 +246,11 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 723743, XrefRangeEnd = 723757, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void OnPlayableBehaviourPause(OnPlayableBehaviourPauseEvent evt)
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[1];
-      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) evt);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlayableBehaviourPause_Private_Void_OnPlayableBehaviourPauseEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      *args = IL2CPP.Il2CppObjectBaseToPtr(evt);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlayableBehaviourPause_Private_Void_OnPlayableBehaviourPauseEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -258,11 +258,11 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 723763, XrefRangeEnd = 723769, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void OnPlayableCreate(OnPlayableCreateEvent evt)
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[1];
-      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) evt);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlayableCreate_Private_Void_OnPlayableCreateEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      *args = IL2CPP.Il2CppObjectBaseToPtr(evt);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlayableCreate_Private_Void_OnPlayableCreateEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -270,11 +270,11 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 723769, XrefRangeEnd = 723775, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void OnPlayableDestroy(OnPlayableDestroyEvent evt)
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[1];
-      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) evt);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlayableDestroy_Private_Void_OnPlayableDestroyEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      *args = IL2CPP.Il2CppObjectBaseToPtr(evt);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlayableDestroy_Private_Void_OnPlayableDestroyEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -282,9 +282,9 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 724080, RefRangeEnd = 724081, XrefRangeStart = 724068, XrefRangeEnd = 724080, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void InitializeMainCharacterIDs()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_InitializeMainCharacterIDs_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_InitializeMainCharacterIDs_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -292,9 +292,9 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 724081, XrefRangeEnd = 724087, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void InitializeCutsceneCharacterIDs()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_InitializeCutsceneCharacterIDs_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_InitializeCutsceneCharacterIDs_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -306,9 +306,9 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 724126, RefRangeEnd = 724128, XrefRangeStart = 724125, XrefRangeEnd = 724126, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe CutsceneMatchTypes CalculateCutsceneMatchType()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_CalculateCutsceneMatchType_Private_CutsceneMatchTypes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_CalculateCutsceneMatchType_Private_CutsceneMatchTypes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       // The exception check must run before unboxing. After a native failure the result pointer
       // cannot be unboxed.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -324,9 +324,9 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 724128, XrefRangeEnd = 724129, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe CutsceneGenderTypes CalculateCutsceneGenderType()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_CalculateCutsceneGenderType_Private_CutsceneGenderTypes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_CalculateCutsceneGenderType_Private_CutsceneGenderTypes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // Read as CutsceneGenderTypes, which must also match the native enum's underlying size.
       return *(CutsceneGenderTypes*) IL2CPP.il2cpp_object_unbox(result);
@@ -340,9 +340,9 @@ namespace FM.Match.Cutscene
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 724135, XrefRangeEnd = 724144, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void ReleaseTrophies()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_ReleaseTrophies_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_ReleaseTrophies_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
   }

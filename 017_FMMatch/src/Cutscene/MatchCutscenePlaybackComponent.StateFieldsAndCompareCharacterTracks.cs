@@ -40,7 +40,7 @@ namespace FM.Match.Cutscene {
         // The field's address is this object's native pointer plus the offset the runtime reports
         // for it. A zero pointer stored there reads back as null. Otherwise the pool supplies a
         // wrapper for the native object.
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_disableObjects));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_disableObjects));
         nint num2 = *(nint*)num;
         Il2CppSystem.Collections.Generic.List<GameObject> result;
         if (num2 == 0) {
@@ -51,15 +51,15 @@ namespace FM.Match.Cutscene {
         return result;
       }
       set {
-        nint num = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        nint num = Il2CppObjectBaseToPtrNotNull(this);
         // The write goes through the GC write barrier rather than a raw store, so the collector
         // records the new reference held by this object.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_disableObjects)), Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_disableObjects)), Il2CppObjectBaseToPtr(value));
       }
     }
     
     public unsafe ResourceHandle<CutsceneData> m_cutsceneDataHandle {get {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_cutsceneDataHandle));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_cutsceneDataHandle));
         // The handle is a struct stored inline in the component, not a reference. It is boxed
         // straight from the field's address, so the caller gets a boxed object rather than a view
         // of the field. There is no setter, so these handles can't be replaced through this
@@ -68,28 +68,28 @@ namespace FM.Match.Cutscene {
       }}
     
     public unsafe ResourceHandle<CutsceneTrophiesData> m_cutsceneTrophiesDataHandle {get {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_cutsceneTrophiesDataHandle));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_cutsceneTrophiesDataHandle));
         return new ResourceHandle<CutsceneTrophiesData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ResourceHandle<CutsceneTrophiesData>>.NativeClassPtr, num));
       }}
     
     public unsafe ResourceHandle<GameObject> m_nonMatchPersonHandle {get {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_nonMatchPersonHandle));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_nonMatchPersonHandle));
         return new ResourceHandle<GameObject>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ResourceHandle<GameObject>>.NativeClassPtr, num));
       }}
     
     public unsafe ResourceHandle<GameObject> m_extraOfficialHandle {get {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_extraOfficialHandle));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_extraOfficialHandle));
         return new ResourceHandle<GameObject>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ResourceHandle<GameObject>>.NativeClassPtr, num));
       }}
     
     public unsafe ResourceHandle<GameObject> m_cutscenePrefabHandle {get {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_cutscenePrefabHandle));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_cutscenePrefabHandle));
         return new ResourceHandle<GameObject>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ResourceHandle<GameObject>>.NativeClassPtr, num));
       }}
     
     public unsafe MatchScene m_scene {
       get {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_scene));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_scene));
         nint num2 = *(nint*)num;
         MatchScene result;
         if (num2 == 0) {
@@ -102,14 +102,14 @@ namespace FM.Match.Cutscene {
       set {
         // This setter takes the same write-barrier path as m_disableObjects, because the field
         // holds a managed reference.
-        nint num = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_scene)), Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        nint num = Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_scene)), Il2CppObjectBaseToPtr(value));
       }
     }
     
     public unsafe MatchSetup m_setup {
       get {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_setup));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_setup));
         nint num2 = *(nint*)num;
         MatchSetup result;
         if (num2 == 0) {
@@ -120,14 +120,14 @@ namespace FM.Match.Cutscene {
         return result;
       }
       set {
-        nint num = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_setup)), Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        nint num = Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_setup)), Il2CppObjectBaseToPtr(value));
       }
     }
     
     public unsafe ICharacters m_siAnimCharacters {
       get {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_siAnimCharacters));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_siAnimCharacters));
         nint num2 = *(nint*)num;
         ICharacters result;
         if (num2 == 0) {
@@ -138,14 +138,14 @@ namespace FM.Match.Cutscene {
         return result;
       }
       set {
-        nint num = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_siAnimCharacters)), Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        nint num = Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_siAnimCharacters)), Il2CppObjectBaseToPtr(value));
       }
     }
     
     public unsafe CutsceneData m_cutsceneData {
       get {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_cutsceneData));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_cutsceneData));
         nint num2 = *(nint*)num;
         CutsceneData result;
         if (num2 == 0) {
@@ -156,19 +156,19 @@ namespace FM.Match.Cutscene {
         return result;
       }
       set {
-        nint num = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_cutsceneData)), Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        nint num = Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_cutsceneData)), Il2CppObjectBaseToPtr(value));
       }
     }
     
     public unsafe bool m_updateClips {get {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_updateClips));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_updateClips));
         // The bool is stored as one byte. Any nonzero byte reads as true, and the setter only ever
         // writes 0 or 1.
         return *(byte*)num != 0;
       }
       set {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_updateClips));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_updateClips));
         *(byte*)num = (value ? (byte)1 : (byte)0);
       }
     }
@@ -177,24 +177,24 @@ namespace FM.Match.Cutscene {
     /// It is stored as a single byte, like m_updateClips.
     /// </summary>
     public unsafe bool m_linesmanFlagPropTrackRegistered {get {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_linesmanFlagPropTrackRegistered));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_linesmanFlagPropTrackRegistered));
         return *(byte*)num != 0;
       }
       set {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_linesmanFlagPropTrackRegistered));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_linesmanFlagPropTrackRegistered));
         *(byte*)num = (value ? (byte)1 : (byte)0);
       }
     }
     
     public unsafe Visuals m_initialVisuals {
       get {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_initialVisuals));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_initialVisuals));
         // Visuals is read and written by value at the field's address, with no boxing and no write
         // barrier.
         return *(Visuals*)num;
       }
       set {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_initialVisuals));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_initialVisuals));
         *(Visuals*)num = value;
       }
     }
@@ -204,11 +204,11 @@ namespace FM.Match.Cutscene {
     /// </summary>
     public unsafe int m_cutsceneCharactersLoaded {
       get {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_cutsceneCharactersLoaded));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_cutsceneCharactersLoaded));
         return *(int*)num;
       }
       set {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_cutsceneCharactersLoaded));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_cutsceneCharactersLoaded));
         *(int*)num = value;
       }
     }
@@ -219,7 +219,7 @@ namespace FM.Match.Cutscene {
     /// </summary>
     public unsafe MatchCutscenePlaybackComponent.CompareCharacterTracks m_compareCharacterTracks {
       get {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_compareCharacterTracks));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_compareCharacterTracks));
         nint num2 = *(nint*)num;
         MatchCutscenePlaybackComponent.CompareCharacterTracks result;
         if (num2 == 0) {
@@ -230,8 +230,8 @@ namespace FM.Match.Cutscene {
         return result;
       }
       set {
-        nint num = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_compareCharacterTracks)), Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        nint num = Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_compareCharacterTracks)), Il2CppObjectBaseToPtr(value));
       }
     }
     
@@ -240,7 +240,7 @@ namespace FM.Match.Cutscene {
         nint num;
         // A static field has no per-instance offset, so its value is copied out into a local. One
         // value is shared by every instance of the component.
-        IL2CPP.il2cpp_field_static_get_value(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_s_cutsceneCharacterAppearanceGen, (void*)(&num));
+        IL2CPP.il2cpp_field_static_get_value(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_s_cutsceneCharacterAppearanceGen, &num);
         nint num2 = num;
         IAppearanceGenerator result;
         if (num2 == 0) {
@@ -252,13 +252,13 @@ namespace FM.Match.Cutscene {
       }
       set {
         // Assigning here replaces the single shared generator for all instances.
-        IL2CPP.il2cpp_field_static_set_value(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_s_cutsceneCharacterAppearanceGen, (void*)Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        IL2CPP.il2cpp_field_static_set_value(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_s_cutsceneCharacterAppearanceGen, (void*)Il2CppObjectBaseToPtr(value));
       }
     }
     
     public unsafe ConfigurationSubsystem m_configurationSubsystem {
       get {
-        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_configurationSubsystem));
+        nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_configurationSubsystem));
         nint num2 = *(nint*)num;
         ConfigurationSubsystem result;
         if (num2 == 0) {
@@ -269,8 +269,8 @@ namespace FM.Match.Cutscene {
         return result;
       }
       set {
-        nint num = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_configurationSubsystem)), Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+        nint num = Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.NativeFieldInfoPtr_m_configurationSubsystem)), Il2CppObjectBaseToPtr(value));
       }
     }
     
@@ -287,15 +287,15 @@ namespace FM.Match.Cutscene {
       public unsafe int Compare(CharacterTrack x, CharacterTrack y)
       {
         // This fails early if the wrapper has no native object, before any arguments are built.
-        Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // There is one slot per argument, in declared order: x goes in slot 0 and y in slot 1.
         IntPtr* param = stackalloc IntPtr[2];
-        *param = Il2CppObjectBaseToPtr((Il2CppObjectBase)x);
-        param[1] = Il2CppObjectBaseToPtr((Il2CppObjectBase)y);
+        *param = Il2CppObjectBaseToPtr(x);
+        param[1] = Il2CppObjectBaseToPtr(y);
         // This calls the native Compare on this instance. Any exception thrown inside comes back
         // through exc instead of unwinding.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.CompareCharacterTracks.NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_CharacterTrack_CharacterTrack_0, Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.CompareCharacterTracks.NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_CharacterTrack_CharacterTrack_0, Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         // This must run before the result is touched. When the native comparison throws, exc is
         // set, the exception is raised here, and the return pointer is never read.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -312,7 +312,7 @@ namespace FM.Match.Cutscene {
         IntPtr exc;
         // The constructor takes no arguments, so no argument array is passed.
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.CompareCharacterTracks.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.CompareCharacterTracks.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
       
@@ -322,7 +322,7 @@ namespace FM.Match.Cutscene {
       public CompareCharacterTracks(IntPtr pointer) : base(pointer) {}
       // Properties
       public unsafe Il2CppSystem.Collections.Generic.Dictionary<Role, int> m_sortingOrder {get {
-          nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.CompareCharacterTracks.NativeFieldInfoPtr_m_sortingOrder));
+          nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.CompareCharacterTracks.NativeFieldInfoPtr_m_sortingOrder));
           nint num2 = *(nint*)num;
           Il2CppSystem.Collections.Generic.Dictionary<Role, int> result;
           if (num2 == 0) {
@@ -333,8 +333,8 @@ namespace FM.Match.Cutscene {
           return result;
         }
         set {
-          nint num = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.CompareCharacterTracks.NativeFieldInfoPtr_m_sortingOrder)), Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+          nint num = Il2CppObjectBaseToPtrNotNull(this);
+          IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(MatchCutscenePlaybackComponent.CompareCharacterTracks.NativeFieldInfoPtr_m_sortingOrder)), Il2CppObjectBaseToPtr(value));
         }}
       
       // Fields

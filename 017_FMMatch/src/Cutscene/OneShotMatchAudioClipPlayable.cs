@@ -48,7 +48,7 @@ public sealed class OneShotMatchAudioClipPlayable : PlayableBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = intPtr;
 			// Zero means no clip is assigned and yields null.
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<OneShotMatchAudioClip>(intPtr2);
+			return (intPtr == 0) ? null : Il2CppObjectPool.Get<OneShotMatchAudioClip>(intPtr2);
 		}
 		[CallerCount(149)]
 		[CachedScanResults(RefRangeStart = 200599, RefRangeEnd = 200748, XrefRangeStart = 200599, XrefRangeEnd = 200748, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -110,7 +110,7 @@ public sealed class OneShotMatchAudioClipPlayable : PlayableBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OneShotMatchAudioClip_k__BackingField);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<OneShotMatchAudioClip>(intPtr2);
+			return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<OneShotMatchAudioClip>(intPtr2);
 		}
 		set
 		{

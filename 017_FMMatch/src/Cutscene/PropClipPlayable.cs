@@ -65,8 +65,8 @@ namespace FM.Match.Cutscene
             {
                 // The NotNull form is used for this, so a wrapper without a native object fails
                 // here, before any native call is made.
-                var il2cppMemoryPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)
-                    ));
+                var il2cppMemoryPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)
+                    );
                 System.IntPtr exceptionPointer = default;
                 var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PropClip_Public_get_PropClip_0, il2cppMemoryPointer, default, out exceptionPointer);
                 // A native exception is rethrown as a managed one. Without this, a failed call
@@ -82,8 +82,8 @@ namespace FM.Match.Cutscene
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 200599, RefRangeEnd = 200748, XrefRangeStart = 200599, XrefRangeEnd = 200748, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             set
             {
-                var il2cppMemoryPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)
-                    ));
+                var il2cppMemoryPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)
+                    );
                 System.IntPtr exceptionPointer = default;
                 // There is one slot per native argument, and a reference-type argument goes in as
                 // its object pointer.
@@ -91,8 +91,8 @@ namespace FM.Match.Cutscene
                 // The value goes through Il2CppObjectBaseToPtr rather than the NotNull form used
                 // for this, so null is not rejected on the managed side. What the native setter
                 // does with it is not decided here.
-                __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(value)
-                    ));
+                __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(value)
+                    );
                 var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PropClip_Public_set_Void_PropClip_0, il2cppMemoryPointer, (void**)__params, out exceptionPointer);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
             }
@@ -102,8 +102,8 @@ namespace FM.Match.Cutscene
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 723128, XrefRangeEnd = 723136, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void SubscribeToEventSubsystem()
         {
-            var il2cppMemoryPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)
-                ));
+            var il2cppMemoryPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)
+                );
             System.IntPtr exceptionPointer = default;
             var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubscribeToEventSubsystem_Private_Void_0, il2cppMemoryPointer, default, out exceptionPointer);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
@@ -113,14 +113,14 @@ namespace FM.Match.Cutscene
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 723136, XrefRangeEnd = 723146, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void OnGraphBindingComplete(OnGraphBindingComplete evt)
         {
-            var il2cppMemoryPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)
-                ));
+            var il2cppMemoryPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)
+                );
             System.IntPtr exceptionPointer = default;
             var __params = stackalloc System.IntPtr[1];
             // The event uses the same conversion as the PropClip setter, so a null evt is not
             // stopped before the native call.
-            __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(evt)
-                ));
+            __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(evt)
+                );
             var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGraphBindingComplete_Private_Void_OnGraphBindingComplete_0, il2cppMemoryPointer, (void**)__params, out exceptionPointer);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
         }
@@ -134,8 +134,8 @@ namespace FM.Match.Cutscene
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 980, RefRangeEnd = 1370, XrefRangeStart = 980, XrefRangeEnd = 1370, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe PropClipPlayable() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PropClipPlayable>.NativeClassPtr))
         {
-            var il2cppMemoryPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)
-                ));
+            var il2cppMemoryPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)
+                );
             System.IntPtr exceptionPointer = default;
             var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, il2cppMemoryPointer, default, out exceptionPointer);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
@@ -157,8 +157,8 @@ namespace FM.Match.Cutscene
         {
             get
             {
-                var __pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)
-                    )) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PropClip_k__BackingField);
+                var __pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)
+                    ) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PropClip_k__BackingField);
                 // The field holds an object pointer; zero means no clip is set.
                 var __value = *(System.IntPtr*)__pointer;
                 var __result = __value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<FM.Match.Cutscene.PropClip>(__value);
@@ -167,13 +167,13 @@ namespace FM.Match.Cutscene
 
             set
             {
-                var __pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)
-                    ));
+                var __pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)
+                    );
                 // The reference is stored through the GC write barrier so the native collector
                 // sees it. A plain pointer store could leave the collector unaware of the new
                 // object.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*)__pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PropClip_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(value)
-                    )));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*)__pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PropClip_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(value)
+                    ));
             }
         }
     }

@@ -54,7 +54,7 @@ namespace FM.Match.Replays
         /// </summary>
         [CallerCount(163)]
         [CachedScanResults(RefRangeStart = 209660, RefRangeEnd = 209823, XrefRangeStart = 209660, XrefRangeEnd = 209823, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe HawkeyeReplayBehaviour() : this((IntPtr)IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HawkeyeReplayBehaviour>.NativeClassPtr))
+        public unsafe HawkeyeReplayBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HawkeyeReplayBehaviour>.NativeClassPtr))
         {
             // The chained constructor has already allocated the native object and bound this
             // wrapper to it. The native constructor then runs on that object, so "this" resolves
@@ -115,7 +115,7 @@ namespace FM.Match.Replays
                 // The field lives at the native object's address plus the offset the runtime
                 // reports. For example, an object at 0x2000 with a field offset of 0x18 has its
                 // pointer read from 0x2018.
-                IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.NativeFieldInfoPtr_m_playableDirector)));
+                IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.NativeFieldInfoPtr_m_playableDirector)));
                 UnityEngine.Playables.PlayableDirector @object;
                 // A zero pointer is returned as null. Any other value is handed to the object
                 // pool, which returns a managed wrapper for that native object.
@@ -135,7 +135,7 @@ namespace FM.Match.Replays
                 // Reference fields are stored through the GC write barrier so the collector sees
                 // the new reference. Writing the pointer directly, as the float fields below do,
                 // would skip that. Assigning null stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.NativeFieldInfoPtr_m_playableDirector))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.NativeFieldInfoPtr_m_playableDirector))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -146,11 +146,11 @@ namespace FM.Match.Replays
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Value-type field: the bytes are read and written in place at the field offset.
                 // No write barrier is used because a float holds no reference.
-                return *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.NativeFieldInfoPtr_m_opacity)));
+                return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.NativeFieldInfoPtr_m_opacity)));
             }
             set
             {
-                *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.NativeFieldInfoPtr_m_opacity))) = value;
+                *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.NativeFieldInfoPtr_m_opacity))) = value;
             }
         }
 
@@ -162,11 +162,11 @@ namespace FM.Match.Replays
                 // A Vector3 is copied out of the object on read and copied back in on write.
                 // Changing a component of the returned value does not change the field until it is
                 // assigned back.
-                return *(Vector3*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.NativeFieldInfoPtr_m_targetOffset)));
+                return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.NativeFieldInfoPtr_m_targetOffset)));
             }
             set
             {
-                *(Vector3*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.NativeFieldInfoPtr_m_targetOffset))) = value;
+                *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.NativeFieldInfoPtr_m_targetOffset))) = value;
             }
         }
 
@@ -175,11 +175,11 @@ namespace FM.Match.Replays
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.NativeFieldInfoPtr_m_splineDollyPosition)));
+                return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.NativeFieldInfoPtr_m_splineDollyPosition)));
             }
             set
             {
-                *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.NativeFieldInfoPtr_m_splineDollyPosition))) = value;
+                *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.NativeFieldInfoPtr_m_splineDollyPosition))) = value;
             }
         }
 
@@ -243,7 +243,7 @@ namespace FM.Match.Replays
             /// </summary>
             [CallerCount(390)]
             [CachedScanResults(RefRangeStart = 980, RefRangeEnd = 1370, XrefRangeStart = 980, XrefRangeEnd = 1370, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe __c__DisplayClass5_0() : this((IntPtr)IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HawkeyeReplayBehaviour.__c__DisplayClass5_0>.NativeClassPtr))
+            public unsafe __c__DisplayClass5_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HawkeyeReplayBehaviour.__c__DisplayClass5_0>.NativeClassPtr))
             {
                 IL2CPP.il2cpp_runtime_invoke(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -296,11 +296,11 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    return *(Vector2*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_goalLinePosition)));
+                    return *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_goalLinePosition)));
                 }
                 set
                 {
-                    *(Vector2*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_goalLinePosition))) = value;
+                    *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_goalLinePosition))) = value;
                 }
             }
 
@@ -308,7 +308,7 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_controller)));
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_controller)));
                     FM.Match.MatchPlaybackController @object;
                     if (value == IntPtr.Zero)
                     {
@@ -325,7 +325,7 @@ namespace FM.Match.Replays
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Same write-barrier rule as m_playableDirector. A null controller stores a
                     // zero pointer.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_controller))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_controller))), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -333,11 +333,11 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_replayStartTimeSlice)));
+                    return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_replayStartTimeSlice)));
                 }
                 set
                 {
-                    *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_replayStartTimeSlice))) = value;
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_replayStartTimeSlice))) = value;
                 }
             }
 
@@ -345,11 +345,11 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    return *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_playbackModeStartTime)));
+                    return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_playbackModeStartTime)));
                 }
                 set
                 {
-                    *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_playbackModeStartTime))) = value;
+                    *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_playbackModeStartTime))) = value;
                 }
             }
 
@@ -357,11 +357,11 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    return *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_stopStartTime)));
+                    return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_stopStartTime)));
                 }
                 set
                 {
-                    *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_stopStartTime))) = value;
+                    *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_stopStartTime))) = value;
                 }
             }
 
@@ -369,11 +369,11 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_endTimeSlice)));
+                    return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_endTimeSlice)));
                 }
                 set
                 {
-                    *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_endTimeSlice))) = value;
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour.__c__DisplayClass5_0.NativeFieldInfoPtr_endTimeSlice))) = value;
                 }
             }
         }
@@ -547,11 +547,11 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr___1__state)));
+                    return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr___1__state)));
                 }
                 set
                 {
-                    *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr___1__state))) = value;
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr___1__state))) = value;
                 }
             }
 
@@ -563,7 +563,7 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr___2__current)));
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr___2__current)));
                     Il2CppSystem.Object @object;
                     if (value == IntPtr.Zero)
                     {
@@ -578,7 +578,7 @@ namespace FM.Match.Replays
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr___2__current))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr___2__current))), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -586,7 +586,7 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_controller)));
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_controller)));
                     FM.Match.MatchPlaybackController @object;
                     if (value == IntPtr.Zero)
                     {
@@ -601,7 +601,7 @@ namespace FM.Match.Replays
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_controller))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_controller))), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -609,11 +609,11 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_replayStartTimeSlice)));
+                    return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_replayStartTimeSlice)));
                 }
                 set
                 {
-                    *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_replayStartTimeSlice))) = value;
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_replayStartTimeSlice))) = value;
                 }
             }
 
@@ -621,11 +621,11 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_endTimeSlice)));
+                    return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_endTimeSlice)));
                 }
                 set
                 {
-                    *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_endTimeSlice))) = value;
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_endTimeSlice))) = value;
                 }
             }
 
@@ -633,7 +633,7 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr___4__this)));
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr___4__this)));
                     HawkeyeReplayBehaviour @object;
                     if (value == IntPtr.Zero)
                     {
@@ -648,7 +648,7 @@ namespace FM.Match.Replays
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -660,7 +660,7 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_replayContextData)));
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_replayContextData)));
                     ReplayContextData @object;
                     if (value == IntPtr.Zero)
                     {
@@ -675,7 +675,7 @@ namespace FM.Match.Replays
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_replayContextData))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_replayContextData))), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -687,7 +687,7 @@ namespace FM.Match.Replays
                     // instead of reading a pointer from it. Boxing that address makes a new native
                     // object around the struct's bytes, and the returned wrapper refers to that
                     // box. Changes made through the wrapper therefore never reach this field.
-                    IntPtr value = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_matchCommentaryEvent)));
+                    IntPtr value = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_matchCommentaryEvent)));
                     return new FM.Match.MatchCommentaryEvent(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<FM.Match.MatchCommentaryEvent>.NativeClassPtr, value));
                 }
             }
@@ -696,7 +696,7 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr___8__1)));
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr___8__1)));
                     HawkeyeReplayBehaviour.__c__DisplayClass5_0 @object;
                     if (value == IntPtr.Zero)
                     {
@@ -711,7 +711,7 @@ namespace FM.Match.Replays
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr___8__1))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr___8__1))), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -722,11 +722,11 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_startTimeSlice)));
+                    return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_startTimeSlice)));
                 }
                 set
                 {
-                    *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_startTimeSlice))) = value;
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_startTimeSlice))) = value;
                 }
             }
 
@@ -736,7 +736,7 @@ namespace FM.Match.Replays
                 {
                     // Same inline-struct read as matchCommentaryEvent. There is no setter, so this
                     // field can be read here but never written.
-                    IntPtr value = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_matchCommentaryEventToFocus)));
+                    IntPtr value = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_matchCommentaryEventToFocus)));
                     return new FM.Match.MatchCommentaryEvent(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<FM.Match.MatchCommentaryEvent>.NativeClassPtr, value));
                 }
             }
@@ -747,11 +747,11 @@ namespace FM.Match.Replays
                 {
                     // ReplayContext is stored inline and copied by value on every read and write,
                     // so a modified copy has no effect until it is assigned back.
-                    return *(ReplayContext*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_replayContext)));
+                    return *(ReplayContext*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_replayContext)));
                 }
                 set
                 {
-                    *(ReplayContext*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_replayContext))) = value;
+                    *(ReplayContext*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr_replayContext))) = value;
                 }
             }
 
@@ -762,11 +762,11 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    return *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr__animationDuration_5__2)));
+                    return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr__animationDuration_5__2)));
                 }
                 set
                 {
-                    *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr__animationDuration_5__2))) = value;
+                    *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr__animationDuration_5__2))) = value;
                 }
             }
 
@@ -778,7 +778,7 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr__replaySettings_5__3)));
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr__replaySettings_5__3)));
                     ReplaySettings @object;
                     if (value == IntPtr.Zero)
                     {
@@ -793,7 +793,7 @@ namespace FM.Match.Replays
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr__replaySettings_5__3))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr__replaySettings_5__3))), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -801,11 +801,11 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr__repeatCount_5__4)));
+                    return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr__repeatCount_5__4)));
                 }
                 set
                 {
-                    *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr__repeatCount_5__4))) = value;
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr__repeatCount_5__4))) = value;
                 }
             }
 
@@ -817,7 +817,7 @@ namespace FM.Match.Replays
             {
                 get
                 {
-                    IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr__onGoalLinePositionRequestedEvent_5__5)));
+                    IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr__onGoalLinePositionRequestedEvent_5__5)));
                     FM.Match.Camera.OnGoalLinePositionRequestedEvent @object;
                     if (value == IntPtr.Zero)
                     {
@@ -832,7 +832,7 @@ namespace FM.Match.Replays
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr__onGoalLinePositionRequestedEvent_5__5))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HawkeyeReplayBehaviour._StartReplayInternal_d__5.NativeFieldInfoPtr__onGoalLinePositionRequestedEvent_5__5))), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

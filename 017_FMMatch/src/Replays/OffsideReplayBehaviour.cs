@@ -50,16 +50,16 @@ namespace FM.Match.Replays {
         public override unsafe void StopReplay(MatchPlaybackController controller) {
             // The result is discarded. The call only makes sure this wrapper still refers to a
             // live native object before the argument buffer is built.
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
             // There is one pointer slot per native parameter, in the native signature's order. A
             // parameter added to the native method would need a matching slot here.
             nint* args = stackalloc nint[1];
-            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)controller);
+            *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controller);
             // The controller goes into the buffer through Il2CppObjectBaseToPtr, which allows
             // null, so a null controller reaches native code as a zero pointer. The instance
             // pointer, by contrast, must not be null.
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.NativeMethodInfoPtr_StopReplay_Public_Virtual_Void_MatchPlaybackController_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.NativeMethodInfoPtr_StopReplay_Public_Virtual_Void_MatchPlaybackController_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception comes back through the out pointer instead of unwinding through
             // managed frames. This call turns it into a managed exception, so it must run before
             // anything that relies on the call having succeeded.
@@ -76,7 +76,7 @@ namespace FM.Match.Replays {
             nint exception;
             // The native constructor takes no parameters, so a null argument buffer is passed.
             nint* args = null;
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -94,7 +94,7 @@ namespace FM.Match.Replays {
             get {
                 // The field offset is queried on every access and added to the object's native
                 // address. The object must still be alive, or the address points at freed memory.
-                nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_offensiveLine));
+                nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_offensiveLine));
                 // The field holds a native object pointer, read as a raw pointer-sized value.
                 nint objectPointer = *(nint*)fieldAddress;
                 UnityEngine.LineRenderer result;
@@ -110,12 +110,12 @@ namespace FM.Match.Replays {
                 return result;
             }
             set {
-                nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are stored through il2cpp_gc_wbarrier_set_field rather than a
                 // plain pointer write, so the native garbage collector records the new reference.
                 // A raw write here could let the collector free a LineRenderer that is still
                 // referenced. A null value is stored as a zero pointer.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_offensiveLine)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_offensiveLine)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         /// <summary>
@@ -123,14 +123,14 @@ namespace FM.Match.Replays {
         /// </summary>
         public unsafe UnityEngine.Vector2 m_offensiveLineStart {
             get {
-                nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_offensiveLineStart));
+                nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_offensiveLineStart));
                 return *(UnityEngine.Vector2*)fieldAddress;
             }
             // Vector2 holds no object references, so the value is written straight into native
             // memory with no write barrier. The same holds for every float, int and Vector2 setter
             // in this file.
             set {
-                *(UnityEngine.Vector2*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_offensiveLineStart)) = value;
+                *(UnityEngine.Vector2*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_offensiveLineStart)) = value;
             }
         }
         /// <summary>
@@ -138,11 +138,11 @@ namespace FM.Match.Replays {
         /// </summary>
         public unsafe UnityEngine.Vector2 m_offensiveLineEnd {
             get {
-                nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_offensiveLineEnd));
+                nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_offensiveLineEnd));
                 return *(UnityEngine.Vector2*)fieldAddress;
             }
             set {
-                *(UnityEngine.Vector2*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_offensiveLineEnd)) = value;
+                *(UnityEngine.Vector2*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_offensiveLineEnd)) = value;
             }
         }
         /// <summary>
@@ -151,7 +151,7 @@ namespace FM.Match.Replays {
         /// </summary>
         public unsafe UnityEngine.LineRenderer m_defensiveLine {
             get {
-                nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_defensiveLine));
+                nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_defensiveLine));
                 nint objectPointer = *(nint*)fieldAddress;
                 UnityEngine.LineRenderer result;
                 if (objectPointer == 0) {
@@ -162,8 +162,8 @@ namespace FM.Match.Replays {
                 return result;
             }
             set {
-                nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_defensiveLine)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_defensiveLine)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         /// <summary>
@@ -171,11 +171,11 @@ namespace FM.Match.Replays {
         /// </summary>
         public unsafe UnityEngine.Vector2 m_defensiveLineStart {
             get {
-                nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_defensiveLineStart));
+                nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_defensiveLineStart));
                 return *(UnityEngine.Vector2*)fieldAddress;
             }
             set {
-                *(UnityEngine.Vector2*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_defensiveLineStart)) = value;
+                *(UnityEngine.Vector2*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_defensiveLineStart)) = value;
             }
         }
         /// <summary>
@@ -183,11 +183,11 @@ namespace FM.Match.Replays {
         /// </summary>
         public unsafe UnityEngine.Vector2 m_defensiveLineEnd {
             get {
-                nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_defensiveLineEnd));
+                nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_defensiveLineEnd));
                 return *(UnityEngine.Vector2*)fieldAddress;
             }
             set {
-                *(UnityEngine.Vector2*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_defensiveLineEnd)) = value;
+                *(UnityEngine.Vector2*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_defensiveLineEnd)) = value;
             }
         }
         /// <summary>
@@ -196,11 +196,11 @@ namespace FM.Match.Replays {
         /// </summary>
         public unsafe float m_lineWidth {
             get {
-                nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_lineWidth));
+                nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_lineWidth));
                 return *(float*)fieldAddress;
             }
             set {
-                *(float*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_lineWidth)) = value;
+                *(float*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_lineWidth)) = value;
             }
         }
         /// <summary>
@@ -208,7 +208,7 @@ namespace FM.Match.Replays {
         /// </summary>
         public unsafe UnityEngine.Playables.PlayableDirector m_offsideReplayDirector {
             get {
-                nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_offsideReplayDirector));
+                nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_offsideReplayDirector));
                 nint objectPointer = *(nint*)fieldAddress;
                 UnityEngine.Playables.PlayableDirector result;
                 if (objectPointer == 0) {
@@ -219,8 +219,8 @@ namespace FM.Match.Replays {
                 return result;
             }
             set {
-                nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_offsideReplayDirector)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.NativeFieldInfoPtr_m_offsideReplayDirector)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         /// <summary>
@@ -270,7 +270,7 @@ namespace FM.Match.Replays {
             public unsafe __c__DisplayClass9_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<OffsideReplayBehaviour.__c__DisplayClass9_0>.NativeClassPtr)) {
                 nint exception;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             /// <summary>
@@ -279,10 +279,10 @@ namespace FM.Match.Replays {
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool _StartReplayInternal_b__0() {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeMethodInfoPtr__StartReplayInternal_b__0_Internal_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeMethodInfoPtr__StartReplayInternal_b__0_Internal_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native call returns a boxed bool. It is unboxed and read as a bool, so the
                 // native return type must stay bool for this read to be valid.
@@ -295,10 +295,10 @@ namespace FM.Match.Replays {
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool _StartReplayInternal_b__1() {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeMethodInfoPtr__StartReplayInternal_b__1_Internal_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeMethodInfoPtr__StartReplayInternal_b__1_Internal_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -309,10 +309,10 @@ namespace FM.Match.Replays {
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 721483, XrefRangeEnd = 721484, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool _StartReplayInternal_b__2() {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeMethodInfoPtr__StartReplayInternal_b__2_Internal_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeMethodInfoPtr__StartReplayInternal_b__2_Internal_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -323,10 +323,10 @@ namespace FM.Match.Replays {
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 721484, XrefRangeEnd = 721485, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool _StartReplayInternal_b__3() {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeMethodInfoPtr__StartReplayInternal_b__3_Internal_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeMethodInfoPtr__StartReplayInternal_b__3_Internal_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -340,7 +340,7 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe MatchPlaybackController controller {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_controller));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_controller));
                     nint objectPointer = *(nint*)fieldAddress;
                     MatchPlaybackController result;
                     if (objectPointer == 0) {
@@ -351,8 +351,8 @@ namespace FM.Match.Replays {
                     return result;
                 }
                 set {
-                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_controller)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_controller)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -360,11 +360,11 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe int replayStartTimeSlice {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_replayStartTimeSlice));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_replayStartTimeSlice));
                     return *(int*)fieldAddress;
                 }
                 set {
-                    *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_replayStartTimeSlice)) = value;
+                    *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_replayStartTimeSlice)) = value;
                 }
             }
             /// <summary>
@@ -372,11 +372,11 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe float playbackModeStartTime {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_playbackModeStartTime));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_playbackModeStartTime));
                     return *(float*)fieldAddress;
                 }
                 set {
-                    *(float*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_playbackModeStartTime)) = value;
+                    *(float*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_playbackModeStartTime)) = value;
                 }
             }
             /// <summary>
@@ -384,11 +384,11 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe float stopStartTime {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_stopStartTime));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_stopStartTime));
                     return *(float*)fieldAddress;
                 }
                 set {
-                    *(float*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_stopStartTime)) = value;
+                    *(float*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_stopStartTime)) = value;
                 }
             }
             /// <summary>
@@ -396,11 +396,11 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe int endTimeSlice {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_endTimeSlice));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_endTimeSlice));
                     return *(int*)fieldAddress;
                 }
                 set {
-                    *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_endTimeSlice)) = value;
+                    *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr_endTimeSlice)) = value;
                 }
             }
             /// <summary>
@@ -409,7 +409,7 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe Il2CppSystem.Func<bool> __9__1 {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr___9__1));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr___9__1));
                     nint objectPointer = *(nint*)fieldAddress;
                     Il2CppSystem.Func<bool> result;
                     if (objectPointer == 0) {
@@ -420,8 +420,8 @@ namespace FM.Match.Replays {
                     return result;
                 }
                 set {
-                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr___9__1)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr___9__1)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -430,7 +430,7 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe Il2CppSystem.Func<bool> __9__2 {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr___9__2));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr___9__2));
                     nint objectPointer = *(nint*)fieldAddress;
                     Il2CppSystem.Func<bool> result;
                     if (objectPointer == 0) {
@@ -441,8 +441,8 @@ namespace FM.Match.Replays {
                     return result;
                 }
                 set {
-                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr___9__2)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr___9__2)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -451,7 +451,7 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe Il2CppSystem.Func<bool> __9__3 {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr___9__3));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr___9__3));
                     nint objectPointer = *(nint*)fieldAddress;
                     Il2CppSystem.Func<bool> result;
                     if (objectPointer == 0) {
@@ -462,8 +462,8 @@ namespace FM.Match.Replays {
                     return result;
                 }
                 set {
-                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr___9__3)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeFieldInfoPtr___9__3)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
@@ -528,10 +528,10 @@ namespace FM.Match.Replays {
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(390)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 980, RefRangeEnd = 1370, XrefRangeStart = 980, XrefRangeEnd = 1370, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_IDisposable_Dispose() {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             /// <summary>
@@ -541,10 +541,10 @@ namespace FM.Match.Replays {
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 721485, XrefRangeEnd = 721566, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool MoveNext() {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -556,10 +556,10 @@ namespace FM.Match.Replays {
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(99)]
                 [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 2170, RefRangeEnd = 2269, XrefRangeStart = 2170, XrefRangeEnd = 2269, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get {
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception;
                     nint* args = null;
-                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
+                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     nint currentPointer = result;
                     Il2CppSystem.Object current;
@@ -580,10 +580,10 @@ namespace FM.Match.Replays {
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(2)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 194875, RefRangeEnd = 194877, XrefRangeStart = 194875, XrefRangeEnd = 194877, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_Collections_IEnumerator_Reset() {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             /// <summary>
@@ -593,10 +593,10 @@ namespace FM.Match.Replays {
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(99)]
                 [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 2170, RefRangeEnd = 2269, XrefRangeStart = 2170, XrefRangeEnd = 2269, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get {
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception;
                     nint* args = null;
-                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
+                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     nint currentPointer = result;
                     Il2CppSystem.Object current;
@@ -619,11 +619,11 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe int __1__state {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr___1__state));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr___1__state));
                     return *(int*)fieldAddress;
                 }
                 set {
-                    *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
             /// <summary>
@@ -631,7 +631,7 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe Il2CppSystem.Object __2__current {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr___2__current));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr___2__current));
                     nint objectPointer = *(nint*)fieldAddress;
                     Il2CppSystem.Object result;
                     if (objectPointer == 0) {
@@ -642,8 +642,8 @@ namespace FM.Match.Replays {
                     return result;
                 }
                 set {
-                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr___2__current)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr___2__current)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -652,7 +652,7 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe MatchPlaybackController controller {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_controller));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_controller));
                     nint objectPointer = *(nint*)fieldAddress;
                     MatchPlaybackController result;
                     if (objectPointer == 0) {
@@ -663,8 +663,8 @@ namespace FM.Match.Replays {
                     return result;
                 }
                 set {
-                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_controller)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_controller)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -672,11 +672,11 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe int replayStartTimeSlice {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_replayStartTimeSlice));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_replayStartTimeSlice));
                     return *(int*)fieldAddress;
                 }
                 set {
-                    *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_replayStartTimeSlice)) = value;
+                    *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_replayStartTimeSlice)) = value;
                 }
             }
             /// <summary>
@@ -684,11 +684,11 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe int endTimeSlice {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_endTimeSlice));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_endTimeSlice));
                     return *(int*)fieldAddress;
                 }
                 set {
-                    *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_endTimeSlice)) = value;
+                    *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_endTimeSlice)) = value;
                 }
             }
             /// <summary>
@@ -696,7 +696,7 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe ReplayContextData replayContextData {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_replayContextData));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_replayContextData));
                     nint objectPointer = *(nint*)fieldAddress;
                     ReplayContextData result;
                     if (objectPointer == 0) {
@@ -707,8 +707,8 @@ namespace FM.Match.Replays {
                     return result;
                 }
                 set {
-                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_replayContextData)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_replayContextData)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -717,7 +717,7 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe MatchCommentaryEvent matchCommentaryEvent {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_matchCommentaryEvent));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_matchCommentaryEvent));
                     // Boxing needs the MatchCommentaryEvent native class pointer, so that type's
                     // class pointer must be resolved before this getter runs.
                     return new MatchCommentaryEvent(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<MatchCommentaryEvent>.NativeClassPtr, fieldAddress));
@@ -728,7 +728,7 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe OffsideReplayBehaviour.__c__DisplayClass9_0 __8__1 {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr___8__1));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr___8__1));
                     nint objectPointer = *(nint*)fieldAddress;
                     OffsideReplayBehaviour.__c__DisplayClass9_0 result;
                     if (objectPointer == 0) {
@@ -739,8 +739,8 @@ namespace FM.Match.Replays {
                     return result;
                 }
                 set {
-                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr___8__1)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr___8__1)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -748,11 +748,11 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe int startTimeSlice {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_startTimeSlice));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_startTimeSlice));
                     return *(int*)fieldAddress;
                 }
                 set {
-                    *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_startTimeSlice)) = value;
+                    *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_startTimeSlice)) = value;
                 }
             }
             /// <summary>
@@ -760,7 +760,7 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe MatchCommentaryEvent matchCommentaryEventToFocus {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_matchCommentaryEventToFocus));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_matchCommentaryEventToFocus));
                     return new MatchCommentaryEvent(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<MatchCommentaryEvent>.NativeClassPtr, fieldAddress));
                 }
             }
@@ -771,11 +771,11 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe FM.Match.Camera.ReplayContext replayContext {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_replayContext));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_replayContext));
                     return *(FM.Match.Camera.ReplayContext*)fieldAddress;
                 }
                 set {
-                    *(FM.Match.Camera.ReplayContext*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_replayContext)) = value;
+                    *(FM.Match.Camera.ReplayContext*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr_replayContext)) = value;
                 }
             }
             /// <summary>
@@ -783,7 +783,7 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe OffsideReplayBehaviour __4__this {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr___4__this));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr___4__this));
                     nint objectPointer = *(nint*)fieldAddress;
                     OffsideReplayBehaviour result;
                     if (objectPointer == 0) {
@@ -794,8 +794,8 @@ namespace FM.Match.Replays {
                     return result;
                 }
                 set {
-                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -803,7 +803,7 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe ReplaySettings _replaySettings_5__2 {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr__replaySettings_5__2));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr__replaySettings_5__2));
                     nint objectPointer = *(nint*)fieldAddress;
                     ReplaySettings result;
                     if (objectPointer == 0) {
@@ -814,8 +814,8 @@ namespace FM.Match.Replays {
                     return result;
                 }
                 set {
-                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr__replaySettings_5__2)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr__replaySettings_5__2)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -823,11 +823,11 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe int _repeatCount_5__3 {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr__repeatCount_5__3));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr__repeatCount_5__3));
                     return *(int*)fieldAddress;
                 }
                 set {
-                    *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr__repeatCount_5__3)) = value;
+                    *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr__repeatCount_5__3)) = value;
                 }
             }
             /// <summary>
@@ -836,11 +836,11 @@ namespace FM.Match.Replays {
             /// </summary>
             public unsafe UnityEngine.Vector2 _offsideLinesZValues_5__4 {
                 get {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr__offsideLinesZValues_5__4));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr__offsideLinesZValues_5__4));
                     return *(UnityEngine.Vector2*)fieldAddress;
                 }
                 set {
-                    *(UnityEngine.Vector2*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr__offsideLinesZValues_5__4)) = value;
+                    *(UnityEngine.Vector2*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeFieldInfoPtr__offsideLinesZValues_5__4)) = value;
                 }
             }
         }

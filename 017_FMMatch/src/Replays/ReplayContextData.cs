@@ -137,7 +137,7 @@ public sealed class ReplayContextData : UnityEngine.ScriptableObject
         {
             var destination = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                 (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                    (System.IntPtr) ReplayContextData.NativeFieldInfoPtr_m_replayDescription));
+                     NativeFieldInfoPtr_m_replayDescription));
             // TranslationID is stored inline in the object, so this copies the whole struct out.
             // The setter overwrites it in place and needs no barrier.
             return *(SI.Translation.TranslationID*) (void*) destination;
@@ -146,7 +146,7 @@ public sealed class ReplayContextData : UnityEngine.ScriptableObject
         {
             *(SI.Translation.TranslationID*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                 (long) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
-                    (System.IntPtr) ReplayContextData.NativeFieldInfoPtr_m_replayDescription)) = value;
+                     NativeFieldInfoPtr_m_replayDescription)) = value;
         }
     }
 

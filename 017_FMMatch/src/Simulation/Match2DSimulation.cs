@@ -37,7 +37,7 @@ namespace FM.Match.Simulation
                 float result;
                 // Static values are copied out of the class's static storage into a local; nothing
                 // here writes them back.
-                IL2CPP.il2cpp_field_static_get_value(Match2DSimulation.NativeFieldInfoPtr_ReverseAngleModification, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(Match2DSimulation.NativeFieldInfoPtr_ReverseAngleModification, &result);
                 return result;
             }
         }
@@ -48,7 +48,7 @@ namespace FM.Match.Simulation
             {
                 float result;
                 // Copied out the same way as ReverseAngleModification.
-                IL2CPP.il2cpp_field_static_get_value(Match2DSimulation.NativeFieldInfoPtr_SimulationBallScale, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(Match2DSimulation.NativeFieldInfoPtr_SimulationBallScale, &result);
                 return result;
             }
         }
@@ -453,7 +453,7 @@ namespace FM.Match.Simulation
             // Unlike most arguments here, a null evt is not rejected; it is passed to the native
             // method as a zero pointer.
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)evt);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(evt);
             IntPtr intPtr;
             // Uses the handle closed over T, not the open one stored on the outer class.
             IL2CPP.il2cpp_runtime_invoke(Match2DSimulation.MethodInfoStoreGeneric_OnMatchPreferenceChanged_Private_Void_MatchPreferenceChangedEvent_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);

@@ -177,7 +177,7 @@ public sealed class LipPieceRaised : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = *(IntPtr*)((nint*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WithDoor_k__BackingField)));
+			IntPtr result = *(nint*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WithDoor_k__BackingField));
 			// An empty slot gives null. Otherwise the pool supplies the managed wrapper for that
 			// native object.
 			if (result == IntPtr.Zero)
@@ -200,7 +200,7 @@ public sealed class LipPieceRaised : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = *(IntPtr*)((nint*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoDoor_k__BackingField)));
+			IntPtr result = *(nint*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoDoor_k__BackingField));
 			if (result == IntPtr.Zero)
 			{
 				return null;
@@ -219,7 +219,7 @@ public sealed class LipPieceRaised : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = *(IntPtr*)((nint*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EdgeLeft_k__BackingField)));
+			IntPtr result = *(nint*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EdgeLeft_k__BackingField));
 			if (result == IntPtr.Zero)
 			{
 				return null;
@@ -238,7 +238,7 @@ public sealed class LipPieceRaised : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = *(IntPtr*)((nint*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EdgeRight_k__BackingField)));
+			IntPtr result = *(nint*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EdgeRight_k__BackingField));
 			if (result == IntPtr.Zero)
 			{
 				return null;

@@ -124,7 +124,7 @@ public sealed class LipPieceStairsToGround : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WithStairs_k__BackingField));
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WithStairs_k__BackingField);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			return (!(intPtr2 != IntPtr.Zero)) ? null : Il2CppObjectPool.Get<GameObject>(intPtr2);
 		}
@@ -133,7 +133,7 @@ public sealed class LipPieceStairsToGround : MonoBehaviour
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the native collector sees the new
 			// reference. A plain pointer write would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WithStairs_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WithStairs_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -141,14 +141,14 @@ public sealed class LipPieceStairsToGround : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoStairs_k__BackingField));
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoStairs_k__BackingField);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			return (!(intPtr2 != IntPtr.Zero)) ? null : Il2CppObjectPool.Get<GameObject>(intPtr2);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoStairs_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoStairs_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -52,7 +52,7 @@ public sealed class StadiumBuilderTest_Gameplay : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = *(IntPtr*)((nint*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stadiumBuilder)));
+			IntPtr result = *(nint*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stadiumBuilder));
 
 			// An empty slot maps to null rather than to a wrapper around zero.
 			if (result == IntPtr.Zero)

@@ -21,7 +21,7 @@ public sealed class StepsPiece : MonoBehaviour
 		{
 			// Adds the field offset, resolved once in the static constructor, to the object
 			// address to reach the stored reference.
-			IntPtr intPtr = (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chairs));
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chairs);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			return (!(intPtr2 != IntPtr.Zero)) ? null : Il2CppObjectPool.Get<List<GameObject>>(intPtr2);
 		}
@@ -30,7 +30,7 @@ public sealed class StepsPiece : MonoBehaviour
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier keeps the native GC aware of the stored reference, which a raw
 			// pointer write would not.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chairs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_chairs), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -38,7 +38,7 @@ public sealed class StepsPiece : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tunnel));
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tunnel);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			// A zero field value maps to null, so a tunnel that was never assigned reads as null.
 			return (!(intPtr2 != IntPtr.Zero)) ? null : Il2CppObjectPool.Get<GameObject>(intPtr2);
@@ -46,7 +46,7 @@ public sealed class StepsPiece : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tunnel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tunnel), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -38,7 +38,7 @@ namespace FM.Match.StadiumBuilder.Stadium
                 // managed one and the result is never unboxed.
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The call returns the bool boxed; unboxing yields a pointer to the raw value.
-                return *(Boolean*)(IntPtr)IL2CPP.il2cpp_object_unbox(__result);
+                return *(Boolean*)IL2CPP.il2cpp_object_unbox(__result);
             }
         }
 
