@@ -258,7 +258,7 @@ public class AngleAxis : global::Il2CppSystem.Object
             var value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_labelsTemplateHandle));
             // This field is a value type, so it is boxed into a new native object; the returned
             // wrapper holds a copy, and changes made through it do not reach this object's field.
-            return new BRARARIO.Core.ResourceHandle<UnityEngine.UIElements.VisualTreeAsset>((IntPtr)IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BRARARIO.Core.ResourceHandle<UnityEngine.UIElements.VisualTreeAsset>>.NativeClassPtr, value));
+            return new BRARARIO.Core.ResourceHandle<UnityEngine.UIElements.VisualTreeAsset>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BRARARIO.Core.ResourceHandle<UnityEngine.UIElements.VisualTreeAsset>>.NativeClassPtr, value));
         }
     }
 

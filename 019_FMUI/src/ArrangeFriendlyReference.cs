@@ -61,7 +61,7 @@ namespace FM.UI
 			// One slot per native parameter; the slot is written as 64 bits, which fits a pointer
 			// only in a 64-bit process.
 			void** intPtr2 = stackalloc void*[1];
-			*(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr(ids);
+			*(long*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(ids);
 			IL2CPP.il2cpp_runtime_invoke(ArrangeFriendlyReference.NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -114,7 +114,7 @@ namespace FM.UI
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
 			void** intPtr2 = stackalloc void*[1];
-			*(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr(properties);
+			*(long*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			// The native method fills the caller's list in place and returns nothing.
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ArrangeFriendlyReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -128,7 +128,7 @@ namespace FM.UI
 		{
 			IntPtr intPtr;
 			void** intPtr2 = stackalloc void*[1];
-			*(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr(properties);
+			*(long*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			IL2CPP.il2cpp_runtime_invoke(ArrangeFriendlyReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -336,7 +336,7 @@ namespace FM.UI {
         public static unsafe string s_contentContainerName {
             get {
                 IntPtr num;
-                IL2CPP.il2cpp_field_static_get_value(FM.UI.BaseCardTemplateImpl.NativeFieldInfoPtr_s_contentContainerName, (void*)&num);
+                IL2CPP.il2cpp_field_static_get_value(FM.UI.BaseCardTemplateImpl.NativeFieldInfoPtr_s_contentContainerName, &num);
                 // Each read turns the native string into a new managed string. Changing the
                 // returned string never touches the native value.
                 return IL2CPP.Il2CppStringToManaged(num);
@@ -894,7 +894,7 @@ namespace FM.UI {
                 get {
                     unsafe {
                         IntPtr num;
-                        IL2CPP.il2cpp_field_static_get_value(FM.UI.BaseCardTemplateImpl.DelegateCache.NativeFieldInfoPtr_Instance, (void*)&num);
+                        IL2CPP.il2cpp_field_static_get_value(FM.UI.BaseCardTemplateImpl.DelegateCache.NativeFieldInfoPtr_Instance, &num);
                         IntPtr intPtr = num;
                         FM.UI.BaseCardTemplateImpl.DelegateCache result;
                         if (num == 0) {
@@ -921,7 +921,7 @@ namespace FM.UI {
                 get {
                     unsafe {
                         IntPtr num;
-                        IL2CPP.il2cpp_field_static_get_value(FM.UI.BaseCardTemplateImpl.DelegateCache.NativeFieldInfoPtr_ConstructorAction, (void*)&num);
+                        IL2CPP.il2cpp_field_static_get_value(FM.UI.BaseCardTemplateImpl.DelegateCache.NativeFieldInfoPtr_ConstructorAction, &num);
                         IntPtr intPtr = num;
                         Il2CppSystem.Action result;
                         if (num == 0) {

@@ -202,7 +202,7 @@ public sealed class ClearPlayerPrefsDebugMenuPanel : UxmlDebugMenu
             {
                 IntPtr intPtr;
                 // The runtime copies the static field's pointer into the local; zero maps to null.
-                IL2CPP.il2cpp_field_static_get_value(ClearPlayerPrefsDebugMenuPanel.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(ClearPlayerPrefsDebugMenuPanel.__c.NativeFieldInfoPtr___9, &intPtr);
                 IntPtr intPtr2 = intPtr;
                 ClearPlayerPrefsDebugMenuPanel.__c result;
                 if (intPtr2 == IntPtr.Zero)
@@ -227,7 +227,7 @@ public sealed class ClearPlayerPrefsDebugMenuPanel : UxmlDebugMenu
             {
                 IntPtr intPtr;
                 // Same static read as __9, typed as a string ChangeEvent callback.
-                IL2CPP.il2cpp_field_static_get_value(ClearPlayerPrefsDebugMenuPanel.__c.NativeFieldInfoPtr___9__2_0, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(ClearPlayerPrefsDebugMenuPanel.__c.NativeFieldInfoPtr___9__2_0, &intPtr);
                 IntPtr intPtr2 = intPtr;
                 EventCallback<ChangeEvent<string>> result;
                 if (intPtr2 == IntPtr.Zero)

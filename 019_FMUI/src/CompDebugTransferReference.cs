@@ -86,7 +86,7 @@ namespace FM.UI
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The slot count is 1 * sizeof(IntPtr), so a 64-bit process reserves 8 slots and a
 			// 32-bit one reserves 4. Only slot 0 is written, and it holds the single argument.
-			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)1) * (nuint)sizeof(IntPtr))];
+			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked(1) * (nuint)sizeof(IntPtr))];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			IntPtr exc = default(IntPtr);
 			// The native method receives the caller's own list object, so anything it adds is
@@ -101,7 +101,7 @@ namespace FM.UI
 		{
 			// Same argument layout as GetProperties, but invoked with a zero instance because the
 			// method is static.
-			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)1) * (nuint)sizeof(IntPtr))];
+			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked(1) * (nuint)sizeof(IntPtr))];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			IntPtr exc = default(IntPtr);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out exc);

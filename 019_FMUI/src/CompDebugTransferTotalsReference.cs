@@ -86,7 +86,7 @@ namespace FM.UI
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The slot count is 1 * sizeof(IntPtr): 8 slots in a 64-bit process, 4 in a 32-bit
 			// one. Only slot 0 is filled, with the list pointer.
-			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)1) * (nuint)sizeof(IntPtr))];
+			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked(1) * (nuint)sizeof(IntPtr))];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			IntPtr exc = default(IntPtr);
 			// The caller's list object itself is passed to the native method, so native additions
@@ -101,7 +101,7 @@ namespace FM.UI
 		{
 			// Same single-argument layout as GetProperties, but invoked without an instance
 			// because the method is static.
-			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)1) * (nuint)sizeof(IntPtr))];
+			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked(1) * (nuint)sizeof(IntPtr))];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			IntPtr exc = default(IntPtr);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out exc);

@@ -433,7 +433,7 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 		{
 			// Dereferences the field slot to get the native string pointer, then converts that
 			// pointer to a managed string.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameWorldSceneName)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameWorldSceneName)));
 		}
 		set
 		{
@@ -441,7 +441,7 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 			// The new string is allocated as a native string and stored through the GC write
 			// barrier. A plain pointer write would hide the new reference from the native
 			// collector.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameWorldSceneName)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameWorldSceneName), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -455,7 +455,7 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 		{
 			// The offset comes from the runtime on each access, so nothing here assumes a fixed
 			// layout.
-			IntPtr ptr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_needsHumanManagerPanel));
+			IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_needsHumanManagerPanel));
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AssetReferenceT<BRARARIO.Bindable.PanelID>>(ptr);
 		}
 		set
@@ -464,7 +464,7 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 			// Uses the variant without the not-null check for the value, so assigning null stores
 			// zero and clears the field. The write barrier keeps the collector aware of the new
 			// reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_needsHumanManagerPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_needsHumanManagerPanel), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -472,13 +472,13 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_portalPanel));
+			IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_portalPanel));
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AssetReferenceT<BRARARIO.Bindable.PanelID>>(ptr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_portalPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_portalPanel), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -486,13 +486,13 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_managerSelectionPanel));
+			IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_managerSelectionPanel));
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AssetReferenceT<BRARARIO.Bindable.PanelID>>(ptr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_managerSelectionPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_managerSelectionPanel), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -500,13 +500,13 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_teamSelectionPanel));
+			IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_teamSelectionPanel));
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AssetReferenceT<BRARARIO.Bindable.PanelID>>(ptr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_teamSelectionPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_teamSelectionPanel), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -514,13 +514,13 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameCreationBackground));
+			IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameCreationBackground));
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AssetReferenceT<BRARARIO.Bindable.PanelID>>(ptr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameCreationBackground)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameCreationBackground), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -528,13 +528,13 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_phoneRibbonPanel));
+			IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_phoneRibbonPanel));
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AssetReferenceT<BRARARIO.Bindable.PanelID>>(ptr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_phoneRibbonPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_phoneRibbonPanel), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -542,13 +542,13 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_takeControlDialog));
+			IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_takeControlDialog));
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AssetReferenceT<BRARARIO.Bindable.PanelID>>(ptr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_takeControlDialog)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_takeControlDialog), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -556,13 +556,13 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_relinquishControlDialog));
+			IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_relinquishControlDialog));
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AssetReferenceT<BRARARIO.Bindable.PanelID>>(ptr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_relinquishControlDialog)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_relinquishControlDialog), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -570,13 +570,13 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameProcessingPanel));
+			IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameProcessingPanel));
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AssetReferenceT<BRARARIO.Bindable.PanelID>>(ptr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameProcessingPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameProcessingPanel), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -584,13 +584,13 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameOverlayPanel));
+			IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameOverlayPanel));
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AssetReferenceT<BRARARIO.Bindable.PanelID>>(ptr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameOverlayPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameOverlayPanel), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -598,13 +598,13 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_portalMessagesTool));
+			IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_portalMessagesTool));
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AssetReferenceT<BRARARIO.Bindable.PanelID>>(ptr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_portalMessagesTool)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_portalMessagesTool), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -616,13 +616,13 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 	{
 		get
 		{
-			return *(SI.Translation.TranslationID*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_incorrectManagerPasswordTitle));
+			return *(SI.Translation.TranslationID*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_incorrectManagerPasswordTitle));
 		}
 		// Writes the struct straight into the field with no write barrier. This path only suits
 		// data the collector does not need to track.
 		set
 		{
-			*(SI.Translation.TranslationID*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_incorrectManagerPasswordTitle)) = value;
+			*(SI.Translation.TranslationID*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_incorrectManagerPasswordTitle)) = value;
 		}
 	}
 
@@ -633,11 +633,11 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 	{
 		get
 		{
-			return *(SI.Translation.TranslationID*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_incorrectManagerPasswordBody));
+			return *(SI.Translation.TranslationID*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_incorrectManagerPasswordBody));
 		}
 		set
 		{
-			*(SI.Translation.TranslationID*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_incorrectManagerPasswordBody)) = value;
+			*(SI.Translation.TranslationID*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_incorrectManagerPasswordBody)) = value;
 		}
 	}
 
@@ -648,13 +648,13 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instantResultProcessingPanel));
+			IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instantResultProcessingPanel));
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AssetReferenceT<BRARARIO.Bindable.PanelID>>(ptr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instantResultProcessingPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instantResultProcessingPanel), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -666,13 +666,13 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instantResultPhoneProcessingPanel));
+			IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instantResultPhoneProcessingPanel));
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AssetReferenceT<BRARARIO.Bindable.PanelID>>(ptr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instantResultPhoneProcessingPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instantResultPhoneProcessingPanel), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -684,13 +684,13 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_states));
+			IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_states));
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<BRARARIO.Core.DataCollection>(ptr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_states)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_states), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -702,12 +702,12 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_statesCountdownColumn)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_statesCountdownColumn)));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_statesCountdownColumn)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_statesCountdownColumn), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -719,13 +719,13 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 	{
 		get
 		{
-			return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_idleTimeUpdateThreshold));
+			return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_idleTimeUpdateThreshold));
 		}
 		// Any int is accepted and stored unchanged. Nothing here checks its range, including zero
 		// or negative values.
 		set
 		{
-			*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_idleTimeUpdateThreshold)) = value;
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_idleTimeUpdateThreshold)) = value;
 		}
 	}
 
@@ -733,12 +733,12 @@ public sealed class ContinueManagerModuleConfig : ScriptableObject
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loadingSceneName)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loadingSceneName)));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loadingSceneName)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loadingSceneName), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

@@ -172,7 +172,7 @@ namespace FM.UI
 			get
 			{
 				IntPtr num;
-				IL2CPP.il2cpp_field_static_get_value(ContinueReference.NativeFieldInfoPtr__Instance_k__BackingField, (void*)(&num));
+				IL2CPP.il2cpp_field_static_get_value(ContinueReference.NativeFieldInfoPtr__Instance_k__BackingField, &num);
 				IntPtr intPtr = num;
 				ContinueReference continueReference;
 				if (intPtr == IntPtr.Zero)

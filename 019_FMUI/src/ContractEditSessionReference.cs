@@ -65,7 +65,7 @@ namespace FM.UI
                 nint exception;
                 void** args = null;
                 // A static getter, so the instance pointer passed is zero.
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, (nint)0, args, out exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, 0, args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // ReferenceID comes back boxed. Unboxing gives a pointer to its payload, which is
                 // dereferenced to return the value by copy.
@@ -123,7 +123,7 @@ namespace FM.UI
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
             // A static call with no instance. It fills the given list with this type's own
             // properties.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, (nint)0, (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, 0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -135,7 +135,7 @@ namespace FM.UI
         {
             nint exception;
             void** args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, (nint)0, args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, 0, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The count arrives as a boxed int and is read directly from the unboxed payload.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -152,7 +152,7 @@ namespace FM.UI
         {
             nint exception;
             void** args = null;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_ContractEditSessionReference_0, (nint)0, args, out exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_ContractEditSessionReference_0, 0, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             ContractEditSessionReference instance;
             // A zero pointer means the native call returned null, and that null is passed straight

@@ -67,7 +67,7 @@ public class ContractReference : SI.Interop.InteropReference
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)][Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 107834, XrefRangeEnd = 107837, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
     public unsafe ContractReference() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<FM.UI.ContractReference>.NativeClassPtr))
     {
-        System.IntPtr ptr = (System.IntPtr)0;
+        System.IntPtr ptr = 0;
         void** ptr2 = null;
         // The constructor takes no arguments, so a null argument array is passed.
         System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ContractReference.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
@@ -79,7 +79,7 @@ public class ContractReference : SI.Interop.InteropReference
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(123)][Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 91898, RefRangeEnd = 92021, XrefRangeStart = 91898, XrefRangeEnd = 92021, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
     public unsafe ContractReference(Il2CppSystem.Collections.Generic.List<Pair> ids) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<FM.UI.ContractReference>.NativeClassPtr))
     {
-        System.IntPtr ptr = (System.IntPtr)0;
+        System.IntPtr ptr = 0;
         // A one-slot native argument array on the stack; the list travels as its native object
         // pointer, not as the managed wrapper.
         var intPtr1 = stackalloc nint[1];
@@ -94,10 +94,10 @@ public class ContractReference : SI.Interop.InteropReference
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 107837, RefRangeEnd = 107838, XrefRangeStart = 107837, XrefRangeEnd = 107837, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
         get
         {
-            System.IntPtr ptr = (System.IntPtr)0;
+            System.IntPtr ptr = 0;
             void** ptr2 = null;
             // Static native method, so the instance pointer is zero.
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ContractReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, (System.IntPtr)0, ptr2, out ptr);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ContractReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, 0, ptr2, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The native call returns the value boxed; it is unboxed and the struct is copied out
             // by value.
@@ -114,7 +114,7 @@ public class ContractReference : SI.Interop.InteropReference
             // The result is discarded; the call only makes the getter fail early when this wrapper
             // has no native object behind it.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ptr = (System.IntPtr)0;
+            System.IntPtr ptr = 0;
             void** ptr2 = null;
             // Resolves the override through the native object's own method table, so a subclass
             // implementation on the native side runs rather than this class's base method.
@@ -130,7 +130,7 @@ public class ContractReference : SI.Interop.InteropReference
     {
         // Fails early on a wrapper without a native object, before any argument is marshalled.
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr ptr = (System.IntPtr)0;
+        System.IntPtr ptr = 0;
         var intPtr1 = stackalloc nint[1];
         *intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
         System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ContractReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, out ptr);
@@ -141,20 +141,20 @@ public class ContractReference : SI.Interop.InteropReference
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 108729, RefRangeEnd = 108730, XrefRangeStart = 108233, XrefRangeEnd = 108729, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
     public unsafe static void GetPropertiesInternal(Il2CppSystem.Collections.Generic.List<BRARARIO.Bindable.Reference.Core.PropertyID> properties)
     {
-        System.IntPtr ptr = (System.IntPtr)0;
+        System.IntPtr ptr = 0;
         var intPtr1 = stackalloc nint[1];
         *intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
         // Static counterpart of GetProperties, invoked with no instance.
-        System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ContractReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, (System.IntPtr)0, (void**)intPtr1, out ptr);
+        System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ContractReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, 0, (void**)intPtr1, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
     
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     public unsafe static int GetPropertyCountInternal()
     {
-        System.IntPtr intPtr = (System.IntPtr)0;
+        System.IntPtr intPtr = 0;
         void** ptr = null;
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ContractReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, (System.IntPtr)0, ptr, out intPtr);
+        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ContractReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, 0, ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The count comes back boxed and is read as a 32-bit int.
         return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -164,10 +164,10 @@ public class ContractReference : SI.Interop.InteropReference
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 108740, XrefRangeEnd = 108745, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
     public unsafe static FM.UI.ContractReference GetInstance()
     {
-        System.IntPtr intPtr = (System.IntPtr)0;
+        System.IntPtr intPtr = 0;
         void** ptr = null;
         // Static native call with no arguments.
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ContractReference.NativeMethodInfoPtr_GetInstance_Public_Static_ContractReference_0, (System.IntPtr)0, ptr, out intPtr);
+        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ContractReference.NativeMethodInfoPtr_GetInstance_Public_Static_ContractReference_0, 0, ptr, out intPtr);
         // Rethrow before reading the result, since the returned pointer is not meaningful after a
         // native exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);

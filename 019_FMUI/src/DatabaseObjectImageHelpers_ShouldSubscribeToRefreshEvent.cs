@@ -27,7 +27,7 @@ namespace FM.UI
                 // Reads the reference straight out of native memory at the field's runtime offset.
                 // The offset is asked of the runtime on each access, so no layout is assumed here.
                 // The same pattern backs every field property below.
-                nint FieldValue = *(nint*)(((nint)((Il2CppObjectBase)this).Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_execInExecInput));
+                nint FieldValue = *(nint*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_execInExecInput));
                 // A zero slot means the native field is unset and maps to null. Any other value is
                 // handed to the pool, which returns a wrapper for that native object.
                 return FieldValue == 0 ? null : Il2CppObjectPool.Get<BRARARIO.VisualScripting.InputExecSocket>(FieldValue);
@@ -47,7 +47,7 @@ namespace FM.UI
         {
             get
             {
-                nint FieldValue = *(nint*)(((nint)((Il2CppObjectBase)this).Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_execOutExecOutput));
+                nint FieldValue = *(nint*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_execOutExecOutput));
                 return FieldValue == 0 ? null : Il2CppObjectPool.Get<BRARARIO.VisualScripting.OutputExecSocket>(FieldValue);
             }
             set
@@ -60,7 +60,7 @@ namespace FM.UI
         {
             get
             {
-                nint FieldValue = *(nint*)(((nint)((Il2CppObjectBase)this).Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInAddressableID));
+                nint FieldValue = *(nint*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInAddressableID));
                 return FieldValue == 0 ? null : Il2CppObjectPool.Get<BRARARIO.VisualScripting.InputDataSocket<System.String>>(FieldValue);
             }
             set
@@ -73,7 +73,7 @@ namespace FM.UI
         {
             get
             {
-                nint FieldValue = *(nint*)(((nint)((Il2CppObjectBase)this).Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutBoolean));
+                nint FieldValue = *(nint*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutBoolean));
                 return FieldValue == 0 ? null : Il2CppObjectPool.Get<BRARARIO.VisualScripting.OutputDataSocket<System.Boolean>>(FieldValue);
             }
             set
@@ -91,7 +91,7 @@ namespace FM.UI
         {
             get
             {
-                nint FieldValue = *(nint*)(((nint)((Il2CppObjectBase)this).Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputExecutes));
+                nint FieldValue = *(nint*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputExecutes));
                 return FieldValue == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputExecSocket>>(FieldValue);
             }
             set
@@ -104,7 +104,7 @@ namespace FM.UI
         {
             get
             {
-                nint FieldValue = *(nint*)(((nint)((Il2CppObjectBase)this).Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_asyncExecutes));
+                nint FieldValue = *(nint*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_asyncExecutes));
                 return FieldValue == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputAsyncExecSocket>>(FieldValue);
             }
             set
@@ -117,7 +117,7 @@ namespace FM.UI
         {
             get
             {
-                nint FieldValue = *(nint*)(((nint)((Il2CppObjectBase)this).Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputDelegates));
+                nint FieldValue = *(nint*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputDelegates));
                 return FieldValue == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputDelegateSocket>>(FieldValue);
             }
             set
@@ -130,7 +130,7 @@ namespace FM.UI
         {
             get
             {
-                nint FieldValue = *(nint*)(((nint)((Il2CppObjectBase)this).Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInputs));
+                nint FieldValue = *(nint*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInputs));
                 return FieldValue == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IInputDataSocket>>(FieldValue);
             }
             set
@@ -143,7 +143,7 @@ namespace FM.UI
         {
             get
             {
-                nint FieldValue = *(nint*)(((nint)((Il2CppObjectBase)this).Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutputs));
+                nint FieldValue = *(nint*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutputs));
                 return FieldValue == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputDataSocket>>(FieldValue);
             }
             set
@@ -167,7 +167,7 @@ namespace FM.UI
                 // used, because the invoke reads Pointer itself.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The getter takes no arguments, so the parameter array is null.
-                System.IntPtr Result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, ((Il2CppObjectBase)this).Pointer, null, out ValPtr);
+                System.IntPtr Result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, this.Pointer, null, out ValPtr);
                 // Must run before Result is touched. If the native getter threw, ValPtr holds the
                 // exception and Result carries no usable value.
                 Il2CppException.RaiseExceptionIfNecessary(ValPtr);
@@ -185,7 +185,7 @@ namespace FM.UI
             {
                 System.IntPtr ValPtr;
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr Result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, ((Il2CppObjectBase)this).Pointer, null, out ValPtr);
+                System.IntPtr Result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, this.Pointer, null, out ValPtr);
                 Il2CppException.RaiseExceptionIfNecessary(ValPtr);
                 BRARARIO.VisualScripting.IInputExecSocket Value;
                 // A zero result maps to null. Any other result is wrapped through the pool as the
@@ -202,7 +202,7 @@ namespace FM.UI
             {
                 System.IntPtr ValPtr;
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr Result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, ((Il2CppObjectBase)this).Pointer, null, out ValPtr);
+                System.IntPtr Result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, this.Pointer, null, out ValPtr);
                 Il2CppException.RaiseExceptionIfNecessary(ValPtr);
                 BRARARIO.VisualScripting.IInputDelegateSocket Value;
                 Value = Result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<BRARARIO.VisualScripting.IInputDelegateSocket>(Result);
@@ -220,7 +220,7 @@ namespace FM.UI
             {
                 System.IntPtr ValPtr;
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr Result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, ((Il2CppObjectBase)this).Pointer, null, out ValPtr);
+                System.IntPtr Result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, this.Pointer, null, out ValPtr);
                 Il2CppException.RaiseExceptionIfNecessary(ValPtr);
                 Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputExecSocket> Value;
                 Value = Result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputExecSocket>>(Result);
@@ -234,7 +234,7 @@ namespace FM.UI
             {
                 System.IntPtr ValPtr;
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr Result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, ((Il2CppObjectBase)this).Pointer, null, out ValPtr);
+                System.IntPtr Result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, this.Pointer, null, out ValPtr);
                 Il2CppException.RaiseExceptionIfNecessary(ValPtr);
                 Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputAsyncExecSocket> Value;
                 Value = Result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputAsyncExecSocket>>(Result);
@@ -249,7 +249,7 @@ namespace FM.UI
             {
                 System.IntPtr ValPtr;
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr Result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, ((Il2CppObjectBase)this).Pointer, null, out ValPtr);
+                System.IntPtr Result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, this.Pointer, null, out ValPtr);
                 Il2CppException.RaiseExceptionIfNecessary(ValPtr);
                 Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputDelegateSocket> Value;
                 Value = Result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputDelegateSocket>>(Result);
@@ -263,7 +263,7 @@ namespace FM.UI
             {
                 System.IntPtr ValPtr;
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr Result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, ((Il2CppObjectBase)this).Pointer, null, out ValPtr);
+                System.IntPtr Result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, this.Pointer, null, out ValPtr);
                 Il2CppException.RaiseExceptionIfNecessary(ValPtr);
                 Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IInputDataSocket> Value;
                 Value = Result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IInputDataSocket>>(Result);
@@ -277,7 +277,7 @@ namespace FM.UI
             {
                 System.IntPtr ValPtr;
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr Result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, ((Il2CppObjectBase)this).Pointer, null, out ValPtr);
+                System.IntPtr Result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, this.Pointer, null, out ValPtr);
                 Il2CppException.RaiseExceptionIfNecessary(ValPtr);
                 Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputDataSocket> Value;
                 Value = Result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputDataSocket>>(Result);
@@ -295,7 +295,7 @@ namespace FM.UI
         {
             System.IntPtr ValPtr;
             // The native constructor takes no arguments, hence the null parameter array.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out ValPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out ValPtr);
             // A native exception from the constructor is rethrown here. The native object is
             // already allocated and bound at that point.
             Il2CppException.RaiseExceptionIfNecessary(ValPtr);
@@ -311,7 +311,7 @@ namespace FM.UI
             // Setup, ValidateSockets, AssignSocketInfo and AssignSocketAccessors each forward a
             // parameterless call to the native method of the same name. Any native exception is
             // rethrown by the line that follows.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, out ValPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, this.Pointer, null, out ValPtr);
             Il2CppException.RaiseExceptionIfNecessary(ValPtr);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 239945, XrefRangeEnd = 239962, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -321,7 +321,7 @@ namespace FM.UI
             // As in Setup, the pointer is fetched only for the not-null check.
             var ThisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ValPtr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSockets_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out ValPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSockets_Private_Void_0, this.Pointer, null, out ValPtr);
             Il2CppException.RaiseExceptionIfNecessary(ValPtr);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 239962, XrefRangeEnd = 239979, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -330,7 +330,7 @@ namespace FM.UI
         {
             var ThisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ValPtr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out ValPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, this.Pointer, null, out ValPtr);
             Il2CppException.RaiseExceptionIfNecessary(ValPtr);
         }
         [CachedScanResults(RefRangeStart = 7469, RefRangeEnd = 7490, XrefRangeStart = 7469, XrefRangeEnd = 7490, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -341,7 +341,7 @@ namespace FM.UI
             // is the method handle used.
             var ThisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ValPtr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out ValPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, this.Pointer, null, out ValPtr);
             Il2CppException.RaiseExceptionIfNecessary(ValPtr);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 239979, XrefRangeEnd = 239986, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -358,7 +358,7 @@ namespace FM.UI
             void** Params = stackalloc void*[1];
             Params[0] = (void*)ContextPtr;
             // Runs the native execution body with the context pointer as its single argument.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, ((Il2CppObjectBase)this).Pointer, Params, out ValPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, this.Pointer, Params, out ValPtr);
             // Rethrows any exception raised by the native execution as a managed exception, so
             // callers see native failures as normal throws.
             Il2CppException.RaiseExceptionIfNecessary(ValPtr);

@@ -55,7 +55,7 @@ public class DebugContractExpiryAnalysisItemReference : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results come back boxed; unboxing gives a pointer to the payload, which
 			// is copied out, so ReferenceID's layout must match the native struct.
-			return *(ReferenceID*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(ReferenceID*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -72,7 +72,7 @@ public class DebugContractExpiryAnalysisItemReference : Il2CppSystem.Object
 			// native class run instead of this class's body.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(ReferenceID*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(ReferenceID*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -107,7 +107,7 @@ public class DebugContractExpiryAnalysisItemReference : Il2CppSystem.Object
 		// No arguments are passed; the count comes back boxed like any other value result.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

@@ -43,12 +43,12 @@ public sealed class DevicesInputHandler : ScriptableObject
             // The field's address is the object's native address plus the offset the runtime
             // reports for that field. The TranslationID is read in place, so its managed layout
             // must match the native one.
-            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)((uint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DevicesInputHandler.NativeFieldInfoPtr_m_controllerDisconnectedDialogTitleTranslationID)));
+            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DevicesInputHandler.NativeFieldInfoPtr_m_controllerDisconnectedDialogTitleTranslationID));
             return *(SI.Translation.TranslationID*)fieldPtr;
         }
         set
         {
-            *(SI.Translation.TranslationID*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)((uint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DevicesInputHandler.NativeFieldInfoPtr_m_controllerDisconnectedDialogTitleTranslationID))) = value;
+            *(SI.Translation.TranslationID*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DevicesInputHandler.NativeFieldInfoPtr_m_controllerDisconnectedDialogTitleTranslationID)) = value;
         }
     }
 
@@ -56,12 +56,12 @@ public sealed class DevicesInputHandler : ScriptableObject
     {
         get
         {
-            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)((uint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DevicesInputHandler.NativeFieldInfoPtr_m_controllerDisconnectedDialogDescriptionTranslationID)));
+            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DevicesInputHandler.NativeFieldInfoPtr_m_controllerDisconnectedDialogDescriptionTranslationID));
             return *(SI.Translation.TranslationID*)fieldPtr;
         }
         set
         {
-            *(SI.Translation.TranslationID*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)((uint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DevicesInputHandler.NativeFieldInfoPtr_m_controllerDisconnectedDialogDescriptionTranslationID))) = value;
+            *(SI.Translation.TranslationID*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DevicesInputHandler.NativeFieldInfoPtr_m_controllerDisconnectedDialogDescriptionTranslationID)) = value;
         }
     }
 
@@ -69,12 +69,12 @@ public sealed class DevicesInputHandler : ScriptableObject
     {
         get
         {
-            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)((uint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DevicesInputHandler.NativeFieldInfoPtr_m_dismissTranslationID)));
+            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DevicesInputHandler.NativeFieldInfoPtr_m_dismissTranslationID));
             return *(SI.Translation.TranslationID*)fieldPtr;
         }
         set
         {
-            *(SI.Translation.TranslationID*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)((uint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DevicesInputHandler.NativeFieldInfoPtr_m_dismissTranslationID))) = value;
+            *(SI.Translation.TranslationID*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DevicesInputHandler.NativeFieldInfoPtr_m_dismissTranslationID)) = value;
         }
     }
 
@@ -86,7 +86,7 @@ public sealed class DevicesInputHandler : ScriptableObject
     {
         get
         {
-            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)((uint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DevicesInputHandler.NativeFieldInfoPtr_m_controllerStateChangedCallback)));
+            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DevicesInputHandler.NativeFieldInfoPtr_m_controllerStateChangedCallback));
             global::System.IntPtr objectPtr = *(global::System.IntPtr*)fieldPtr;
             BRARARIO.Core.EventDispatcher.EventCallback<SI.UI.ControllerStateChangedEvent> result;
             // A zero pointer means the native field is empty and maps to null. Otherwise the
@@ -108,7 +108,7 @@ public sealed class DevicesInputHandler : ScriptableObject
             // sees the new reference. A plain pointer write would skip it, and the callback could
             // be collected while this field still points at it. A null value is allowed and stores
             // a zero pointer, which clears the callback.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (global::System.IntPtr)((byte*)thisPtr + (int)((uint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DevicesInputHandler.NativeFieldInfoPtr_m_controllerStateChangedCallback))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (global::System.IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DevicesInputHandler.NativeFieldInfoPtr_m_controllerStateChangedCallback)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
         }
     }
 
@@ -119,7 +119,7 @@ public sealed class DevicesInputHandler : ScriptableObject
     {
         get
         {
-            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)((uint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DevicesInputHandler.NativeFieldInfoPtr_m_controllerDisconnectedDialogData)));
+            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DevicesInputHandler.NativeFieldInfoPtr_m_controllerDisconnectedDialogData));
             // The struct is boxed from the field's address, so the caller gets a copy. Changes
             // made to the returned DialogData are not written back to the field, and the property
             // has no setter.

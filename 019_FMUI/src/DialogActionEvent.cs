@@ -114,7 +114,7 @@ public sealed class DialogActionEvent : EventBase<DialogActionEvent>
 			IntPtr valuePtr = *(IntPtr*)((void*)fieldPtr);
 			TypedValue result;
 			// A zero field maps to null, not a wrapper.
-			if (valuePtr == (IntPtr)0)
+			if (valuePtr == 0)
 			{
 				result = null;
 			}

@@ -43,7 +43,7 @@ public sealed class DialogChangeDropdownSelectionEvent : EventBase<DialogChangeD
 			TypedValue result;
 			// The getter returns an object reference, not a boxed value, so no unbox is needed;
 			// zero maps to null.
-			if (returnedPtr == (IntPtr)0)
+			if (returnedPtr == 0)
 			{
 				result = null;
 			}
@@ -108,7 +108,7 @@ public sealed class DialogChangeDropdownSelectionEvent : EventBase<DialogChangeD
 			IntPtr fieldPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (int)IL2CPP.il2cpp_field_get_offset(DialogChangeDropdownSelectionEvent.NativeFieldInfoPtr__SelectedValue_k__BackingField);
 			IntPtr valuePtr = *(IntPtr*)((void*)fieldPtr);
 			TypedValue result;
-			if (valuePtr == (IntPtr)0)
+			if (valuePtr == 0)
 			{
 				result = null;
 			}

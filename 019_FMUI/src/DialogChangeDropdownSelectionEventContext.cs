@@ -128,7 +128,7 @@ namespace FM.UI
             nint exc = default(nint);
             // One-slot argument array, because the native method takes only the event, passed as
             // its object pointer.
-            nint* intPtr = stackalloc nint[(int)1];
+            nint* intPtr = stackalloc nint[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)evt);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_DialogChangeDropdownSelectionEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -156,7 +156,7 @@ namespace FM.UI
             nint exc = default(nint);
             // The stream is the single argument, passed by object pointer the same way as the
             // event in FillEvent.
-            nint* intPtr = stackalloc nint[(int)1];
+            nint* intPtr = stackalloc nint[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stream);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -70,7 +70,7 @@ namespace FM.UI
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default(nint);
                 // The new value is the setter's only argument, passed as its object pointer.
-                nint* intPtr = stackalloc nint[(int)1];
+                nint* intPtr = stackalloc nint[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SelectedValue_Public_set_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -69,7 +69,7 @@ namespace FM.UI
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native getter hands back the uint boxed, so it is unboxed and read as four
                 // bytes.
-                return *(uint*)((IntPtr)IL2CPP.il2cpp_object_unbox(returned)).ToPointer();
+                return *(uint*)IL2CPP.il2cpp_object_unbox(returned).ToPointer();
             }
         }
         

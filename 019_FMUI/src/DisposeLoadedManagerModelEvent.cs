@@ -23,7 +23,7 @@ namespace FM.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Dispatches through the object's runtime class, so a native override runs. Native
             // failures come back as managed exceptions.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr ptr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 

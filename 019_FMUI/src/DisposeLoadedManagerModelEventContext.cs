@@ -42,7 +42,7 @@ public class DisposeLoadedManagerModelEventContext : BRARARIO.Bindable.Events.Ev
         var resultPtr = ret;
         // A zero native result becomes null. Otherwise the pool supplies a wrapper for the copied
         // native object, typed as the base class.
-        return resultPtr == ((IntPtr) 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BRARARIO.Bindable.Events.EventContextBase>(resultPtr);
+        return resultPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BRARARIO.Bindable.Events.EventContextBase>(resultPtr);
     }
 
     private static readonly nint NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0 = default;

@@ -79,7 +79,7 @@ public sealed partial class FMScatterChart : BRARARIO.Bindable.Charts.SICartesia
       // pointer into the boxed Optional, not the box itself. Passing null throws here, because a
       // value type has no null native form.
       nint* value2 = stackalloc nint[1];
-      *value2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+      *value2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
       // this is the target object and value2 is the argument array. num receives a native
       // exception pointer, or zero when the call succeeds.
       Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FMScatterChart.NativeMethodInfoPtr_set_AmountToDisplay_Private_set_Void_Optional_1_Double_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out num);
@@ -134,7 +134,7 @@ public sealed partial class FMScatterChart : BRARARIO.Bindable.Charts.SICartesia
       // Il2CppObjectBaseToPtr, unlike the NotNull variant, lets a null template through as a zero
       // pointer, so the native setter receives null instead of the call throwing.
       nint* value2 = stackalloc nint[1];
-      *value2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
+      *value2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
       Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FMScatterChart.NativeMethodInfoPtr_set_GeometryTemplate_Private_set_Void_AssetReferenceT_1_VisualTreeAsset_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out num);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
@@ -238,7 +238,7 @@ public sealed partial class FMScatterChart : BRARARIO.Bindable.Charts.SICartesia
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint num;
       nint* value2 = stackalloc nint[1];
-      *value2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
+      *value2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
       Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FMScatterChart.NativeMethodInfoPtr_set_DataLabelTemplate_Private_set_Void_VisualTreeAsset_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out num);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
@@ -313,7 +313,7 @@ public sealed partial class FMScatterChart : BRARARIO.Bindable.Charts.SICartesia
       // BindingPath is passed unboxed like Optional, so a null value throws instead of reaching
       // native code.
       nint* value2 = stackalloc nint[1];
-      *value2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+      *value2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
       Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FMScatterChart.NativeMethodInfoPtr_set_QuadrantDataBinding_Public_set_Void_BindingPath_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out num);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
@@ -368,7 +368,7 @@ public sealed partial class FMScatterChart : BRARARIO.Bindable.Charts.SICartesia
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint num;
       nint* value2 = stackalloc nint[1];
-      *value2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
+      *value2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
       Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FMScatterChart.NativeMethodInfoPtr_set_QuadrantTemplate_Private_set_Void_AssetReferenceT_1_VisualTreeAsset_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out num);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
@@ -399,7 +399,7 @@ public sealed partial class FMScatterChart : BRARARIO.Bindable.Charts.SICartesia
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint num;
       nint* value2 = stackalloc nint[1];
-      *value2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
+      *value2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
       Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FMScatterChart.NativeMethodInfoPtr_set_BindDataPointsFunc_Public_set_Void_DataDrivenVisualRunnerConfig_2_VisualArgs_2_BindingBag_FMScatterChart_VisualArgs_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out num);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
@@ -411,7 +411,7 @@ public sealed partial class FMScatterChart : BRARARIO.Bindable.Charts.SICartesia
     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     nint num;
     nint* value = stackalloc nint[1];
-    *value = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)dataPoints);
+    *value = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(dataPoints);
     // The list is an Il2CppSystem list, so callers must build a native-backed list. A null list is
     // sent as a zero pointer rather than throwing.
     Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FMScatterChart.NativeMethodInfoPtr_SetDataPoints_Public_Virtual_Final_New_Void_List_1_DataPoint_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out num);

@@ -167,7 +167,7 @@ namespace FM.UI
                 segment.style.borderBottomRightRadius = 20;
                 // Each segment's grow factor is its stored value, so the segments share the row's
                 // free width in proportion to their values.
-                segment.style.flexGrow = (float)m_propertyValues[key];
+                segment.style.flexGrow = m_propertyValues[key];
 
                 // Style: background color
                 UnityEngine.Color trySetColor;

@@ -20,7 +20,7 @@ public partial class FMTacticsWithPhases : global::FM.UI.PitchDrawing
             // boxed object, and the wrapper is built over that box. The caller therefore gets a
             // snapshot: changing the returned value never changes the field, and there is no
             // setter to write one back.
-            return new global::BRARARIO.Bindable.BindingPath(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BRARARIO.Bindable.BindingPath>.NativeClassPtr, (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__ProjectedPositionsBinding_k__BackingField)));
+            return new global::BRARARIO.Bindable.BindingPath(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BRARARIO.Bindable.BindingPath>.NativeClassPtr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__ProjectedPositionsBinding_k__BackingField)));
         }
     }
 
@@ -31,7 +31,7 @@ public partial class FMTacticsWithPhases : global::FM.UI.PitchDrawing
     {
         get
         {
-            return new global::BRARARIO.Bindable.BindingPath(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BRARARIO.Bindable.BindingPath>.NativeClassPtr, (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__ProjectionXPositionBinding_k__BackingField)));
+            return new global::BRARARIO.Bindable.BindingPath(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BRARARIO.Bindable.BindingPath>.NativeClassPtr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__ProjectionXPositionBinding_k__BackingField)));
         }
     }
 
@@ -42,7 +42,7 @@ public partial class FMTacticsWithPhases : global::FM.UI.PitchDrawing
     {
         get
         {
-            return new global::BRARARIO.Bindable.BindingPath(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BRARARIO.Bindable.BindingPath>.NativeClassPtr, (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__ProjectionYPositionBinding_k__BackingField)));
+            return new global::BRARARIO.Bindable.BindingPath(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BRARARIO.Bindable.BindingPath>.NativeClassPtr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__ProjectionYPositionBinding_k__BackingField)));
         }
     }
 
@@ -54,7 +54,7 @@ public partial class FMTacticsWithPhases : global::FM.UI.PitchDrawing
     {
         get
         {
-            return new global::BRARARIO.Bindable.BindingPath(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BRARARIO.Bindable.BindingPath>.NativeClassPtr, (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__SelectedPhaseBinding_k__BackingField)));
+            return new global::BRARARIO.Bindable.BindingPath(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BRARARIO.Bindable.BindingPath>.NativeClassPtr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__SelectedPhaseBinding_k__BackingField)));
         }
     }
 
@@ -66,7 +66,7 @@ public partial class FMTacticsWithPhases : global::FM.UI.PitchDrawing
     {
         get
         {
-            return new global::BRARARIO.Bindable.BindingPath(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BRARARIO.Bindable.BindingPath>.NativeClassPtr, (global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__SelectedZoneBinding_k__BackingField)));
+            return new global::BRARARIO.Bindable.BindingPath(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BRARARIO.Bindable.BindingPath>.NativeClassPtr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__SelectedZoneBinding_k__BackingField)));
         }
     }
 
@@ -120,11 +120,11 @@ public partial class FMTacticsWithPhases : global::FM.UI.PitchDrawing
     {
         get
         {
-            return *(float*)(void*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__PositionWidth_k__BackingField));
+            return *(float*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__PositionWidth_k__BackingField));
         }
         set
         {
-            *(float*)(void*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__PositionWidth_k__BackingField)) = value;
+            *(float*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__PositionWidth_k__BackingField)) = value;
         }
     }
 
@@ -135,11 +135,11 @@ public partial class FMTacticsWithPhases : global::FM.UI.PitchDrawing
     {
         get
         {
-            return *(float*)(void*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__PositionHeight_k__BackingField));
+            return *(float*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__PositionHeight_k__BackingField));
         }
         set
         {
-            *(float*)(void*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__PositionHeight_k__BackingField)) = value;
+            *(float*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__PositionHeight_k__BackingField)) = value;
         }
     }
 
@@ -171,11 +171,11 @@ public partial class FMTacticsWithPhases : global::FM.UI.PitchDrawing
     {
         get
         {
-            return *(global::BRARARIO.Bindable.ShortcutIconPlacement*)(void*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__ShortcutIconPlacement_k__BackingField));
+            return *(global::BRARARIO.Bindable.ShortcutIconPlacement*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__ShortcutIconPlacement_k__BackingField));
         }
         set
         {
-            *(global::BRARARIO.Bindable.ShortcutIconPlacement*)(void*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__ShortcutIconPlacement_k__BackingField)) = value;
+            *(global::BRARARIO.Bindable.ShortcutIconPlacement*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__ShortcutIconPlacement_k__BackingField)) = value;
         }
     }
 
@@ -186,11 +186,11 @@ public partial class FMTacticsWithPhases : global::FM.UI.PitchDrawing
     {
         get
         {
-            return *(bool*)(void*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__Interactable_k__BackingField));
+            return *(bool*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__Interactable_k__BackingField));
         }
         set
         {
-            *(bool*)(void*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__Interactable_k__BackingField)) = value;
+            *(bool*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__Interactable_k__BackingField)) = value;
         }
     }
 
@@ -201,11 +201,11 @@ public partial class FMTacticsWithPhases : global::FM.UI.PitchDrawing
     {
         get
         {
-            return *(bool*)(void*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__RegisteredAsShortcutElement_k__BackingField));
+            return *(bool*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__RegisteredAsShortcutElement_k__BackingField));
         }
         set
         {
-            *(bool*)(void*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__RegisteredAsShortcutElement_k__BackingField)) = value;
+            *(bool*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__RegisteredAsShortcutElement_k__BackingField)) = value;
         }
     }
 
@@ -216,11 +216,11 @@ public partial class FMTacticsWithPhases : global::FM.UI.PitchDrawing
     {
         get
         {
-            return *(bool*)(void*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__IsScopeValid_k__BackingField));
+            return *(bool*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__IsScopeValid_k__BackingField));
         }
         set
         {
-            *(bool*)(void*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__IsScopeValid_k__BackingField)) = value;
+            *(bool*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FMTacticsWithPhases.NativeFieldInfoPtr__IsScopeValid_k__BackingField)) = value;
         }
     }
 

@@ -107,7 +107,7 @@ namespace FM.UI {
             System.IntPtr intPtr3 = intPtr2;
             // A non-zero pointer is wrapped through the object pool rather than by calling the
             // pointer constructor directly.
-            return (intPtr2 == System.IntPtr.Zero) ? ((FilterReference)null) : Il2CppObjectPool.Get<FilterReference>(intPtr3);
+            return (intPtr2 == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<FilterReference>(intPtr3);
         }
         
         

@@ -127,7 +127,7 @@ public class FinanceWagesDataReference : Il2CppSystem.Object
     public static unsafe int GetPropertyCountInternal()
     {
         void** ___args = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)___args, out var exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, ___args, out var exc);
         if (exc != null)
         {
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -145,7 +145,7 @@ public class FinanceWagesDataReference : Il2CppSystem.Object
     public static unsafe FM.UI.FinanceWagesDataReference GetInstance()
     {
         void** ___args = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_FinanceWagesDataReference_0, IntPtr.Zero, (void**)___args, out var exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_FinanceWagesDataReference_0, IntPtr.Zero, ___args, out var exc);
         if (exc != null)
         {
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -166,7 +166,7 @@ public class FinanceWagesDataReference : Il2CppSystem.Object
         // invoked here. The this(...) call has already bound the wrapper to the new object, which
         // is why the not-null check passes.
         void** ___args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, out var exc);
         if (exc != null)
         {
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -126,7 +126,7 @@ public class FirstContactZoneMapReference : IAnalysisVisualisationBaseDataRefere
     public static unsafe int GetPropertyCountInternal()
     {
         void** ___args = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)___args, out var exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, ___args, out var exc);
         if (exc != null)
         {
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -143,7 +143,7 @@ public class FirstContactZoneMapReference : IAnalysisVisualisationBaseDataRefere
     public static unsafe FM.UI.FirstContactZoneMapReference GetInstance()
     {
         void** ___args = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_FirstContactZoneMapReference_0, IntPtr.Zero, (void**)___args, out var exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_FirstContactZoneMapReference_0, IntPtr.Zero, ___args, out var exc);
         if (exc != null)
         {
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -164,7 +164,7 @@ public class FirstContactZoneMapReference : IAnalysisVisualisationBaseDataRefere
         // Allocation alone leaves the constructor unrun, so it is called explicitly. The wrapper
         // is already bound by the this(...) chain.
         void** ___args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, out var exc);
         if (exc != null)
         {
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -51,7 +51,7 @@ namespace FM.UI
 				IntPtr value = default(IntPtr);
 				// The getter takes no arguments, so the argument array is null.
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)ptr, out value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, ptr, out value);
 				// Turns a native exception reported through value into a managed one before the
 				// result is read, so a failed call never unboxes its return pointer.
 				Il2CppException.RaiseExceptionIfNecessary(value);
@@ -73,7 +73,7 @@ namespace FM.UI
 				void** ptr = null;
 				// Looks up the slot on the native object's own class, so an override in a native
 				// subclass is the one that runs.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				return *(ReferenceID*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -89,7 +89,7 @@ namespace FM.UI
 			// the caller's own list. A null list goes across as a zero pointer.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -101,7 +101,7 @@ namespace FM.UI
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
 			// Static method, so the instance pointer is zero.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -111,7 +111,7 @@ namespace FM.UI
 		{
 			IntPtr value = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, out value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The count comes back as a boxed Int32 and is read out of the box.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -123,7 +123,7 @@ namespace FM.UI
 		{
 			IntPtr value = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_GameCreationPersonLookupDataReference_0, IntPtr.Zero, (void**)ptr, out value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_GameCreationPersonLookupDataReference_0, IntPtr.Zero, ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			IntPtr pointer = intPtr;
 			// A zero pointer means there is no native instance and maps to null. Otherwise the
@@ -142,7 +142,7 @@ namespace FM.UI
 		{
 			IntPtr value = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 

@@ -51,7 +51,7 @@ namespace FM.UI
 				IntPtr value = default(IntPtr);
 				// No arguments, so a null argument array is passed.
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)ptr, out value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, ptr, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				return *(ReferenceID*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -69,7 +69,7 @@ namespace FM.UI
 				void** ptr = null;
 				// Dispatches through the native object's virtual method table, so a native
 				// override is reached rather than the declared slot.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
 				// A native exception arrives through value and is raised here as a managed one,
 				// before the return pointer is touched.
 				Il2CppException.RaiseExceptionIfNecessary(value);
@@ -89,7 +89,7 @@ namespace FM.UI
 			// pointer.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -101,7 +101,7 @@ namespace FM.UI
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
 			// Static method, so the instance pointer is zero.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -111,7 +111,7 @@ namespace FM.UI
 		{
 			IntPtr value = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, out value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The Int32 result is boxed by the runtime and read from the box.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -123,7 +123,7 @@ namespace FM.UI
 		{
 			IntPtr value = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_GameCreationTopClubReference_0, IntPtr.Zero, (void**)ptr, out value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_GameCreationTopClubReference_0, IntPtr.Zero, ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			IntPtr pointer = intPtr;
 			// A zero pointer maps to null when no shared instance exists. A non-zero pointer is
@@ -142,7 +142,7 @@ namespace FM.UI
 		{
 			IntPtr value = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 

@@ -26,9 +26,9 @@ public class GridCompositionValidatorGameSkin : GridCompositionValidator
         [CachedScanResults(RefRangeStart = 87, RefRangeEnd = 118, XrefRangeStart = 87, XrefRangeEnd = 118, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(GridCompositionValidatorGameSkin.NativeMethodInfoPtr_get_Skin_Public_get_GameUISkin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(GridCompositionValidatorGameSkin.NativeMethodInfoPtr_get_Skin_Public_get_GameUISkin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The skin comes back boxed and is copied out as a value, so it is a snapshot and not
             // a live reference.
@@ -40,11 +40,11 @@ public class GridCompositionValidatorGameSkin : GridCompositionValidator
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 6846, XrefRangeEnd = 6848, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe override bool IsValid()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // Resolved as a virtual call on the actual native object, so a native subclass's override
         // runs.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), GridCompositionValidatorGameSkin.NativeMethodInfoPtr_IsValid_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GridCompositionValidatorGameSkin.NativeMethodInfoPtr_IsValid_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native bool is boxed; any non-zero first byte counts as true.
         return *(byte*) IL2CPP.il2cpp_object_unbox(num) != 0;
@@ -56,12 +56,12 @@ public class GridCompositionValidatorGameSkin : GridCompositionValidator
         {
             // Reads and writes the field in place, bypassing the Skin accessor and any logic it
             // has.
-            nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(GridCompositionValidatorGameSkin.NativeFieldInfoPtr_m_gameUISkin));
+            nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(GridCompositionValidatorGameSkin.NativeFieldInfoPtr_m_gameUISkin));
             return *(GameUISkin*) num;
         }
         set
         {
-            *(GameUISkin*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(GridCompositionValidatorGameSkin.NativeFieldInfoPtr_m_gameUISkin)) = value;
+            *(GameUISkin*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(GridCompositionValidatorGameSkin.NativeFieldInfoPtr_m_gameUISkin)) = value;
         }
     }
 
@@ -70,7 +70,7 @@ public class GridCompositionValidatorGameSkin : GridCompositionValidator
     public unsafe GridCompositionValidatorGameSkin() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GridCompositionValidatorGameSkin>.NativeClassPtr))
     {
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(GridCompositionValidatorGameSkin.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(GridCompositionValidatorGameSkin.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

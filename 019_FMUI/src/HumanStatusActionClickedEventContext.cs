@@ -80,11 +80,11 @@ public class HumanStatusActionClickedEventContext : EventContext<HumanStatusActi
 		{
 			// A plain 4-byte read and write at the field offset. No barrier is needed because an
 			// int is not a reference.
-			return *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_action)).ToPointer();
+			return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_action)).ToPointer();
 		}
 		set
 		{
-			*(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_action)).ToPointer() = value;
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_action)).ToPointer() = value;
 		}
 	}
 
@@ -92,7 +92,7 @@ public class HumanStatusActionClickedEventContext : EventContext<HumanStatusActi
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_password)).ToPointer());
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_password)).ToPointer());
 		}
 		set
 		{
@@ -111,7 +111,7 @@ public class HumanStatusActionClickedEventContext : EventContext<HumanStatusActi
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_personReference));
 			IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
 			// An empty native slot maps to null rather than to a wrapper around address zero.
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == 0)
 			{
 				return null;
 			}
@@ -200,7 +200,7 @@ public class HumanStatusActionClickedEventContext : EventContext<HumanStatusActi
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr pointer = intPtr;
 		// A null native copy stays null instead of being looked up in the object pool.
-		if (!(intPtr == (IntPtr)0))
+		if (!(intPtr == 0))
 		{
 			return Il2CppObjectPool.Get<EventContextBase>(pointer);
 		}

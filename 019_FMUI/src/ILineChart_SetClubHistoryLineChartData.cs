@@ -358,7 +358,7 @@ public sealed class ILineChart_SetClubHistoryLineChartData : BRARARIO.VisualScri
         // unlike for this object.
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
         // Runs the node's native execution with the given blackboard context.
-        var ret = IL2CPP.il2cpp_runtime_invoke(ILineChart_SetClubHistoryLineChartData.NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, __pointer, (void**)__args, out var exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(ILineChart_SetClubHistoryLineChartData.NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, __pointer, __args, out var exc);
         // Native exceptions from the node's execution are rethrown here, after the native call has
         // returned.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -30,7 +30,7 @@ public sealed class IndividualTrainingDropdownHandlerModule : ScriptableObject
 		{
 			// Field address is the wrapped object's base plus the runtime-reported offset of
 			// m_dropdownCallback.
-			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dropdownCallback));
+			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dropdownCallback));
 			IntPtr intPtr = *(IntPtr*)num;
 			// A zero field reads back as null; otherwise the pool supplies a wrapper for the
 			// native callback.
@@ -38,7 +38,7 @@ public sealed class IndividualTrainingDropdownHandlerModule : ScriptableObject
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the runtime's GC write barrier so the collector sees the new
 			// reference; a plain pointer write could leave the callback unreachable while it is
 			// still held.
@@ -81,7 +81,7 @@ public sealed class IndividualTrainingDropdownHandlerModule : ScriptableObject
 		// Single-slot argument array holding the native pointer of evt.
 		void** intPtr2 = stackalloc void*[1];
 		intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)evt);
-		IntPtr intPtr3 = (IntPtr)(void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessDataAndChooseEvent_Private_Void_TeamTrainingChangeEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = (IntPtr)(void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessDataAndChooseEvent_Private_Void_TeamTrainingChangeEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -59,7 +59,7 @@ public sealed class InputRebindingModule : ScriptableObject
 		// One argument slot. The event goes through the plain pointer conversion, so a null event
 		// reaches native code as null instead of throwing.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(stateChangeEvent);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateChangeEvent);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInputRebindingStateChanged_Private_Void_InputRebindingStateChangedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -47,13 +47,13 @@ namespace FM.UI
                 BRARARIO.Core.TypedValue typedValue;
                 // A zero pointer maps to null; otherwise the pool supplies the wrapper for that
                 // native object.
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == 0)
                 {
                     typedValue = null;
                 }
                 else
                 {
-                    typedValue = (BRARARIO.Core.TypedValue)Il2CppObjectPool.Get<BRARARIO.Core.TypedValue>(intPtr3);
+                    typedValue = Il2CppObjectPool.Get<BRARARIO.Core.TypedValue>(intPtr3);
                 }
                 return typedValue;
             }
@@ -116,19 +116,19 @@ namespace FM.UI
         {
             get
             {
-                IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputRebindingStateChangedEvent.NativeFieldInfoPtr__Data_k__BackingField);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputRebindingStateChangedEvent.NativeFieldInfoPtr__Data_k__BackingField);
                 // The field holds an object reference, so the pointer stored at the offset is read
                 // rather than boxed.
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 BRARARIO.Core.TypedValue typedValue;
                 // An unset reference reads as zero and is returned as null.
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == 0)
                 {
                     typedValue = null;
                 }
                 else
                 {
-                    typedValue = (BRARARIO.Core.TypedValue)Il2CppObjectPool.Get<BRARARIO.Core.TypedValue>(intPtr2);
+                    typedValue = Il2CppObjectPool.Get<BRARARIO.Core.TypedValue>(intPtr2);
                 }
                 return typedValue;
             }

@@ -13,12 +13,12 @@ public sealed class InteropDataHandler : Il2CppSystem.Object
         {
             // The returned pointer is discarded. The call only makes the wrapper fail early if it
             // has no usable native object, before anything is invoked.
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
             // The getter takes no arguments, so a null argument array is passed.
             nint* arg_indices = null;
             nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropDataHandler.NativeMethodInfoPtr_get_BindingTree_Public_Virtual_Final_New_get_BindingTree_0, 
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg_indices, out exc);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_indices, out exc);
             // Native exceptions do not unwind into managed code. They come back in exc, and this
             // rethrows them, so the call must follow every invoke before any result is read.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -26,12 +26,12 @@ public sealed class InteropDataHandler : Il2CppSystem.Object
         }
         [Il2CppInterop.Common.Attributes.CallerCount(0)] set
         {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
             nint* ptr = stackalloc nint[1];
-            *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
             nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropDataHandler.NativeMethodInfoPtr_set_BindingTree_Public_Virtual_Final_New_set_Void_BindingTree_0, 
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out exc);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -39,12 +39,12 @@ public sealed class InteropDataHandler : Il2CppSystem.Object
     // CallerCount: 0
     public unsafe void OnBindingTreeOnOnChanged(BRARARIO.Bindable.BindingChange change)
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc;
         nint* ptr = stackalloc nint[1];
-        *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)change));
+        *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(change));
         nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropDataHandler.NativeMethodInfoPtr_OnBindingTreeOnOnChanged_Private_Void_BindingChange_0, 
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }//OnBindingTreeOnOnChanged()
 
@@ -52,11 +52,11 @@ public sealed class InteropDataHandler : Il2CppSystem.Object
     {
         [Il2CppInterop.Common.Attributes.CallerCount(7)] get
         {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
             nint* arg_indices = null;
             nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropDataHandler.NativeMethodInfoPtr_get_Priority_Public_Virtual_Final_New_get_HandlerPriority_0, 
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg_indices, out exc);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_indices, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The enum result is boxed by the runtime and read back through its unboxed data.
             return *(BRARARIO.Bindable.IDataHandler.HandlerPriority*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
@@ -70,23 +70,23 @@ public sealed class InteropDataHandler : Il2CppSystem.Object
         nint exc;
         nint* arg_indices = null;
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropDataHandler.NativeMethodInfoPtr__ctor_Public_Void_0, 
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg_indices, out exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_indices, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     // CallerCount: 0
     public unsafe bool CanHandle(BRARARIO.Core.TypedValue source, BRARARIO.Bindable.Bindings.Property property, Il2CppSystem.Collections.Generic.List<string> outRequiredContext)
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc;
         // The argument slots must follow the native parameter order: source, property,
         // outRequiredContext.
         nint* ptr = stackalloc nint[3];
-        *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)source);
-        *(nint*)((nuint)ptr + (nuint)1u * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)property));
-        *(nint*)((nuint)ptr + (nuint)2u * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)outRequiredContext);
+        *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
+        *(nint*)((nuint)ptr + 1u * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(property));
+        *(nint*)((nuint)ptr + 2u * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(outRequiredContext);
         nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropDataHandler.NativeMethodInfoPtr_CanHandle_Public_Virtual_Final_New_Boolean_TypedValue_Property_List_1_String_0, 
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native bool comes back boxed and is read from the unboxed data.
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
@@ -95,16 +95,16 @@ public sealed class InteropDataHandler : Il2CppSystem.Object
     // CallerCount: 0
     public unsafe void OnChannelDataChanged(Il2CppSystem.ReadOnlySpan<ulong> keys, Il2CppSystem.Collections.Generic.List<BRARARIO.Core.TypedValue> values, Il2CppSystem.ReadOnlySpan<long> sizes)
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc;
         // The argument order is keys, values, sizes. Both spans are value types and are passed
         // unboxed, so neither wrapper may be null. values is passed by reference and may be null.
         nint* ptr = stackalloc nint[3];
-        *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)keys));
-        *(nint*)((nuint)ptr + (nuint)1u * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)values);
-        *(nint*)((nuint)ptr + (nuint)2u * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)sizes));
+        *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(keys));
+        *(nint*)((nuint)ptr + 1u * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(values);
+        *(nint*)((nuint)ptr + 2u * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(sizes));
         nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropDataHandler.NativeMethodInfoPtr_OnChannelDataChanged_Private_Void_ReadOnlySpan_1_UInt64_List_1_TypedValue_ReadOnlySpan_1_Int64_0, 
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -122,7 +122,7 @@ public sealed class InteropDataHandler : Il2CppSystem.Object
         {
             // m_bindingTree is stored inline as a struct, so this reads its address inside the
             // object rather than a reference.
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InteropDataHandler.NativeFieldInfoPtr_m_bindingTree));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InteropDataHandler.NativeFieldInfoPtr_m_bindingTree));
             // Boxing copies the struct. Changes made through the returned wrapper never reach the
             // field itself.
             return new BRARARIO.Bindable.BindingTree(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Bindable.BindingTree>.NativeClassPtr, ptr));
@@ -133,7 +133,7 @@ public sealed class InteropDataHandler : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InteropDataHandler.NativeFieldInfoPtr_m_interop));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InteropDataHandler.NativeFieldInfoPtr_m_interop));
             // A raw 0 in the field means no object. Any other value is wrapped through the object
             // pool.
             nint num = *(nint*)ptr;
@@ -141,11 +141,11 @@ public sealed class InteropDataHandler : Il2CppSystem.Object
         }
         set
         {
-            nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the native collector records the new
             // reference. A plain pointer write could let it miss the object. A null value stores
             // 0.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InteropDataHandler.NativeFieldInfoPtr_m_interop)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InteropDataHandler.NativeFieldInfoPtr_m_interop)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -153,14 +153,14 @@ public sealed class InteropDataHandler : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InteropDataHandler.NativeFieldInfoPtr_m_channelDataChanged));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InteropDataHandler.NativeFieldInfoPtr_m_channelDataChanged));
             nint num = *(nint*)ptr;
             return (num == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<FM.GamePlugin.ValueChangedWithSizeCallback>(num);
         }
         set
         {
-            nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InteropDataHandler.NativeFieldInfoPtr_m_channelDataChanged)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InteropDataHandler.NativeFieldInfoPtr_m_channelDataChanged)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -168,14 +168,14 @@ public sealed class InteropDataHandler : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InteropDataHandler.NativeFieldInfoPtr_m_bindingTreeOnOnChanged));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InteropDataHandler.NativeFieldInfoPtr_m_bindingTreeOnOnChanged));
             nint num = *(nint*)ptr;
             return (num == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BRARARIO.Bindable.BindingTree.ChangeCallback>(num);
         }
         set
         {
-            nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InteropDataHandler.NativeFieldInfoPtr_m_bindingTreeOnOnChanged)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InteropDataHandler.NativeFieldInfoPtr_m_bindingTreeOnOnChanged)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -183,14 +183,14 @@ public sealed class InteropDataHandler : Il2CppSystem.Object
     {
         get
         {
-            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InteropDataHandler.NativeFieldInfoPtr_m_channels));
+            nint ptr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InteropDataHandler.NativeFieldInfoPtr_m_channels));
             nint num = *(nint*)ptr;
             return (num == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<ulong, string>>(num);
         }
         set
         {
-            nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InteropDataHandler.NativeFieldInfoPtr_m_channels)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InteropDataHandler.NativeFieldInfoPtr_m_channels)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -49,13 +49,13 @@ namespace FM.UI
                 // and the argument array are zero.
                 IntPtr ptr;
                 IntPtr* ptr2 = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, (IntPtr)0, (void**)ptr2, out ptr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, 0, (void**)ptr2, out ptr);
                 // Check for a native exception before using the result. When one was thrown, the
                 // returned pointer holds no boxed value.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // The ID comes back boxed. Unboxing gives a pointer into the box, and
                 // dereferencing copies the struct out.
-                return *(BRARARIO.Bindable.Reference.Core.ReferenceID*)(IntPtr)IL2CPP.il2cpp_object_unbox((System.IntPtr)(IntPtr)result);
+                return *(BRARARIO.Bindable.Reference.Core.ReferenceID*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -93,7 +93,7 @@ namespace FM.UI
             IntPtr* ptr2 = stackalloc IntPtr[1];
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(properties);
             // The instance pointer is zero because the native method is static.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, (IntPtr)0, (void**)ptr2, out ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, 0, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -106,10 +106,10 @@ namespace FM.UI
         {
             IntPtr ptr;
             IntPtr* ptr2 = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, (IntPtr)0, (void**)ptr2, out ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, 0, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The count also comes back boxed and is unboxed the same way as the ID.
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox((System.IntPtr)(IntPtr)result);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -122,9 +122,9 @@ namespace FM.UI
         {
             IntPtr ptr;
             IntPtr* ptr2 = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_JobAdvertReference_0, (IntPtr)0, (void**)ptr2, out ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_JobAdvertReference_0, 0, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
-            System.IntPtr intPtr = (System.IntPtr)(IntPtr)result;
+            System.IntPtr intPtr = result;
             // A zero pointer must become null. Wrapping it would give an object whose members fail
             // on first use.
             return intPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<JobAdvertReference>(intPtr);
@@ -199,7 +199,7 @@ namespace FM.UI
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Unboxes and copies the struct result, as the static Identifier getter does.
-                return *(BRARARIO.Bindable.Reference.Core.ReferenceID*)(IntPtr)IL2CPP.il2cpp_object_unbox((System.IntPtr)(IntPtr)result);
+                return *(BRARARIO.Bindable.Reference.Core.ReferenceID*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 

@@ -47,12 +47,12 @@ namespace FM.UI
                 // Static, argument-free native getter, so the instance and argument pointers are
                 // both zero.
                 IntPtr* ptr2 = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, (IntPtr)0, (void**)ptr2, out ptr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, 0, (void**)ptr2, out ptr);
                 // Must run before the result is read. After a native exception, the result does
                 // not point to a boxed value.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Copies the ID struct out of the box returned by native code.
-                return *(BRARARIO.Bindable.Reference.Core.ReferenceID*)(IntPtr)IL2CPP.il2cpp_object_unbox((System.IntPtr)(IntPtr)result);
+                return *(BRARARIO.Bindable.Reference.Core.ReferenceID*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -89,7 +89,7 @@ namespace FM.UI
             IntPtr* ptr2 = stackalloc IntPtr[1];
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(properties);
             // A zero instance pointer is required because the target is static.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, (IntPtr)0, (void**)ptr2, out ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, 0, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -101,10 +101,10 @@ namespace FM.UI
         {
             IntPtr ptr;
             IntPtr* ptr2 = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, (IntPtr)0, (void**)ptr2, out ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, 0, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The int result arrives boxed and is copied out after the exception check.
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox((System.IntPtr)(IntPtr)result);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -116,9 +116,9 @@ namespace FM.UI
         {
             IntPtr ptr;
             IntPtr* ptr2 = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_JobHistoryReference_0, (IntPtr)0, (void**)ptr2, out ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_JobHistoryReference_0, 0, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
-            System.IntPtr intPtr = (System.IntPtr)(IntPtr)result;
+            System.IntPtr intPtr = result;
             // Only a non-zero pointer is wrapped. A zero pointer yields null, not an unusable
             // wrapper.
             return intPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<JobHistoryReference>(intPtr);
@@ -189,7 +189,7 @@ namespace FM.UI
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Copies the unboxed ID struct after the exception check.
-                return *(BRARARIO.Bindable.Reference.Core.ReferenceID*)(IntPtr)IL2CPP.il2cpp_object_unbox((System.IntPtr)(IntPtr)result);
+                return *(BRARARIO.Bindable.Reference.Core.ReferenceID*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 

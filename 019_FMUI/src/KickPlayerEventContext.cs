@@ -87,7 +87,7 @@ public class KickPlayerEventContext : EventContext<KickPlayerEvent>
 		EventContextBase result;
 		// A zero pointer from the native Copy means no copy and maps to null. Otherwise
 		// Il2CppObjectPool supplies a wrapper for that pointer.
-		if (num == (IntPtr)0)
+		if (num == 0)
 		{
 			result = null;
 		}
@@ -186,7 +186,7 @@ public class KickPlayerEventContext : EventContext<KickPlayerEvent>
 			nint pointer = *(nint*)(void*)value;
 			DynamicReference result;
 			// A zero reference reads as null rather than as a wrapper.
-			if (pointer == (IntPtr)0)
+			if (pointer == 0)
 			{
 				result = null;
 			}

@@ -100,7 +100,7 @@ namespace FM.UI
 			get
 			{
 				IntPtr obj;
-				IL2CPP.il2cpp_field_static_get_value(LicensingToolsDebugMenuPanel.NativeFieldInfoPtr_PlayerListPath, (void*)(&obj));
+				IL2CPP.il2cpp_field_static_get_value(LicensingToolsDebugMenuPanel.NativeFieldInfoPtr_PlayerListPath, &obj);
 				return IL2CPP.Il2CppStringToManaged(obj);
 			}
 			set

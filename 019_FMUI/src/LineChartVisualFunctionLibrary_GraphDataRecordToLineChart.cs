@@ -297,7 +297,7 @@ public sealed class LineChartVisualFunctionLibrary_GraphDataRecordToLineChart : 
         {
             // Reads the raw reference stored at the field's offset inside the native object. The
             // offset comes from the field handle at run time, not from a fixed layout.
-            IntPtr intPtr = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInValue));
+            IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInValue));
             // A zero pointer means the native field holds no socket, and that is returned as null
             // rather than as a proxy around nothing.
             if (!(intPtr == IntPtr.Zero))
@@ -322,7 +322,7 @@ public sealed class LineChartVisualFunctionLibrary_GraphDataRecordToLineChart : 
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutList));
+            IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutList));
             if (!(intPtr == IntPtr.Zero))
             {
                 return Il2CppObjectPool.Get<OutputDataSocket<List<FMLineChart.SeriesData>>>(intPtr);
@@ -346,7 +346,7 @@ public sealed class LineChartVisualFunctionLibrary_GraphDataRecordToLineChart : 
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputExecutes));
+            IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputExecutes));
             if (!(intPtr == IntPtr.Zero))
             {
                 return Il2CppObjectPool.Get<List<IOutputExecSocket>>(intPtr);
@@ -364,7 +364,7 @@ public sealed class LineChartVisualFunctionLibrary_GraphDataRecordToLineChart : 
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_asyncExecutes));
+            IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_asyncExecutes));
             if (!(intPtr == IntPtr.Zero))
             {
                 return Il2CppObjectPool.Get<List<IOutputAsyncExecSocket>>(intPtr);
@@ -382,7 +382,7 @@ public sealed class LineChartVisualFunctionLibrary_GraphDataRecordToLineChart : 
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputDelegates));
+            IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputDelegates));
             if (!(intPtr == IntPtr.Zero))
             {
                 return Il2CppObjectPool.Get<List<IOutputDelegateSocket>>(intPtr);
@@ -404,7 +404,7 @@ public sealed class LineChartVisualFunctionLibrary_GraphDataRecordToLineChart : 
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInputs));
+            IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInputs));
             if (!(intPtr == IntPtr.Zero))
             {
                 return Il2CppObjectPool.Get<List<IInputDataSocket>>(intPtr);
@@ -425,7 +425,7 @@ public sealed class LineChartVisualFunctionLibrary_GraphDataRecordToLineChart : 
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutputs));
+            IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutputs));
             if (!(intPtr == IntPtr.Zero))
             {
                 return Il2CppObjectPool.Get<List<IOutputDataSocket>>(intPtr);

@@ -322,7 +322,7 @@ public sealed class LineChartVisualFunctionLibrary_LeagueCompetitionShortName_st
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe LineChartVisualFunctionLibrary_LeagueCompetitionShortName_string_double()
-		: this(IL2CPP.il2cpp_object_new((IntPtr)Il2CppClassPointerStore<LineChartVisualFunctionLibrary_LeagueCompetitionShortName_string_double>.NativeClassPtr))
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LineChartVisualFunctionLibrary_LeagueCompetitionShortName_string_double>.NativeClassPtr))
 	{
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		// If the native constructor throws, the exception surfaces here, after the native object

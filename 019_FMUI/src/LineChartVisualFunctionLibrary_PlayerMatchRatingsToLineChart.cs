@@ -248,7 +248,7 @@ namespace FM.UI
 				// Field reads compute the address from the native object base plus the field
 				// offset and read the pointer directly, so no native getter runs and no native
 				// exception can be raised.
-				System.IntPtr __pointer = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset((IntPtr)LineChartVisualFunctionLibrary_PlayerMatchRatingsToLineChart.NativeFieldInfoPtr_m_dataInValue));
+				System.IntPtr __pointer = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInValue));
 				var __result = *(System.IntPtr*)__pointer;
 				// A zero field, for example before Setup has filled it, comes back as null.
 				return __result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<BRARARIO.VisualScripting.InputDataSocket<BRARARIO.Core.TypedValue>>(__result);
@@ -259,7 +259,7 @@ namespace FM.UI
 				// The store goes through the GC write barrier so the native collector sees the new
 				// reference. A plain pointer write could let the referenced object be collected
 				// while still in use. Assigning null stores zero.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset((IntPtr)LineChartVisualFunctionLibrary_PlayerMatchRatingsToLineChart.NativeFieldInfoPtr_m_dataInValue)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInValue)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -268,14 +268,14 @@ namespace FM.UI
 		{
 			get
 			{
-				System.IntPtr __pointer = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset((IntPtr)LineChartVisualFunctionLibrary_PlayerMatchRatingsToLineChart.NativeFieldInfoPtr_m_outputExecutes));
+				System.IntPtr __pointer = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputExecutes));
 				var __result = *(System.IntPtr*)__pointer;
 				return __result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputExecSocket>>(__result);
 			}
 			set
 			{
 				System.IntPtr __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset((IntPtr)LineChartVisualFunctionLibrary_PlayerMatchRatingsToLineChart.NativeFieldInfoPtr_m_outputExecutes)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputExecutes)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -284,14 +284,14 @@ namespace FM.UI
 		{
 			get
 			{
-				System.IntPtr __pointer = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset((IntPtr)LineChartVisualFunctionLibrary_PlayerMatchRatingsToLineChart.NativeFieldInfoPtr_m_asyncExecutes));
+				System.IntPtr __pointer = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_asyncExecutes));
 				var __result = *(System.IntPtr*)__pointer;
 				return __result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputAsyncExecSocket>>(__result);
 			}
 			set
 			{
 				System.IntPtr __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset((IntPtr)LineChartVisualFunctionLibrary_PlayerMatchRatingsToLineChart.NativeFieldInfoPtr_m_asyncExecutes)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_asyncExecutes)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -300,14 +300,14 @@ namespace FM.UI
 		{
 			get
 			{
-				System.IntPtr __pointer = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset((IntPtr)LineChartVisualFunctionLibrary_PlayerMatchRatingsToLineChart.NativeFieldInfoPtr_m_outputDelegates));
+				System.IntPtr __pointer = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputDelegates));
 				var __result = *(System.IntPtr*)__pointer;
 				return __result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputDelegateSocket>>(__result);
 			}
 			set
 			{
 				System.IntPtr __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset((IntPtr)LineChartVisualFunctionLibrary_PlayerMatchRatingsToLineChart.NativeFieldInfoPtr_m_outputDelegates)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputDelegates)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -316,14 +316,14 @@ namespace FM.UI
 		{
 			get
 			{
-				System.IntPtr __pointer = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset((IntPtr)LineChartVisualFunctionLibrary_PlayerMatchRatingsToLineChart.NativeFieldInfoPtr_m_dataInputs));
+				System.IntPtr __pointer = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInputs));
 				var __result = *(System.IntPtr*)__pointer;
 				return __result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IInputDataSocket>>(__result);
 			}
 			set
 			{
 				System.IntPtr __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset((IntPtr)LineChartVisualFunctionLibrary_PlayerMatchRatingsToLineChart.NativeFieldInfoPtr_m_dataInputs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInputs)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -332,14 +332,14 @@ namespace FM.UI
 		{
 			get
 			{
-				System.IntPtr __pointer = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset((IntPtr)LineChartVisualFunctionLibrary_PlayerMatchRatingsToLineChart.NativeFieldInfoPtr_m_dataOutputs));
+				System.IntPtr __pointer = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutputs));
 				var __result = *(System.IntPtr*)__pointer;
 				return __result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputDataSocket>>(__result);
 			}
 			set
 			{
 				System.IntPtr __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset((IntPtr)LineChartVisualFunctionLibrary_PlayerMatchRatingsToLineChart.NativeFieldInfoPtr_m_dataOutputs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutputs)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -352,14 +352,14 @@ namespace FM.UI
 		{
 			get
 			{
-				System.IntPtr __pointer = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset((IntPtr)LineChartVisualFunctionLibrary_PlayerMatchRatingsToLineChart.NativeFieldInfoPtr_m_dataOutSeriesData));
+				System.IntPtr __pointer = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutSeriesData));
 				var __result = *(System.IntPtr*)__pointer;
 				return __result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<BRARARIO.VisualScripting.OutputDataSocket<FMLineChart.SeriesData>>(__result);
 			}
 			set
 			{
 				System.IntPtr __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset((IntPtr)LineChartVisualFunctionLibrary_PlayerMatchRatingsToLineChart.NativeFieldInfoPtr_m_dataOutSeriesData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (System.IntPtr)((byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutSeriesData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		

@@ -54,7 +54,7 @@ public class LoadGameTileSelectionEventContext : EventContext<LoadGameTileSelect
 		EventContextBase result;
 		// A zero pointer from the native Copy maps to null, and any other pointer is wrapped
 		// through Il2CppObjectPool.
-		if (num == (IntPtr)0)
+		if (num == 0)
 		{
 			result = null;
 		}

@@ -50,11 +50,11 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         {
             // Throws before any native call if this wrapper has no native object. The result is
             // thrown away, and the pointer is fetched again for the call itself.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             // The getter takes no arguments, so the argument pointer stays null.
             IntPtr* exc = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_Fields_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)exc, out zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_Fields_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out zero);
             // A native exception reported through the out pointer is rethrown here as a managed
             // exception before the result is read, so a failed call never yields a value.
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -78,14 +78,14 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         [CachedScanResults(RefRangeStart = 81428, RefRangeEnd = 81441, XrefRangeStart = 81428, XrefRangeEnd = 81441, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             // The setter takes one argument, passed as a one-slot array on the stack that holds
             // the value's native pointer. A null value becomes zero, so the native property is set
             // to null.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_Fields_Public_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_Fields_Public_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -100,10 +100,10 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         [CachedScanResults(RefRangeStart = 3296, RefRangeEnd = 3324, XrefRangeStart = 3296, XrefRangeEnd = 3324, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             IntPtr* exc = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_ErrorNotificationTitle_Public_get_TranslationID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)exc, out zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_ErrorNotificationTitle_Public_get_TranslationID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // A value-returning call comes back boxed. Unboxing gives a pointer to the payload
             // inside the box, and the dereference copies the value out.
@@ -120,10 +120,10 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         [CachedScanResults(RefRangeStart = 210, RefRangeEnd = 217, XrefRangeStart = 210, XrefRangeEnd = 217, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             IntPtr* exc = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_SourceKey_Public_get_Key_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)exc, out zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_SourceKey_Public_get_Key_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(BRARARIO.Bindable.Bindings.Key*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
         }
@@ -138,10 +138,10 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         [CachedScanResults(RefRangeStart = 217, RefRangeEnd = 221, XrefRangeStart = 217, XrefRangeEnd = 221, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             IntPtr* exc = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_DestinationKey_Public_get_Key_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)exc, out zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_DestinationKey_Public_get_Key_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(BRARARIO.Bindable.Bindings.Key*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
         }
@@ -156,10 +156,10 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         [CallerCount(0)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             IntPtr* exc = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_ForceUpdate_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)exc, out zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_ForceUpdate_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
         }
@@ -174,10 +174,10 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         [CachedScanResults(RefRangeStart = 1424, RefRangeEnd = 1430, XrefRangeStart = 1424, XrefRangeEnd = 1430, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             IntPtr* exc = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_Target_Public_get_InteropReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)exc, out zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_Target_Public_get_InteropReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             IntPtr intPtr = ptr;
             IntPtr value;
@@ -197,12 +197,12 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         [CachedScanResults(RefRangeStart = 182362, RefRangeEnd = 183245, XrefRangeStart = 182361, XrefRangeEnd = 182362, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             // Same one-slot argument as the other setters. A null value clears the native target.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_Target_Public_set_Void_InteropReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_Target_Public_set_Void_InteropReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -216,10 +216,10 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         [CachedScanResults(RefRangeStart = 183245, RefRangeEnd = 183246, XrefRangeStart = 183245, XrefRangeEnd = 183245, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             IntPtr* exc = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_ID_Public_get_InteropEventIDs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)exc, out zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_ID_Public_get_InteropEventIDs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(InteropEventIDs*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
         }
@@ -233,10 +233,10 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         [CallerCount(0)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             IntPtr* exc = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_PanelID_Public_Virtual_Final_New_get_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)exc, out zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_PanelID_Public_Virtual_Final_New_get_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             IntPtr intPtr = ptr;
             IntPtr value;
@@ -256,13 +256,13 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         [CachedScanResults(RefRangeStart = 3325, RefRangeEnd = 4213, XrefRangeStart = 3325, XrefRangeEnd = 4213, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             // Same one-slot argument as the other setters. A null value clears the native panel
             // reference.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_PanelID_Public_Virtual_Final_New_set_Void_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_PanelID_Public_Virtual_Final_New_set_Void_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -277,10 +277,10 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         [CachedScanResults(RefRangeStart = 82981, RefRangeEnd = 83019, XrefRangeStart = 82981, XrefRangeEnd = 83019, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             IntPtr* exc = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_Arguments_Public_Virtual_Final_New_get_List_1_Argument_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)exc, out zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_Arguments_Public_Virtual_Final_New_get_List_1_Argument_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             IntPtr intPtr = ptr;
             IntPtr value;
@@ -307,13 +307,13 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 183246, XrefRangeEnd = 183247, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             // The managed string is copied into a new native string on every call and passed as
             // the only argument. There is no getter; reads go through _Anchor_k__BackingField.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_Anchor_Public_Virtual_Final_New_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_Anchor_Public_Virtual_Final_New_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -326,10 +326,10 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         [CallerCount(0)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             IntPtr* exc = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_ClosePanelID_Public_get_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)exc, out zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_get_ClosePanelID_Public_get_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             IntPtr intPtr = ptr;
             IntPtr value;
@@ -349,13 +349,13 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 183247, XrefRangeEnd = 183248, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             // Same one-slot argument as the other setters. A null value clears the native
             // close-panel reference.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_ClosePanelID_Public_set_Void_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_ClosePanelID_Public_set_Void_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -367,11 +367,11 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 183248, XrefRangeEnd = 183255, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void Reset()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* exc2 = null;
         // Reset takes no arguments, so the argument pointer is null.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)exc2, out exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -384,7 +384,7 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         IntPtr* exc2 = null;
         // A native exception thrown by the constructor surfaces as a managed exception, leaving
         // the wrapper around an object whose constructor did not finish.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)exc2, out exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -523,7 +523,7 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
             // The field's address is the native object pointer plus the field offset from the
             // runtime, and the offset is looked up on every access. For example, with an offset of
             // 24 the array reference is read from 24 bytes past the object's start.
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__Fields_k__BackingField));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__Fields_k__BackingField));
             IntPtr value = *(IntPtr*)ptr;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray result;
             if (!(value == IntPtr.Zero))
@@ -538,12 +538,12 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Object references are stored through the runtime's write barrier so the native
             // garbage collector records the new reference. A plain pointer store could leave the
             // referenced object unseen by the collector. A null value stores zero, which clears
             // the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__Fields_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__Fields_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -551,14 +551,14 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__ErrorNotificationTitle_k__BackingField));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__ErrorNotificationTitle_k__BackingField));
             return *(TranslationID*)(void*)ptr;
         }
         // This value-type field is written in place with a direct store at its offset, with no
         // barrier. In this class only reference-typed fields go through the barrier.
         set
         {
-            *(TranslationID*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__ErrorNotificationTitle_k__BackingField)) = value;
+            *(TranslationID*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__ErrorNotificationTitle_k__BackingField)) = value;
         }
     }
 
@@ -566,12 +566,12 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__SourceKey_k__BackingField));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__SourceKey_k__BackingField));
             return *(BRARARIO.Bindable.Bindings.Key*)(void*)ptr;
         }
         set
         {
-            *(BRARARIO.Bindable.Bindings.Key*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__SourceKey_k__BackingField)) = value;
+            *(BRARARIO.Bindable.Bindings.Key*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__SourceKey_k__BackingField)) = value;
         }
     }
 
@@ -579,12 +579,12 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__DestinationKey_k__BackingField));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__DestinationKey_k__BackingField));
             return *(BRARARIO.Bindable.Bindings.Key*)(void*)ptr;
         }
         set
         {
-            *(BRARARIO.Bindable.Bindings.Key*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__DestinationKey_k__BackingField)) = value;
+            *(BRARARIO.Bindable.Bindings.Key*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__DestinationKey_k__BackingField)) = value;
         }
     }
 
@@ -592,12 +592,12 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__ForceUpdate_k__BackingField));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__ForceUpdate_k__BackingField));
             return *(bool*)(void*)ptr;
         }
         set
         {
-            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__ForceUpdate_k__BackingField)) = value;
+            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__ForceUpdate_k__BackingField)) = value;
         }
     }
 
@@ -605,7 +605,7 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__Target_k__BackingField));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__Target_k__BackingField));
             IntPtr value = *(IntPtr*)ptr;
             SI.Interop.InteropReference result;
             if (!(value == IntPtr.Zero))
@@ -620,10 +620,10 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stored through the write barrier like every reference-typed field here. A null value
             // clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__Target_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__Target_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -631,12 +631,12 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__ID_k__BackingField));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__ID_k__BackingField));
             return *(InteropEventIDs*)(void*)ptr;
         }
         set
         {
-            *(InteropEventIDs*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__ID_k__BackingField)) = value;
+            *(InteropEventIDs*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__ID_k__BackingField)) = value;
         }
     }
 
@@ -644,7 +644,7 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__PanelID_k__BackingField));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__PanelID_k__BackingField));
             IntPtr value = *(IntPtr*)ptr;
             AssetReferenceT<PanelID> result;
             if (!(value == IntPtr.Zero))
@@ -659,9 +659,9 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stored through the write barrier. A null value clears the panel reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__PanelID_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__PanelID_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -669,7 +669,7 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__Arguments_k__BackingField));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__Arguments_k__BackingField));
             IntPtr value = *(IntPtr*)ptr;
             Il2CppSystem.Collections.Generic.List<BRARARIO.Bindable.Events.IOpenPanelEvent.Argument> result;
             if (!(value == IntPtr.Zero))
@@ -684,10 +684,10 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stored through the write barrier. The event then points at the given native list
             // itself, and a null value clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__Arguments_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__Arguments_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -695,14 +695,14 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__Anchor_k__BackingField));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__Anchor_k__BackingField));
             // Reads the native string pointer stored in the field and converts it to a managed
             // string.
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A new native string is made from the managed value on every write and stored through
             // the barrier. A null value stores zero.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__Anchor_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -713,14 +713,14 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__RebindMethod_k__BackingField));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__RebindMethod_k__BackingField));
             // RebindMethod has only this field-level access. The value is read straight out of the
             // object's memory.
             return *(RebindMethod*)(void*)ptr;
         }
         set
         {
-            *(RebindMethod*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__RebindMethod_k__BackingField)) = value;
+            *(RebindMethod*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__RebindMethod_k__BackingField)) = value;
         }
     }
 
@@ -728,7 +728,7 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__ClosePanelID_k__BackingField));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__ClosePanelID_k__BackingField));
             IntPtr value = *(IntPtr*)ptr;
             AssetReferenceT<PanelID> result;
             if (!(value == IntPtr.Zero))
@@ -743,9 +743,9 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stored through the write barrier. A null value clears the panel reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__ClosePanelID_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ManagerEditNamesValidationEvent.NativeFieldInfoPtr__ClosePanelID_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

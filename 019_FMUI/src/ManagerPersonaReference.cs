@@ -38,7 +38,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			void** args = null;
 			// Each read is a full native call and nothing is cached, so two reads in a row can
 			// differ if native state changes between them.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Gender_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Gender_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			// This must stay between the invoke and the unbox. When the native getter throws, the
 			// returned pointer carries no boxed result, and unboxing it would read invalid memory.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -57,7 +57,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_PastFootballCareer_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_PastFootballCareer_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -72,7 +72,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_PastNonFootballCareerJobArea_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_PastNonFootballCareerJobArea_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -87,7 +87,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_PastNonFootballCareerJobType_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_PastNonFootballCareerJobType_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -102,7 +102,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_PastNonFootballCareerJobRenown_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_PastNonFootballCareerJobRenown_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -117,7 +117,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_CoachingQualificationBadgeID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_CoachingQualificationBadgeID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -136,7 +136,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_NameHash_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_NameHash_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Converts the returned native string pointer into a managed string instead of
 			// unboxing it.
@@ -153,7 +153,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Reputation_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Reputation_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -172,7 +172,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Attacking_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Attacking_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -187,7 +187,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Defending_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Defending_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -202,7 +202,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Fitness_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Fitness_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -217,7 +217,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_GoalkeepingCoaching_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_GoalkeepingCoaching_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -232,7 +232,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Tactical_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Tactical_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -247,7 +247,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Technical_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Technical_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -262,7 +262,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Possession_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Possession_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -277,7 +277,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_SetPieces_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_SetPieces_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -292,7 +292,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_WorkingWithYoungsters_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_WorkingWithYoungsters_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -307,7 +307,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Adaptability_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Adaptability_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -322,7 +322,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Authority_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Authority_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -337,7 +337,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Determination_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Determination_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -352,7 +352,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_PeopleManagement_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_PeopleManagement_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -367,7 +367,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Motivating_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Motivating_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -386,7 +386,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_CoachingStylesSelected_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_CoachingStylesSelected_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -405,7 +405,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_MentalTraitsSelected_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_MentalTraitsSelected_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -424,7 +424,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_FirstName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_FirstName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -439,7 +439,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_SecondName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_SecondName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -459,7 +459,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			void** args = null;
 			// Static member with no receiver, so the instance argument is IntPtr.Zero and no null
 			// check on this is made.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// ReferenceID is read as a value type, so its full size is copied out of the box, not
 			// just a pointer.
@@ -484,7 +484,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			// native object, so the call reaches whatever override the object's runtime class
 			// supplies, as ordinary virtual dispatch would. Invoking the stored pointer directly
 			// would always run this class's own version.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ManagerPersonaReference.NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ManagerPersonaReference.NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ReferenceID*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -506,7 +506,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// Uses the same virtual resolution as ID, so the native override decides what is written
 		// into the list.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ManagerPersonaReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ManagerPersonaReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -521,7 +521,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -535,7 +535,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 	{
 		IntPtr exc = default(IntPtr);
 		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)args, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -548,7 +548,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 		void** args = null;
 		// Static call with no arguments. The native method alone decides which instance, if any,
 		// comes back.
-		IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_GetInstance_Public_Static_ManagerPersonaReference_0, IntPtr.Zero, (void**)args, out exc);
+		IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr_GetInstance_Public_Static_ManagerPersonaReference_0, IntPtr.Zero, args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer from the native side becomes null, so callers must handle null when no
 		// shared instance exists. Any other pointer is wrapped through Il2CppObjectPool rather
@@ -570,7 +570,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 		void** args = null;
 		// The chained constructor has already bound this wrapper to the new native pointer, which
 		// is why the non-null conversion succeeds here.
-		IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		IL2CPP.il2cpp_runtime_invoke(ManagerPersonaReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -693,7 +693,7 @@ public class ManagerPersonaReference : DynamicReferenceWithNotify
 			uint value;
 			// The runtime copies the field's 4 bytes into value, so the local must match the
 			// native field's size.
-			IL2CPP.il2cpp_field_static_get_value(ManagerPersonaReference.NativeFieldInfoPtr_UID, (void*)(&value));
+			IL2CPP.il2cpp_field_static_get_value(ManagerPersonaReference.NativeFieldInfoPtr_UID, &value);
 			return value;
 		}
 	}

@@ -126,7 +126,7 @@ namespace FM.UI
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 137522, RefRangeEnd = 137523, XrefRangeStart = 137522, XrefRangeEnd = 137522, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get { var il2cpp_method_objPtr = ManagerPersonaUIReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0;
               // Static call: a zero instance pointer is passed in place of an object.
-              IntPtr il2cpp_method_ret = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, (nint) 0, (void**) null, /* out */ out IntPtr il2cpp_exception);
+              IntPtr il2cpp_method_ret = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, 0, (void**) null, /* out */ out IntPtr il2cpp_exception);
               Il2CppException.RaiseExceptionIfNecessary(il2cpp_exception);
               // ReferenceID is returned boxed. Unboxing reads it as raw storage, so its managed
               // layout must match the native struct.
@@ -171,7 +171,7 @@ namespace FM.UI
             var il2cpp_method_objPtr = ManagerPersonaUIReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0;
               IntPtr* il2cpp_method_param = stackalloc IntPtr[1];
               *il2cpp_method_param = IL2CPP.Il2CppObjectBaseToPtr(properties);
-              IntPtr il2cpp_method_ret = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, (nint) 0, (void**) il2cpp_method_param, /* out */ out IntPtr il2cpp_exception);
+              IntPtr il2cpp_method_ret = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, 0, (void**) il2cpp_method_param, /* out */ out IntPtr il2cpp_exception);
               Il2CppException.RaiseExceptionIfNecessary(il2cpp_exception);
         }
 
@@ -183,7 +183,7 @@ namespace FM.UI
         public static int GetPropertyCountInternal()
         {
             var il2cpp_method_objPtr = ManagerPersonaUIReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0;
-              IntPtr il2cpp_method_ret = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, (nint) 0, (void**) null, /* out */ out IntPtr il2cpp_exception);
+              IntPtr il2cpp_method_ret = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, 0, (void**) null, /* out */ out IntPtr il2cpp_exception);
               Il2CppException.RaiseExceptionIfNecessary(il2cpp_exception);
               return *(int*) IL2CPP.il2cpp_object_unbox(il2cpp_method_ret);
         }
@@ -197,7 +197,7 @@ namespace FM.UI
         public static FM.UI.ManagerPersonaUIReference GetInstance()
         {
             var il2cpp_method_objPtr = ManagerPersonaUIReference.NativeMethodInfoPtr_GetInstance_Public_Static_ManagerPersonaUIReference_0;
-              IntPtr il2cpp_method_ret = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, (nint) 0, (void**) null, /* out */ out IntPtr il2cpp_exception);
+              IntPtr il2cpp_method_ret = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, 0, (void**) null, /* out */ out IntPtr il2cpp_exception);
               Il2CppException.RaiseExceptionIfNecessary(il2cpp_exception);
               return il2cpp_method_ret == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<FM.UI.ManagerPersonaUIReference>(il2cpp_method_ret);
         }
@@ -257,7 +257,7 @@ namespace FM.UI
         /// </summary>
         public static uint UID { get {
           uint value;
-          IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UID, (void*) (&value));
+          IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UID, &value);
           return value; } }
         /// <summary>
         /// Read on each access. Valid only after the static constructor has run class
@@ -265,7 +265,7 @@ namespace FM.UI
         /// </summary>
         public static int CoachingPropsCount { get {
           int value;
-          IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CoachingPropsCount, (void*) (&value));
+          IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CoachingPropsCount, &value);
           return value; } }
         /// <summary>
         /// Read on each access. Valid only after the static constructor has run class
@@ -273,7 +273,7 @@ namespace FM.UI
         /// </summary>
         public static int MentalPropsCount { get {
           int value;
-          IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MentalPropsCount, (void*) (&value));
+          IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MentalPropsCount, &value);
           return value; } }
         /// <summary>
         /// Field handles are set once in the static constructor and never change afterwards.

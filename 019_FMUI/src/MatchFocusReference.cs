@@ -23,7 +23,7 @@ public class MatchFocusReference : global::Il2CppSystem.Object
             // returns normally.
             global::System.IntPtr obj = default(global::System.IntPtr);
             // The instance pointer is zero because the native getter is static.
-            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, (global::System.IntPtr)0, null, out obj);
+            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, 0, null, out obj);
             // This must run before the result is read, because after a native throw the result
             // holds no boxed value.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -98,7 +98,7 @@ public class MatchFocusReference : global::Il2CppSystem.Object
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
         // This is the static counterpart of GetProperties. With no instance and no virtual lookup,
         // it always runs this class's own native method and never an override.
-        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, (global::System.IntPtr)0, (void**)ptr, out obj);
+        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, 0, (void**)ptr, out obj);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
     }
     
@@ -107,7 +107,7 @@ public class MatchFocusReference : global::Il2CppSystem.Object
     public unsafe static int GetPropertyCountInternal()
     {
         global::System.IntPtr obj = default(global::System.IntPtr);
-        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, (global::System.IntPtr)0, null, out obj);
+        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, 0, null, out obj);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
         // The count arrives as a boxed int and is read straight out of the box.
         return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -118,12 +118,12 @@ public class MatchFocusReference : global::Il2CppSystem.Object
     public unsafe static global::FM.UI.MatchFocusReference GetInstance()
     {
         global::System.IntPtr obj = default(global::System.IntPtr);
-        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_MatchFocusReference_0, (global::System.IntPtr)0, null, out obj);
+        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_MatchFocusReference_0, 0, null, out obj);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
         global::System.IntPtr intPtr = result;
         // A zero pointer becomes null, so callers must check the result. Otherwise the object pool
         // supplies the wrapper for that native pointer.
-        return (global::FM.UI.MatchFocusReference)(((intPtr == (global::System.IntPtr)0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::FM.UI.MatchFocusReference>(intPtr)));
+        return ((intPtr == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::FM.UI.MatchFocusReference>(intPtr));
     }
     
     [Il2CppInterop.Common.Attributes.CallerCount(390)]

@@ -21,7 +21,7 @@ public class MatchFocusSessionReference : global::Il2CppSystem.Object
             // Stays zero unless the native getter throws.
             global::System.IntPtr obj = default(global::System.IntPtr);
             // There is no instance to pass, so the getter is invoked with a zero this-pointer.
-            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, (global::System.IntPtr)0, null, out obj);
+            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, 0, null, out obj);
             // Converts a native throw into a managed exception before the result is touched, since
             // the result is not a valid box in that case.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -95,7 +95,7 @@ public class MatchFocusSessionReference : global::Il2CppSystem.Object
         global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
         // A static call with a zero instance pointer never dispatches to a subclass override.
-        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, (global::System.IntPtr)0, (void**)ptr, out obj);
+        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, 0, (void**)ptr, out obj);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
     }
     
@@ -103,7 +103,7 @@ public class MatchFocusSessionReference : global::Il2CppSystem.Object
     public unsafe static int GetPropertyCountInternal()
     {
         global::System.IntPtr obj = default(global::System.IntPtr);
-        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, (global::System.IntPtr)0, null, out obj);
+        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, 0, null, out obj);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
         // The returned int is boxed, so the value is read through the unboxed pointer.
         return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -114,12 +114,12 @@ public class MatchFocusSessionReference : global::Il2CppSystem.Object
     public unsafe static global::FM.UI.MatchFocusSessionReference GetInstance()
     {
         global::System.IntPtr obj = default(global::System.IntPtr);
-        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_MatchFocusSessionReference_0, (global::System.IntPtr)0, null, out obj);
+        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_MatchFocusSessionReference_0, 0, null, out obj);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
         global::System.IntPtr intPtr = result;
         // A zero pointer yields null, and callers must allow for that. Any other pointer is
         // wrapped through the object pool.
-        return (global::FM.UI.MatchFocusSessionReference)(((intPtr == (global::System.IntPtr)0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::FM.UI.MatchFocusSessionReference>(intPtr)));
+        return ((intPtr == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::FM.UI.MatchFocusSessionReference>(intPtr));
     }
     
     [Il2CppInterop.Common.Attributes.CallerCount(390)]

@@ -171,7 +171,7 @@ namespace FM.UI
                 // The field address is the native object address plus the field offset. The
                 // NotNull conversion throws if this wrapper has no native object.
                 IntPtr ptr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MatchNavOptionEventContext.NativeFieldInfoPtr_m_teamBinding)));
-                return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, (IntPtr)ptr));
+                return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, ptr));
             }
         }
 
@@ -180,7 +180,7 @@ namespace FM.UI
             get
             {
                 IntPtr ptr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MatchNavOptionEventContext.NativeFieldInfoPtr_m_tacticBinding)));
-                return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, (IntPtr)ptr));
+                return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, ptr));
             }
         }
 
@@ -189,7 +189,7 @@ namespace FM.UI
             get
             {
                 IntPtr ptr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MatchNavOptionEventContext.NativeFieldInfoPtr_m_matchBinding)));
-                return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, (IntPtr)ptr));
+                return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, ptr));
             }
         }
 
@@ -198,7 +198,7 @@ namespace FM.UI
             get
             {
                 IntPtr ptr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MatchNavOptionEventContext.NativeFieldInfoPtr_m_dataToSendBinding)));
-                return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, (IntPtr)ptr));
+                return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, ptr));
             }
         }
 

@@ -31,7 +31,7 @@ public sealed class MatchPlayerMenuHandlerModule : ScriptableObject
             get
             {
                 nint value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
                 nint num = value;
                 __c result;
                 // A zero static slot maps to null. Otherwise the pooled wrapper for that address
@@ -48,7 +48,7 @@ public sealed class MatchPlayerMenuHandlerModule : ScriptableObject
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -57,7 +57,7 @@ public sealed class MatchPlayerMenuHandlerModule : ScriptableObject
             get
             {
                 nint value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__1_0, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__1_0, &value);
                 nint num = value;
                 EventCallback<MatchPlayerMenuEvent> result;
                 if (num == 0)
@@ -72,7 +72,7 @@ public sealed class MatchPlayerMenuHandlerModule : ScriptableObject
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__1_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__1_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -80,13 +80,13 @@ public sealed class MatchPlayerMenuHandlerModule : ScriptableObject
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 207238, XrefRangeEnd = 207279, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void _Init_b__1_0(MatchPlayerMenuEvent modifyEvent)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr3;
             // This is a one-slot argument array for the single parameter. A null modifyEvent is
             // passed as a zero pointer.
             IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)modifyEvent);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__1_0_Internal_Void_MatchPlayerMenuEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out intPtr3);
+            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(modifyEvent);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__1_0_Internal_Void_MatchPlayerMenuEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr3);
             // A native exception comes back through the out pointer and is rethrown here as a
             // managed exception. Without this check, failures would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
@@ -98,7 +98,7 @@ public sealed class MatchPlayerMenuHandlerModule : ScriptableObject
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
         {
             IntPtr intPtr2;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr2);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
 
@@ -142,7 +142,7 @@ public sealed class MatchPlayerMenuHandlerModule : ScriptableObject
         {
             // The field is read straight from the native object at its runtime offset. No barrier
             // is needed for a read.
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchPlayerMenuCallback));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchPlayerMenuCallback));
             nint intPtr2 = *(nint*)intPtr;
             EventCallback<MatchPlayerMenuEvent> result;
             // A zero pointer means the native field holds no callback, so null is returned instead
@@ -159,10 +159,10 @@ public sealed class MatchPlayerMenuHandlerModule : ScriptableObject
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The setter must go through the write barrier so the native garbage collector sees
             // the new reference; a plain pointer store at the offset would skip that.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchPlayerMenuCallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_matchPlayerMenuCallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -170,10 +170,10 @@ public sealed class MatchPlayerMenuHandlerModule : ScriptableObject
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 207279, XrefRangeEnd = 207297, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Init()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         // There are no arguments, so null is passed as the argument array.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -181,9 +181,9 @@ public sealed class MatchPlayerMenuHandlerModule : ScriptableObject
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 207297, XrefRangeEnd = 207301, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Destroy()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -193,7 +193,7 @@ public sealed class MatchPlayerMenuHandlerModule : ScriptableObject
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatchPlayerMenuHandlerModule>.NativeClassPtr))
     {
         IntPtr intPtr2;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr2);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 

@@ -90,7 +90,7 @@ namespace FM.UI
             IntPtr intPtr;
             // A one-slot argument array on the stack holds the list pointer. The slot count must
             // match the native parameter count.
-            IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
+            IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(ids);
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -140,7 +140,7 @@ namespace FM.UI
             IntPtr intPtr;
             // The native method writes into the caller's list rather than returning one, so the
             // caller owns and allocates it.
-            IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
+            IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(properties);
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -151,7 +151,7 @@ namespace FM.UI
         public unsafe static void GetPropertiesInternal(Il2CppSystem.Collections.Generic.List<PropertyID> properties)
         {
             IntPtr intPtr;
-            IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
+            IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(properties);
             // Static variant: no instance is passed, and the list is filled from type-level data.
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)intPtr2, out intPtr);

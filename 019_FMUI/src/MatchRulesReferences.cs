@@ -80,7 +80,7 @@ namespace FM.UI
 			get
 			{
 				global::System.IntPtr ptr2;
-				global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, (global::System.IntPtr)0, null, out ptr2);
+				global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, 0, null, out ptr2);
 				// This must come before the unbox. If the native getter threw, the returned
 				// pointer has no boxed value to read.
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
@@ -144,7 +144,7 @@ namespace FM.UI
 			global::System.IntPtr ptr;
 			global::System.IntPtr* ptr2 = stackalloc global::System.IntPtr[1];
 			*ptr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
-			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, (global::System.IntPtr)0, (void**)ptr2, out ptr);
+			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, 0, (void**)ptr2, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -157,7 +157,7 @@ namespace FM.UI
 		public unsafe static int GetPropertyCountInternal()
 		{
 			global::System.IntPtr ptr2;
-			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, (global::System.IntPtr)0, null, out ptr2);
+			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, 0, null, out ptr2);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
 			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -170,7 +170,7 @@ namespace FM.UI
 		public unsafe static global::FM.UI.MatchRulesDataReference GetInstance()
 		{
 			global::System.IntPtr ptr2;
-			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_MatchRulesDataReference_0, (global::System.IntPtr)0, null, out ptr2);
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_MatchRulesDataReference_0, 0, null, out ptr2);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
 			global::System.IntPtr intPtr2 = intPtr;
 			global::FM.UI.MatchRulesDataReference result;
@@ -281,7 +281,7 @@ namespace FM.UI
 			get
 			{
 				global::System.IntPtr ptr2;
-				global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, (global::System.IntPtr)0, null, out ptr2);
+				global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, 0, null, out ptr2);
 				// This check must run before the unbox, since a failed native call leaves no boxed
 				// ReferenceID to read.
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
@@ -327,7 +327,7 @@ namespace FM.UI
 			global::System.IntPtr* ptr2 = stackalloc global::System.IntPtr[1];
 			*ptr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
 			// Static call, so the instance pointer is zero and only the list is passed.
-			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, (global::System.IntPtr)0, (void**)ptr2, out ptr);
+			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, 0, (void**)ptr2, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -336,7 +336,7 @@ namespace FM.UI
 		public unsafe static int GetPropertyCountInternal()
 		{
 			global::System.IntPtr ptr2;
-			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, (global::System.IntPtr)0, null, out ptr2);
+			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, 0, null, out ptr2);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
 			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -346,7 +346,7 @@ namespace FM.UI
 		public unsafe static global::FM.UI.MatchRulesReference GetInstance()
 		{
 			global::System.IntPtr ptr2;
-			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_MatchRulesReference_0, (global::System.IntPtr)0, null, out ptr2);
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_MatchRulesReference_0, 0, null, out ptr2);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
 			global::System.IntPtr intPtr2 = intPtr;
 			global::FM.UI.MatchRulesReference result;

@@ -70,7 +70,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
         {
             // Throws if this wrapper no longer points at a native object, so no field is ever read
             // at address zero.
-            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Field address is object pointer plus field offset. For an object at 0x1000 with
             // offset 0x18, the pointer is read from 0x1018.
             nint intPtr2 = *(nint*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_preferencesPanel));
@@ -92,11 +92,11 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference stores go through the write barrier so the native GC sees the new
             // reference; a raw pointer write would bypass it. A null value stores zero and clears
             // the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_preferencesPanel)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_preferencesPanel), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -104,7 +104,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     {
         get
         {
-            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint intPtr2 = *(nint*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onlineCareerPreferencesPanel));
             BRARARIO.Bindable.PanelID result;
             if (intPtr2 == 0)
@@ -120,8 +120,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onlineCareerPreferencesPanel)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onlineCareerPreferencesPanel), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -129,7 +129,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     {
         get
         {
-            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint intPtr2 = *(nint*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onlineCareerPreferencesPanelFullScreen));
             BRARARIO.Bindable.PanelID result;
             if (intPtr2 == 0)
@@ -145,8 +145,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onlineCareerPreferencesPanelFullScreen)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onlineCareerPreferencesPanelFullScreen), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -160,11 +160,11 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
         {
             // Returns a copy of the struct, so changing the returned value does not change the
             // field; assign through the setter instead.
-            return *(SI.Translation.TranslationID*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_changingLanguageTitle));
+            return *(SI.Translation.TranslationID*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_changingLanguageTitle));
         }
         set
         {
-            *(SI.Translation.TranslationID*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_changingLanguageTitle)) = value;
+            *(SI.Translation.TranslationID*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_changingLanguageTitle)) = value;
         }
     }
 
@@ -172,11 +172,11 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     {
         get
         {
-            return *(SI.Translation.TranslationID*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loadingLanguageDataDescription));
+            return *(SI.Translation.TranslationID*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loadingLanguageDataDescription));
         }
         set
         {
-            *(SI.Translation.TranslationID*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loadingLanguageDataDescription)) = value;
+            *(SI.Translation.TranslationID*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loadingLanguageDataDescription)) = value;
         }
     }
 
@@ -240,11 +240,11 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     {
         get
         {
-            return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pendingLanguageChanges));
+            return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pendingLanguageChanges));
         }
         set
         {
-            *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pendingLanguageChanges)) = value;
+            *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pendingLanguageChanges)) = value;
         }
     }
 
@@ -256,7 +256,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     {
         get
         {
-            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint intPtr2 = *(nint*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedModuleSettings));
             Il2CppSystem.Collections.Generic.Dictionary<string, BRARARIO.Core.TypedValue> result;
             if (intPtr2 == 0)
@@ -272,8 +272,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedModuleSettings)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cachedModuleSettings), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -285,7 +285,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     {
         get
         {
-            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint intPtr2 = *(nint*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bindingsToSetOnConfirm));
             Il2CppSystem.Collections.Generic.Dictionary<BRARARIO.Bindable.Bindings.Key, BRARARIO.Core.TypedValue> result;
             if (intPtr2 == 0)
@@ -301,8 +301,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bindingsToSetOnConfirm)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bindingsToSetOnConfirm), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -314,11 +314,11 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
         get
         {
             // Reads one byte at the field address; any non-zero byte reads as true.
-            return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resetTutorials));
+            return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resetTutorials));
         }
         set
         {
-            *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resetTutorials)) = value;
+            *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resetTutorials)) = value;
         }
     }
 
@@ -330,7 +330,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     {
         get
         {
-            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint intPtr2 = *(nint*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cacheModuleSettingCallback));
             BRARARIO.Core.EventDispatcher.EventCallback<CacheModulePreferenceEvent> result;
             if (intPtr2 == 0)
@@ -346,8 +346,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cacheModuleSettingCallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cacheModuleSettingCallback), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -355,7 +355,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     {
         get
         {
-            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint intPtr2 = *(nint*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cacheModuleSettingWithBindingUpdateCallback));
             BRARARIO.Core.EventDispatcher.EventCallback<CacheModulePreferenceLateBindingUpdateEvent> result;
             if (intPtr2 == 0)
@@ -371,8 +371,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cacheModuleSettingWithBindingUpdateCallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cacheModuleSettingWithBindingUpdateCallback), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -380,7 +380,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     {
         get
         {
-            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint intPtr2 = *(nint*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_confirmPreferencesCallback));
             BRARARIO.Core.EventDispatcher.EventCallback<PreferencesConfirmChangesEvent> result;
             if (intPtr2 == 0)
@@ -396,8 +396,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_confirmPreferencesCallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_confirmPreferencesCallback), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -405,7 +405,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     {
         get
         {
-            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint intPtr2 = *(nint*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resetPreferencesCallback));
             BRARARIO.Core.EventDispatcher.EventCallback<ResetToDefaultPreferencesEvent> result;
             if (intPtr2 == 0)
@@ -421,8 +421,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resetPreferencesCallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resetPreferencesCallback), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -430,7 +430,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     {
         get
         {
-            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint intPtr2 = *(nint*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cancelPreferencesCallback));
             BRARARIO.Core.EventDispatcher.EventCallback<CancelPreferenceChangesEvent> result;
             if (intPtr2 == 0)
@@ -446,8 +446,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cancelPreferencesCallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_cancelPreferencesCallback), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -455,7 +455,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     {
         get
         {
-            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint intPtr2 = *(nint*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onlinePreferencesCallback));
             BRARARIO.Core.EventDispatcher.EventCallback<OnlineCareerPreferencesConfirmChangesEvent> result;
             if (intPtr2 == 0)
@@ -471,8 +471,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onlinePreferencesCallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onlinePreferencesCallback), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -480,7 +480,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     {
         get
         {
-            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint intPtr = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint intPtr2 = *(nint*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resetTutorialsCallback));
             BRARARIO.Core.EventDispatcher.EventCallback<ResetTutorialEvent> result;
             if (intPtr2 == 0)
@@ -496,8 +496,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
         }
         set
         {
-            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resetTutorialsCallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_resetTutorialsCallback), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -549,7 +549,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     public unsafe void ClosePreferencesPanel()
     {
         // No arguments are passed, so the argument pointer is null.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClosePreferencesPanel_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClosePreferencesPanel_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         // Any exception thrown natively comes back in exc and is rethrown here as a managed
         // exception; without this line a native failure would pass unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -562,7 +562,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 207758, XrefRangeEnd = 207764, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void SendNativeSettingsChangedEvent()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendNativeSettingsChangedEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendNativeSettingsChangedEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -579,8 +579,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
         args[0] = IL2CPP.ManagedStringToIl2Cpp(settingName);
         // A null value passes a zero pointer rather than throwing; only the instance pointer is
         // checked for null.
-        args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)settingValue);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveModulePreference_Private_Void_String_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out var exc);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(settingValue);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveModulePreference_Private_Void_String_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -592,8 +592,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     public unsafe void HandleNativeSettingsChanged(BRARARIO.Core.TypedValue value)
     {
         nint* args = stackalloc nint[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleNativeSettingsChanged_Private_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out var exc);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleNativeSettingsChanged_Private_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -604,7 +604,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 207829, XrefRangeEnd = 207838, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void HandleLanguageChangedEvent()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleLanguageChangedEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleLanguageChangedEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -617,8 +617,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     public unsafe void HandleEvent(BRARARIO.Interop.EventFromPlugin evt)
     {
         nint* args = stackalloc nint[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)evt);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleEvent_Private_Void_EventFromPlugin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out var exc);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleEvent_Private_Void_EventFromPlugin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -629,7 +629,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 207847, XrefRangeEnd = 207905, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Init()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -640,7 +640,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 207905, XrefRangeEnd = 207927, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Destroy()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -655,7 +655,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     {
         // The constructor runs only after allocation, because it is invoked on the pointer that
         // allocation set up.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -669,8 +669,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
         // Slot order is name, old value, new value, and must match the native signature.
         nint* args = stackalloc nint[3];
         args[0] = IL2CPP.ManagedStringToIl2Cpp(settingName);
-        args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)oldValue);
-        args[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)newValue);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(oldValue);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(newValue);
         // Static call: the instance pointer is zero because there is no object to bind.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_String_TypedValue_TypedValue_0, 0, (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -684,8 +684,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     public unsafe void _Init_b__25_0(CacheModulePreferenceEvent evt)
     {
         nint* args = stackalloc nint[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)evt);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__25_0_Private_Void_CacheModulePreferenceEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out var exc);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__25_0_Private_Void_CacheModulePreferenceEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -697,8 +697,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     public unsafe void _Init_b__25_1(CacheModulePreferenceLateBindingUpdateEvent evt)
     {
         nint* args = stackalloc nint[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)evt);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__25_1_Private_Void_CacheModulePreferenceLateBindingUpdateEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out var exc);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__25_1_Private_Void_CacheModulePreferenceLateBindingUpdateEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -710,8 +710,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     public unsafe void _Init_b__25_2(ResetTutorialEvent evt)
     {
         nint* args = stackalloc nint[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)evt);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__25_2_Private_Void_ResetTutorialEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out var exc);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__25_2_Private_Void_ResetTutorialEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -723,8 +723,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     public unsafe void _Init_b__25_3(PreferencesConfirmChangesEvent evt)
     {
         nint* args = stackalloc nint[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)evt);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__25_3_Private_Void_PreferencesConfirmChangesEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out var exc);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__25_3_Private_Void_PreferencesConfirmChangesEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -736,8 +736,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     public unsafe void _Init_b__25_4(CancelPreferenceChangesEvent evt)
     {
         nint* args = stackalloc nint[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)evt);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__25_4_Private_Void_CancelPreferenceChangesEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out var exc);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__25_4_Private_Void_CancelPreferenceChangesEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -749,8 +749,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     public unsafe void _Init_b__25_5(ResetToDefaultPreferencesEvent evt)
     {
         nint* args = stackalloc nint[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)evt);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__25_5_Private_Void_ResetToDefaultPreferencesEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out var exc);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__25_5_Private_Void_ResetToDefaultPreferencesEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -762,8 +762,8 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     public unsafe void _Init_b__25_6(OnlineCareerPreferencesConfirmChangesEvent evt)
     {
         nint* args = stackalloc nint[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)evt);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__25_6_Private_Void_OnlineCareerPreferencesConfirmChangesEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out var exc);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__25_6_Private_Void_OnlineCareerPreferencesConfirmChangesEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -774,7 +774,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 208031, XrefRangeEnd = 208039, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void _Init_b__25_7()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__25_7_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__25_7_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -897,7 +897,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
             set
             {
                 // Writes the static slot directly; a null value stores zero.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -925,7 +925,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__25_8, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__25_8, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -938,7 +938,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
         public unsafe __c()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeSettingsHandlerModule.__c>.NativeClassPtr))
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -953,7 +953,7 @@ public sealed class NativeSettingsHandlerModule : UnityEngine.ScriptableObject
             // A null description passes a zero pointer; the instance pointer itself must not be
             // null.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(errorDescription);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__25_8_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__25_8_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

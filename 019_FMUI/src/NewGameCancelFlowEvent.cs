@@ -13,9 +13,9 @@ public sealed unsafe class NewGameCancelFlowEvent : BRARARIO.Core.EventBase<FM.U
     {
         System.IntPtr num;
         // Throws on a null wrapper before native code is reached.
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // IL2CPP call for System.Void FM.UI.NewGameCancelFlowEvent::Reset()
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameCancelFlowEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out num);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameCancelFlowEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         // Rethrows any native exception reported through the out pointer as a managed one.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
@@ -30,7 +30,7 @@ public sealed unsafe class NewGameCancelFlowEvent : BRARARIO.Core.EventBase<FM.U
     {
         System.IntPtr num;
         // IL2CPP call for System.Void FM.UI.NewGameCancelFlowEvent::.ctor()
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameCancelFlowEvent.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out num);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameCancelFlowEvent.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 

@@ -15,9 +15,9 @@ public unsafe class NewGameCancelFlowEventContext : BRARARIO.Bindable.Events.Eve
         get
         {
             System.IntPtr excPtr;
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // IL2CPP call for System.UInt32 FM.UI.NewGameCancelFlowEventContext::get_SerializableIdentity()
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), FM.UI.NewGameCancelFlowEventContext.NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out excPtr);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.NewGameCancelFlowEventContext.NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out excPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(excPtr);
             // The native call returns the uint boxed; unboxing and reading four bytes yields the
             // value.
@@ -31,9 +31,9 @@ public unsafe class NewGameCancelFlowEventContext : BRARARIO.Bindable.Events.Eve
     public override BRARARIO.Bindable.Events.EventContextBase Copy()
     {
         System.IntPtr excPtr;
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // IL2CPP call for BRARARIO.Bindable.Events.EventContextBase FM.UI.NewGameCancelFlowEventContext::Copy()
-        System.IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), FM.UI.NewGameCancelFlowEventContext.NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out excPtr);
+        System.IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.NewGameCancelFlowEventContext.NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out excPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(excPtr);
         // A zero pointer from native code maps to null; otherwise the pool supplies the managed
         // wrapper for that native object, typed as the base context.
@@ -48,13 +48,13 @@ public unsafe class NewGameCancelFlowEventContext : BRARARIO.Bindable.Events.Eve
     public override void Serialize(BRARARIO.Core.SerializationStream stream)
     {
         System.IntPtr excPtr;
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // One stack slot carries the stream's native pointer; a null stream is passed on as a zero
         // pointer rather than rejected here.
         System.IntPtr* arguments = stackalloc System.IntPtr[1];
-        *arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)stream);
+        *arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
         // IL2CPP call for System.Void FM.UI.NewGameCancelFlowEventContext::Serialize(BRARARIO.Core.SerializationStream stream)
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), FM.UI.NewGameCancelFlowEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arguments, out excPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.NewGameCancelFlowEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out excPtr);
         // Native exceptions from serialization surface here as managed exceptions.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(excPtr);
     }
@@ -69,7 +69,7 @@ public unsafe class NewGameCancelFlowEventContext : BRARARIO.Bindable.Events.Eve
     {
         System.IntPtr num;
         // IL2CPP call for System.Void FM.UI.NewGameCancelFlowEventContext::.ctor()
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameCancelFlowEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out num);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameCancelFlowEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 

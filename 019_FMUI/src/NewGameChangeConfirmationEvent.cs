@@ -13,9 +13,9 @@ public sealed unsafe class NewGameChangeConfirmationEvent : BRARARIO.Core.EventB
     {
         System.IntPtr num;
         // Reset is invoked directly rather than through a virtual lookup; this type is sealed.
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // IL2CPP call for System.Void FM.UI.NewGameChangeConfirmationEvent::Reset()
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameChangeConfirmationEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out num);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameChangeConfirmationEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         // Turns a native exception from the reset into a managed one.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
@@ -29,7 +29,7 @@ public sealed unsafe class NewGameChangeConfirmationEvent : BRARARIO.Core.EventB
     {
         System.IntPtr num;
         // IL2CPP call for System.Void FM.UI.NewGameChangeConfirmationEvent::.ctor()
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameChangeConfirmationEvent.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out num);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameChangeConfirmationEvent.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         // A failure in the native constructor is rethrown here as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }

@@ -15,9 +15,9 @@ public unsafe class NewGameChangeConfirmationEventContext : BRARARIO.Bindable.Ev
         get
         {
             System.IntPtr excPtr;
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // IL2CPP call for System.UInt32 FM.UI.NewGameChangeConfirmationEventContext::get_SerializableIdentity()
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), FM.UI.NewGameChangeConfirmationEventContext.NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out excPtr);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.NewGameChangeConfirmationEventContext.NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out excPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(excPtr);
             // The value arrives boxed; the unboxed data is read as a four-byte unsigned integer.
             return *(uint*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -31,9 +31,9 @@ public unsafe class NewGameChangeConfirmationEventContext : BRARARIO.Bindable.Ev
     {
         System.IntPtr excPtr;
         // Rejects a null wrapper before the native copy is attempted.
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // IL2CPP call for BRARARIO.Bindable.Events.EventContextBase FM.UI.NewGameChangeConfirmationEventContext::Copy()
-        System.IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), FM.UI.NewGameChangeConfirmationEventContext.NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out excPtr);
+        System.IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.NewGameChangeConfirmationEventContext.NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out excPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(excPtr);
         // Null when native code returns no object; otherwise the pooled managed wrapper for the
         // returned pointer, exposed as the base context type.
@@ -48,13 +48,13 @@ public unsafe class NewGameChangeConfirmationEventContext : BRARARIO.Bindable.Ev
     public override void Serialize(BRARARIO.Core.SerializationStream stream)
     {
         System.IntPtr excPtr;
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Single stack-allocated argument slot; a null stream becomes a zero pointer, since no
         // not-null conversion is used for it.
         System.IntPtr* arguments = stackalloc System.IntPtr[1];
-        *arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)stream);
+        *arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
         // IL2CPP call for System.Void FM.UI.NewGameChangeConfirmationEventContext::Serialize(BRARARIO.Core.SerializationStream stream)
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), FM.UI.NewGameChangeConfirmationEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arguments, out excPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.NewGameChangeConfirmationEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out excPtr);
         // Surfaces any native serialization failure as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(excPtr);
     }
@@ -69,7 +69,7 @@ public unsafe class NewGameChangeConfirmationEventContext : BRARARIO.Bindable.Ev
     {
         System.IntPtr num;
         // IL2CPP call for System.Void FM.UI.NewGameChangeConfirmationEventContext::.ctor()
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameChangeConfirmationEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out num);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameChangeConfirmationEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         // A native constructor failure is rethrown here.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }

@@ -13,7 +13,7 @@ public sealed unsafe class NewGameConfirmCreateGameEvent : BRARARIO.Core.EventBa
         {
             // The address is the native object plus the runtime-reported offset of the backing
             // field; no native getter runs.
-            System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FM.UI.NewGameConfirmCreateGameEvent.NativeFieldInfoPtr__IsQuickStart_k__BackingField));
+            System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FM.UI.NewGameConfirmCreateGameEvent.NativeFieldInfoPtr__IsQuickStart_k__BackingField));
             // The value is read as a one-byte bool at that address.
             return *(bool*)fieldAddress;
         }
@@ -21,7 +21,7 @@ public sealed unsafe class NewGameConfirmCreateGameEvent : BRARARIO.Core.EventBa
         // native exception check follows.
         set
         {
-            *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FM.UI.NewGameConfirmCreateGameEvent.NativeFieldInfoPtr__IsQuickStart_k__BackingField)) = value;
+            *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FM.UI.NewGameConfirmCreateGameEvent.NativeFieldInfoPtr__IsQuickStart_k__BackingField)) = value;
         }
     }
 
@@ -31,9 +31,9 @@ public sealed unsafe class NewGameConfirmCreateGameEvent : BRARARIO.Core.EventBa
     {
         System.IntPtr num;
         // A null wrapper throws here before the native reset runs.
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // IL2CPP call for System.Void FM.UI.NewGameConfirmCreateGameEvent::Reset()
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameConfirmCreateGameEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out num);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameConfirmCreateGameEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -46,7 +46,7 @@ public sealed unsafe class NewGameConfirmCreateGameEvent : BRARARIO.Core.EventBa
     {
         System.IntPtr num;
         // IL2CPP call for System.Void FM.UI.NewGameConfirmCreateGameEvent::.ctor()
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameConfirmCreateGameEvent.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out num);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameConfirmCreateGameEvent.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 

@@ -86,7 +86,7 @@ namespace FM.UI
             // A zero pointer from the native Copy becomes null rather than a wrapper.
             if (!(intPtr3 == System.IntPtr.Zero))
             {
-                result = (BRARARIO.Bindable.Events.EventContextBase)Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BRARARIO.Bindable.Events.EventContextBase>(intPtr4);
+                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BRARARIO.Bindable.Events.EventContextBase>(intPtr4);
             }
             else
             {

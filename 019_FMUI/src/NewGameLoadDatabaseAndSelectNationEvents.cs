@@ -403,7 +403,7 @@ public sealed class NewGameSelectNationEvent : BRARARIO.Core.EventBase<FM.UI.New
 			var fieldPtr = (IntPtr) (((byte*) objectPointer) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Nation_k__BackingField));
 			// A reference stored into a native object goes through the GC write barrier, so the
 			// collector sees the new reference; a plain pointer write would skip that step.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr) fieldPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, fieldPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -48,7 +48,7 @@ public sealed class NewGenPortraitResourceHandle : ProjectLevelResourceProvider
         IntPtr intPtr2 = intPtr;
         ResourceProviderBase result;
         // A zero pointer means the native method returned null, so no wrapper is created.
-        if (intPtr == (IntPtr)0)
+        if (intPtr == 0)
         {
             result = null;
         }
@@ -71,7 +71,7 @@ public sealed class NewGenPortraitResourceHandle : ProjectLevelResourceProvider
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         IResourceLocator result;
-        if (intPtr == (IntPtr)0)
+        if (intPtr == 0)
         {
             result = null;
         }

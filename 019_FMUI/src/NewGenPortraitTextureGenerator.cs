@@ -141,7 +141,7 @@ public sealed unsafe class NewGenPortraitTextureGenerator : Il2CppSystem.Object
 				var address = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_provideHandle);
 				// Boxing copies the struct, so changing the returned handle never writes back into
 				// the captured field.
-				return new UnityEngine.ResourceManagement.ResourceProviders.ProvideHandle(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityEngine.ResourceManagement.ResourceProviders.ProvideHandle>.NativeClassPtr, (IntPtr) address));
+				return new UnityEngine.ResourceManagement.ResourceProviders.ProvideHandle(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityEngine.ResourceManagement.ResourceProviders.ProvideHandle>.NativeClassPtr, address));
 			}
 		}
 

@@ -200,7 +200,7 @@ namespace FM.UI
 				IntPtr fieldValue;
 				// Static field, so no instance is needed. The raw object pointer is copied into
 				// fieldValue.
-				IL2CPP.il2cpp_field_static_get_value(NewgenAppearanceDescriptionReference.NativeFieldInfoPtr_Properties, (void*)(&fieldValue));
+				IL2CPP.il2cpp_field_static_get_value(NewgenAppearanceDescriptionReference.NativeFieldInfoPtr_Properties, &fieldValue);
 				IntPtr arrayPtr = fieldValue;
 				Il2CppStructArray<uint> result;
 				// A native null array reads back as null.

@@ -140,7 +140,7 @@ namespace FM.UI
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The argument is converted with the non-NotNull variant, so a null value is
                 // passed to the native setter as a zero pointer instead of throwing.
-                IL2CPP.il2cpp_runtime_invoke(OpenEditManagerCardEvent.NativeMethodInfoPtr_set_SessionReference_Public_set_Void_AddUserEditSessionReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+                IL2CPP.il2cpp_runtime_invoke(OpenEditManagerCardEvent.NativeMethodInfoPtr_set_SessionReference_Public_set_Void_AddUserEditSessionReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -186,13 +186,13 @@ namespace FM.UI
             {
                 // Key is read in place from the object's memory, and the dereference returns a
                 // copy.
-                return *(Key*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenEditManagerCardEvent.NativeFieldInfoPtr__ManagerPersona_k__BackingField));
+                return *(Key*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenEditManagerCardEvent.NativeFieldInfoPtr__ManagerPersona_k__BackingField));
             }
             // A plain store is enough here because Key is written as a value type, not as a
             // reference the collector tracks.
             set
             {
-                *(Key*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenEditManagerCardEvent.NativeFieldInfoPtr__ManagerPersona_k__BackingField)) = value;
+                *(Key*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenEditManagerCardEvent.NativeFieldInfoPtr__ManagerPersona_k__BackingField)) = value;
             }
         }
 
@@ -200,11 +200,11 @@ namespace FM.UI
         {
             get
             {
-                return *(Key*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenEditManagerCardEvent.NativeFieldInfoPtr__ManagerCharacterSettings_k__BackingField));
+                return *(Key*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenEditManagerCardEvent.NativeFieldInfoPtr__ManagerCharacterSettings_k__BackingField));
             }
             set
             {
-                *(Key*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenEditManagerCardEvent.NativeFieldInfoPtr__ManagerCharacterSettings_k__BackingField)) = value;
+                *(Key*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenEditManagerCardEvent.NativeFieldInfoPtr__ManagerCharacterSettings_k__BackingField)) = value;
             }
         }
 
@@ -212,11 +212,11 @@ namespace FM.UI
         {
             get
             {
-                return *(Key*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenEditManagerCardEvent.NativeFieldInfoPtr__IsQuickStart_k__BackingField));
+                return *(Key*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenEditManagerCardEvent.NativeFieldInfoPtr__IsQuickStart_k__BackingField));
             }
             set
             {
-                *(Key*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenEditManagerCardEvent.NativeFieldInfoPtr__IsQuickStart_k__BackingField)) = value;
+                *(Key*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenEditManagerCardEvent.NativeFieldInfoPtr__IsQuickStart_k__BackingField)) = value;
             }
         }
 
@@ -224,11 +224,11 @@ namespace FM.UI
         {
             get
             {
-                return *(Key*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenEditManagerCardEvent.NativeFieldInfoPtr__IsOnlyEdit_k__BackingField));
+                return *(Key*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenEditManagerCardEvent.NativeFieldInfoPtr__IsOnlyEdit_k__BackingField));
             }
             set
             {
-                *(Key*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenEditManagerCardEvent.NativeFieldInfoPtr__IsOnlyEdit_k__BackingField)) = value;
+                *(Key*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenEditManagerCardEvent.NativeFieldInfoPtr__IsOnlyEdit_k__BackingField)) = value;
             }
         }
 
@@ -238,7 +238,7 @@ namespace FM.UI
             {
                 // This reads the raw reference stored in the field. A zero pointer means the field
                 // is unset.
-                IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenEditManagerCardEvent.NativeFieldInfoPtr__SessionReference_k__BackingField));
+                IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenEditManagerCardEvent.NativeFieldInfoPtr__SessionReference_k__BackingField));
                 return (intPtr == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AddUserEditSessionReference>(intPtr);
             }
             set

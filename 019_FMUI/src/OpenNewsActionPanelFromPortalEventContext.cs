@@ -75,7 +75,7 @@ public class OpenNewsActionPanelFromPortalEventContext : OpenNewsActionPanelEven
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_portalSourceIdBinding));
 			// The binding is a value type, so its current bytes are boxed into a new native
 			// object; no setter is shown, so it is read-only here.
-			return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, (IntPtr)intPtr));
+			return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, intPtr));
 		}
 	}
 
@@ -84,7 +84,7 @@ public class OpenNewsActionPanelFromPortalEventContext : OpenNewsActionPanelEven
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_newsItemReferenceBinding));
-			return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, (IntPtr)intPtr));
+			return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, intPtr));
 		}
 	}
 
@@ -111,7 +111,7 @@ public class OpenNewsActionPanelFromPortalEventContext : OpenNewsActionPanelEven
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			// A zero field pointer becomes null; otherwise the pooled wrapper for that native
 			// object is returned.
-			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<NewsItemReference>(intPtr2) : null;
+			return (intPtr2 != 0) ? Il2CppObjectPool.Get<NewsItemReference>(intPtr2) : null;
 		}
 		set
 		{
@@ -133,7 +133,7 @@ public class OpenNewsActionPanelFromPortalEventContext : OpenNewsActionPanelEven
 			IntPtr* intPtr = default(IntPtr*);
 			// Resolves the override on the native object's actual class, so a native subclass's
 			// getter runs rather than this class's.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)intPtr, out exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			// The native exception is rethrown as managed before the result is touched, so a
 			// failed call never reaches the unbox below.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -165,9 +165,9 @@ public class OpenNewsActionPanelFromPortalEventContext : OpenNewsActionPanelEven
 		IntPtr* intPtr = default(IntPtr*);
 		// Returns whatever object the native Copy builds, wrapped as EventContextBase; a zero
 		// result comes back as null.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)intPtr, out exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<EventContextBase>(intPtr2) : null;
+		return (intPtr2 != 0) ? Il2CppObjectPool.Get<EventContextBase>(intPtr2) : null;
 	}
 
 	[CallerCount(0)]
@@ -191,7 +191,7 @@ public class OpenNewsActionPanelFromPortalEventContext : OpenNewsActionPanelEven
 		IntPtr* intPtr = default(IntPtr*);
 		// Native OnSetup runs through virtual dispatch; its two binding callbacks are the
 		// Key/TypedValue methods looked up in the static constructor.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)intPtr, out exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -215,7 +215,7 @@ public class OpenNewsActionPanelFromPortalEventContext : OpenNewsActionPanelEven
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = default(IntPtr*);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)intPtr, out exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

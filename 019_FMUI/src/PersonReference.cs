@@ -26,7 +26,7 @@ namespace FM.UI
             // This is a one-slot argument array on the stack. It stays valid only while the invoke
             // call below runs.
             var il2cpp__ids = stackalloc IntPtr[1];
-            *(IntPtr*) &il2cpp__ids[0] = ids == null ? IntPtr.Zero : ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) ids).Pointer;
+            *&il2cpp__ids[0] = ids == null ? IntPtr.Zero : ids.Pointer;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp__ids, out IntPtr exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -38,7 +38,7 @@ namespace FM.UI
             // behind it.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cpp__obj = stackalloc IntPtr[1];
-            *(IntPtr*) &il2cpp__obj[0] = obj == null ? IntPtr.Zero : ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) obj).Pointer;
+            *&il2cpp__obj[0] = obj == null ? IntPtr.Zero : obj.Pointer;
             // The method is resolved through the object's virtual table, so a native override on a
             // subclass runs instead of this class's version.
             IntPtr il2cpp_method_intptr_result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp__obj, out IntPtr exc);
@@ -96,7 +96,7 @@ namespace FM.UI
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cpp__properties = stackalloc IntPtr[1];
-            *(IntPtr*) &il2cpp__properties[0] = properties == null ? IntPtr.Zero : ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) properties).Pointer;
+            *&il2cpp__properties[0] = properties == null ? IntPtr.Zero : properties.Pointer;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp__properties, out IntPtr exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -105,7 +105,7 @@ namespace FM.UI
         public new static void GetPropertiesInternal(Il2CppSystem.Collections.Generic.List<BRARARIO.Bindable.Reference.Core.PropertyID> properties)
         {
             var il2cpp__properties = stackalloc IntPtr[1];
-            *(IntPtr*) &il2cpp__properties[0] = properties == null ? IntPtr.Zero : ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) properties).Pointer;
+            *&il2cpp__properties[0] = properties == null ? IntPtr.Zero : properties.Pointer;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)il2cpp__properties, out IntPtr exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }

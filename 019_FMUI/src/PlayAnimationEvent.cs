@@ -43,7 +43,7 @@ namespace FM.UI
                 // before the call.
                 void** param = stackalloc void*[1];
                 *param = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(FM.UI.PlayAnimationEvent.NativeMethodInfoPtr_set_AnimationID_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
+                IL2CPP.il2cpp_runtime_invoke(FM.UI.PlayAnimationEvent.NativeMethodInfoPtr_set_AnimationID_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out zero);
                 // A native exception comes back through the out pointer and is rethrown here as a
                 // managed exception. Zero means the call succeeded.
                 Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -57,7 +57,7 @@ namespace FM.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** param = null;
-            IL2CPP.il2cpp_runtime_invoke(FM.UI.PlayAnimationEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
+            IL2CPP.il2cpp_runtime_invoke(FM.UI.PlayAnimationEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -69,7 +69,7 @@ namespace FM.UI
             // constructor still has to run here before the object is used.
             IntPtr zero = IntPtr.Zero;
             void** param = null;
-            IL2CPP.il2cpp_runtime_invoke(FM.UI.PlayAnimationEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
+            IL2CPP.il2cpp_runtime_invoke(FM.UI.PlayAnimationEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

@@ -42,7 +42,7 @@ namespace FM.UI
                 void** param = null;
                 // Looks up the override for the object's runtime class before invoking, so a
                 // native subclass's identity is the one returned.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.PlayAnimationEventContext.NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.PlayAnimationEventContext.NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 // The native call returns the uint boxed. It is unboxed and read in place.
                 return *(uint*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
@@ -58,7 +58,7 @@ namespace FM.UI
             void** param = stackalloc void*[1];
             *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
             // Dispatched virtually, like the other overrides in this class.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.PlayAnimationEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_PlayAnimationEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.PlayAnimationEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_PlayAnimationEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -69,7 +69,7 @@ namespace FM.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.PlayAnimationEventContext.NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.PlayAnimationEventContext.NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // A null native result maps to null. Otherwise the pool returns a wrapper for the
             // pointer, typed as EventContextBase.
@@ -84,7 +84,7 @@ namespace FM.UI
             IntPtr zero = IntPtr.Zero;
             void** param = stackalloc void*[1];
             *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.PlayAnimationEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.PlayAnimationEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -96,7 +96,7 @@ namespace FM.UI
             // constructor runs here, and any exception it raises is rethrown below.
             IntPtr zero = IntPtr.Zero;
             void** param = null;
-            IL2CPP.il2cpp_runtime_invoke(FM.UI.PlayAnimationEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
+            IL2CPP.il2cpp_runtime_invoke(FM.UI.PlayAnimationEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

@@ -40,7 +40,7 @@ public class PlayerFormReference : InteropReference
 		// native object behind the list.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ids);
-		IL2CPP.il2cpp_runtime_invoke(PlayerFormReference.NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, this.Pointer, (void**)ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(PlayerFormReference.NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, this.Pointer, ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -88,7 +88,7 @@ public class PlayerFormReference : InteropReference
 		IntPtr exc;
 		// This uses virtual dispatch, as ID does. The caller's list is passed by its native
 		// pointer, so anything the native side adds shows up in the same list.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PlayerFormReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), this.Pointer, (void**)ptr, out exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PlayerFormReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), this.Pointer, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -99,7 +99,7 @@ public class PlayerFormReference : InteropReference
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// This is the static counterpart: there is no instance, so the target pointer is zero.
-		IL2CPP.il2cpp_runtime_invoke(PlayerFormReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(PlayerFormReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

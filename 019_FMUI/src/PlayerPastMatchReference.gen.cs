@@ -120,7 +120,7 @@ namespace FM.UI
             System.IntPtr intPtr = default(System.IntPtr);
             // A single stack slot carries the one argument, the list's native pointer, and lives
             // only for this call.
-            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[(int)1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
 
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
             System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlayerPastMatchReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
@@ -135,7 +135,7 @@ namespace FM.UI
         public static unsafe void GetPropertiesInternal(global::Il2CppSystem.Collections.Generic.List<global::BRARARIO.Bindable.Reference.Core.PropertyID> properties)
         {
             System.IntPtr intPtr = default(System.IntPtr);
-            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[(int)1];
+            global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
 
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
             System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerPastMatchReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, System.IntPtr.Zero, (void**)ptr, out intPtr);
@@ -171,7 +171,7 @@ namespace FM.UI
             System.IntPtr intPtr4 = intPtr3;
             global::FM.UI.PlayerPastMatchReference result;
             // A zero result becomes null instead of a wrapper around nothing.
-            if (intPtr3 == (System.IntPtr)0)
+            if (intPtr3 == 0)
             {
                 result = null;
             }

@@ -93,7 +93,7 @@ namespace FM.UI {
                 (global::System.IntPtr returnValue, global::System.IntPtr exception) __result = default;
                 global::System.IntPtr* __args = null;
                 // Static native getter, so the instance pointer is zero.
-                __result.returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, (global::System.IntPtr)0, (void**)__args, out __result.exception);
+                __result.returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, 0, (void**)__args, out __result.exception);
                 Il2CppException.RaiseExceptionIfNecessary(__result.exception);
                 // The native result comes back boxed. It is unboxed, and dereferencing the pointer
                 // copies the ReferenceID struct out, so later changes to the box are not seen.
@@ -143,7 +143,7 @@ namespace FM.UI {
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
             // Static counterpart of GetProperties: no instance is needed, so the instance pointer
             // is zero.
-            __result.returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, (global::System.IntPtr)0, (void**)__args, out __result.exception);
+            __result.returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, 0, (void**)__args, out __result.exception);
             Il2CppException.RaiseExceptionIfNecessary(__result.exception);
         }
 
@@ -151,7 +151,7 @@ namespace FM.UI {
         public static unsafe int GetPropertyCountInternal() {
             (global::System.IntPtr returnValue, global::System.IntPtr exception) __result = default;
             global::System.IntPtr* __args = null;
-            __result.returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, (global::System.IntPtr)0, (void**)__args, out __result.exception);
+            __result.returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, 0, (void**)__args, out __result.exception);
             Il2CppException.RaiseExceptionIfNecessary(__result.exception);
             // The count is returned boxed and read back as a 32-bit int.
             return *(int*)IL2CPP.il2cpp_object_unbox(__result.returnValue);
@@ -162,7 +162,7 @@ namespace FM.UI {
         public static unsafe global::FM.UI.PlayerReportReference GetInstance() {
             (global::System.IntPtr returnValue, global::System.IntPtr exception) __result = default;
             global::System.IntPtr* __args = null;
-            __result.returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PlayerReportReference_0, (global::System.IntPtr)0, (void**)__args, out __result.exception);
+            __result.returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PlayerReportReference_0, 0, (void**)__args, out __result.exception);
             Il2CppException.RaiseExceptionIfNecessary(__result.exception);
             nint returnValue = __result.returnValue;
             // A zero native pointer maps to null. Otherwise the object pool supplies the managed

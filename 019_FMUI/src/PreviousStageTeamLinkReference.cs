@@ -93,7 +93,7 @@ namespace FM.UI
             // returns.
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ids);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
         
@@ -140,7 +140,7 @@ namespace FM.UI
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
             // Dispatched virtually, as in ID.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.PreviousStageTeamLinkReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.PreviousStageTeamLinkReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -153,7 +153,7 @@ namespace FM.UI
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
             // Static counterpart of GetProperties. It needs no instance and writes into the given
             // list.
-            IL2CPP.il2cpp_runtime_invoke(FM.UI.PreviousStageTeamLinkReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IL2CPP.Il2CppObjectBaseToPtr(null), (void**)ptr, out ex);
+            IL2CPP.il2cpp_runtime_invoke(FM.UI.PreviousStageTeamLinkReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IL2CPP.Il2CppObjectBaseToPtr(null), ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
         

@@ -28,7 +28,7 @@ public class ProConReference : Il2CppSystem.Object
 			nint exc;
 			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(ReferenceID*)IL2CPP.il2cpp_object_unbox((IntPtr)ptr);
+			return *(ReferenceID*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
 
@@ -45,7 +45,7 @@ public class ProConReference : Il2CppSystem.Object
 			// called rather than this class's own slot.
 			nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(ReferenceID*)IL2CPP.il2cpp_object_unbox((IntPtr)ptr);
+			return *(ReferenceID*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
 
@@ -114,7 +114,7 @@ public class ProConReference : Il2CppSystem.Object
 		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The Int32 result arrives boxed and is read back as a 4-byte value.
-		return *(int*)IL2CPP.il2cpp_object_unbox((IntPtr)ptr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	[CallerCount(0)]
@@ -123,7 +123,7 @@ public class ProConReference : Il2CppSystem.Object
 	{
 		nint exc;
 		// This can return a zero pointer when no shared instance exists.
-		nint val = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_ProConReference_0, IntPtr.Zero, null, out exc);
+		nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_ProConReference_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Zero becomes null, so callers must check. Any other pointer is wrapped through
 		// Il2CppObjectPool.

@@ -26,7 +26,7 @@ public class PromiseReference : Il2CppSystem.Object
 			nint exc;
 			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(ReferenceID*)IL2CPP.il2cpp_object_unbox((IntPtr)ptr);
+			return *(ReferenceID*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
 
@@ -43,7 +43,7 @@ public class PromiseReference : Il2CppSystem.Object
 			// invoked.
 			nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(ReferenceID*)IL2CPP.il2cpp_object_unbox((IntPtr)ptr);
+			return *(ReferenceID*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
 
@@ -108,7 +108,7 @@ public class PromiseReference : Il2CppSystem.Object
 		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed Int32 result is unboxed and read as 4 bytes.
-		return *(int*)IL2CPP.il2cpp_object_unbox((IntPtr)ptr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	[CallerCount(0)]
@@ -117,7 +117,7 @@ public class PromiseReference : Il2CppSystem.Object
 	{
 		nint exc;
 		// A zero pointer comes back when the native side has no shared instance.
-		nint val = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PromiseReference_0, IntPtr.Zero, null, out exc);
+		nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PromiseReference_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Callers must handle null here. Non-zero pointers are wrapped through Il2CppObjectPool.
 		return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PromiseReference>(val);

@@ -16,7 +16,7 @@ public sealed class QuickChangeTacticInstructionEvent : BRARARIO.Core.EventBase<
 		get
 		{
 			nint returnValue;
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr_get_TargetHandler_Public_get_InteropReference_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, null, out returnValue);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr_get_TargetHandler_Public_get_InteropReference_0, this.Pointer, null, out returnValue);
 			// Rethrows any native exception as a managed one. It must run before the returned
 			// pointer is used, because after a failure that pointer has no meaning.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
@@ -33,8 +33,8 @@ public sealed class QuickChangeTacticInstructionEvent : BRARARIO.Core.EventBase<
 			// through the NotNull conversion, while value uses the plain one so a null can be
 			// passed.
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr_set_TargetHandler_Public_set_Void_InteropReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out returnValue);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr_set_TargetHandler_Public_set_Void_InteropReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnValue);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 		}
 	}
@@ -47,8 +47,8 @@ public sealed class QuickChangeTacticInstructionEvent : BRARARIO.Core.EventBase<
 		{
 			nint returnValue;
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr_set_EventCaller_Public_set_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out returnValue);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr_set_EventCaller_Public_set_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnValue);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 		}
 	}
@@ -60,7 +60,7 @@ public sealed class QuickChangeTacticInstructionEvent : BRARARIO.Core.EventBase<
 		get
 		{
 			nint returnValue;
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr_get_Direction_Public_get_Vector2_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, null, out returnValue);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr_get_Direction_Public_get_Vector2_0, this.Pointer, null, out returnValue);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 			// The native getter returns the Vector2 boxed. It is unboxed and copied out, so later
 			// changes to the event do not show in the returned value.
@@ -75,7 +75,7 @@ public sealed class QuickChangeTacticInstructionEvent : BRARARIO.Core.EventBase<
 		get
 		{
 			nint returnValue;
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr_get_Data_Public_get_TypedValue_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, null, out returnValue);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr_get_Data_Public_get_TypedValue_0, this.Pointer, null, out returnValue);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 			return (BRARARIO.Core.TypedValue)((!(num == 0)) ? (object)Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BRARARIO.Core.TypedValue>(num) : null);
 		}
@@ -85,8 +85,8 @@ public sealed class QuickChangeTacticInstructionEvent : BRARARIO.Core.EventBase<
 		{
 			nint returnValue;
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr_set_Data_Public_set_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out returnValue);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr_set_Data_Public_set_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnValue);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 		}
 	}
@@ -96,7 +96,7 @@ public sealed class QuickChangeTacticInstructionEvent : BRARARIO.Core.EventBase<
 	public override unsafe void Reset()
 	{
 		nint returnValue;
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, null, out returnValue);
+		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, this.Pointer, null, out returnValue);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 	}
 
@@ -110,7 +110,7 @@ public sealed class QuickChangeTacticInstructionEvent : BRARARIO.Core.EventBase<
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<QuickChangeTacticInstructionEvent>.NativeClassPtr))
 	{
 		nint returnValue;
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, null, out returnValue);
+		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out returnValue);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 	}
 
@@ -122,16 +122,16 @@ public sealed class QuickChangeTacticInstructionEvent : BRARARIO.Core.EventBase<
 	{
 		get
 		{
-			nint num = *(nint*)((long)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(QuickChangeTacticInstructionEvent.NativeFieldInfoPtr__TargetHandler_k__BackingField));
+			nint num = *(nint*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(QuickChangeTacticInstructionEvent.NativeFieldInfoPtr__TargetHandler_k__BackingField));
 			return (SI.Interop.InteropReference)((!(num == 0)) ? ((object)Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SI.Interop.InteropReference>(num)) : null);
 		}
 		set
 		{
-			nint pointer = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			// Stores go through the GC write barrier so the native collector sees the new
 			// reference. A plain pointer write would skip that tracking. A null value is stored as
 			// zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((long)pointer + (int)IL2CPP.il2cpp_field_get_offset(QuickChangeTacticInstructionEvent.NativeFieldInfoPtr__TargetHandler_k__BackingField)), (IntPtr)((value != null) ? value.Pointer : 0));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((long)pointer + (int)IL2CPP.il2cpp_field_get_offset(QuickChangeTacticInstructionEvent.NativeFieldInfoPtr__TargetHandler_k__BackingField)), (value != null) ? value.Pointer : 0);
 		}
 	}
 
@@ -139,13 +139,13 @@ public sealed class QuickChangeTacticInstructionEvent : BRARARIO.Core.EventBase<
 	{
 		get
 		{
-			nint num = *(nint*)((long)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(QuickChangeTacticInstructionEvent.NativeFieldInfoPtr__EventCaller_k__BackingField));
+			nint num = *(nint*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(QuickChangeTacticInstructionEvent.NativeFieldInfoPtr__EventCaller_k__BackingField));
 			return (UnityEngine.UIElements.VisualElement)((!(num == 0)) ? ((object)Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.UIElements.VisualElement>(num)) : null);
 		}
 		set
 		{
-			nint pointer = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((long)pointer + (int)IL2CPP.il2cpp_field_get_offset(QuickChangeTacticInstructionEvent.NativeFieldInfoPtr__EventCaller_k__BackingField)), (IntPtr)((value != null) ? value.Pointer : 0));
+			nint pointer = this.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((long)pointer + (int)IL2CPP.il2cpp_field_get_offset(QuickChangeTacticInstructionEvent.NativeFieldInfoPtr__EventCaller_k__BackingField)), (value != null) ? value.Pointer : 0);
 		}
 	}
 
@@ -153,13 +153,13 @@ public sealed class QuickChangeTacticInstructionEvent : BRARARIO.Core.EventBase<
 	{
 		get
 		{
-			return *(UnityEngine.Vector2*)(void*)(nint)((long)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(QuickChangeTacticInstructionEvent.NativeFieldInfoPtr__Direction_k__BackingField));
+			return *(UnityEngine.Vector2*)(void*)(nint)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(QuickChangeTacticInstructionEvent.NativeFieldInfoPtr__Direction_k__BackingField));
 		}
 		// Vector2 is a value type stored inline in the object, so it is copied in place with no
 		// write barrier and no wrapper.
 		set
 		{
-			*(UnityEngine.Vector2*)(void*)(nint)((long)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(QuickChangeTacticInstructionEvent.NativeFieldInfoPtr__Direction_k__BackingField)) = value;
+			*(UnityEngine.Vector2*)(void*)(nint)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(QuickChangeTacticInstructionEvent.NativeFieldInfoPtr__Direction_k__BackingField)) = value;
 		}
 	}
 
@@ -167,13 +167,13 @@ public sealed class QuickChangeTacticInstructionEvent : BRARARIO.Core.EventBase<
 	{
 		get
 		{
-			nint num = *(nint*)((long)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(QuickChangeTacticInstructionEvent.NativeFieldInfoPtr__Data_k__BackingField));
+			nint num = *(nint*)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(QuickChangeTacticInstructionEvent.NativeFieldInfoPtr__Data_k__BackingField));
 			return (BRARARIO.Core.TypedValue)((!(num == 0)) ? ((object)Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BRARARIO.Core.TypedValue>(num)) : null);
 		}
 		set
 		{
-			nint pointer = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((long)pointer + (int)IL2CPP.il2cpp_field_get_offset(QuickChangeTacticInstructionEvent.NativeFieldInfoPtr__Data_k__BackingField)), (IntPtr)((value != null) ? value.Pointer : 0));
+			nint pointer = this.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((long)pointer + (int)IL2CPP.il2cpp_field_get_offset(QuickChangeTacticInstructionEvent.NativeFieldInfoPtr__Data_k__BackingField)), (value != null) ? value.Pointer : 0);
 		}
 	}
 

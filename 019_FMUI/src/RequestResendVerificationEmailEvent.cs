@@ -96,13 +96,13 @@ public sealed class RequestResendVerificationEmailEvent : BRARARIO.Core.EventBas
             System.IntPtr fieldInfo = FM.UI.RequestResendVerificationEmailEvent.NativeFieldInfoPtr__Email_k__BackingField;
             // The offset is counted from the start of the native object, header included, so it is
             // added to the object pointer itself.
-            var pointer = (byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(fieldInfo);
+            var pointer = (byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(fieldInfo);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)pointer);
         }
         set
         {
             System.IntPtr fieldInfo = FM.UI.RequestResendVerificationEmailEvent.NativeFieldInfoPtr__Email_k__BackingField;
-            System.IntPtr objectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            System.IntPtr objectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var destinationPtr = (byte*)objectPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(fieldInfo);
             var sourcePtr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
             // The write barrier tells the native garbage collector about the new string reference.

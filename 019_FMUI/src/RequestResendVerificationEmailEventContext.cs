@@ -133,7 +133,7 @@ public class RequestResendVerificationEmailEventContext : BRARARIO.Bindable.Even
         get
         {
             System.IntPtr fieldInfo = FM.UI.RequestResendVerificationEmailEventContext.NativeFieldInfoPtr_m_emailDataPath;
-            var pointer = (byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(fieldInfo);
+            var pointer = (byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(fieldInfo);
             // BindingPath is a value type, so boxing copies the field into a new native box.
             // Changes made through the returned value do not reach m_emailDataPath.
             return new BRARARIO.Bindable.BindingPath(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<BRARARIO.Bindable.BindingPath>.NativeClassPtr, (System.IntPtr)pointer));
@@ -145,7 +145,7 @@ public class RequestResendVerificationEmailEventContext : BRARARIO.Bindable.Even
         get
         {
             System.IntPtr fieldInfo = FM.UI.RequestResendVerificationEmailEventContext.NativeFieldInfoPtr_m_email;
-            var pointer = (byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(fieldInfo);
+            var pointer = (byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(fieldInfo);
             // This reads the native string reference stored in the field and converts it to a
             // managed string.
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)pointer);
@@ -153,7 +153,7 @@ public class RequestResendVerificationEmailEventContext : BRARARIO.Bindable.Even
         set
         {
             System.IntPtr fieldInfo = FM.UI.RequestResendVerificationEmailEventContext.NativeFieldInfoPtr_m_email;
-            System.IntPtr objectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            System.IntPtr objectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field offset is added to the object's base pointer to get the slot that holds
             // the string reference.
             var destinationPtr = (byte*)objectPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(fieldInfo);

@@ -38,7 +38,7 @@ namespace FM.UI
     {
       IntPtr exc;
       IntPtr* ptr = null;
-      IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -35,7 +35,7 @@ namespace FM.UI
       IntPtr pointer = num;
       // A zero pointer maps to null. Any other pointer is turned into its managed wrapper by the
       // pool.
-      return !(num == IntPtr.Zero) ? Il2CppObjectPool.Get<EventContextBase>(pointer) : (EventContextBase) null;
+      return !(num == IntPtr.Zero) ? Il2CppObjectPool.Get<EventContextBase>(pointer) : null;
     }
     private static readonly IntPtr NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0;
     [CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 0, XrefRangeStart = 0)]
@@ -76,7 +76,7 @@ namespace FM.UI
     {
       IntPtr exc;
       IntPtr* ptr = null;
-      IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -175,13 +175,13 @@ namespace FM.UI
             {
                 // Backing-field accessors reach the stored value directly and bypass the native
                 // getters and setters. The field offset is looked up on every access.
-                var __fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TargetHandler_k__BackingField);
+                var __fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TargetHandler_k__BackingField);
                 var __value = *(IntPtr*)__fieldPtr;
                 return __value == IntPtr.Zero ? null : Il2CppObjectPool.Get<SI.Interop.InteropReference>(__value);
             }
             set
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A reference field is written through the GC write barrier so the collector sees
                 // the new reference. A plain pointer store would skip that notification.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TargetHandler_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -192,14 +192,14 @@ namespace FM.UI
         {
             get
             {
-                var __fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TeamSelectionIndex_k__BackingField);
+                var __fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TeamSelectionIndex_k__BackingField);
                 // Unlike the reference field, uint and bool hold no references, so their fields
                 // are read and written as raw memory with no barrier.
                 return *(uint*)__fieldPtr;
             }
             set
             {
-                var __fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TeamSelectionIndex_k__BackingField);
+                var __fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TeamSelectionIndex_k__BackingField);
                 *(uint*)__fieldPtr = value;
             }
         }
@@ -208,12 +208,12 @@ namespace FM.UI
         {
             get
             {
-                var __fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InPossession_k__BackingField);
+                var __fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InPossession_k__BackingField);
                 return *(bool*)__fieldPtr;
             }
             set
             {
-                var __fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InPossession_k__BackingField);
+                var __fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InPossession_k__BackingField);
                 *(bool*)__fieldPtr = value;
             }
         }
@@ -222,14 +222,14 @@ namespace FM.UI
         {
             get
             {
-                var __fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DataToSendKey_k__BackingField);
+                var __fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DataToSendKey_k__BackingField);
                 // The key is copied byte for byte from native memory, so its managed layout must
                 // match the native one exactly.
                 return *(BRARARIO.Bindable.Bindings.Key*)__fieldPtr;
             }
             set
             {
-                var __fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DataToSendKey_k__BackingField);
+                var __fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DataToSendKey_k__BackingField);
                 *(BRARARIO.Bindable.Bindings.Key*)__fieldPtr = value;
             }
         }

@@ -134,7 +134,7 @@ public class RunToDateReference : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero result becomes null. Otherwise the pool supplies the managed wrapper for that
         // native object.
-        return (ptr != (IntPtr)0) ? Il2CppObjectPool.Get<RunToDateReference>(ptr) : null;
+        return (ptr != 0) ? Il2CppObjectPool.Get<RunToDateReference>(ptr) : null;
     }
 
     /// <summary>

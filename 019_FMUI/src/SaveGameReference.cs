@@ -129,7 +129,7 @@ public class SaveGameReference : Il2CppSystem.Object
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_SaveGameReference_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer maps to null. A non-zero pointer is wrapped through the object pool.
-        return (ptr != (IntPtr)0) ? Il2CppObjectPool.Get<SaveGameReference>(ptr) : null;
+        return (ptr != 0) ? Il2CppObjectPool.Get<SaveGameReference>(ptr) : null;
     }
 
     /// <summary>

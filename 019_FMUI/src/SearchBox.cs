@@ -406,7 +406,7 @@ public sealed class SearchBox : BindableTextEditBox
 		// order.
 		void* intPtr = stackalloc void*[2];
 		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(evt);
-		*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(searchBox);
+		*(IntPtr*)((byte*)intPtr + 1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(searchBox);
 		// The native method is static, so the instance pointer is zero and the element travels as
 		// the second argument instead.
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAttachToPanel_Private_Static_Void_AttachToPanelEvent_SearchBox_0, IntPtr.Zero, (void**)intPtr, out var exc);
@@ -421,7 +421,7 @@ public sealed class SearchBox : BindableTextEditBox
 		// pointer.
 		void* intPtr = stackalloc void*[2];
 		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(evt);
-		*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(searchBox);
+		*(IntPtr*)((byte*)intPtr + 1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(searchBox);
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDetachFromPanel_Private_Static_Void_DetachFromPanelEvent_SearchBox_0, IntPtr.Zero, (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -34,11 +34,11 @@ public class SearchableElement : Il2CppSystem.Object
         {
             // The field holds an object reference, so the slot is read as a pointer. Zero means no
             // layout is linked.
-            nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_AssetLink));
+            nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_AssetLink));
             nint num2 = *(IntPtr*) num1;
             if (num2 == IntPtr.Zero)
             {
-                return (VisualTreeAsset) null;
+                return null;
             }
             // A non-zero slot is wrapped through the object pool instead of with a fresh
             // constructor call.
@@ -46,11 +46,11 @@ public class SearchableElement : Il2CppSystem.Object
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference stores go through the write barrier so the native collector sees the new
             // value. The value may be null, because ToPtr is used here rather than NotNull, and
             // null clears the link.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_AssetLink)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_AssetLink)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -60,18 +60,18 @@ public class SearchableElement : Il2CppSystem.Object
         {
             // Same null-or-pooled rule as AssetLink. An empty list and a missing list are
             // different results: the first is a list with no keywords, the second is null.
-            nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_m_translatedKeywords));
+            nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_m_translatedKeywords));
             nint num2 = *(IntPtr*) num1;
             if (num2 == IntPtr.Zero)
             {
-                return (Il2CppSystem.Collections.Generic.List<SI.Translation.TranslationID>) null;
+                return null;
             }
             return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.Translation.TranslationID>>(num2);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_m_translatedKeywords)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_m_translatedKeywords)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -81,12 +81,12 @@ public class SearchableElement : Il2CppSystem.Object
         {
             // Value field: the getter copies it out of the object and the setter stores it in
             // place, with no barrier call.
-            nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_m_platformAllowed));
+            nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_m_platformAllowed));
             return *(SearchablePlatformAllowed*) num;
         }
         set
         {
-            *(SearchablePlatformAllowed*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_m_platformAllowed)) = value;
+            *(SearchablePlatformAllowed*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_m_platformAllowed)) = value;
         }
     }
 
@@ -94,12 +94,12 @@ public class SearchableElement : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_m_validHumanJobState));
+            nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_m_validHumanJobState));
             return *(HumanJobState*) num;
         }
         set
         {
-            *(HumanJobState*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_m_validHumanJobState)) = value;
+            *(HumanJobState*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_m_validHumanJobState)) = value;
         }
     }
 
@@ -109,12 +109,12 @@ public class SearchableElement : Il2CppSystem.Object
         {
             // The tile size is copied out whole, so changing the returned Vector2Int does nothing
             // until it is assigned back.
-            nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_Size));
+            nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_Size));
             return *(Vector2Int*) num;
         }
         set
         {
-            *(Vector2Int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_Size)) = value;
+            *(Vector2Int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableElement.NativeFieldInfoPtr_Size)) = value;
         }
     }
 
@@ -123,14 +123,14 @@ public class SearchableElement : Il2CppSystem.Object
     public unsafe virtual int CompareTo(SearchableElement other)
     {
         // Throws before the native call if this wrapper has no native object behind it.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // other may be null; it is passed on as a zero pointer and the native comparison decides
         // the result.
-        void* obj = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) other);
+        void* obj = (void*) IL2CPP.Il2CppObjectBaseToPtr(other);
         IntPtr exc;
         // Called through the method pointer directly, without a virtual lookup, so an override in
         // a native subclass is not used here.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(SearchableElement.NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_SearchableElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) &obj, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(SearchableElement.NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_SearchableElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native int comes back boxed and is read from the unboxed payload.
         return *(int*) IL2CPP.il2cpp_object_unbox(num);
@@ -140,7 +140,7 @@ public class SearchableElement : Il2CppSystem.Object
     public unsafe SearchableElement() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SearchableElement>.NativeClassPtr))
     {
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(SearchableElement.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(SearchableElement.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

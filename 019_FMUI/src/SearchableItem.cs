@@ -34,11 +34,11 @@ public sealed class SearchableItem : ScriptableObject
         get
         {
             // Throws if the wrapper has no native object before the getter is invoked.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             // Runs the native getter, which may apply its own logic, instead of reading m_teamPath
             // directly.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(SearchableItem.NativeMethodInfoPtr_get_TeamPath_Public_get_BindingPath_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(SearchableItem.NativeMethodInfoPtr_get_TeamPath_Public_get_BindingPath_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The returned pointer is wrapped as a BindingPath without a null check.
             return new BindingPath(num);
@@ -51,7 +51,7 @@ public sealed class SearchableItem : ScriptableObject
         {
             // BindingPath sits inline in the object, so the field's address is boxed into a new
             // object instead of being read as a reference.
-            nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableItem.NativeFieldInfoPtr_m_teamPath));
+            nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableItem.NativeFieldInfoPtr_m_teamPath));
             // There is no setter, so this binding cannot write the team path.
             return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, num));
         }
@@ -63,20 +63,20 @@ public sealed class SearchableItem : ScriptableObject
         {
             // Zero means no list is attached, and null is returned. Callers must check for null as
             // well as for an empty list.
-            nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableItem.NativeFieldInfoPtr_SearchElements));
+            nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableItem.NativeFieldInfoPtr_SearchElements));
             nint num2 = *(IntPtr*) num1;
             if (num2 == IntPtr.Zero)
             {
-                return (Il2CppSystem.Collections.Generic.List<SearchableElement>) null;
+                return null;
             }
             return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SearchableElement>>(num2);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Replacing the list stores a reference, so it uses the write barrier. A null value
             // clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(SearchableItem.NativeFieldInfoPtr_SearchElements)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(SearchableItem.NativeFieldInfoPtr_SearchElements)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -85,18 +85,18 @@ public sealed class SearchableItem : ScriptableObject
         get
         {
             // Same null-or-pooled rule as SearchElements.
-            nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableItem.NativeFieldInfoPtr_FMPediaTile));
+            nint num1 = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableItem.NativeFieldInfoPtr_FMPediaTile));
             nint num2 = *(IntPtr*) num1;
             if (num2 == IntPtr.Zero)
             {
-                return (VisualTreeAsset) null;
+                return null;
             }
             return Il2CppObjectPool.Get<VisualTreeAsset>(num2);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(SearchableItem.NativeFieldInfoPtr_FMPediaTile)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(SearchableItem.NativeFieldInfoPtr_FMPediaTile)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -105,12 +105,12 @@ public sealed class SearchableItem : ScriptableObject
         get
         {
             // Translation IDs are stored inline and copied in and out at the field offset.
-            nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableItem.NativeFieldInfoPtr_InitialStateTitleTranslationID));
+            nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableItem.NativeFieldInfoPtr_InitialStateTitleTranslationID));
             return *(TranslationID*) num;
         }
         set
         {
-            *(TranslationID*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableItem.NativeFieldInfoPtr_InitialStateTitleTranslationID)) = value;
+            *(TranslationID*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableItem.NativeFieldInfoPtr_InitialStateTitleTranslationID)) = value;
         }
     }
 
@@ -118,12 +118,12 @@ public sealed class SearchableItem : ScriptableObject
     {
         get
         {
-            nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableItem.NativeFieldInfoPtr_InitialStateTitleDescriptionTranslationID));
+            nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableItem.NativeFieldInfoPtr_InitialStateTitleDescriptionTranslationID));
             return *(TranslationID*) num;
         }
         set
         {
-            *(TranslationID*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableItem.NativeFieldInfoPtr_InitialStateTitleDescriptionTranslationID)) = value;
+            *(TranslationID*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SearchableItem.NativeFieldInfoPtr_InitialStateTitleDescriptionTranslationID)) = value;
         }
     }
 
@@ -132,9 +132,9 @@ public sealed class SearchableItem : ScriptableObject
     public unsafe void Reset()
     {
         // Throws if the native object is gone before the private native Reset runs.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(SearchableItem.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(SearchableItem.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -143,7 +143,7 @@ public sealed class SearchableItem : ScriptableObject
     public unsafe SearchableItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SearchableItem>.NativeClassPtr))
     {
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(SearchableItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(SearchableItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

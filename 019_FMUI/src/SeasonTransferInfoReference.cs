@@ -42,7 +42,7 @@ public unsafe class SeasonTransferInfoReference : Il2CppSystem.Object
         get
         {
             IntPtr ___exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, (IntPtr)0, (void**)null, out ___exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, 0, (void**)null, out ___exc);
             // This must come before the unbox, because when the native call throws, result is not
             // a valid boxed value.
             Il2CppException.RaiseExceptionIfNecessary(___exc);
@@ -96,7 +96,7 @@ public unsafe class SeasonTransferInfoReference : Il2CppSystem.Object
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(properties);
         IntPtr ___exc;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, (IntPtr)0, (void**)intPtr, out ___exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, 0, (void**)intPtr, out ___exc);
         Il2CppException.RaiseExceptionIfNecessary(___exc);
     }
 
@@ -106,7 +106,7 @@ public unsafe class SeasonTransferInfoReference : Il2CppSystem.Object
         IntPtr ___exc;
         // Static call with a zero instance pointer and no arguments. The count comes back boxed
         // and is unboxed below.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, (IntPtr)0, (void**)null, out ___exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, 0, (void**)null, out ___exc);
         Il2CppException.RaiseExceptionIfNecessary(___exc);
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -117,7 +117,7 @@ public unsafe class SeasonTransferInfoReference : Il2CppSystem.Object
     public static unsafe SeasonTransferInfoReference GetInstance()
     {
         IntPtr ___exc;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_SeasonTransferInfoReference_0, (IntPtr)0, (void**)null, out ___exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_SeasonTransferInfoReference_0, 0, (void**)null, out ___exc);
         Il2CppException.RaiseExceptionIfNecessary(___exc);
         // A zero pointer from native code becomes null, so callers must check for it. Otherwise
         // the pool supplies the managed wrapper for that native object.

@@ -71,7 +71,7 @@ namespace FM.UI
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call returns the uint boxed, so the value is read from the unboxed
                 // payload.
-                return *(uint*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
+                return *(uint*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
             }
         }
 
@@ -81,7 +81,7 @@ namespace FM.UI
         {
             // One-slot argument array for the single parameter. Unlike this, evt goes through the
             // conversion without the not-null check.
-            IntPtr* intPtr = stackalloc IntPtr[(int)1];
+            IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(evt);
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_SelectPlayerEvent_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
@@ -98,14 +98,14 @@ namespace FM.UI
             nint intPtr = ptr;
             // A zero native result maps to null. The declared type is the base class, so callers
             // cast to reach the fields below.
-            return intPtr == 0 ? (BRARARIO.Bindable.Events.EventContextBase)null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BRARARIO.Bindable.Events.EventContextBase>(intPtr);
+            return intPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BRARARIO.Bindable.Events.EventContextBase>(intPtr);
         }
         
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 181927, RefRangeEnd = 181928, XrefRangeStart = 181927, XrefRangeEnd = 181928, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe void Serialize(BRARARIO.Core.SerializationStream stream)
         {
-            IntPtr* intPtr = stackalloc IntPtr[(int)1];
+            IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The virtual method is looked up with the plain conversion, which the not-null check

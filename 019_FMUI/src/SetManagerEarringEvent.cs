@@ -80,11 +80,11 @@ public unsafe class SetManagerEarringEvent : BRARARIO.Core.EventBase<SetManagerE
         {
             // Property getters take no arguments, so a null argument array is passed. A native
             // exception comes back through the out parameter instead of being thrown.
-            void* result = (void*) IL2CPP.il2cpp_runtime_invoke( SetManagerEarringEvent.NativeMethodInfoPtr_get_SelectedSide_Public_get_Key_0, ((IntPtr) this.Pointer), (void**) null, out var exception);
+            void* result = (void*) IL2CPP.il2cpp_runtime_invoke( SetManagerEarringEvent.NativeMethodInfoPtr_get_SelectedSide_Public_get_Key_0, Pointer, (void**) null, out var exception);
             
             // This check must come before unboxing. When the native call threw, the result cannot
             // be treated as a boxed Key.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(((IntPtr) exception));
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native getter returns a boxed Key. Unboxing yields a pointer into that box, and
             // dereferencing it copies the struct value out.
             return *((BRARARIO.Bindable.Bindings.Key*) IL2CPP.il2cpp_object_unbox(((IntPtr) result)));
@@ -97,9 +97,9 @@ public unsafe class SetManagerEarringEvent : BRARARIO.Core.EventBase<SetManagerE
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 127, RefRangeEnd = 210, XrefRangeStart = 127, XrefRangeEnd = 210, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get
         {
-            void* result = (void*) IL2CPP.il2cpp_runtime_invoke( SetManagerEarringEvent.NativeMethodInfoPtr_get_SelectedEarring_Public_get_Key_0, ((IntPtr) this.Pointer), (void**) null, out var exception);
+            void* result = (void*) IL2CPP.il2cpp_runtime_invoke( SetManagerEarringEvent.NativeMethodInfoPtr_get_SelectedEarring_Public_get_Key_0, Pointer, (void**) null, out var exception);
             
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(((IntPtr) exception));
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *((BRARARIO.Bindable.Bindings.Key*) IL2CPP.il2cpp_object_unbox(((IntPtr) result)));
         }
     }
@@ -110,9 +110,9 @@ public unsafe class SetManagerEarringEvent : BRARARIO.Core.EventBase<SetManagerE
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 210, RefRangeEnd = 217, XrefRangeStart = 210, XrefRangeEnd = 217, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get
         {
-            void* result = (void*) IL2CPP.il2cpp_runtime_invoke( SetManagerEarringEvent.NativeMethodInfoPtr_get_MetalColour_Public_get_Key_0, ((IntPtr) this.Pointer), (void**) null, out var exception);
+            void* result = (void*) IL2CPP.il2cpp_runtime_invoke( SetManagerEarringEvent.NativeMethodInfoPtr_get_MetalColour_Public_get_Key_0, Pointer, (void**) null, out var exception);
             
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(((IntPtr) exception));
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *((BRARARIO.Bindable.Bindings.Key*) IL2CPP.il2cpp_object_unbox(((IntPtr) result)));
         }
     }
@@ -123,9 +123,9 @@ public unsafe class SetManagerEarringEvent : BRARARIO.Core.EventBase<SetManagerE
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 217, RefRangeEnd = 221, XrefRangeStart = 217, XrefRangeEnd = 221, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get
         {
-            void* result = (void*) IL2CPP.il2cpp_runtime_invoke( SetManagerEarringEvent.NativeMethodInfoPtr_get_JewelColour_Public_get_Key_0, ((IntPtr) this.Pointer), (void**) null, out var exception);
+            void* result = (void*) IL2CPP.il2cpp_runtime_invoke( SetManagerEarringEvent.NativeMethodInfoPtr_get_JewelColour_Public_get_Key_0, Pointer, (void**) null, out var exception);
             
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(((IntPtr) exception));
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *((BRARARIO.Bindable.Bindings.Key*) IL2CPP.il2cpp_object_unbox(((IntPtr) result)));
         }
     }
@@ -135,9 +135,9 @@ public unsafe class SetManagerEarringEvent : BRARARIO.Core.EventBase<SetManagerE
     {
         // The slot is resolved on the object's runtime type, so an override in a native subclass
         // runs instead of this class's own Reset.
-        void* result = (void*) IL2CPP.il2cpp_runtime_invoke( IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, SetManagerEarringEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0), ((IntPtr) this.Pointer), (void**) null, out var exception);
+        void* result = (void*) IL2CPP.il2cpp_runtime_invoke( IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, SetManagerEarringEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0), Pointer, (void**) null, out var exception);
         
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(((IntPtr) exception));
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -147,9 +147,9 @@ public unsafe class SetManagerEarringEvent : BRARARIO.Core.EventBase<SetManagerE
         
         // If the native constructor throws, the check below raises it after the native object has
         // already been allocated.
-        void* result = (void*) IL2CPP.il2cpp_runtime_invoke( SetManagerEarringEvent.NativeMethodInfoPtr__ctor_Public_Void_0, ((IntPtr) this.Pointer), (void**) null, out var exception);
+        void* result = (void*) IL2CPP.il2cpp_runtime_invoke( SetManagerEarringEvent.NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**) null, out var exception);
         
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(((IntPtr) exception));
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     /// <summary>

@@ -26,7 +26,7 @@ namespace FM.UI
             {
                 // A null name is passed as a zero pointer, so the native setter receives null. Any
                 // other value is first converted to a native string.
-                var il2cppString = (value != null ? (IntPtr) IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero);
+                var il2cppString = (value != null ? IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero);
                 // Passes the address of the single argument as the argument array. This goes
                 // through the native setter, so any logic inside that setter also runs.
                 IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FirstName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &il2cppString, out IntPtr exc);
@@ -41,7 +41,7 @@ namespace FM.UI
             [CallerCount(884)][CachedScanResults(RefRangeStart = 2390, RefRangeEnd = 3274, XrefRangeStart = 2390, XrefRangeEnd = 3274, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             set
             {
-                var il2cppString = (value != null ? (IntPtr) IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero);
+                var il2cppString = (value != null ? IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero);
                 IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MiddleName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &il2cppString, out IntPtr exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);;
             }
@@ -52,7 +52,7 @@ namespace FM.UI
             [CallerCount(885)][CachedScanResults(RefRangeStart = 183949, RefRangeEnd = 184834, XrefRangeStart = 183949, XrefRangeEnd = 184834, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             set
             {
-                var il2cppString = (value != null ? (IntPtr) IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero);
+                var il2cppString = (value != null ? IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero);
                 IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LastName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &il2cppString, out IntPtr exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);;
             }
@@ -63,7 +63,7 @@ namespace FM.UI
             [CallerCount(883)][CachedScanResults(RefRangeStart = 182362, RefRangeEnd = 183245, XrefRangeStart = 182362, XrefRangeEnd = 183245, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             set
             {
-                var il2cppString = (value != null ? (IntPtr) IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero);
+                var il2cppString = (value != null ? IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero);
                 IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AddressAs_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &il2cppString, out IntPtr exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);;
             }
@@ -115,25 +115,25 @@ namespace FM.UI
             get { return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FirstName_k__BackingField))); }
             // Stores a string reference through the GC write barrier so the collector tracks the
             // new reference. A plain pointer write would skip that.
-            set { IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = (obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FirstName_k__BackingField)); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, ptr, (value != null ? (IntPtr) IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero)); }
+            set { IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = (obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FirstName_k__BackingField)); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, ptr, (value != null ? IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero)); }
         }
         
         public String _MiddleName_k__BackingField // Field
         {
             get { return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MiddleName_k__BackingField))); }
-            set { IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = (obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MiddleName_k__BackingField)); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, ptr, (value != null ? (IntPtr) IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero)); }
+            set { IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = (obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MiddleName_k__BackingField)); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, ptr, (value != null ? IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero)); }
         }
         
         public String _LastName_k__BackingField // Field
         {
             get { return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LastName_k__BackingField))); }
-            set { IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = (obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LastName_k__BackingField)); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, ptr, (value != null ? (IntPtr) IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero)); }
+            set { IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = (obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LastName_k__BackingField)); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, ptr, (value != null ? IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero)); }
         }
         
         public String _AddressAs_k__BackingField // Field
         {
             get { return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AddressAs_k__BackingField))); }
-            set { IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = (obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AddressAs_k__BackingField)); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, ptr, (value != null ? (IntPtr) IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero)); }
+            set { IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = (obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AddressAs_k__BackingField)); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, ptr, (value != null ? IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero)); }
         }
         
         public Boolean _ForceUpdate_k__BackingField // Field

@@ -43,7 +43,7 @@ public unsafe class SetPieceDataInsightsReference : Il2CppSystem.Object
         get
         {
             IntPtr ___exc;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, (IntPtr)0, (void**)null, out ___exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, 0, (void**)null, out ___exc);
             // Checked before unboxing, because after a native exception result holds no boxed
             // ReferenceID.
             Il2CppException.RaiseExceptionIfNecessary(___exc);
@@ -98,7 +98,7 @@ public unsafe class SetPieceDataInsightsReference : Il2CppSystem.Object
         IntPtr ___exc;
         // Static call with a zero instance pointer. Like GetProperties, it reports back only
         // through the passed list.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, (IntPtr)0, (void**)intPtr, out ___exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, 0, (void**)intPtr, out ___exc);
         Il2CppException.RaiseExceptionIfNecessary(___exc);
     }
 
@@ -109,7 +109,7 @@ public unsafe class SetPieceDataInsightsReference : Il2CppSystem.Object
     {
         IntPtr ___exc;
         // No instance and no arguments. The count returns boxed and is unboxed into an int.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, (IntPtr)0, (void**)null, out ___exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, 0, (void**)null, out ___exc);
         Il2CppException.RaiseExceptionIfNecessary(___exc);
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -120,7 +120,7 @@ public unsafe class SetPieceDataInsightsReference : Il2CppSystem.Object
     public static unsafe SetPieceDataInsightsReference GetInstance()
     {
         IntPtr ___exc;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_SetPieceDataInsightsReference_0, (IntPtr)0, (void**)null, out ___exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_SetPieceDataInsightsReference_0, 0, (void**)null, out ___exc);
         Il2CppException.RaiseExceptionIfNecessary(___exc);
         // A zero result means no native instance and maps to null, which callers must handle. A
         // non-zero result is turned into a managed wrapper by the pool.

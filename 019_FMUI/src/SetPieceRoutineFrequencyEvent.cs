@@ -183,7 +183,7 @@ public sealed class SetPieceRoutineFrequencyEvent : BRARARIO.Core.EventBase<SetP
   }
   set
   {
-   var ptr = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+   var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
    // The reference is stored through the runtime's write barrier rather than by a plain pointer
    // write, so the native garbage collector sees the new object. A raw store here could let that
    // object be collected while this field still points to it. A null value stores zero.
@@ -201,7 +201,7 @@ public sealed class SetPieceRoutineFrequencyEvent : BRARARIO.Core.EventBase<SetP
   }
   set
   {
-   var ptr = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+   var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
    // Goes through the write barrier for the same reason as the Target backing field. The native
    // setter for SetPieceRoutineIndex is bypassed.
    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SetPieceRoutineIndex_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -218,7 +218,7 @@ public sealed class SetPieceRoutineFrequencyEvent : BRARARIO.Core.EventBase<SetP
   }
   set
   {
-   var ptr = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+   var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
    // Goes through the write barrier for the same reason as the Target backing field. The native
    // setter for RoutineFrequency is bypassed.
    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RoutineFrequency_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));

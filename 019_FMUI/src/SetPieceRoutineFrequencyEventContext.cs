@@ -49,7 +49,7 @@ namespace FM.UI
             {
                 // The offset is asked for on every access, so the read always follows the native
                 // layout rather than a cached number.
-                IntPtr fieldPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineFrequencyEventContext.NativeFieldInfoPtr_m_targetHandler));
+                IntPtr fieldPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineFrequencyEventContext.NativeFieldInfoPtr_m_targetHandler));
                 // The field holds a value type, so it is boxed into a new native object; edits to
                 // the returned BindingPath do not reach the field on this object.
                 return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, fieldPtr));
@@ -63,7 +63,7 @@ namespace FM.UI
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineFrequencyEventContext.NativeFieldInfoPtr_m_indexToSendBinding));
+                IntPtr fieldPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineFrequencyEventContext.NativeFieldInfoPtr_m_indexToSendBinding));
                 return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, fieldPtr));
             }
         }
@@ -75,7 +75,7 @@ namespace FM.UI
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineFrequencyEventContext.NativeFieldInfoPtr_m_routineFrequencyToSendBinding));
+                IntPtr fieldPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineFrequencyEventContext.NativeFieldInfoPtr_m_routineFrequencyToSendBinding));
                 return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, fieldPtr));
             }
         }
@@ -84,13 +84,13 @@ namespace FM.UI
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineFrequencyEventContext.NativeFieldInfoPtr_m_targetReference));
+                IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineFrequencyEventContext.NativeFieldInfoPtr_m_targetReference));
                 // The field holds a reference, so the slot is read as a pointer to another native
                 // object.
                 IntPtr valuePtr = *(IntPtr*)(void*)(ptr);
                 InteropReference result;
                 // An empty slot gives null instead of a wrapper around a zero pointer.
-                if ((IntPtr)valuePtr == (IntPtr)0)
+                if (valuePtr == 0)
                     result = null;
                 else
                     result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<InteropReference>(valuePtr);
@@ -98,11 +98,11 @@ namespace FM.UI
             }
             set
             {
-                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the write barrier so the native garbage collector sees
                 // the new reference; a plain memory write could leave the object unseen and free
                 // to be collected.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineFrequencyEventContext.NativeFieldInfoPtr_m_targetReference)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineFrequencyEventContext.NativeFieldInfoPtr_m_targetReference)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -110,11 +110,11 @@ namespace FM.UI
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineFrequencyEventContext.NativeFieldInfoPtr_m_routineIndexValueReference));
+                IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineFrequencyEventContext.NativeFieldInfoPtr_m_routineIndexValueReference));
                 IntPtr valuePtr = *(IntPtr*)(void*)(ptr);
                 TypedValue result;
                 // An empty slot gives null, so callers must check before use.
-                if ((IntPtr)valuePtr == (IntPtr)0)
+                if (valuePtr == 0)
                     result = null;
                 else
                     result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TypedValue>(valuePtr);
@@ -122,8 +122,8 @@ namespace FM.UI
             }
             set
             {
-                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineFrequencyEventContext.NativeFieldInfoPtr_m_routineIndexValueReference)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineFrequencyEventContext.NativeFieldInfoPtr_m_routineIndexValueReference)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -131,11 +131,11 @@ namespace FM.UI
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineFrequencyEventContext.NativeFieldInfoPtr_m_frequencyValueReference));
+                IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineFrequencyEventContext.NativeFieldInfoPtr_m_frequencyValueReference));
                 IntPtr valuePtr = *(IntPtr*)(void*)(ptr);
                 TypedValue result;
                 // An empty slot gives null, so callers must check before use.
-                if ((IntPtr)valuePtr == (IntPtr)0)
+                if (valuePtr == 0)
                     result = null;
                 else
                     result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TypedValue>(valuePtr);
@@ -143,8 +143,8 @@ namespace FM.UI
             }
             set
             {
-                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineFrequencyEventContext.NativeFieldInfoPtr_m_frequencyValueReference)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineFrequencyEventContext.NativeFieldInfoPtr_m_frequencyValueReference)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -156,8 +156,8 @@ namespace FM.UI
                 IntPtr exception;
                 // The method is resolved against the object's own class, so an override in a
                 // native subclass runs in place of this class's version.
-                IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
-                bool hasException = exception != (IntPtr)0;
+                IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                bool hasException = exception != 0;
                 // A native exception is raised again as a managed one, so callers can catch it in
                 // the usual way.
                 if (hasException)
@@ -174,11 +174,11 @@ namespace FM.UI
             IntPtr exception;
             // One argument slot, holding the native pointer of the event to be filled.
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)evt);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(evt);
             // The event is passed by pointer, so the native method fills the caller's own event
             // object and nothing is returned.
-            IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_SetPieceRoutineFrequencyEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
-            bool hasException = exception != (IntPtr)0;
+            IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_SetPieceRoutineFrequencyEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            bool hasException = exception != 0;
             if (hasException)
                 Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -189,15 +189,15 @@ namespace FM.UI
         {
             IntPtr exception;
             // Dispatch is virtual, so a subclass's own Copy is the one that runs.
-            IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
-            bool hasException = exception != (IntPtr)0;
+            IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            bool hasException = exception != 0;
             if (hasException)
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr ptr = returnedPtr;
             EventContextBase result;
             // A zero result gives null; otherwise the wrapper comes from the object pool, typed as
             // the base class.
-            if ((IntPtr)returnedPtr == (IntPtr)0)
+            if (returnedPtr == 0)
                 result = null;
             else
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<EventContextBase>(ptr);
@@ -210,9 +210,9 @@ namespace FM.UI
         {
             IntPtr exception;
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stream);
-            IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
-            bool hasException = exception != (IntPtr)0;
+            *args = IL2CPP.Il2CppObjectBaseToPtr(stream);
+            IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            bool hasException = exception != 0;
             if (hasException)
                 Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -224,8 +224,8 @@ namespace FM.UI
             IntPtr exception;
             // Only the virtual dispatch runs here; whatever the native setup does stays on the
             // native side.
-            IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
-            bool hasException = exception != (IntPtr)0;
+            IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            bool hasException = exception != 0;
             if (hasException)
                 Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -239,8 +239,8 @@ namespace FM.UI
         public unsafe SetPieceRoutineFrequencyEventContext() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetPieceRoutineFrequencyEventContext>.NativeClassPtr))
         {
             IntPtr exception;
-            IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
-            bool hasException = exception != (IntPtr)0;
+            IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            bool hasException = exception != 0;
             if (hasException)
                 Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -152,7 +152,7 @@ public sealed class SetPieceRoutineHandlerModule : ScriptableObject
 		// One-slot argument array for the invoke, holding the native pointer of evt. A null evt is
 		// passed as a zero pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)evt);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(evt);
 		IntPtr arg;
 		IntPtr obj;
 		obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFrequencyUpdate_Private_Void_SetPieceRoutineFrequencyEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out arg);
@@ -185,7 +185,7 @@ public sealed class SetPieceRoutineHandlerModule : ScriptableObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)evt);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(evt);
 		IntPtr arg;
 		IntPtr obj;
 		obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__5_0_Private_Void_SetPieceRoutineFrequencyEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out arg);
@@ -202,7 +202,7 @@ public sealed class SetPieceRoutineHandlerModule : ScriptableObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)routineEvent);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(routineEvent);
 		IntPtr arg;
 		IntPtr obj;
 		obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__5_1_Private_Void_SetPieceRoutineOptionEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out arg);

@@ -145,7 +145,7 @@ namespace FM.UI
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
             // Goes through the native vtable, so a native subclass's override is the one that
             // fills the event.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_SetRandomManagerHeightEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_SetRandomManagerHeightEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
             // A native exception is rethrown here as a managed one, after the call has already
             // run.
             Il2CppException.RaiseExceptionIfNecessary(value);
@@ -175,7 +175,7 @@ namespace FM.UI
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
             // Virtual dispatch, so the runtime class of the native object decides what is written.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 

@@ -33,7 +33,7 @@ namespace FM.UI
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The method is resolved through the object's own runtime class, so a native
                 // override runs, not just this class's body.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr ptr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr ptr);
                 // An exception raised natively is rethrown here as a managed exception. The same
                 // check follows every native call in this file.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -50,10 +50,10 @@ namespace FM.UI
             // One-slot argument array for the native call, held on the stack only for the duration
             // of this call.
             IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) evt);
+            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(evt);
             // The event is converted without the not-null check, so a null event reaches the
             // native method as a zero pointer instead of failing here.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_SetRandomManagerOutfitColourEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr, out IntPtr ptr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_SetRandomManagerOutfitColourEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out IntPtr ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -62,7 +62,7 @@ namespace FM.UI
         public override unsafe EventContextBase Copy()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // A zero native result maps to null. Otherwise the pool supplies the wrapper for that
             // pointer.
@@ -75,10 +75,10 @@ namespace FM.UI
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) stream);
+            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(stream);
             // As with FillEvent, a null stream is passed on as a zero pointer rather than rejected
             // here.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr, out IntPtr ptr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out IntPtr ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -88,7 +88,7 @@ namespace FM.UI
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The native method info is recorded as protected, but this override is public.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_BindDataBeforeQueue_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr ptr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BindDataBeforeQueue_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 

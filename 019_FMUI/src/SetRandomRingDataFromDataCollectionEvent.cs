@@ -319,7 +319,7 @@ public sealed class SetRandomRingDataFromDataCollectionEvent : BRARARIO.Core.Eve
 			nint nativeFieldInfoPtr__DestinationKeys_k__BackingField = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DestinationKeys_k__BackingField));
 			// The field holds a raw object pointer; zero means no list is assigned.
 			IntPtr intPtr = *(IntPtr*)(void*)nativeFieldInfoPtr__DestinationKeys_k__BackingField;
-			return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.Bindable.Bindings.Key>>(intPtr) : null;
+			return (intPtr != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.Bindable.Bindings.Key>>(intPtr) : null;
 		}
 		set
 		{

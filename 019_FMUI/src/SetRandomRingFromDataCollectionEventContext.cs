@@ -215,7 +215,7 @@ namespace FM.UI
         {
             get
             {
-                IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
+                IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
                         SetRandomRingFromDataCollectionEventContext.NativeFieldInfoPtr_m_collectionMale));
                 // A zero field maps to null. Otherwise the pool returns a wrapper over the same
                 // native object, so changes made through the wrapper reach this context.
@@ -238,7 +238,7 @@ namespace FM.UI
         {
             get
             {
-                IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
+                IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
                         SetRandomRingFromDataCollectionEventContext.NativeFieldInfoPtr_m_collectionFemale));
                 return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<AssetReference>(fieldValue);
             }
@@ -289,7 +289,7 @@ namespace FM.UI
         {
             get
             {
-                IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
+                IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
                         SetRandomRingFromDataCollectionEventContext.NativeFieldInfoPtr_m_destinations));
                 return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::BRARARIO.Bindable.BindingPath>>(fieldValue);
             }
@@ -310,13 +310,13 @@ namespace FM.UI
         {
             get
             {
-                return *(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                                 IL2CPP.il2cpp_field_get_offset(SetRandomRingFromDataCollectionEventContext
                                     .NativeFieldInfoPtr_m_forceUpdate));
             }
             set
             {
-                *(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
                     SetRandomRingFromDataCollectionEventContext.NativeFieldInfoPtr_m_forceUpdate)) =
                     value;
             }
@@ -330,7 +330,7 @@ namespace FM.UI
         {
             get
             {
-                IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
+                IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
                         SetRandomRingFromDataCollectionEventContext.NativeFieldInfoPtr_m_destinationBindings));
                 return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::BRARARIO.Bindable.Bindings.Key>>(fieldValue);
             }
@@ -351,7 +351,7 @@ namespace FM.UI
         {
             get
             {
-                IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
+                IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
                         SetRandomRingFromDataCollectionEventContext.NativeFieldInfoPtr_m_ringFingerBinding));
                 return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<BRARARIO.Bindable.Events.EventContextBase.BindingData>(fieldValue);
             }
@@ -369,7 +369,7 @@ namespace FM.UI
         {
             get
             {
-                IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
+                IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
                         SetRandomRingFromDataCollectionEventContext.NativeFieldInfoPtr_m_bodyTypeBinding));
                 return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<BRARARIO.Bindable.Events.EventContextBase.BindingData>(fieldValue);
             }
@@ -391,7 +391,7 @@ namespace FM.UI
         {
             get
             {
-                IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
+                IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
                         SetRandomRingFromDataCollectionEventContext.NativeFieldInfoPtr_m_loadedCollectionMale));
                 return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<DataCollection>(fieldValue);
             }
@@ -409,7 +409,7 @@ namespace FM.UI
         {
             get
             {
-                IntPtr fieldValue = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
+                IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(
                         SetRandomRingFromDataCollectionEventContext.NativeFieldInfoPtr_m_loadedCollectionFemale));
                 return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<DataCollection>(fieldValue);
             }

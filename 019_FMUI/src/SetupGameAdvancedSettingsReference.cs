@@ -130,7 +130,7 @@ public class SetupGameAdvancedSettingsReference : Il2CppSystem.Object
 		IntPtr pointer = intPtr;
 		// A zero pointer means the native side returned null. Any other pointer is handed back as
 		// a managed wrapper for that native object.
-		return (pointer == (IntPtr)0) ? null : Il2CppObjectPool.Get<SetupGameAdvancedSettingsReference>(pointer);
+		return (pointer == 0) ? null : Il2CppObjectPool.Get<SetupGameAdvancedSettingsReference>(pointer);
 	}
 
 	/// <summary>

@@ -181,7 +181,7 @@ namespace FM.UI
                 IntPtr value;
                 // Reads the static field directly, skipping the native getter, so any logic in
                 // that getter is bypassed.
-                IL2CPP.il2cpp_field_static_get_value(SetupGameReference.NativeFieldInfoPtr__Instance_k__BackingField, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(SetupGameReference.NativeFieldInfoPtr__Instance_k__BackingField, &value);
                 return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<SetupGameReference>(value) : null;
             }
             set

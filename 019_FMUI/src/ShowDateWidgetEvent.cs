@@ -51,13 +51,13 @@ public unsafe VisualElement EventCaller
     set
     {
         // Throws early if this wrapper has no native object, before the argument array is built.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // A null value becomes a zero pointer, so the native setter receives null.
-        void** param = stackalloc void*[1]{(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value)};
+        void** param = stackalloc void*[1]{(void*)IL2CPP.Il2CppObjectBaseToPtr(value) };
         // Called directly rather than through virtual lookup. The setter is non-virtual, so no
         // override can apply.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EventCaller_Public_set_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), param, out exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EventCaller_Public_set_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
         // A native exception is rethrown here as a managed one, so callers can catch it normally.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -67,10 +67,10 @@ public unsafe VisualElement EventCaller
 [CallerCount(0)]
 public override unsafe void Reset()
 {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
     void** param = null;
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), param, out exc);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 
@@ -84,7 +84,7 @@ public unsafe ShowDateWidgetEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassP
 {
     IntPtr exc;
     void** param = null;
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), param, out exc);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 
@@ -93,13 +93,13 @@ public unsafe bool _SetShowing_k__BackingField
     get
     {
     // Reads the backing field in place at its runtime offset, bypassing any accessor logic.
-    IntPtr NativeField_Pos = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SetShowing_k__BackingField);
+    IntPtr NativeField_Pos = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SetShowing_k__BackingField);
     return *(bool*)NativeField_Pos;
     }
     set
     {
     // A bool is a value, so a plain store needs no write barrier.
-    IntPtr NativeField_Pos = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SetShowing_k__BackingField);
+    IntPtr NativeField_Pos = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SetShowing_k__BackingField);
     *(bool*)NativeField_Pos = value;
     }
 }
@@ -108,7 +108,7 @@ public unsafe VisualElement _EventCaller_k__BackingField
     {
     get
     {
-    IntPtr NativeField_Base = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IntPtr NativeField_Base = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr NativeField_Pos = NativeField_Base + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EventCaller_k__BackingField);
     IntPtr obj_ptr = *(IntPtr*)NativeField_Pos;
     VisualElement obj_value;
@@ -123,7 +123,7 @@ public unsafe VisualElement _EventCaller_k__BackingField
     }
     set
     {
-    IntPtr NativeField_Base = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IntPtr NativeField_Base = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr NativeField_Pos = NativeField_Base + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EventCaller_k__BackingField);
     // Stores go through the write barrier so the collector notices the new reference. A null value
     // stores zero.

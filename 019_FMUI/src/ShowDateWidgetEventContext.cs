@@ -48,10 +48,10 @@ public override unsafe uint SerializableIdentity
     [CallerCount(0)]
     get
     {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
     void** param = null;
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), param, out exc);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // The result comes back boxed, so it is unboxed to read the raw 32-bit value.
     return *(uint*)IL2CPP.il2cpp_object_unbox(ret);
@@ -66,11 +66,11 @@ public override unsafe uint SerializableIdentity
 [CallerCount(0)]
 public override unsafe void FillEvent(ShowDateWidgetEvent evt)
 {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
-    void** param = stackalloc void*[1]{(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)evt)};
+    void** param = stackalloc void*[1]{(void*)IL2CPP.Il2CppObjectBaseToPtr(evt) };
     // The override for the actual runtime type runs, found through virtual lookup.
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_ShowDateWidgetEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), param, out exc);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_ShowDateWidgetEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 
@@ -78,10 +78,10 @@ public override unsafe void FillEvent(ShowDateWidgetEvent evt)
 [CallerCount(0)]
 public override unsafe EventContextBase Copy()
 {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
     void** param = null;
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), param, out exc);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     return (ret == IntPtr.Zero) ? null : Il2CppObjectPool.Get<EventContextBase>(ret);
 }
@@ -90,11 +90,11 @@ public override unsafe EventContextBase Copy()
 [CallerCount(0)]
 public override unsafe void Serialize(SerializationStream stream)
 {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
     // A null stream is passed on as a zero pointer.
-    void** param = stackalloc void*[1]{(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stream)};
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), param, out exc);
+    void** param = stackalloc void*[1]{(void*)IL2CPP.Il2CppObjectBaseToPtr(stream) };
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 
@@ -104,7 +104,7 @@ public unsafe ShowDateWidgetEventContext() : this(IL2CPP.il2cpp_object_new(Il2Cp
 {
     IntPtr exc;
     void** param = null;
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), param, out exc);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 
@@ -116,12 +116,12 @@ public unsafe bool m_setShowing
     {
     get
     {
-    IntPtr NativeField_Pos = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_setShowing);
+    IntPtr NativeField_Pos = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_setShowing);
     return *(bool*)NativeField_Pos;
     }
     set
     {
-    IntPtr NativeField_Pos = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_setShowing);
+    IntPtr NativeField_Pos = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_setShowing);
     *(bool*)NativeField_Pos = value;
     }
 }

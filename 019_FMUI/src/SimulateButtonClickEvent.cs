@@ -57,7 +57,7 @@ public sealed class SimulateButtonClickEvent : EventBase<SimulateButtonClickEven
 				// Called only for its check: it throws before the offset is read if this wrapper
 				// holds no native object.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_optionalButtonName)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_optionalButtonName)));
 			}
 			set
 			{
@@ -65,7 +65,7 @@ public sealed class SimulateButtonClickEvent : EventBase<SimulateButtonClickEven
 				// The store goes through the GC write barrier so the native collector sees the new
 				// string reference. A plain pointer write could let the string be collected while
 				// it is still referenced.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_optionalButtonName)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_optionalButtonName), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -96,7 +96,7 @@ public sealed class SimulateButtonClickEvent : EventBase<SimulateButtonClickEven
 			// is null.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_SimulateButtonClickEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_SimulateButtonClickEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
 			// Rethrows any exception the native FillEvent raised, after the call has returned.
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
@@ -124,7 +124,7 @@ public sealed class SimulateButtonClickEvent : EventBase<SimulateButtonClickEven
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
 			// The stream is passed by pointer, so whatever the native side writes lands in the
 			// caller's stream object.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -185,7 +185,7 @@ public sealed class SimulateButtonClickEvent : EventBase<SimulateButtonClickEven
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EventCaller_Public_set_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EventCaller_Public_set_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 	}
@@ -210,7 +210,7 @@ public sealed class SimulateButtonClickEvent : EventBase<SimulateButtonClickEven
 			IntPtr obj = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OptionalButtonName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OptionalButtonName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -244,12 +244,12 @@ public sealed class SimulateButtonClickEvent : EventBase<SimulateButtonClickEven
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OptionalButtonName_k__BackingField)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OptionalButtonName_k__BackingField)));
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OptionalButtonName_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OptionalButtonName_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

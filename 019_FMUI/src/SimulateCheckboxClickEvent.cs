@@ -51,29 +51,29 @@ public sealed class SimulateCheckboxClickEvent : EventBase<SimulateCheckboxClick
     {
       // Checked up front so a wrapper with no native object fails before the runtime call is made.
       // The returned pointer is fetched again for the call itself.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr obj;
       // No parameters, so a null argument array is passed.
       IntPtr* num = null;
-      IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(SimulateCheckboxClickEvent.NativeMethodInfoPtr_get_EventCaller_Public_get_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out obj);
+      IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(SimulateCheckboxClickEvent.NativeMethodInfoPtr_get_EventCaller_Public_get_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out obj);
       // A native exception comes back through the out parameter. It is rethrown as managed here,
       // before the return value is looked at.
       Il2CppException.RaiseExceptionIfNecessary(obj);
       IntPtr ptr = num1;
       // A zero pointer maps to null. Any other pointer goes through the object pool, so the same
       // native element yields the pooled wrapper rather than a raw pointer.
-      return num1 == IntPtr.Zero ? (VisualElement) null : Il2CppObjectPool.Get<VisualElement>(ptr);
+      return num1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<VisualElement>(ptr);
     }
     [CallerCount(13)]
     [CachedScanResults(RefRangeStart = 81428, RefRangeEnd = 81441, XrefRangeStart = 81428, XrefRangeEnd = 81441, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] set
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // One-slot argument array on the stack for the single parameter. A null value is passed as a
       // null native reference.
       IntPtr* num = stackalloc IntPtr[1];
-      *num = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+      *num = IL2CPP.Il2CppObjectBaseToPtr(value);
       IntPtr obj;
-      IL2CPP.il2cpp_runtime_invoke(SimulateCheckboxClickEvent.NativeMethodInfoPtr_set_EventCaller_Public_set_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out obj);
+      IL2CPP.il2cpp_runtime_invoke(SimulateCheckboxClickEvent.NativeMethodInfoPtr_set_EventCaller_Public_set_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out obj);
       Il2CppException.RaiseExceptionIfNecessary(obj);
     }
   }
@@ -83,10 +83,10 @@ public sealed class SimulateCheckboxClickEvent : EventBase<SimulateCheckboxClick
     [CallerCount(83)]
     [CachedScanResults(RefRangeStart = 127, RefRangeEnd = 210, XrefRangeStart = 127, XrefRangeEnd = 210, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr obj;
       IntPtr* num = null;
-      IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(SimulateCheckboxClickEvent.NativeMethodInfoPtr_get_OptionalCheckboxName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out obj);
+      IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(SimulateCheckboxClickEvent.NativeMethodInfoPtr_get_OptionalCheckboxName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out obj);
       Il2CppException.RaiseExceptionIfNecessary(obj);
       // Produces a managed copy of the native string on each read. A null native string comes back
       // as null.
@@ -95,11 +95,11 @@ public sealed class SimulateCheckboxClickEvent : EventBase<SimulateCheckboxClick
     [CallerCount(884)]
     [CachedScanResults(RefRangeStart = 179196 /*0x02BBFC*/, RefRangeEnd = 180080, XrefRangeStart = 179196 /*0x02BBFC*/, XrefRangeEnd = 180080, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] set
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr* num = stackalloc IntPtr[1];
       *num = IL2CPP.ManagedStringToIl2Cpp(value);
       IntPtr obj;
-      IL2CPP.il2cpp_runtime_invoke(SimulateCheckboxClickEvent.NativeMethodInfoPtr_set_OptionalCheckboxName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out obj);
+      IL2CPP.il2cpp_runtime_invoke(SimulateCheckboxClickEvent.NativeMethodInfoPtr_set_OptionalCheckboxName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out obj);
       Il2CppException.RaiseExceptionIfNecessary(obj);
     }
   }
@@ -108,10 +108,10 @@ public sealed class SimulateCheckboxClickEvent : EventBase<SimulateCheckboxClick
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe override void Reset()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr obj;
     IntPtr* num = null;
-    IL2CPP.il2cpp_runtime_invoke(SimulateCheckboxClickEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out obj);
+    IL2CPP.il2cpp_runtime_invoke(SimulateCheckboxClickEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
   }
 
@@ -122,7 +122,7 @@ public sealed class SimulateCheckboxClickEvent : EventBase<SimulateCheckboxClick
   {
     IntPtr obj;
     IntPtr* num = null;
-    IL2CPP.il2cpp_runtime_invoke(SimulateCheckboxClickEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out obj);
+    IL2CPP.il2cpp_runtime_invoke(SimulateCheckboxClickEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
   }
 
@@ -141,15 +141,15 @@ public sealed class SimulateCheckboxClickEvent : EventBase<SimulateCheckboxClick
     {
       // Reads the field at its runtime offset and bypasses the native getter, so any logic in that
       // getter does not run here.
-      IntPtr ptr = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SimulateCheckboxClickEvent.NativeFieldInfoPtr__EventCaller_k__BackingField));
-      return ptr == IntPtr.Zero ? (VisualElement) null : Il2CppObjectPool.Get<VisualElement>(ptr);
+      IntPtr ptr = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SimulateCheckboxClickEvent.NativeFieldInfoPtr__EventCaller_k__BackingField));
+      return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<VisualElement>(ptr);
     }
     set
     {
-      IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Stores through the GC write barrier rather than a raw pointer write, so the collector sees
       // the new reference. A plain store could let the referenced element be collected or missed.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int) IL2CPP.il2cpp_field_get_offset(SimulateCheckboxClickEvent.NativeFieldInfoPtr__EventCaller_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int) IL2CPP.il2cpp_field_get_offset(SimulateCheckboxClickEvent.NativeFieldInfoPtr__EventCaller_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -157,12 +157,12 @@ public sealed class SimulateCheckboxClickEvent : EventBase<SimulateCheckboxClick
   {
     get
     {
-      IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SimulateCheckboxClickEvent.NativeFieldInfoPtr__OptionalCheckboxName_k__BackingField);
+      IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SimulateCheckboxClickEvent.NativeFieldInfoPtr__OptionalCheckboxName_k__BackingField);
       return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
     }
     set
     {
-      IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Same write-barrier rule as above. The managed string is first copied into a new native
       // string, and that copy is what gets stored.
       IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int) IL2CPP.il2cpp_field_get_offset(SimulateCheckboxClickEvent.NativeFieldInfoPtr__OptionalCheckboxName_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -200,12 +200,12 @@ public sealed class SimulateCheckboxClickEvent : EventBase<SimulateCheckboxClick
     {
       [CallerCount(0)] get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr obj;
         IntPtr* num = null;
         // Resolves the override on the actual native object before invoking, so subclasses'
         // implementations run. The non-virtual members above call their method handle directly.
-        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), SimulateCheckboxClickEvent.SimulateCheckboxClickEventContext.NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out obj);
+        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SimulateCheckboxClickEvent.SimulateCheckboxClickEventContext.NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         // The runtime returns value types boxed, so the result is unboxed to read the uint.
         return *(uint*) IL2CPP.il2cpp_object_unbox(num1);
@@ -216,11 +216,11 @@ public sealed class SimulateCheckboxClickEvent : EventBase<SimulateCheckboxClick
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe override void FillEvent(SimulateCheckboxClickEvent evt)
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr obj;
       IntPtr* num = stackalloc IntPtr[1];
-      *num = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) evt);
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), SimulateCheckboxClickEvent.SimulateCheckboxClickEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_SimulateCheckboxClickEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out obj);
+      *num = IL2CPP.Il2CppObjectBaseToPtr(evt);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SimulateCheckboxClickEvent.SimulateCheckboxClickEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_SimulateCheckboxClickEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out obj);
       Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -228,26 +228,26 @@ public sealed class SimulateCheckboxClickEvent : EventBase<SimulateCheckboxClick
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 186726, XrefRangeEnd = 186730, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe override EventContextBase Copy()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr obj;
       IntPtr* num = null;
-      IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), SimulateCheckboxClickEvent.SimulateCheckboxClickEventContext.NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out obj);
+      IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SimulateCheckboxClickEvent.SimulateCheckboxClickEventContext.NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out obj);
       Il2CppException.RaiseExceptionIfNecessary(obj);
       IntPtr ptr = num1;
       // A zero result becomes null. Otherwise the copy is returned as the base context type, and
       // callers must cast it if they need this type.
-      return num1 == IntPtr.Zero ? (EventContextBase) null : Il2CppObjectPool.Get<EventContextBase>(ptr);
+      return num1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<EventContextBase>(ptr);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe override void Serialize(SerializationStream stream)
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr obj;
       IntPtr* num = stackalloc IntPtr[1];
-      *num = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) stream);
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), SimulateCheckboxClickEvent.SimulateCheckboxClickEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out obj);
+      *num = IL2CPP.Il2CppObjectBaseToPtr(stream);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SimulateCheckboxClickEvent.SimulateCheckboxClickEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out obj);
       Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -258,7 +258,7 @@ public sealed class SimulateCheckboxClickEvent : EventBase<SimulateCheckboxClick
     {
       IntPtr obj;
       IntPtr* num = null;
-      IL2CPP.il2cpp_runtime_invoke(SimulateCheckboxClickEvent.SimulateCheckboxClickEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, out obj);
+      IL2CPP.il2cpp_runtime_invoke(SimulateCheckboxClickEvent.SimulateCheckboxClickEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out obj);
       Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -275,12 +275,12 @@ public sealed class SimulateCheckboxClickEvent : EventBase<SimulateCheckboxClick
     {
       get
       {
-        IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SimulateCheckboxClickEvent.SimulateCheckboxClickEventContext.NativeFieldInfoPtr_m_optionalCheckboxName);
+        IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SimulateCheckboxClickEvent.SimulateCheckboxClickEventContext.NativeFieldInfoPtr_m_optionalCheckboxName);
         return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
       }
       set
       {
-        IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Goes through the write barrier for the same reason as the event's backing fields.
         IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int) IL2CPP.il2cpp_field_get_offset(SimulateCheckboxClickEvent.SimulateCheckboxClickEventContext.NativeFieldInfoPtr_m_optionalCheckboxName), IL2CPP.ManagedStringToIl2Cpp(value));
       }

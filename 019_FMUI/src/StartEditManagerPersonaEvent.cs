@@ -150,7 +150,7 @@ public sealed class StartEditManagerPersonaEvent : EventBase<StartEditManagerPer
 			// Reads the backing field directly at its runtime offset, without calling the native
 			// getter. A zero pointer maps to null; any other value is wrapped through the object
 			// pool.
-			IntPtr value = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Data_k__BackingField));
+			IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Data_k__BackingField));
 			return (value == 0L) ? null : Il2CppObjectPool.Get<DynamicReference>(value);
 		}
 		set
@@ -168,11 +168,11 @@ public sealed class StartEditManagerPersonaEvent : EventBase<StartEditManagerPer
 		{
 			// The native bool takes one byte. Any non-zero byte reads as true, and the setter
 			// writes only 1 or 0.
-			return *(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isQuickStart_k__BackingField)) != 0;
+			return *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isQuickStart_k__BackingField)) != 0;
 		}
 		set
 		{
-			*(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isQuickStart_k__BackingField)) = (byte)(value ? 1u : 0u);
+			*(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isQuickStart_k__BackingField)) = (byte)(value ? 1u : 0u);
 		}
 	}
 
@@ -180,11 +180,11 @@ public sealed class StartEditManagerPersonaEvent : EventBase<StartEditManagerPer
 	{
 		get
 		{
-			return *(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isOnlyEdit_k__BackingField)) != 0;
+			return *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isOnlyEdit_k__BackingField)) != 0;
 		}
 		set
 		{
-			*(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isOnlyEdit_k__BackingField)) = (byte)(value ? 1u : 0u);
+			*(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isOnlyEdit_k__BackingField)) = (byte)(value ? 1u : 0u);
 		}
 	}
 }

@@ -67,7 +67,7 @@ namespace FM.UI {
 			get {
 				nint exception;
 				// A static call passes a zero instance pointer and no argument array.
-				nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Private_Static_get_StaticDataReference_0, (nint)0, (void**)null, out exception);
+				nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Private_Static_get_StaticDataReference_0, 0, (void**)null, out exception);
 				// This rethrows a native exception as a managed one before the result is used;
 				// when it throws, the result pointer is not valid.
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -123,7 +123,7 @@ namespace FM.UI {
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 88790, XrefRangeEnd = 88795, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public  static unsafe  FM.UI.StaticDataReference GetInstance() {
 			nint exception;
-			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_StaticDataReference_0, (nint)0, (void**)null, out exception);
+			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_StaticDataReference_0, 0, (void**)null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same null mapping as Instance: a zero native result yields null, not an exception.
 			return result == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<StaticDataReference>(result);
@@ -133,7 +133,7 @@ namespace FM.UI {
 			[global::Il2CppInterop.Common.Attributes.CallerCount(1), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 88789, RefRangeEnd = 88790, XrefRangeStart = 88789, XrefRangeEnd = 88790, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get {
 				nint exception;
-				nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, (nint)0, (void**)null, out exception);
+				nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, 0, (void**)null, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				// ReferenceID is a value type. Dereferencing the unboxed pointer copies it out, so
 				// later changes to the box do not reach the returned value.
@@ -173,14 +173,14 @@ namespace FM.UI {
 			nint exception;
 			nint* args = stackalloc nint[1];
 			args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, (nint)0, (void**)args, out exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, 0, (void**)args, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public  static unsafe  System.Int32 GetPropertyCountInternal() {
 			nint exception;
-			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, (nint)0, (void**)null, out exception);
+			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, 0, (void**)null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -203,7 +203,7 @@ namespace FM.UI {
 				nint value;
 				// The static field holds an object pointer, so it is read into a pointer-sized
 				// local and mapped to null when zero.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_k__BackingField, (void*)(&value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_k__BackingField, &value);
 				return value == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<StaticDataReference>(value);
 			}
 			set {

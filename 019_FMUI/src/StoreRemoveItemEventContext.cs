@@ -92,13 +92,13 @@ namespace FM.UI
             BRARARIO.Bindable.Events.EventContextBase eventContextBase;
             // A zero pointer means the native copy returned null. Any other pointer is wrapped
             // through the object pool.
-            if (intPtr4 == (IntPtr)0)
+            if (intPtr4 == 0)
             {
                 eventContextBase = null;
             }
             else
             {
-                eventContextBase = (BRARARIO.Bindable.Events.EventContextBase)Il2CppObjectPool.Get<BRARARIO.Bindable.Events.EventContextBase>(intPtr);
+                eventContextBase = Il2CppObjectPool.Get<BRARARIO.Bindable.Events.EventContextBase>(intPtr);
             }
             return eventContextBase;
         }

@@ -244,11 +244,11 @@ public sealed class SwitchNewsActionDataOnPanelEvent : EventBase<SwitchNewsActio
 		get
 		{
 			// The bool is held as one native byte, so any nonzero byte reads as true.
-			return *(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ShowNextMessage_k__BackingField)) != 0;
+			return *((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ShowNextMessage_k__BackingField)) != 0;
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ShowNextMessage_k__BackingField)) = (byte)(value ? 1 : 0);
+			*((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ShowNextMessage_k__BackingField)) = (byte)(value ? 1 : 0);
 		}
 	}
 

@@ -179,7 +179,7 @@ public class TacticSelectPlayerForPositionDropdownEventContext : EventContext<Ta
             var address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_targetHandler);
             // BindingPath is a value type stored inline in the native object. Boxing copies it, so
             // changing the returned value does not write back into this object.
-            return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, (nint)address));
+            return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, address));
         }
     }
 
@@ -188,7 +188,7 @@ public class TacticSelectPlayerForPositionDropdownEventContext : EventContext<Ta
         get
         {
             var address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_selectedPlayerIndex);
-            return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, (nint)address));
+            return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, address));
         }
     }
 
@@ -197,7 +197,7 @@ public class TacticSelectPlayerForPositionDropdownEventContext : EventContext<Ta
         get
         {
             var address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_teamSelectionIndex);
-            return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, (nint)address));
+            return new BindingPath(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BindingPath>.NativeClassPtr, address));
         }
     }
 

@@ -346,11 +346,11 @@ public class TacticTeamInstructionEntry : UnityEngine.ScriptableObject
 		{
 			// Reads the backing field straight from object memory at its native offset, bypassing
 			// the native InstructionID getter; the offset is fetched on every access.
-			return *(TacticTeamInstructions*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instructionID));
+			return *(TacticTeamInstructions*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instructionID));
 		}
 		set
 		{
-			*(TacticTeamInstructions*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instructionID)) = value;
+			*(TacticTeamInstructions*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_instructionID)) = value;
 		}
 	}
 
@@ -358,11 +358,11 @@ public class TacticTeamInstructionEntry : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			return *(TeamInstructionPhaseID*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_phaseID));
+			return *(TeamInstructionPhaseID*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_phaseID));
 		}
 		set
 		{
-			*(TeamInstructionPhaseID*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_phaseID)) = value;
+			*(TeamInstructionPhaseID*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_phaseID)) = value;
 		}
 	}
 
@@ -370,11 +370,11 @@ public class TacticTeamInstructionEntry : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			return *(SI.Translation.TranslationID*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nameTranslationID));
+			return *(SI.Translation.TranslationID*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nameTranslationID));
 		}
 		set
 		{
-			*(SI.Translation.TranslationID*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nameTranslationID)) = value;
+			*(SI.Translation.TranslationID*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nameTranslationID)) = value;
 		}
 	}
 
@@ -403,11 +403,11 @@ public class TacticTeamInstructionEntry : UnityEngine.ScriptableObject
 	{
 		get
 		{
-			return *(TacticTeamInstructions*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_extraInstructionID));
+			return *(TacticTeamInstructions*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_extraInstructionID));
 		}
 		set
 		{
-			*(TacticTeamInstructions*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_extraInstructionID)) = value;
+			*(TacticTeamInstructions*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_extraInstructionID)) = value;
 		}
 	}
 }

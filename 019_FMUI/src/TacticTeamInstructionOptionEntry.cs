@@ -405,7 +405,7 @@ public class TacticTeamInstructionOptionEntry : global::Il2CppSystem.Object
 		get
 		{
 			uint result;
-			IL2CPP.il2cpp_field_static_get_value(TacticTeamInstructionOptionEntry.NativeFieldInfoPtr_UID, (void*)&result);
+			IL2CPP.il2cpp_field_static_get_value(TacticTeamInstructionOptionEntry.NativeFieldInfoPtr_UID, &result);
 			return result;
 		}
 	}

@@ -110,17 +110,17 @@ public sealed class TacticsPitchPositionEvent : EventBase<TacticsPitchPositionEv
     /// the native accessors and their exception check. The offset is widened through uint so it is
     /// added as an unsigned byte count.
     /// </summary>
-    public unsafe TacticsPitchPositionPanels _PanelToOpen_k__BackingField { get { return *(TacticsPitchPositionPanels*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PanelToOpen_k__BackingField)); } set { *(TacticsPitchPositionPanels*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PanelToOpen_k__BackingField)) = value; } }
+    public unsafe TacticsPitchPositionPanels _PanelToOpen_k__BackingField { get { return *(TacticsPitchPositionPanels*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PanelToOpen_k__BackingField)); } set { *(TacticsPitchPositionPanels*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PanelToOpen_k__BackingField)) = value; } }
     private static readonly IntPtr NativeFieldInfoPtr__TeamSelectionIndex_k__BackingField;
     /// <summary>
     /// Same in-place access as the panel field, for the int slot.
     /// </summary>
-    public unsafe int _TeamSelectionIndex_k__BackingField { get { return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TeamSelectionIndex_k__BackingField)); } set { *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TeamSelectionIndex_k__BackingField)) = value; } }
+    public unsafe int _TeamSelectionIndex_k__BackingField { get { return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TeamSelectionIndex_k__BackingField)); } set { *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TeamSelectionIndex_k__BackingField)) = value; } }
     private static readonly IntPtr NativeFieldInfoPtr__InPossession_k__BackingField;
     /// <summary>
     /// Same in-place access as the panel field, for the bool slot.
     /// </summary>
-    public unsafe bool _InPossession_k__BackingField { get { return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InPossession_k__BackingField)); } set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InPossession_k__BackingField)) = value; } }
+    public unsafe bool _InPossession_k__BackingField { get { return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InPossession_k__BackingField)); } set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InPossession_k__BackingField)) = value; } }
     private static readonly IntPtr NativeMethodInfoPtr_get_PanelToOpen_Public_get_TacticsPitchPositionPanels_0;
     private static readonly IntPtr NativeMethodInfoPtr_set_PanelToOpen_Public_set_Void_TacticsPitchPositionPanels_0;
     private static readonly IntPtr NativeMethodInfoPtr_get_TeamSelectionIndex_Public_get_Int32_0;

@@ -171,7 +171,7 @@ public sealed class TacticsPositionButtonEvent : EventBase<TacticsPositionButton
         get
         {
             // The native bool is one byte, so any nonzero byte reads as true.
-            return *(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsInPossession_k__BackingField)) != 0;
+            return *((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsInPossession_k__BackingField)) != 0;
         }
         set
         {

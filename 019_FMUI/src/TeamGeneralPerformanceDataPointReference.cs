@@ -137,23 +137,23 @@ namespace FM.UI
         /// </summary>
         static TeamGeneralPerformanceDataPointReference()
         {
-            Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr = (IntPtr)IL2CPP.GetIl2CppClass("FM.UI.dll", "FM.UI", "TeamGeneralPerformanceDataPointReference");
+            Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr = IL2CPP.GetIl2CppClass("FM.UI.dll", "FM.UI", "TeamGeneralPerformanceDataPointReference");
             // This runs the native class's static initialiser once, before any of its methods are
             // invoked through the pointers below.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr);
-            NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0 = (IntPtr)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665703);
-            NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0 = (IntPtr)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665704);
-            NativeMethodInfoPtr_AcceptsPropertyInternal_Public_Static_Boolean_UInt32_0 = (IntPtr)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665705);
-            NativeMethodInfoPtr_GetPropertyTypeInternal_Public_Static_BindingKind_UInt32_0 = (IntPtr)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665706);
-            NativeMethodInfoPtr_GetPropertyDescriptionInternal_Public_Static_String_UInt32_0 = (IntPtr)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665707);
-            NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0 = (IntPtr)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665708);
-            NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0 = (IntPtr)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665709);
-            NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0 = (IntPtr)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665710);
-            NativeMethodInfoPtr_GetContextsInternal_Public_Static_Void_UInt32_List_1_ContextID_0 = (IntPtr)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665711);
-            NativeMethodInfoPtr_DerivesFrom_Public_Virtual_New_Boolean_UInt32_0 = (IntPtr)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665712);
-            NativeMethodInfoPtr_DerivesFromInternal_Public_Static_Boolean_UInt32_0 = (IntPtr)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665713);
-            NativeMethodInfoPtr_GetInstance_Public_Static_TeamGeneralPerformanceDataPointReference_0 = (IntPtr)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665714);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = (IntPtr)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665715);
+            NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665703);
+            NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665704);
+            NativeMethodInfoPtr_AcceptsPropertyInternal_Public_Static_Boolean_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665705);
+            NativeMethodInfoPtr_GetPropertyTypeInternal_Public_Static_BindingKind_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665706);
+            NativeMethodInfoPtr_GetPropertyDescriptionInternal_Public_Static_String_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665707);
+            NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665708);
+            NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665709);
+            NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665710);
+            NativeMethodInfoPtr_GetContextsInternal_Public_Static_Void_UInt32_List_1_ContextID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665711);
+            NativeMethodInfoPtr_DerivesFrom_Public_Virtual_New_Boolean_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665712);
+            NativeMethodInfoPtr_DerivesFromInternal_Public_Static_Boolean_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665713);
+            NativeMethodInfoPtr_GetInstance_Public_Static_TeamGeneralPerformanceDataPointReference_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665714);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeamGeneralPerformanceDataPointReference>.NativeClassPtr, 100665715);
         }
 
         /// <summary>

@@ -47,7 +47,7 @@ public class TeamReportStatsReference : Il2CppSystem.Object
         nint arg_ExceptionPtr;
         // Static getter: the instance argument is zero and no arguments are passed.
         var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TeamReportStatsReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0,
-                (nint)0,
+                0,
                 (void**)null,
                 out arg_ExceptionPtr);
         // Must run before unboxing, because when the native call throws, the returned pointer is
@@ -63,15 +63,15 @@ public class TeamReportStatsReference : Il2CppSystem.Object
         BRARARIO.Bindable.Reference.Core.ReferenceID result;
         {
             // Throws before any native call if this wrapper holds no native object.
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint arg_ExceptionPtr;
             // Looks up the override for the object's actual native class before invoking, so a
             // native subclass's ID is returned rather than this class's.
             var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this),
                     TeamReportStatsReference.NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0),
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 (void**)null,
                 out arg_ExceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(
@@ -88,19 +88,19 @@ public class TeamReportStatsReference : Il2CppSystem.Object
     public virtual unsafe void GetProperties(Il2CppSystem.Collections.Generic.List<BRARARIO.Bindable.Reference.Core.PropertyID> properties)
     {
         {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint arg_ExceptionPtr;
             // One-slot argument array holding the list's native pointer. A null list crosses as a
             // zero pointer, and the native method decides how to handle it.
             nint* intPtr = stackalloc nint[1];
-            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)properties);
+            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
             // The native method writes into the caller's list; this wrapper neither creates nor
             // clears it.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this),
                     TeamReportStatsReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0),
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr,
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr,
                 out arg_ExceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(
                 arg_ExceptionPtr);
@@ -113,11 +113,11 @@ public class TeamReportStatsReference : Il2CppSystem.Object
     {
         nint arg_ExceptionPtr;
         nint* intPtr = stackalloc nint[1];
-        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)properties);
+        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
         // Static form of GetProperties: no instance, with the same single list argument passed by
         // pointer.
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TeamReportStatsReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0,
-            (nint)0,
+            0,
             (void**)intPtr,
             out arg_ExceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg_ExceptionPtr);
@@ -128,7 +128,7 @@ public class TeamReportStatsReference : Il2CppSystem.Object
     {
         nint arg_ExceptionPtr;
         var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TeamReportStatsReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0,
-                (nint)0,
+                0,
                 (void**)null,
                 out arg_ExceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg_ExceptionPtr);
@@ -142,16 +142,16 @@ public class TeamReportStatsReference : Il2CppSystem.Object
     {
         nint arg_ExceptionPtr;
         var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TeamReportStatsReference.NativeMethodInfoPtr_GetInstance_Public_Static_TeamReportStatsReference_0,
-                (nint)0,
+                0,
                 (void**)null,
                 out arg_ExceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg_ExceptionPtr);
         var arg_DeadPtr = intPtr;
         // A zero pointer means there is no shared instance and yields null. Otherwise the object
         // pool supplies the managed wrapper for that pointer.
-        return (TeamReportStatsReference)(arg_DeadPtr == 0
+        return arg_DeadPtr == 0
             ? null
-            : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TeamReportStatsReference>(arg_DeadPtr));
+            : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TeamReportStatsReference>(arg_DeadPtr);
     }
 
     /// <summary>
@@ -164,7 +164,7 @@ public class TeamReportStatsReference : Il2CppSystem.Object
     {
         nint arg_ExceptionPtr;
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TeamReportStatsReference.NativeMethodInfoPtr__ctor_Public_Void_0,
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null,
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null,
             out arg_ExceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg_ExceptionPtr);
     }

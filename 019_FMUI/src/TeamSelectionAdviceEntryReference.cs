@@ -47,7 +47,7 @@ public class TeamSelectionAdviceEntryReference : Il2CppSystem.Object
         nint arg_ExceptionPtr;
         // Static getter, so no instance pointer and no argument array are supplied.
         var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TeamSelectionAdviceEntryReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0,
-                (nint)0,
+                0,
                 (void**)null,
                 out arg_ExceptionPtr);
         // Converts a native exception into a managed one before the result is touched. On a throw,
@@ -64,15 +64,15 @@ public class TeamSelectionAdviceEntryReference : Il2CppSystem.Object
         {
             // Fails fast with a managed exception when this wrapper has no native object behind
             // it.
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint arg_ExceptionPtr;
             // Dispatches through the object's native vtable, so an override in a native subclass
             // decides the returned ID.
             var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this),
                     TeamSelectionAdviceEntryReference.NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0),
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 (void**)null,
                 out arg_ExceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(
@@ -89,19 +89,19 @@ public class TeamSelectionAdviceEntryReference : Il2CppSystem.Object
     public virtual unsafe void GetProperties(Il2CppSystem.Collections.Generic.List<BRARARIO.Bindable.Reference.Core.PropertyID> properties)
     {
         {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint arg_ExceptionPtr;
             // Single-slot argument array for the list's native pointer. A null list is sent as
             // zero, and the native method decides what that means.
             nint* intPtr = stackalloc nint[1];
-            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)properties);
+            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
             // Results land in the caller-supplied list. Nothing here allocates, empties or checks
             // it.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this),
                     TeamSelectionAdviceEntryReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0),
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr,
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr,
                 out arg_ExceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(
                 arg_ExceptionPtr);
@@ -114,11 +114,11 @@ public class TeamSelectionAdviceEntryReference : Il2CppSystem.Object
     {
         nint arg_ExceptionPtr;
         nint* intPtr = stackalloc nint[1];
-        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)properties);
+        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
         // Static counterpart of GetProperties: it has no instance and takes the list through the
         // same one-slot array.
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TeamSelectionAdviceEntryReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0,
-            (nint)0,
+            0,
             (void**)intPtr,
             out arg_ExceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg_ExceptionPtr);
@@ -130,7 +130,7 @@ public class TeamSelectionAdviceEntryReference : Il2CppSystem.Object
     {
         nint arg_ExceptionPtr;
         var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TeamSelectionAdviceEntryReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0,
-                (nint)0,
+                0,
                 (void**)null,
                 out arg_ExceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg_ExceptionPtr);
@@ -144,16 +144,16 @@ public class TeamSelectionAdviceEntryReference : Il2CppSystem.Object
     {
         nint arg_ExceptionPtr;
         var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TeamSelectionAdviceEntryReference.NativeMethodInfoPtr_GetInstance_Public_Static_TeamSelectionAdviceEntryReference_0,
-                (nint)0,
+                0,
                 (void**)null,
                 out arg_ExceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg_ExceptionPtr);
         var arg_DeadPtr = intPtr;
         // Returns null when the native call yields no object. A non-zero pointer is turned into
         // its managed wrapper by the object pool.
-        return (TeamSelectionAdviceEntryReference)(arg_DeadPtr == 0
+        return arg_DeadPtr == 0
             ? null
-            : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TeamSelectionAdviceEntryReference>(arg_DeadPtr));
+            : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TeamSelectionAdviceEntryReference>(arg_DeadPtr);
     }
 
     /// <summary>
@@ -166,7 +166,7 @@ public class TeamSelectionAdviceEntryReference : Il2CppSystem.Object
     {
         nint arg_ExceptionPtr;
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TeamSelectionAdviceEntryReference.NativeMethodInfoPtr__ctor_Public_Void_0,
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null,
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null,
             out arg_ExceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg_ExceptionPtr);
     }

@@ -153,7 +153,7 @@ public class TeamTrainingChangeEventContext : EventContext<TeamTrainingChangeEve
             // Goes through the GC write barrier so the collector sees the new reference; a plain
             // pointer store could let the target be collected while still referenced. Assigning
             // null stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)num, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, num, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -172,7 +172,7 @@ public class TeamTrainingChangeEventContext : EventContext<TeamTrainingChangeEve
         {
             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_singleTrainingTarget);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)num, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, num, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -191,7 +191,7 @@ public class TeamTrainingChangeEventContext : EventContext<TeamTrainingChangeEve
         {
             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentlySelectedFromTableValue);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)num, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, num, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -210,7 +210,7 @@ public class TeamTrainingChangeEventContext : EventContext<TeamTrainingChangeEve
         {
             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_trainingDataValue);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)num, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, num, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

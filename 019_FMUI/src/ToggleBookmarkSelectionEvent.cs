@@ -136,7 +136,7 @@ public sealed class ToggleBookmarkSelectionEvent : EventBase<ToggleBookmarkSelec
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PanelID_k__BackingField);
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == 0)
 			{
 				return null;
 			}

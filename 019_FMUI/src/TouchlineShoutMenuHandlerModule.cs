@@ -20,7 +20,7 @@ public sealed class TouchlineShoutMenuHandlerModule : ScriptableObject
             EventCallback<TouchlineShoutMenuEvent> result;
             // A zero pointer means no callback is stored, so null is returned instead of a wrapper
             // around address zero.
-            if (intPtr2 == (IntPtr)0)
+            if (intPtr2 == 0)
             {
                 result = null;
             }
@@ -110,7 +110,7 @@ public sealed class TouchlineShoutMenuHandlerModule : ScriptableObject
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &intPtr);
                 IntPtr intPtr2 = intPtr;
                 __c result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == 0)
                 {
                     result = null;
                 }
@@ -136,7 +136,7 @@ public sealed class TouchlineShoutMenuHandlerModule : ScriptableObject
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__1_0, &intPtr);
                 IntPtr intPtr2 = intPtr;
                 EventCallback<TouchlineShoutMenuEvent> result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == 0)
                 {
                     result = null;
                 }

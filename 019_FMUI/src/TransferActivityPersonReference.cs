@@ -145,7 +145,7 @@ namespace FM.UI
 			TransferActivityPersonReference result;
 			// A zero pointer means there is no shared instance, so this returns null rather than a
 			// wrapper around nothing.
-			if (intPtr == (IntPtr)0)
+			if (intPtr == 0)
 			{
 				result = null;
 			}

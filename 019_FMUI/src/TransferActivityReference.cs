@@ -10,7 +10,7 @@ namespace FM.UI {
     public class TransferActivityReference : global::SI.Interop.InteropReference {
         [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 173134, XrefRangeEnd = 173137, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe TransferActivityReference() : this((global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TransferActivityReference>.NativeClassPtr)) {
+        public unsafe TransferActivityReference() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TransferActivityReference>.NativeClassPtr)) {
             // Chaining to the pointer constructor only allocates the native object. This call runs
             // the native parameterless constructor on it; without it the native fields stay
             // uninitialized.
@@ -23,7 +23,7 @@ namespace FM.UI {
 
         [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(123)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 91898, RefRangeEnd = 92021, XrefRangeStart = 91898, XrefRangeEnd = 92021, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe TransferActivityReference(global::Il2CppSystem.Collections.Generic.List<global::SI.Interop.InteropReference.Pair> ids) : this((global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TransferActivityReference>.NativeClassPtr)) {
+        public unsafe TransferActivityReference(global::Il2CppSystem.Collections.Generic.List<global::SI.Interop.InteropReference.Pair> ids) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TransferActivityReference>.NativeClassPtr)) {
             global::System.IntPtr exc;
             // One slot per native parameter. Stack memory is enough because the invoke finishes
             // before this method returns.

@@ -129,7 +129,7 @@ public class TransferRoomAdvertResponseReference : Il2CppSystem.Object
         IntPtr exc;
         IntPtr obj = IL2CPP.il2cpp_runtime_invoke(TransferRoomAdvertResponseReference.NativeMethodInfoPtr_GetInstance_Public_Static_TransferRoomAdvertResponseReference_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return (obj == IntPtr.Zero) ? ((TransferRoomAdvertResponseReference)null) : Il2CppObjectPool.Get<TransferRoomAdvertResponseReference>(obj);
+        return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TransferRoomAdvertResponseReference>(obj);
     }
 
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;

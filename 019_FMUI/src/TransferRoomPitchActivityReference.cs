@@ -127,7 +127,7 @@ public class TransferRoomPitchActivityReference : Il2CppSystem.Object
         IntPtr exc;
         IntPtr obj = IL2CPP.il2cpp_runtime_invoke(TransferRoomPitchActivityReference.NativeMethodInfoPtr_GetInstance_Public_Static_TransferRoomPitchActivityReference_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return (obj == IntPtr.Zero) ? ((TransferRoomPitchActivityReference)null) : Il2CppObjectPool.Get<TransferRoomPitchActivityReference>(obj);
+        return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TransferRoomPitchActivityReference>(obj);
     }
 
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -62,11 +62,11 @@ public class TransferWindowAverageFeeReference : global::BRARARIO.Bindable.Dynam
         {
             IntPtr* _params = null;
             IntPtr returnedException;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, (IntPtr) 0, (void**) _params, out returnedException);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, 0, (void**) _params, out returnedException);
             // Must run before the unbox. If the native call threw, this rethrows it as a managed
             // exception instead of reading a result that was never produced.
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
-            return *(BRARARIO.Bindable.Reference.Core.ReferenceID*)(IntPtr) IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(BRARARIO.Bindable.Reference.Core.ReferenceID*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
     
@@ -82,12 +82,12 @@ public class TransferWindowAverageFeeReference : global::BRARARIO.Bindable.Dynam
         {
             // Throws here if the proxy no longer points at a native object, before any native call
             // is made.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* _params = null;
             IntPtr returnedException;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnedException);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
-            return *(BRARARIO.Bindable.Reference.Core.ReferenceID*)(IntPtr) IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(BRARARIO.Bindable.Reference.Core.ReferenceID*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
     
@@ -99,13 +99,13 @@ public class TransferWindowAverageFeeReference : global::BRARARIO.Bindable.Dynam
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 175636, XrefRangeEnd = 175652, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void GetProperties(global::Il2CppSystem.Collections.Generic.List<BRARARIO.Bindable.Reference.Core.PropertyID> properties)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr returnedException;
         // One slot per parameter, because the runtime reads arguments as an array of pointers.
         // Stack memory is enough since the slot is needed only for the duration of the call.
         IntPtr* _params = stackalloc IntPtr[1];
-        *_params = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)properties);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnedException);
+        *_params = IL2CPP.Il2CppObjectBaseToPtr(properties);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnedException);
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
     }
     
@@ -119,8 +119,8 @@ public class TransferWindowAverageFeeReference : global::BRARARIO.Bindable.Dynam
     {
         IntPtr returnedException;
         IntPtr* _params = stackalloc IntPtr[1];
-        *_params = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)properties);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, (IntPtr) 0, (void**) _params, out returnedException);
+        *_params = IL2CPP.Il2CppObjectBaseToPtr(properties);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, 0, (void**) _params, out returnedException);
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
     }
     
@@ -130,10 +130,10 @@ public class TransferWindowAverageFeeReference : global::BRARARIO.Bindable.Dynam
     {
         IntPtr* _params = null;
         IntPtr returnedException;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, (IntPtr) 0, (void**) _params, out returnedException);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, 0, (void**) _params, out returnedException);
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
         // The count comes back boxed, and unboxing reads it as a 32-bit int.
-        return *(int*)(IntPtr) IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
     
     [CallerCount(0)]
@@ -142,11 +142,11 @@ public class TransferWindowAverageFeeReference : global::BRARARIO.Bindable.Dynam
     {
         IntPtr* _params = null;
         IntPtr returnedException;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_TransferWindowAverageFeeReference_0, (IntPtr) 0, (void**) _params, out returnedException);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_TransferWindowAverageFeeReference_0, 0, (void**) _params, out returnedException);
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
         // A zero pointer from the runtime becomes null. Any other pointer is wrapped as this proxy
         // type through the object pool.
-        return intPtr != (IntPtr)0 ? Il2CppObjectPool.Get<FM.UI.TransferWindowAverageFeeReference>(intPtr) : null;
+        return intPtr != 0 ? Il2CppObjectPool.Get<FM.UI.TransferWindowAverageFeeReference>(intPtr) : null;
     }
     
     /// <summary>
@@ -159,7 +159,7 @@ public class TransferWindowAverageFeeReference : global::BRARARIO.Bindable.Dynam
     {
         IntPtr* _params = null;
         IntPtr returnedException;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnedException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnedException);
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
     }
     

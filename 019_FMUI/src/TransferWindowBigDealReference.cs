@@ -60,10 +60,10 @@ public class TransferWindowBigDealReference : global::Il2CppSystem.Object
         {
             IntPtr* _params = null;
             IntPtr returnedException;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, (IntPtr) 0, (void**) _params, out returnedException);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, 0, (void**) _params, out returnedException);
             // Rethrows a native exception as managed before the result pointer is dereferenced.
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
-            return *(BRARARIO.Bindable.Reference.Core.ReferenceID*)(IntPtr) IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(BRARARIO.Bindable.Reference.Core.ReferenceID*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
     
@@ -79,12 +79,12 @@ public class TransferWindowBigDealReference : global::Il2CppSystem.Object
         {
             // Fails fast on a proxy with no native object, before the virtual lookup uses the same
             // pointer.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* _params = null;
             IntPtr returnedException;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnedException);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
-            return *(BRARARIO.Bindable.Reference.Core.ReferenceID*)(IntPtr) IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(BRARARIO.Bindable.Reference.Core.ReferenceID*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
     
@@ -96,13 +96,13 @@ public class TransferWindowBigDealReference : global::Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe void GetProperties(global::Il2CppSystem.Collections.Generic.List<BRARARIO.Bindable.Reference.Core.PropertyID> properties)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr returnedException;
         // A single pointer slot for the one argument. Stack allocation suffices because the
         // runtime reads it only during the call.
         IntPtr* _params = stackalloc IntPtr[1];
-        *_params = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)properties);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnedException);
+        *_params = IL2CPP.Il2CppObjectBaseToPtr(properties);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnedException);
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
     }
     
@@ -116,8 +116,8 @@ public class TransferWindowBigDealReference : global::Il2CppSystem.Object
     {
         IntPtr returnedException;
         IntPtr* _params = stackalloc IntPtr[1];
-        *_params = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)properties);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, (IntPtr) 0, (void**) _params, out returnedException);
+        *_params = IL2CPP.Il2CppObjectBaseToPtr(properties);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, 0, (void**) _params, out returnedException);
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
     }
     
@@ -127,10 +127,10 @@ public class TransferWindowBigDealReference : global::Il2CppSystem.Object
     {
         IntPtr* _params = null;
         IntPtr returnedException;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, (IntPtr) 0, (void**) _params, out returnedException);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, 0, (void**) _params, out returnedException);
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
         // Reads the boxed native result back as a 32-bit int.
-        return *(int*)(IntPtr) IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
     
     [CallerCount(0)]
@@ -139,11 +139,11 @@ public class TransferWindowBigDealReference : global::Il2CppSystem.Object
     {
         IntPtr* _params = null;
         IntPtr returnedException;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_TransferWindowBigDealReference_0, (IntPtr) 0, (void**) _params, out returnedException);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_TransferWindowBigDealReference_0, 0, (void**) _params, out returnedException);
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
         // A zero result maps to null, so callers must handle a missing instance. Otherwise the
         // pointer is wrapped through the object pool.
-        return intPtr != (IntPtr)0 ? Il2CppObjectPool.Get<FM.UI.TransferWindowBigDealReference>(intPtr) : null;
+        return intPtr != 0 ? Il2CppObjectPool.Get<FM.UI.TransferWindowBigDealReference>(intPtr) : null;
     }
     
     /// <summary>
@@ -156,7 +156,7 @@ public class TransferWindowBigDealReference : global::Il2CppSystem.Object
     {
         IntPtr* _params = null;
         IntPtr returnedException;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) _params, out returnedException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) _params, out returnedException);
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
     }
     

@@ -66,7 +66,7 @@ public sealed unsafe class TutorialActionElement : VisualElement
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The enum is read straight from native memory. Its managed size must match the
 				// native field's size.
-				return *(TutorialActionsID*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr_TutorialActionID));
+				return *(TutorialActionsID*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr_TutorialActionID));
 			}
 			set
 			{
@@ -74,7 +74,7 @@ public sealed unsafe class TutorialActionElement : VisualElement
 				// Value-type fields hold no object reference, so they are written directly with no
 				// write barrier.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(TutorialActionsID*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr_TutorialActionID)) = value;
+				*(TutorialActionsID*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr_TutorialActionID)) = value;
 			}
 		}
 
@@ -84,13 +84,13 @@ public sealed unsafe class TutorialActionElement : VisualElement
 			{
 				IntPtr nativeFieldInfoPtr_TutorialActionEvents_UxmlAttributeFlags = NativeFieldInfoPtr_TutorialActionEvents_UxmlAttributeFlags;
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(UxmlAttributeFlags*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr_TutorialActionEvents_UxmlAttributeFlags));
+				return *(UxmlAttributeFlags*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr_TutorialActionEvents_UxmlAttributeFlags));
 			}
 			set
 			{
 				IntPtr nativeFieldInfoPtr_TutorialActionEvents_UxmlAttributeFlags = NativeFieldInfoPtr_TutorialActionEvents_UxmlAttributeFlags;
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(UxmlAttributeFlags*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr_TutorialActionEvents_UxmlAttributeFlags)) = value;
+				*(UxmlAttributeFlags*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr_TutorialActionEvents_UxmlAttributeFlags)) = value;
 			}
 		}
 
@@ -100,13 +100,13 @@ public sealed unsafe class TutorialActionElement : VisualElement
 			{
 				IntPtr nativeFieldInfoPtr_TutorialActionID_UxmlAttributeFlags = NativeFieldInfoPtr_TutorialActionID_UxmlAttributeFlags;
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(UxmlAttributeFlags*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr_TutorialActionID_UxmlAttributeFlags));
+				return *(UxmlAttributeFlags*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr_TutorialActionID_UxmlAttributeFlags));
 			}
 			set
 			{
 				IntPtr nativeFieldInfoPtr_TutorialActionID_UxmlAttributeFlags = NativeFieldInfoPtr_TutorialActionID_UxmlAttributeFlags;
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(UxmlAttributeFlags*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr_TutorialActionID_UxmlAttributeFlags)) = value;
+				*(UxmlAttributeFlags*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr_TutorialActionID_UxmlAttributeFlags)) = value;
 			}
 		}
 
@@ -135,7 +135,7 @@ public sealed unsafe class TutorialActionElement : VisualElement
 			void** intPtr2 = null;
 			// No arguments, so the argument array is null. A native exception comes back through
 			// the out pointer and is rethrown as a managed one on the next line.
-			IntPtr intPtr3 = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateInstance_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateInstance_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr value = intPtr3;
 			return (intPtr3 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(value) : null;
@@ -150,7 +150,7 @@ public sealed unsafe class TutorialActionElement : VisualElement
 			// pointer.
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
-			IntPtr exc = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
+			IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -161,7 +161,7 @@ public sealed unsafe class TutorialActionElement : VisualElement
 		{
 			IntPtr intPtr2 = default(IntPtr);
 			void** intPtr = null;
-			IntPtr exc = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out intPtr2);
+			IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -253,7 +253,7 @@ public sealed unsafe class TutorialActionElement : VisualElement
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = null;
-		IntPtr exc = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
+		IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -285,7 +285,7 @@ public sealed unsafe class TutorialActionElement : VisualElement
 		// pointer.
 		void** intPtr2 = stackalloc void*[1];
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
-		IntPtr exc = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAttachToPanel_Private_Void_AttachToPanelEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
+		IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAttachToPanel_Private_Void_AttachToPanelEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -297,7 +297,7 @@ public sealed unsafe class TutorialActionElement : VisualElement
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = stackalloc void*[1];
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
-		IntPtr exc = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDetachFromPanel_Private_Void_DetachFromPanelEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
+		IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDetachFromPanel_Private_Void_DetachFromPanelEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -309,7 +309,7 @@ public sealed unsafe class TutorialActionElement : VisualElement
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = stackalloc void*[1];
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
-		IntPtr exc = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTutorialActionEvent_Private_Void_TutorialActionEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
+		IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTutorialActionEvent_Private_Void_TutorialActionEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -322,13 +322,13 @@ public sealed unsafe class TutorialActionElement : VisualElement
 		{
 			IntPtr nativeFieldInfoPtr__TutorialActionID_k__BackingField = NativeFieldInfoPtr__TutorialActionID_k__BackingField;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(TutorialActionsID*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr__TutorialActionID_k__BackingField));
+			return *(TutorialActionsID*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr__TutorialActionID_k__BackingField));
 		}
 		set
 		{
 			IntPtr nativeFieldInfoPtr__TutorialActionID_k__BackingField = NativeFieldInfoPtr__TutorialActionID_k__BackingField;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(TutorialActionsID*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr__TutorialActionID_k__BackingField)) = value;
+			*(TutorialActionsID*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr__TutorialActionID_k__BackingField)) = value;
 		}
 	}
 
@@ -343,7 +343,7 @@ public sealed unsafe class TutorialActionElement : VisualElement
 			IntPtr nativeFieldInfoPtr__TutorialActionEvents_k__BackingField = NativeFieldInfoPtr__TutorialActionEvents_k__BackingField;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr__TutorialActionEvents_k__BackingField));
-			nint num2 = *(nint*)(void*)(nint)num;
+			nint num2 = *(nint*)(void*)num;
 			return (num2 != 0) ? Il2CppObjectPool.Get<EventList>(num2) : null;
 		}
 		set

@@ -23,10 +23,10 @@ public class BezierVertex : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((long)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Points));
 			// An unset native field comes back as null, not as an empty list.
-			if ((long)intPtr2 != 0L)
+			if (intPtr2 != 0L)
 			{
 				return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<float>>(intPtr2);
 			}
@@ -34,10 +34,10 @@ public class BezierVertex : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the write barrier so the collector keeps track of the new
 			// list.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Points), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Points), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -56,7 +56,7 @@ public class BezierVertex : Il2CppSystem.Object
 	public unsafe BezierVertex()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BezierVertex>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

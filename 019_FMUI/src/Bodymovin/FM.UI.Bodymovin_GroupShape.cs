@@ -76,12 +76,12 @@ public class GroupShape : Il2CppSystem.Object
 		{
 			// The field address is the object address plus the field's offset, which is read from
 			// its runtime handle on every access.
-			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MatchName);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MatchName);
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)num);
 		}
 		set
 		{
-			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores go through the write barrier so the native garbage collector tracks the new
 			// reference.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MatchName), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -92,12 +92,12 @@ public class GroupShape : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type);
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)num);
 		}
 		set
 		{
-			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
@@ -106,12 +106,12 @@ public class GroupShape : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)num);
 		}
 		set
 		{
-			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
@@ -120,14 +120,14 @@ public class GroupShape : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Items);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Items);
 			nint num2 = *(IntPtr*)(void*)num;
 			// A zero native pointer returns null instead of a wrapper around nothing.
 			return (num2 != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Shape>>(num2) : null;
 		}
 		set
 		{
-			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Items), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -136,13 +136,13 @@ public class GroupShape : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Colour);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Colour);
 			nint num2 = *(IntPtr*)(void*)num;
 			return (num2 != 0) ? Il2CppObjectPool.Get<FloatArrayValueKeyFramed>(num2) : null;
 		}
 		set
 		{
-			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Colour), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -151,13 +151,13 @@ public class GroupShape : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Width);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Width);
 			nint num2 = *(IntPtr*)(void*)num;
 			return (num2 != 0) ? Il2CppObjectPool.Get<FloatValueKeyFramed>(num2) : null;
 		}
 		set
 		{
-			nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Width), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}

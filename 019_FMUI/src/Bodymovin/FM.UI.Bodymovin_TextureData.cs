@@ -56,7 +56,7 @@ namespace FM.UI.Bodymovin
 		{
 			get
 			{
-				nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Vertices);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Vertices);
 				nint num2 = *(IntPtr*)(void*)num;
 				// A zero native pointer means no vertex array is set, so callers get null rather
 				// than an empty array.
@@ -64,7 +64,7 @@ namespace FM.UI.Bodymovin
 			}
 			set
 			{
-				nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stored through the write barrier so the native garbage collector sees the new
 				// array reference.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Vertices), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -75,13 +75,13 @@ namespace FM.UI.Bodymovin
 		{
 			get
 			{
-				nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Texture);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Texture);
 				nint num2 = *(IntPtr*)(void*)num;
 				return (num2 != 0) ? Il2CppObjectPool.Get<Texture2D>(num2) : null;
 			}
 			set
 			{
-				nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Texture), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}

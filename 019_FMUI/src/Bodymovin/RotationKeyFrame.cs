@@ -26,14 +26,14 @@ public sealed class RotationKeyFrame : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// StartFrame is read and written as a raw 8-byte double at its field offset. It holds
 			// no reference, so no write barrier is needed, unlike the list setters.
 			return *(double*)((long)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartFrame));
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			*(double*)((long)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartFrame)) = value;
 		}
 	}
@@ -42,10 +42,10 @@ public sealed class RotationKeyFrame : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((long)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartValue));
 			// A zero pointer means the native list is unset, and the getter returns null.
-			if ((long)intPtr2 != 0L)
+			if (intPtr2 != 0L)
 			{
 				return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<float>>(intPtr2);
 			}
@@ -53,9 +53,9 @@ public sealed class RotationKeyFrame : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference stores go through the write barrier so the collector sees the new list.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartValue), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartValue), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -63,9 +63,9 @@ public sealed class RotationKeyFrame : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((long)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EndValue));
-			if ((long)intPtr2 != 0L)
+			if (intPtr2 != 0L)
 			{
 				return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<float>>(intPtr2);
 			}
@@ -73,8 +73,8 @@ public sealed class RotationKeyFrame : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EndValue), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EndValue), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -97,7 +97,7 @@ public sealed class RotationKeyFrame : Il2CppSystem.Object
 	{
 		// Runs the native parameterless constructor on the object just allocated. A native
 		// exception is raised again as a managed one.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -180,7 +180,7 @@ public sealed class GameDateFunctions_GetGameDates : Node
 			IntPtr intPtr2 = intPtr;
 			// The native getter may return no socket. The zero check keeps the pool from being
 			// asked to wrap a null pointer.
-			return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<IInputExecSocket>(intPtr2) : null;
+			return (intPtr != 0) ? Il2CppObjectPool.Get<IInputExecSocket>(intPtr2) : null;
 		}
 	}
 
@@ -195,7 +195,7 @@ public sealed class GameDateFunctions_GetGameDates : Node
 			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
-			return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<IInputDelegateSocket>(intPtr2) : null;
+			return (intPtr != 0) ? Il2CppObjectPool.Get<IInputDelegateSocket>(intPtr2) : null;
 		}
 	}
 
@@ -213,7 +213,7 @@ public sealed class GameDateFunctions_GetGameDates : Node
 			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
-			return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<IReadOnlyList<IOutputExecSocket>>(intPtr2) : null;
+			return (intPtr != 0) ? Il2CppObjectPool.Get<IReadOnlyList<IOutputExecSocket>>(intPtr2) : null;
 		}
 	}
 
@@ -228,7 +228,7 @@ public sealed class GameDateFunctions_GetGameDates : Node
 			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
-			return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<IReadOnlyList<IOutputAsyncExecSocket>>(intPtr2) : null;
+			return (intPtr != 0) ? Il2CppObjectPool.Get<IReadOnlyList<IOutputAsyncExecSocket>>(intPtr2) : null;
 		}
 	}
 
@@ -242,7 +242,7 @@ public sealed class GameDateFunctions_GetGameDates : Node
 			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
-			return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<IReadOnlyList<IOutputDelegateSocket>>(intPtr2) : null;
+			return (intPtr != 0) ? Il2CppObjectPool.Get<IReadOnlyList<IOutputDelegateSocket>>(intPtr2) : null;
 		}
 	}
 
@@ -256,7 +256,7 @@ public sealed class GameDateFunctions_GetGameDates : Node
 			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
-			return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<IReadOnlyList<IInputDataSocket>>(intPtr2) : null;
+			return (intPtr != 0) ? Il2CppObjectPool.Get<IReadOnlyList<IInputDataSocket>>(intPtr2) : null;
 		}
 	}
 
@@ -271,7 +271,7 @@ public sealed class GameDateFunctions_GetGameDates : Node
 			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
-			return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<IReadOnlyList<IOutputDataSocket>>(intPtr2) : null;
+			return (intPtr != 0) ? Il2CppObjectPool.Get<IReadOnlyList<IOutputDataSocket>>(intPtr2) : null;
 		}
 	}
 
@@ -288,7 +288,7 @@ public sealed class GameDateFunctions_GetGameDates : Node
             // around address zero.
             IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInValue));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<InputDataSocket<TypedValue>>(intPtr2) : null;
+			return (intPtr2 != 0) ? Il2CppObjectPool.Get<InputDataSocket<TypedValue>>(intPtr2) : null;
 		}
 		
 		set
@@ -312,7 +312,7 @@ public sealed class GameDateFunctions_GetGameDates : Node
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutList));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<OutputDataSocket<List<GameDate>>>(intPtr2) : null;
+			return (intPtr2 != 0) ? Il2CppObjectPool.Get<OutputDataSocket<List<GameDate>>>(intPtr2) : null;
 		}
 		
 		set
@@ -332,7 +332,7 @@ public sealed class GameDateFunctions_GetGameDates : Node
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputExecutes));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<List<IOutputExecSocket>>(intPtr2) : null;
+			return (intPtr2 != 0) ? Il2CppObjectPool.Get<List<IOutputExecSocket>>(intPtr2) : null;
 		}
 		
 		set
@@ -348,7 +348,7 @@ public sealed class GameDateFunctions_GetGameDates : Node
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_asyncExecutes));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<List<IOutputAsyncExecSocket>>(intPtr2) : null;
+			return (intPtr2 != 0) ? Il2CppObjectPool.Get<List<IOutputAsyncExecSocket>>(intPtr2) : null;
 		}
 
 		set
@@ -356,7 +356,7 @@ public sealed class GameDateFunctions_GetGameDates : Node
             IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The cast picks the Il2CppObjectBase overload of Il2CppObjectBaseToPtr; the written
 			// pointer is the same as in the other setters.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_asyncExecutes)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_asyncExecutes)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -366,7 +366,7 @@ public sealed class GameDateFunctions_GetGameDates : Node
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputDelegates));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<List<IOutputDelegateSocket>>(intPtr2) : null;
+			return (intPtr2 != 0) ? Il2CppObjectPool.Get<List<IOutputDelegateSocket>>(intPtr2) : null;
 		}
 		
 		set
@@ -382,7 +382,7 @@ public sealed class GameDateFunctions_GetGameDates : Node
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInputs));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<List<IInputDataSocket>>(intPtr2) : null;
+			return (intPtr2 != 0) ? Il2CppObjectPool.Get<List<IInputDataSocket>>(intPtr2) : null;
 		}
 		
 		set
@@ -398,7 +398,7 @@ public sealed class GameDateFunctions_GetGameDates : Node
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutputs));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<List<IOutputDataSocket>>(intPtr2) : null;
+			return (intPtr2 != 0) ? Il2CppObjectPool.Get<List<IOutputDataSocket>>(intPtr2) : null;
 		}
 		
 		set
@@ -485,7 +485,7 @@ public sealed class GameDateFunctions_GetGameDates : Node
 		IntPtr* array = stackalloc IntPtr[1];
 		// A null context is passed as a zero pointer, so the native method decides what happens
 		// with no blackboard.
-		array[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)context);
+		array[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(context);
 		IntPtr exc;
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -140,7 +140,7 @@ namespace FM.UI.Widgets.DebugDisplays
                 IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same barrier rule as the string setters: object references are never written
                 // into the field with a plain pointer store.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_counterAverageLabel)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_counterAverageLabel)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -154,7 +154,7 @@ namespace FM.UI.Widgets.DebugDisplays
             set
             {
                 IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_counterMinLabel)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_counterMinLabel)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -168,7 +168,7 @@ namespace FM.UI.Widgets.DebugDisplays
             set
             {
                 IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_counterMaxLabel)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_counterMaxLabel)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
