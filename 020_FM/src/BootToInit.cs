@@ -118,7 +118,7 @@ public sealed partial class BootToInit : UnityEngine.MonoBehaviour
         {
             nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_initAddressablesOp);
             var nativeClassPtr = Il2CppClassPointerStore<AsyncOperationHandle<IResourceLocator>>.NativeClassPtr;
-            return new(IL2CPP.il2cpp_value_box(nativeClassPtr, (IntPtr)value));
+            return new(IL2CPP.il2cpp_value_box(nativeClassPtr, value));
         }
     }
 
@@ -128,7 +128,7 @@ public sealed partial class BootToInit : UnityEngine.MonoBehaviour
         {
             nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loadInitSceneOp);
             var nativeClassPtr = Il2CppClassPointerStore<AsyncOperationHandle<SceneInstance>>.NativeClassPtr;
-            return new(IL2CPP.il2cpp_value_box(nativeClassPtr, (IntPtr)value));
+            return new(IL2CPP.il2cpp_value_box(nativeClassPtr, value));
         }
     }
 

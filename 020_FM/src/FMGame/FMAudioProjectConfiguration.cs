@@ -32,7 +32,7 @@ public sealed class FMAudioProjectConfiguration : AudioProjectConfiguration
         IntPtr intPtr;
         // The constructor takes no arguments, so the argument array stays null.
         void** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -28,7 +28,7 @@ public sealed class FMBindableProjectConfiguration : BindableProjectConfiguratio
     {
         IntPtr intPtr;
         void** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         // A native exception is reported through intPtr and rethrown here as a managed exception.
         RaiseExceptionIfNecessary(intPtr);
     }

@@ -32,7 +32,7 @@ public sealed class FMCoreProjectConfiguration : CoreProjectConfiguration
         // Passing null instead of an argument array is valid only while the native constructor
         // stays parameterless.
         void** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -81,7 +81,7 @@ namespace FM.Game
                 IntPtr zero;
                 // The static field's value is copied into the local, so the returned wrapper
                 // reflects the field at the moment of the read, not later reassignments.
-                IL2CPP.il2cpp_field_static_get_value(BuildVerifier.NativeFieldInfoPtr_s_blockingPaths, (void*)(&zero));
+                IL2CPP.il2cpp_field_static_get_value(BuildVerifier.NativeFieldInfoPtr_s_blockingPaths, &zero);
                 // A zero pointer means the native static field holds null, so null is returned
                 // instead of asking the object pool to wrap address zero.
                 return (zero == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppStringArray>(zero);
@@ -98,7 +98,7 @@ namespace FM.Game
             get
             {
                 IntPtr zero;
-                IL2CPP.il2cpp_field_static_get_value(BuildVerifier.NativeFieldInfoPtr_s_priorityPaths, (void*)(&zero));
+                IL2CPP.il2cpp_field_static_get_value(BuildVerifier.NativeFieldInfoPtr_s_priorityPaths, &zero);
                 return (zero == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppStringArray>(zero);
             }
             set
@@ -112,7 +112,7 @@ namespace FM.Game
             get
             {
                 IntPtr zero;
-                IL2CPP.il2cpp_field_static_get_value(BuildVerifier.NativeFieldInfoPtr_s_paths, (void*)(&zero));
+                IL2CPP.il2cpp_field_static_get_value(BuildVerifier.NativeFieldInfoPtr_s_paths, &zero);
                 return (zero == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppStringArray>(zero);
             }
             set
@@ -133,7 +133,7 @@ namespace FM.Game
                 // Reads the enum's raw backing value straight from the static field without
                 // running the native getter, so no native code runs and no exception check is
                 // needed.
-                IL2CPP.il2cpp_field_static_get_value(BuildVerifier.NativeFieldInfoPtr__State_k__BackingField, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(BuildVerifier.NativeFieldInfoPtr__State_k__BackingField, &result);
                 return result;
             }
         }
@@ -396,7 +396,7 @@ namespace FM.Game
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildVerifier._ProcessVerify_d__22.NativeFieldInfoPtr___2__current);
                     IntPtr ptr = *(IntPtr*)(void*)intPtr;
-                    return (ptr == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
+                    return (ptr == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
                 }
                 set
                 {
@@ -413,7 +413,7 @@ namespace FM.Game
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildVerifier._ProcessVerify_d__22.NativeFieldInfoPtr_fileList);
                     IntPtr ptr = *(IntPtr*)(void*)intPtr;
-                    return (ptr == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(ptr);
+                    return (ptr == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(ptr);
                 }
                 set
                 {
@@ -428,7 +428,7 @@ namespace FM.Game
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildVerifier._ProcessVerify_d__22.NativeFieldInfoPtr___4__this);
                     IntPtr ptr = *(IntPtr*)(void*)intPtr;
-                    return (ptr == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BuildVerifier>(ptr);
+                    return (ptr == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BuildVerifier>(ptr);
                 }
                 set
                 {
@@ -443,7 +443,7 @@ namespace FM.Game
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildVerifier._ProcessVerify_d__22.NativeFieldInfoPtr_manifest);
                     IntPtr ptr = *(IntPtr*)(void*)intPtr;
-                    return (ptr == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, uint>>(ptr);
+                    return (ptr == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, uint>>(ptr);
                 }
                 set
                 {
@@ -475,7 +475,7 @@ namespace FM.Game
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildVerifier._ProcessVerify_d__22.NativeFieldInfoPtr_go);
                     IntPtr ptr = *(IntPtr*)(void*)intPtr;
-                    return (ptr == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.GameObject>(ptr);
+                    return (ptr == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.GameObject>(ptr);
                 }
                 set
                 {
@@ -490,7 +490,7 @@ namespace FM.Game
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildVerifier._ProcessVerify_d__22.NativeFieldInfoPtr__stopwatch2_5__2);
                     IntPtr ptr = *(IntPtr*)(void*)intPtr;
-                    return (ptr == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Diagnostics.Stopwatch>(ptr);
+                    return (ptr == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Diagnostics.Stopwatch>(ptr);
                 }
                 set
                 {

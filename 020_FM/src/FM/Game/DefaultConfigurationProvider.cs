@@ -118,7 +118,7 @@ namespace FM.Game
                 IntPtr intPtr;
                 // The static field is read straight from native storage on every get, so changes
                 // made on the native side show up here.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(DefaultConfigurationProvider.NativeFieldInfoPtr_DefaultConfigName, (void*)(&intPtr));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(DefaultConfigurationProvider.NativeFieldInfoPtr_DefaultConfigName, &intPtr);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
             }
             set {
@@ -136,7 +136,7 @@ namespace FM.Game
                 // A zero native pointer maps to null. Any other pointer is resolved through the
                 // object pool, so repeated reads of the same native object can return the same
                 // managed wrapper.
-                return (ptr != (IntPtr)0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IURPQualityManager>(ptr) : null;
+                return (ptr != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IURPQualityManager>(ptr) : null;
             }
             set {
                 IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

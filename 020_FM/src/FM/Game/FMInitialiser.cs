@@ -150,7 +150,7 @@ namespace FM.Game
             m_profanityChecker = new FM.UI.ProfanityChecker();
 
             m_screenSettingsManager = new ScreenSettingsManager();
-            m_screenSettingsManager.Initialise(new Vector2((float)Screen.width, (float)Screen.height));
+            m_screenSettingsManager.Initialise(new Vector2(Screen.width, Screen.height));
 
             m_autoPlay = new AutoPlay();
 

@@ -42,7 +42,7 @@ public sealed class InitSubsystems : Il2CppSystem.Object
         get
         {
             IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_databaseRecordReferenceFactory, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_databaseRecordReferenceFactory, &intPtr);
             IntPtr intPtr2 = intPtr;
             // A zero native pointer comes back as null. Otherwise the pool supplies the managed
             // wrapper for that pointer.
@@ -60,7 +60,7 @@ public sealed class InitSubsystems : Il2CppSystem.Object
         get
         {
             IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_fmInteropReferenceFactory, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_fmInteropReferenceFactory, &intPtr);
             IntPtr intPtr2 = intPtr;
             return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<FMInteropReferenceFactory>(intPtr2) : null;
         }
@@ -75,7 +75,7 @@ public sealed class InitSubsystems : Il2CppSystem.Object
         get
         {
             IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_matchInteropReferenceFactory, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_matchInteropReferenceFactory, &intPtr);
             IntPtr intPtr2 = intPtr;
             return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<MatchInteropReferenceFactory>(intPtr2) : null;
         }
@@ -90,7 +90,7 @@ public sealed class InitSubsystems : Il2CppSystem.Object
         get
         {
             IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_fixtureInteropReferenceFactory, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_fixtureInteropReferenceFactory, &intPtr);
             IntPtr intPtr2 = intPtr;
             return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<FixtureInteropReferenceFactory>(intPtr2) : null;
         }
@@ -105,7 +105,7 @@ public sealed class InitSubsystems : Il2CppSystem.Object
         get
         {
             IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_filterRuleReferenceFactory, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_filterRuleReferenceFactory, &intPtr);
             IntPtr intPtr2 = intPtr;
             return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<FilterRuleReferenceFactory>(intPtr2) : null;
         }
@@ -124,7 +124,7 @@ public sealed class InitSubsystems : Il2CppSystem.Object
         get
         {
             IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_defaultConfigurationProvider, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_defaultConfigurationProvider, &intPtr);
             IntPtr intPtr2 = intPtr;
             return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<DefaultConfigurationProvider>(intPtr2) : null;
         }
@@ -139,7 +139,7 @@ public sealed class InitSubsystems : Il2CppSystem.Object
         get
         {
             IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_runtimeOverridesConfigurationProvider, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_runtimeOverridesConfigurationProvider, &intPtr);
             IntPtr intPtr2 = intPtr;
             return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<RuntimeOverridesConfigurationProvider>(intPtr2) : null;
         }
@@ -154,7 +154,7 @@ public sealed class InitSubsystems : Il2CppSystem.Object
         get
         {
             IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_localConfigurationProvider, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_localConfigurationProvider, &intPtr);
             IntPtr intPtr2 = intPtr;
             return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<LocalConfigurationProvider>(intPtr2) : null;
         }
@@ -307,7 +307,7 @@ public sealed class InitSubsystems : Il2CppSystem.Object
             // is passed as zero.
             void** ptr = stackalloc void*[(int)(UIntPtr)1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Run_b__0_Internal_Void_SetDatastoreValueEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Run_b__0_Internal_Void_SetDatastoreValueEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -30,7 +30,7 @@ public sealed class RuntimeOverridesConfigurationProvider : BaseConfigurationPro
 		IntPtr intPtr2;
 		// One-slot argument array on the stack; its only slot holds the callback pointer, which
 		// may be zero when callback is null.
-		IntPtr* intPtr = (IntPtr*)(&intPtr2);
+		IntPtr* intPtr = &intPtr2;
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		// Invocation is virtual through the native method info, so a native override of
 		// TriggerLoadingProcess is the one that runs.
