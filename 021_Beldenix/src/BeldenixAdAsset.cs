@@ -99,13 +99,13 @@ namespace Beldenix
         {
             // This call's result is discarded. It is made only for its side effect: it throws if
             // this wrapper no longer points at a native object, before any argument is marshalled.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             // The instance pointer is fetched a second time for the invoke itself. If it fails, it
             // fails the same way as the check above.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_add_StatusChangeEvent_Public_add_Void_Action_1_Status_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_add_StatusChangeEvent_Public_add_Void_Action_1_Status_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             // Native exceptions come back through the out parameter rather than unwinding through
             // managed frames. This call turns a non-zero pointer into a managed exception, and it
             // must come before any use of the return value.
@@ -117,11 +117,11 @@ namespace Beldenix
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 923442, XrefRangeEnd = 923446, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void remove_StatusChangeEvent(Il2CppSystem.Action<BeldenixAdAsset.Status> value)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_remove_StatusChangeEvent_Public_rem_Void_Action_1_Status_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_remove_StatusChangeEvent_Public_rem_Void_Action_1_Status_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -135,9 +135,9 @@ namespace Beldenix
             [CachedScanResults(RefRangeStart = 923449, RefRangeEnd = 923450, XrefRangeStart = 923446, XrefRangeEnd = 923449, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_get_AdFormatWidth_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_get_AdFormatWidth_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The getter returns a boxed float, so the result is unboxed and read in place. If
                 // RaiseExceptionIfNecessary had not thrown, a null return here would be
@@ -152,9 +152,9 @@ namespace Beldenix
             [CachedScanResults(RefRangeStart = 923453, RefRangeEnd = 923454, XrefRangeStart = 923450, XrefRangeEnd = 923453, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_get_AdFormatHeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_get_AdFormatHeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
             }
@@ -165,9 +165,9 @@ namespace Beldenix
             [CallerCount(0)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_get_VideoDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_get_VideoDuration_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
             }
@@ -183,9 +183,9 @@ namespace Beldenix
             [CachedScanResults(RefRangeStart = 81167, RefRangeEnd = 81168, XrefRangeStart = 81167, XrefRangeEnd = 81168, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_get_FilePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_get_FilePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Strings are copied out of the native heap into a new managed string on every
                 // read. A null native string comes back as null, not as an empty string.
@@ -202,9 +202,9 @@ namespace Beldenix
             [CallerCount(0)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_get_RelativeFilePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_get_RelativeFilePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
@@ -214,9 +214,9 @@ namespace Beldenix
         [CachedScanResults(RefRangeStart = 923487, RefRangeEnd = 923488, XrefRangeStart = 923454, XrefRangeEnd = 923487, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void M3()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M3_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M3_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -224,9 +224,9 @@ namespace Beldenix
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 923488, XrefRangeEnd = 923499, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void M4()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M4_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M4_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -234,9 +234,9 @@ namespace Beldenix
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 923499, XrefRangeEnd = 923510, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void M5()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M5_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M5_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -244,9 +244,9 @@ namespace Beldenix
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 923510, XrefRangeEnd = 923521, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void M6()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M6_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M6_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -254,9 +254,9 @@ namespace Beldenix
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 923521, XrefRangeEnd = 923532, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void M7()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M7_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M7_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -264,9 +264,9 @@ namespace Beldenix
         [CachedScanResults(RefRangeStart = 923549, RefRangeEnd = 923559, XrefRangeStart = 923549, XrefRangeEnd = 923549, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool IsVideo()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_IsVideo_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_IsVideo_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A boolean result comes back boxed, like the float getters, and is read directly from
             // the unboxed storage.
@@ -276,9 +276,9 @@ namespace Beldenix
         [CallerCount(0)]
         public unsafe bool M8()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M8_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M8_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
         }
@@ -287,9 +287,9 @@ namespace Beldenix
         [CachedScanResults(RefRangeStart = 923559, RefRangeEnd = 923560, XrefRangeStart = 923559, XrefRangeEnd = 923559, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool IsReady()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_IsReady_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_IsReady_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
         }
@@ -298,9 +298,9 @@ namespace Beldenix
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 923560, XrefRangeEnd = 923574, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void M10()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M10_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M10_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -308,11 +308,11 @@ namespace Beldenix
         [CachedScanResults(RefRangeStart = 923592, RefRangeEnd = 923598, XrefRangeStart = 923574, XrefRangeEnd = 923592, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void M11(string A2)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(A2);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M11_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M11_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -320,9 +320,9 @@ namespace Beldenix
         [CachedScanResults(RefRangeStart = 923603, RefRangeEnd = 923605, XrefRangeStart = 923600, XrefRangeEnd = 923603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void M13()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M13_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M13_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -330,9 +330,9 @@ namespace Beldenix
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void M15()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M15_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M15_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -351,7 +351,7 @@ namespace Beldenix
                 // A field's address is the object's base pointer plus the offset the runtime
                 // reports for the field. Here that address holds a reference to a native delegate,
                 // not the delegate itself.
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F0)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F0)));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                 Il2CppSystem.Action<BeldenixAdAsset.Status> action;
                 // An empty native slot maps to a null wrapper instead of a wrapper around address
@@ -370,11 +370,11 @@ namespace Beldenix
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are written through the garbage collector's write barrier so
                 // the native collector sees the new reference. A plain pointer store here could
                 // let the collector miss it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F0))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F0))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -385,7 +385,7 @@ namespace Beldenix
                 int num;
                 // This is a static field, so it has no instance offset. The runtime copies the
                 // value into the local, and the local's size must match the native int field.
-                IL2CPP.il2cpp_field_static_get_value(BeldenixAdAsset.NativeFieldInfoPtr_F1, (void*)(&num));
+                IL2CPP.il2cpp_field_static_get_value(BeldenixAdAsset.NativeFieldInfoPtr_F1, &num);
                 return num;
             }
         }
@@ -394,7 +394,7 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F2)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F2)));
                 // Enum fields are read straight from object memory. The enum's underlying size
                 // must match the native field exactly, or neighbouring bytes get read or
                 // overwritten.
@@ -402,7 +402,7 @@ namespace Beldenix
             }
             set
             {
-                *(BeldenixAdAsset.Status*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F2)) = value;
+                *(BeldenixAdAsset.Status*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F2)) = value;
             }
         }
 
@@ -410,12 +410,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F3)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F3)));
                 return *(BeldenixAdAsset.AdFormat*)((void*)intPtr);
             }
             set
             {
-                *(BeldenixAdAsset.AdFormat*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F3)) = value;
+                *(BeldenixAdAsset.AdFormat*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F3)) = value;
             }
         }
 
@@ -423,7 +423,7 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F4)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F4)));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                 Il2CppStructArray<BeldenixAdAsset.AdFormatOverride> il2CppStructArray;
                 if (intPtr2 == IntPtr.Zero)
@@ -441,8 +441,8 @@ namespace Beldenix
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F4))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F4))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -450,7 +450,7 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F5)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F5)));
                 // A string field holds a native string reference. It is copied to a managed string
                 // on each read, so later changes to the field are not reflected in an earlier
                 // result.
@@ -458,7 +458,7 @@ namespace Beldenix
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Assigning a string allocates a new native string and stores its reference; null
                 // stores an empty reference.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F5))), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -469,13 +469,13 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F6)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F6)));
                 // Booleans are read as one byte at the field's offset.
                 return *(bool*)((void*)intPtr);
             }
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F6)) = value;
+                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F6)) = value;
             }
         }
 
@@ -483,12 +483,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F7)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F7)));
                 return *(BeldenixAdAsset.StorageKind*)((void*)intPtr);
             }
             set
             {
-                *(BeldenixAdAsset.StorageKind*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F7)) = value;
+                *(BeldenixAdAsset.StorageKind*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F7)) = value;
             }
         }
 
@@ -496,12 +496,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F8)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F8)));
                 return *(bool*)((void*)intPtr);
             }
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F8)) = value;
+                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F8)) = value;
             }
         }
 
@@ -509,12 +509,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F9)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F9)));
                 return *(int*)((void*)intPtr);
             }
             set
             {
-                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F9)) = value;
+                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F9)) = value;
             }
         }
 
@@ -522,7 +522,7 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F10)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F10)));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                 T05da3ad_4 obj;
                 if (intPtr2 == IntPtr.Zero)
@@ -537,8 +537,8 @@ namespace Beldenix
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F10))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F10))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -546,7 +546,7 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F11)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F11)));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                 Il2CppSystem.Collections.Generic.List<BeldenixAdAsset.Status> list;
                 if (intPtr2 == IntPtr.Zero)
@@ -561,8 +561,8 @@ namespace Beldenix
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F11))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F11))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -570,12 +570,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F12)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F12)));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F12))), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -584,12 +584,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F13)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F13)));
                 return *(float*)((void*)intPtr);
             }
             set
             {
-                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F13)) = value;
+                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F13)) = value;
             }
         }
 
@@ -597,7 +597,7 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F14)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F14)));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                 T05da3ad_8.T05da3ad_9 obj;
                 if (intPtr2 == IntPtr.Zero)
@@ -612,8 +612,8 @@ namespace Beldenix
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F14))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F14))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -621,7 +621,7 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F15)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F15)));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                 T05da3ad_2 obj;
                 if (intPtr2 == IntPtr.Zero)
@@ -636,8 +636,8 @@ namespace Beldenix
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F15))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F15))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -645,7 +645,7 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F16)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F16)));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                 T05da3ad_28 obj;
                 if (intPtr2 == IntPtr.Zero)
@@ -660,8 +660,8 @@ namespace Beldenix
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F16))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F16))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -669,12 +669,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F17)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F17)));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F17))), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -683,12 +683,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F18)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F18)));
                 return *(float*)((void*)intPtr);
             }
             set
             {
-                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F18)) = value;
+                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F18)) = value;
             }
         }
 
@@ -696,12 +696,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F19)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F19)));
                 return *(float*)((void*)intPtr);
             }
             set
             {
-                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F19)) = value;
+                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F19)) = value;
             }
         }
 
@@ -709,12 +709,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F21)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F21)));
                 return *(bool*)((void*)intPtr);
             }
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F21)) = value;
+                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F21)) = value;
             }
         }
 
@@ -722,12 +722,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F22)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F22)));
                 return *(bool*)((void*)intPtr);
             }
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F22)) = value;
+                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F22)) = value;
             }
         }
 
@@ -735,12 +735,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F23)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F23)));
                 return *(bool*)((void*)intPtr);
             }
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F23)) = value;
+                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F23)) = value;
             }
         }
 
@@ -748,12 +748,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F24)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F24)));
                 return *(bool*)((void*)intPtr);
             }
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F24)) = value;
+                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F24)) = value;
             }
         }
 
@@ -761,12 +761,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F25)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F25)));
                 return *(bool*)((void*)intPtr);
             }
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F25)) = value;
+                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F25)) = value;
             }
         }
 
@@ -774,12 +774,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F27)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F27)));
                 return *(bool*)((void*)intPtr);
             }
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F27)) = value;
+                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F27)) = value;
             }
         }
 
@@ -787,12 +787,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F28)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F28)));
                 return *(bool*)((void*)intPtr);
             }
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F28)) = value;
+                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F28)) = value;
             }
         }
 
@@ -800,12 +800,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F29)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F29)));
                 return *(float*)((void*)intPtr);
             }
             set
             {
-                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F29)) = value;
+                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F29)) = value;
             }
         }
 
@@ -813,12 +813,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F30)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F30)));
                 return *(float*)((void*)intPtr);
             }
             set
             {
-                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F30)) = value;
+                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F30)) = value;
             }
         }
 
@@ -826,12 +826,12 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F31)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F31)));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F31))), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -840,7 +840,7 @@ namespace Beldenix
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F32)));
+                IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F32)));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                 Il2CppStructArray<byte> il2CppStructArray;
                 if (intPtr2 == IntPtr.Zero)
@@ -857,8 +857,8 @@ namespace Beldenix
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F32))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BeldenixAdAsset.NativeFieldInfoPtr_F32))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -63,7 +63,7 @@ public unsafe partial class BeldenixAdAssets : Il2CppSystem.Object
         get
         {
             IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F39, (void*)(&val));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F39, &val);
             IntPtr intPtr = val;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<T05da3ad_8>(intPtr);
         }
@@ -83,7 +83,7 @@ public unsafe partial class BeldenixAdAssets : Il2CppSystem.Object
         get
         {
             IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F40, (void*)(&val));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F40, &val);
             return IL2CPP.Il2CppStringToManaged(val);
         }
         set
@@ -103,7 +103,7 @@ public unsafe partial class BeldenixAdAssets : Il2CppSystem.Object
         get
         {
             IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F41, (void*)(&val));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F41, &val);
             IntPtr intPtr = val;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BeldenixAdAsset>>(intPtr);
         }
@@ -124,7 +124,7 @@ public unsafe partial class BeldenixAdAssets : Il2CppSystem.Object
             // The native value is copied straight into this stack local, so its size must match
             // the native field exactly: four bytes here.
             int val = default(int);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F42, (void*)(&val));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F42, &val);
             return val;
         }
     }
@@ -134,7 +134,7 @@ public unsafe partial class BeldenixAdAssets : Il2CppSystem.Object
         get
         {
             int val = default(int);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F43, (void*)(&val));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F43, &val);
             return val;
         }
     }
@@ -146,7 +146,7 @@ public unsafe partial class BeldenixAdAssets : Il2CppSystem.Object
             // Native bool is read into a managed bool of one byte; any non-zero byte counts as
             // true.
             bool val = default(bool);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F44, (void*)(&val));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F44, &val);
             return val;
         }
     }
@@ -162,7 +162,7 @@ public unsafe partial class BeldenixAdAssets : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M23_Private_Static_Void_0, IntPtr.Zero, null, out var exc);
         // A non-zero exc is a pointer to the native exception object, and it must be checked
         // before anything else happens after the call.
-        if ((long)exc != 0L)
+        if (exc != 0L)
         {
             throw new Il2CppException(exc);
         }
@@ -181,7 +181,7 @@ public unsafe partial class BeldenixAdAssets : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(filesDirectory);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFilesDirectory_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out var exc);
-        if ((long)exc != 0L)
+        if (exc != 0L)
         {
             throw new Il2CppException(exc);
         }
@@ -198,7 +198,7 @@ public unsafe partial class BeldenixAdAssets : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)adAsset);
         // Static method, so the instance pointer passed is zero.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveAdAsset_Public_Static_Boolean_BeldenixAdAsset_0, IntPtr.Zero, (void**)ptr, out var exc);
-        if ((long)exc != 0L)
+        if (exc != 0L)
         {
             throw new Il2CppException(exc);
         }
@@ -218,7 +218,7 @@ public unsafe partial class BeldenixAdAssets : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)adAsset);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M24_Internal_Static_Boolean_BeldenixAdAsset_0, IntPtr.Zero, (void**)ptr, out var exc);
-        if ((long)exc != 0L)
+        if (exc != 0L)
         {
             throw new Il2CppException(exc);
         }
@@ -233,7 +233,7 @@ public unsafe partial class BeldenixAdAssets : Il2CppSystem.Object
     public static void M25()
     {
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M25_Internal_Static_Void_0, IntPtr.Zero, null, out var exc);
-        if ((long)exc != 0L)
+        if (exc != 0L)
         {
             throw new Il2CppException(exc);
         }
@@ -250,7 +250,7 @@ public unsafe partial class BeldenixAdAssets : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)adAsset);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M26_Private_Static_IEnumerator_BeldenixAdAsset_0, IntPtr.Zero, (void**)ptr, out var exc);
-        if ((long)exc != 0L)
+        if (exc != 0L)
         {
             throw new Il2CppException(exc);
         }
@@ -272,7 +272,7 @@ public unsafe partial class BeldenixAdAssets : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)adAsset);
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(text);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M27_Private_Static_Void_BeldenixAdAsset_String_0, IntPtr.Zero, (void**)ptr, out var exc);
-        if ((long)exc != 0L)
+        if (exc != 0L)
         {
             throw new Il2CppException(exc);
         }
@@ -289,7 +289,7 @@ public unsafe partial class BeldenixAdAssets : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)adAsset);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)data);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M29_Private_Static_Void_BeldenixAdAsset_T05da3ad_4_0, IntPtr.Zero, (void**)ptr, out var exc);
-        if ((long)exc != 0L)
+        if (exc != 0L)
         {
             throw new Il2CppException(exc);
         }
@@ -306,7 +306,7 @@ public unsafe partial class BeldenixAdAssets : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)adAsset);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M30_Private_Static_Void_BeldenixAdAsset_0, IntPtr.Zero, (void**)ptr, out var exc);
-        if ((long)exc != 0L)
+        if (exc != 0L)
         {
             throw new Il2CppException(exc);
         }
@@ -319,7 +319,7 @@ public unsafe partial class BeldenixAdAssets : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)adAsset);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M31_Private_Static_Void_BeldenixAdAsset_0, IntPtr.Zero, (void**)ptr, out var exc);
-        if ((long)exc != 0L)
+        if (exc != 0L)
         {
             throw new Il2CppException(exc);
         }

@@ -40,7 +40,7 @@ public unsafe partial class BeldenixAdAssets
         {
             IntPtr* ptr = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-            if ((long)exc != 0L)
+            if (exc != 0L)
             {
                 throw new Il2CppException(exc);
             }
@@ -58,7 +58,7 @@ public unsafe partial class BeldenixAdAssets
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(assetUrl);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__0_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-            if ((long)exc != 0L)
+            if (exc != 0L)
             {
                 throw new Il2CppException(exc);
             }
@@ -71,14 +71,14 @@ public unsafe partial class BeldenixAdAssets
         {
             get
             {
-                IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_adAsset);
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_adAsset);
                 IntPtr intPtr = *(IntPtr*)(void*)pointer;
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<BeldenixAdAsset>(intPtr);
             }
             set
             {
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_adAsset);
+                IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_adAsset);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }

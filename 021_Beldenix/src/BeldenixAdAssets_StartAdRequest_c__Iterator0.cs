@@ -56,7 +56,7 @@ public unsafe partial class BeldenixAdAssets
             // A null argument array is valid because the constructor takes no parameters.
             IntPtr* ptr = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-            if ((long)exc != 0L)
+            if (exc != 0L)
             {
                 throw new Il2CppException(exc);
             }
@@ -75,7 +75,7 @@ public unsafe partial class BeldenixAdAssets
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-            if ((long)exc != 0L)
+            if (exc != 0L)
             {
                 throw new Il2CppException(exc);
             }
@@ -95,7 +95,7 @@ public unsafe partial class BeldenixAdAssets
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* ptr = null;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-                if ((long)exc != 0L)
+                if (exc != 0L)
                 {
                     throw new Il2CppException(exc);
                 }
@@ -115,7 +115,7 @@ public unsafe partial class BeldenixAdAssets
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* ptr = null;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-                if ((long)exc != 0L)
+                if (exc != 0L)
                 {
                     throw new Il2CppException(exc);
                 }
@@ -134,7 +134,7 @@ public unsafe partial class BeldenixAdAssets
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-            if ((long)exc != 0L)
+            if (exc != 0L)
             {
                 throw new Il2CppException(exc);
             }
@@ -150,7 +150,7 @@ public unsafe partial class BeldenixAdAssets
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-            if ((long)exc != 0L)
+            if (exc != 0L)
             {
                 throw new Il2CppException(exc);
             }
@@ -166,7 +166,7 @@ public unsafe partial class BeldenixAdAssets
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_____Finally0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-            if ((long)exc != 0L)
+            if (exc != 0L)
             {
                 throw new Il2CppException(exc);
             }
@@ -180,7 +180,7 @@ public unsafe partial class BeldenixAdAssets
         {
             get
             {
-                IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_adAsset);
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_adAsset);
                 IntPtr intPtr = *(IntPtr*)(void*)pointer;
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<BeldenixAdAsset>(intPtr);
             }
@@ -189,7 +189,7 @@ public unsafe partial class BeldenixAdAssets
                 // Reference stores go through the GC write barrier; a plain memory write here
                 // could let the collector miss the new reference.
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_adAsset);
+                IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_adAsset);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
@@ -201,14 +201,14 @@ public unsafe partial class BeldenixAdAssets
         {
             get
             {
-                IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__postData___0);
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__postData___0);
                 IntPtr intPtr = *(IntPtr*)(void*)pointer;
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityEngine.WWWForm>(intPtr);
             }
             set
             {
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__postData___0);
+                IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__postData___0);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
@@ -217,14 +217,14 @@ public unsafe partial class BeldenixAdAssets
         {
             get
             {
-                IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__beldenixAdFormat___0);
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__beldenixAdFormat___0);
                 IntPtr intPtr = *(IntPtr*)(void*)pointer;
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<BeldenixAdFormat>(intPtr);
             }
             set
             {
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__beldenixAdFormat___0);
+                IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__beldenixAdFormat___0);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
@@ -236,13 +236,13 @@ public unsafe partial class BeldenixAdAssets
         {
             get
             {
-                IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__baseUrl___0);
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__baseUrl___0);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)pointer);
             }
             set
             {
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__baseUrl___0);
+                IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__baseUrl___0);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -254,13 +254,13 @@ public unsafe partial class BeldenixAdAssets
         {
             get
             {
-                IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__url___0);
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__url___0);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)pointer);
             }
             set
             {
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__url___0);
+                IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__url___0);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -273,14 +273,14 @@ public unsafe partial class BeldenixAdAssets
         {
             get
             {
-                IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__webRequest___1);
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__webRequest___1);
                 IntPtr intPtr = *(IntPtr*)(void*)pointer;
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityEngine.Networking.UnityWebRequest>(intPtr);
             }
             set
             {
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__webRequest___1);
+                IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__webRequest___1);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
@@ -293,14 +293,14 @@ public unsafe partial class BeldenixAdAssets
         {
             get
             {
-                IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal_Object_0);
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal_Object_0);
                 IntPtr intPtr = *(IntPtr*)(void*)pointer;
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
             }
             set
             {
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal_Object_0);
+                IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal_Object_0);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
@@ -312,12 +312,12 @@ public unsafe partial class BeldenixAdAssets
         {
             get
             {
-                IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal_Boolean_0);
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal_Boolean_0);
                 return *(byte*)(void*)pointer != 0;
             }
             set
             {
-                *(byte*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal_Boolean_0)) = (value ? ((byte)1) : ((byte)0));
+                *(byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal_Boolean_0)) = (value ? ((byte)1) : ((byte)0));
             }
         }
 
@@ -329,12 +329,12 @@ public unsafe partial class BeldenixAdAssets
         {
             get
             {
-                IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal_Int32_0);
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal_Int32_0);
                 return *(int*)(void*)pointer;
             }
             set
             {
-                *(int*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal_Int32_0)) = value;
+                *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal_Int32_0)) = value;
             }
         }
 

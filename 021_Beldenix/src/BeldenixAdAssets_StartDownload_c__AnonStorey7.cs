@@ -87,7 +87,7 @@ public unsafe partial class BeldenixAdAssets
                     {
                         IntPtr* ptr = null;
                         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-                        if ((long)exc != 0L)
+                        if (exc != 0L)
                         {
                             throw new Il2CppException(exc);
                         }
@@ -103,7 +103,7 @@ public unsafe partial class BeldenixAdAssets
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr* ptr = null;
                         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-                        if ((long)exc != 0L)
+                        if (exc != 0L)
                         {
                             throw new Il2CppException(exc);
                         }
@@ -117,12 +117,12 @@ public unsafe partial class BeldenixAdAssets
                     {
                         get
                         {
-                            IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_progress);
+                            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_progress);
                             return *(float*)(void*)pointer;
                         }
                         set
                         {
-                            *(float*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_progress)) = value;
+                            *(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_progress)) = value;
                         }
                     }
 
@@ -134,14 +134,14 @@ public unsafe partial class BeldenixAdAssets
                     {
                         get
                         {
-                            IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
+                            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
                             IntPtr intPtr = *(IntPtr*)(void*)pointer;
                             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<_StartDownload_c__AnonStorey7>(intPtr);
                         }
                         set
                         {
                             IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
+                            IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
                             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
                         }
                     }
@@ -174,7 +174,7 @@ public unsafe partial class BeldenixAdAssets
                 {
                     IntPtr* ptr = null;
                     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-                    if ((long)exc != 0L)
+                    if (exc != 0L)
                     {
                         throw new Il2CppException(exc);
                     }
@@ -191,7 +191,7 @@ public unsafe partial class BeldenixAdAssets
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr* ptr = null;
                     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-                    if ((long)exc != 0L)
+                    if (exc != 0L)
                     {
                         throw new Il2CppException(exc);
                     }
@@ -204,14 +204,14 @@ public unsafe partial class BeldenixAdAssets
                 {
                     get
                     {
-                        IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_result);
+                        IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_result);
                         IntPtr intPtr = *(IntPtr*)(void*)pointer;
                         return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<T05da3ad_8.T05da3ad_9>(intPtr);
                     }
                     set
                     {
                         IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_result);
+                        IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_result);
                         IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
                     }
                 }
@@ -220,14 +220,14 @@ public unsafe partial class BeldenixAdAssets
                 {
                     get
                     {
-                        IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
+                        IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
                         IntPtr intPtr = *(IntPtr*)(void*)pointer;
                         return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<_StartDownload_c__AnonStorey7>(intPtr);
                     }
                     set
                     {
                         IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
+                        IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
                         IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
                     }
                 }
@@ -273,7 +273,7 @@ public unsafe partial class BeldenixAdAssets
                 {
                     IntPtr* ptr = null;
                     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-                    if ((long)exc != 0L)
+                    if (exc != 0L)
                     {
                         throw new Il2CppException(exc);
                     }
@@ -289,7 +289,7 @@ public unsafe partial class BeldenixAdAssets
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr* ptr = null;
                     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-                    if ((long)exc != 0L)
+                    if (exc != 0L)
                     {
                         throw new Il2CppException(exc);
                     }
@@ -303,14 +303,14 @@ public unsafe partial class BeldenixAdAssets
                 {
                     get
                     {
-                        IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_result);
+                        IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_result);
                         IntPtr intPtr = *(IntPtr*)(void*)pointer;
                         return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<T05da3ad_8.T05da3ad_9>(intPtr);
                     }
                     set
                     {
                         IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_result);
+                        IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_result);
                         IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
                     }
                 }
@@ -319,14 +319,14 @@ public unsafe partial class BeldenixAdAssets
                 {
                     get
                     {
-                        IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
+                        IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
                         IntPtr intPtr = *(IntPtr*)(void*)pointer;
                         return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<_StartDownload_c__AnonStorey7>(intPtr);
                     }
                     set
                     {
                         IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
+                        IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
                         IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
                     }
                 }
@@ -354,7 +354,7 @@ public unsafe partial class BeldenixAdAssets
                     {
                         IntPtr* ptr = null;
                         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-                        if ((long)exc != 0L)
+                        if (exc != 0L)
                         {
                             throw new Il2CppException(exc);
                         }
@@ -366,7 +366,7 @@ public unsafe partial class BeldenixAdAssets
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr* ptr = null;
                         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-                        if ((long)exc != 0L)
+                        if (exc != 0L)
                         {
                             throw new Il2CppException(exc);
                         }
@@ -380,12 +380,12 @@ public unsafe partial class BeldenixAdAssets
                     {
                         get
                         {
-                            IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_progress);
+                            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_progress);
                             return *(float*)(void*)pointer;
                         }
                         set
                         {
-                            *(float*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_progress)) = value;
+                            *(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_progress)) = value;
                         }
                     }
 
@@ -393,14 +393,14 @@ public unsafe partial class BeldenixAdAssets
                     {
                         get
                         {
-                            IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
+                            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
                             IntPtr intPtr = *(IntPtr*)(void*)pointer;
                             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<_StartDownload_c__AnonStorey7>(intPtr);
                         }
                         set
                         {
                             IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
+                            IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
                             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
                         }
                     }
@@ -453,7 +453,7 @@ public unsafe partial class BeldenixAdAssets
                 {
                     IntPtr* ptr = null;
                     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-                    if ((long)exc != 0L)
+                    if (exc != 0L)
                     {
                         throw new Il2CppException(exc);
                     }
@@ -469,7 +469,7 @@ public unsafe partial class BeldenixAdAssets
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr* ptr = null;
                     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-                    if ((long)exc != 0L)
+                    if (exc != 0L)
                     {
                         throw new Il2CppException(exc);
                     }
@@ -482,14 +482,14 @@ public unsafe partial class BeldenixAdAssets
                 {
                     get
                     {
-                        IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ex);
+                        IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ex);
                         IntPtr intPtr = *(IntPtr*)(void*)pointer;
                         return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Exception>(intPtr);
                     }
                     set
                     {
                         IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ex);
+                        IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ex);
                         IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
                     }
                 }
@@ -498,14 +498,14 @@ public unsafe partial class BeldenixAdAssets
                 {
                     get
                     {
-                        IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
+                        IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
                         IntPtr intPtr = *(IntPtr*)(void*)pointer;
                         return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<_StartDownload_c__AnonStorey7>(intPtr);
                     }
                     set
                     {
                         IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
+                        IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
                         IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
                     }
                 }
@@ -548,7 +548,7 @@ public unsafe partial class BeldenixAdAssets
             {
                 IntPtr* ptr = null;
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__0_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out var exc);
-                if ((long)exc != 0L)
+                if (exc != 0L)
                 {
                     throw new Il2CppException(exc);
                 }
@@ -567,7 +567,7 @@ public unsafe partial class BeldenixAdAssets
                 // This calls MoveNext on the boxed copy, so state changes stay in that box and are
                 // not written back into any struct field that holds the machine.
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var exc);
-                if ((long)exc != 0L)
+                if (exc != 0L)
                 {
                     throw new Il2CppException(exc);
                 }
@@ -585,7 +585,7 @@ public unsafe partial class BeldenixAdAssets
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Public_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var exc);
-                if ((long)exc != 0L)
+                if (exc != 0L)
                 {
                     throw new Il2CppException(exc);
                 }
@@ -595,14 +595,14 @@ public unsafe partial class BeldenixAdAssets
             {
                 get
                 {
-                    IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
+                    IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
                     IntPtr intPtr = *(IntPtr*)(void*)pointer;
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<_StartDownload_c__AnonStorey7>(intPtr);
                 }
                 set
                 {
                     IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
+                    IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal__StartDownload_c__AnonStorey7_0);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
                 }
             }
@@ -615,7 +615,7 @@ public unsafe partial class BeldenixAdAssets
             {
                 get
                 {
-                    IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal_AsyncTaskMethodBuilder_0);
+                    IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal_AsyncTaskMethodBuilder_0);
                     return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, pointer));
                 }
             }
@@ -627,12 +627,12 @@ public unsafe partial class BeldenixAdAssets
             {
                 get
                 {
-                    IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal_Int32_0);
+                    IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal_Int32_0);
                     return *(int*)(void*)pointer;
                 }
                 set
                 {
-                    *(int*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal_Int32_0)) = value;
+                    *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Internal_Int32_0)) = value;
                 }
             }
 
@@ -643,14 +643,14 @@ public unsafe partial class BeldenixAdAssets
             {
                 get
                 {
-                    IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private__StartDownload_c__AnonStorey9_0);
+                    IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private__StartDownload_c__AnonStorey9_0);
                     IntPtr intPtr = *(IntPtr*)(void*)pointer;
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<_StartDownload_c__AnonStorey9>(intPtr);
                 }
                 set
                 {
                     IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private__StartDownload_c__AnonStorey9_0);
+                    IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private__StartDownload_c__AnonStorey9_0);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
                 }
             }
@@ -663,7 +663,7 @@ public unsafe partial class BeldenixAdAssets
             {
                 get
                 {
-                    IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_TaskAwaiter_1_T05da3ad_9_0);
+                    IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_TaskAwaiter_1_T05da3ad_9_0);
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>>.NativeClassPtr, pointer));
                 }
             }
@@ -675,14 +675,14 @@ public unsafe partial class BeldenixAdAssets
             {
                 get
                 {
-                    IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private__StartDownload_c__AnonStoreyB_0);
+                    IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private__StartDownload_c__AnonStoreyB_0);
                     IntPtr intPtr = *(IntPtr*)(void*)pointer;
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<_StartDownload_c__AnonStoreyB>(intPtr);
                 }
                 set
                 {
                     IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private__StartDownload_c__AnonStoreyB_0);
+                    IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private__StartDownload_c__AnonStoreyB_0);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
                 }
             }
@@ -694,7 +694,7 @@ public unsafe partial class BeldenixAdAssets
             {
                 get
                 {
-                    IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_TaskAwaiter_1_T05da3ad_9_1);
+                    IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_TaskAwaiter_1_T05da3ad_9_1);
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>>.NativeClassPtr, pointer));
                 }
             }
@@ -708,7 +708,7 @@ public unsafe partial class BeldenixAdAssets
                 get
                 {
                     IntPtr val = default(IntPtr);
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_field_Private_Static_Action_0, (void*)(&val));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_field_Private_Static_Action_0, &val);
                     IntPtr intPtr = val;
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr);
                 }
@@ -758,7 +758,7 @@ public unsafe partial class BeldenixAdAssets
         {
             IntPtr* ptr = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-            if ((long)exc != 0L)
+            if (exc != 0L)
             {
                 throw new Il2CppException(exc);
             }
@@ -775,7 +775,7 @@ public unsafe partial class BeldenixAdAssets
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__0_Internal_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
-            if ((long)exc != 0L)
+            if (exc != 0L)
             {
                 throw new Il2CppException(exc);
             }
@@ -790,14 +790,14 @@ public unsafe partial class BeldenixAdAssets
         {
             get
             {
-                IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_adAsset);
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_adAsset);
                 IntPtr intPtr = *(IntPtr*)(void*)pointer;
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<BeldenixAdAsset>(intPtr);
             }
             set
             {
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr pointer2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_adAsset);
+                IntPtr pointer2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_adAsset);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }

@@ -201,7 +201,7 @@ namespace Beldenix
 				IntPtr pointer;
 				// Static fields have no object base, so the value is copied out through the
 				// runtime into a local pointer.
-				IL2CPP.il2cpp_field_static_get_value(BeldenixAdFormat.NativeFieldInfoPtr_AllFormats, (void*)(&pointer));
+				IL2CPP.il2cpp_field_static_get_value(BeldenixAdFormat.NativeFieldInfoPtr_AllFormats, &pointer);
 				// Returns null when the static list is not set, so check for null before
 				// iterating.
 				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<BeldenixAdFormat>>(pointer);
@@ -222,7 +222,7 @@ namespace Beldenix
 			get
 			{
 				IntPtr pointer;
-				IL2CPP.il2cpp_field_static_get_value(BeldenixAdFormat.NativeFieldInfoPtr_SwitchMap, (void*)(&pointer));
+				IL2CPP.il2cpp_field_static_get_value(BeldenixAdFormat.NativeFieldInfoPtr_SwitchMap, &pointer);
 				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, int>>(pointer);
 			}
 			set
@@ -240,7 +240,7 @@ namespace Beldenix
 			get
 			{
 				IntPtr pointer;
-				IL2CPP.il2cpp_field_static_get_value(BeldenixAdFormat.NativeFieldInfoPtr_MediaTypePredicateCache, (void*)(&pointer));
+				IL2CPP.il2cpp_field_static_get_value(BeldenixAdFormat.NativeFieldInfoPtr_MediaTypePredicateCache, &pointer);
 				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<T05da3ad_13>>(pointer);
 			}
 			set

@@ -100,7 +100,7 @@ namespace Beldenix
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                IntPtr zero = (IntPtr)0;
+                IntPtr zero = 0;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Year_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)zero, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // il2cpp_runtime_invoke returns value-type results boxed, so the int is read from
@@ -117,7 +117,7 @@ namespace Beldenix
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                IntPtr zero = (IntPtr)0;
+                IntPtr zero = 0;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stream_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)zero, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -131,7 +131,7 @@ namespace Beldenix
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                IntPtr zero = (IntPtr)0;
+                IntPtr zero = 0;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Update_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)zero, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -145,7 +145,7 @@ namespace Beldenix
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                IntPtr zero = (IntPtr)0;
+                IntPtr zero = 0;
                 IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SuffixCharacter_Public_get_Nullable_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)zero, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The returned pointer is a boxed native Nullable<char>; wrapping it keeps the
@@ -161,7 +161,7 @@ namespace Beldenix
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                IntPtr zero = (IntPtr)0;
+                IntPtr zero = 0;
                 IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SuffixNumber_Public_get_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)zero, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Same as SuffixCharacter: the boxed native Nullable<int> is wrapped as is, and an
@@ -175,7 +175,7 @@ namespace Beldenix
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr zero = (IntPtr)0;
+            IntPtr zero = 0;
             // ToString is virtual on the native side, so the override is resolved against the
             // instance's runtime class before invoking; calling the base method pointer directly
             // would skip native overrides.
@@ -194,13 +194,13 @@ namespace Beldenix
             IntPtr* ptr = stackalloc IntPtr[(int)(UIntPtr)1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(version);
             // Parse is static, so the instance pointer passed to invoke is zero.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_UnityVersion_String_0, (IntPtr)0, (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_UnityVersion_String_0, 0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             UnityVersion result;
             // A zero result means the native Parse returned null; it is mapped to a managed null
             // instead of a wrapper around a zero pointer.
-            if (!((intPtr2 == (IntPtr)0)))
+            if (!((intPtr2 == 0)))
             {
                 // The object pool hands back the wrapper for this native pointer, so callers may
                 // receive a shared wrapper rather than a fresh one.
@@ -227,10 +227,10 @@ namespace Beldenix
                 IntPtr value;
                 // Static fields are copied out through il2cpp_field_static_get_value into a local;
                 // for a reference-type field the copied value is the object pointer itself.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Current, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Current, &value);
                 IntPtr intPtr = value;
                 UnityVersion result;
-                if (!((value == (IntPtr)0)))
+                if (!((value == 0)))
                 {
                     result = Il2CppObjectPool.Get<UnityVersion>(intPtr);
                 }
@@ -257,10 +257,10 @@ namespace Beldenix
             get
             {
                 IntPtr value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SuffixTypes, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SuffixTypes, &value);
                 IntPtr intPtr = value;
                 Il2CppSystem.Collections.Generic.Dictionary<char, T05da3ad_29> result;
-                if (!((value == (IntPtr)0)))
+                if (!((value == 0)))
                 {
                     result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<char, T05da3ad_29>>(intPtr);
                 }
@@ -355,7 +355,7 @@ namespace Beldenix.Extensions
             IntPtr intPtr;
             IntPtr* ptr = stackalloc IntPtr[(int)(UIntPtr)1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SafeInvoke_Public_Static_Void_Action_0, (IntPtr)0, (void**)ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SafeInvoke_Public_Static_Void_Action_0, 0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -400,7 +400,7 @@ namespace Beldenix.Core.Native
             // still holds it.
             IntPtr* ptr = stackalloc IntPtr[(int)(UIntPtr)1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLogCallback_Public_Static_Boolean_Action_3_String_Int32_String_0, (IntPtr)0, (void**)ptr, out intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLogCallback_Public_Static_Boolean_Action_3_String_Int32_String_0, 0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native bool comes back boxed and is read from its unboxed payload.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);

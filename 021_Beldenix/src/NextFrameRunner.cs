@@ -38,7 +38,7 @@ namespace Beldenix
                     IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_RunInNextFrameCoroutine_c__Iterator0.NativeFieldInfoPtr_action));
                     IntPtr num2 = *(IntPtr*)num.ToPointer();
                     Il2CppSystem.Action result;
-                    if ((long)num2 == 0L)
+                    if (num2 == 0L)
                     {
                         result = null;
                     }
@@ -76,7 +76,7 @@ namespace Beldenix
                     Il2CppException.RaiseExceptionIfNecessary(num);
                     IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Object result;
-                    if ((long)intPtr2 == 0L)
+                    if (intPtr2 == 0L)
                     {
                         result = null;
                     }
@@ -99,7 +99,7 @@ namespace Beldenix
                     Il2CppException.RaiseExceptionIfNecessary(num);
                     IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Object result;
-                    if ((long)intPtr2 == 0L)
+                    if (intPtr2 == 0L)
                     {
                         result = null;
                     }
@@ -125,7 +125,7 @@ namespace Beldenix
                     IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_RunInNextFrameCoroutine_c__Iterator0.NativeFieldInfoPtr_field_Internal_Object_0));
                     IntPtr num2 = *(IntPtr*)num.ToPointer();
                     Il2CppSystem.Object result;
-                    if ((long)num2 == 0L)
+                    if (num2 == 0L)
                     {
                         result = null;
                     }
@@ -337,7 +337,7 @@ namespace Beldenix
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NextFrameRunner.NativeMethodInfoPtr_M41_Private_IEnumerator_Action_0, ptr, (void**)args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             IntPtr intPtr2 = intPtr;
-            if ((long)intPtr2 == 0L)
+            if (intPtr2 == 0L)
             {
                 return null;
             }

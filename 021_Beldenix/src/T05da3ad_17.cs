@@ -14,7 +14,7 @@ namespace Beldenix
             get
             {
                 bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F62, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F62, &value);
                 return value;
             }
         }
@@ -24,7 +24,7 @@ namespace Beldenix
             get
             {
                 nint value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F63, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F63, &value);
                 // A zero pointer means no object is stored, so this returns null instead of asking
                 // the pool for a wrapper.
                 return (value != 0) ? Il2CppObjectPool.Get<PropertyInfo>(value) : null;

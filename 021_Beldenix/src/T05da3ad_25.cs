@@ -42,7 +42,7 @@ namespace Beldenix
 			Il2CppObjectBase val = (Il2CppObjectBase)(object)value;
 			// A null delegate is passed on as a zero pointer rather than rejected here, so the
 			// native add accessor decides what a null listener means.
-			IntPtr value2 = ((object)val != null) ? val.Pointer : IntPtr.Zero;
+			IntPtr value2 = (val != null) ? val.Pointer : IntPtr.Zero;
 			*intPtr = value2;
 			IntPtr exception;
 			IL2CPP.il2cpp_runtime_invoke(T05da3ad_25.NativeMethodInfoPtr_add_ImpressionEvent_Internal_add_Void_Action_1_BeldenixImpressionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
@@ -61,7 +61,7 @@ namespace Beldenix
 			Il2CppObjectBase val = (Il2CppObjectBase)(object)value;
 			// Removal is decided on the native side against the delegates added earlier. Passing
 			// the same Action instance that was added is the case sure to match.
-			IntPtr value2 = ((object)val != null) ? val.Pointer : IntPtr.Zero;
+			IntPtr value2 = (val != null) ? val.Pointer : IntPtr.Zero;
 			*intPtr = value2;
 			IntPtr exception;
 			IL2CPP.il2cpp_runtime_invoke(T05da3ad_25.NativeMethodInfoPtr_remove_ImpressionEvent_Internal_rem_Void_Action_1_BeldenixImpressionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
@@ -157,7 +157,7 @@ namespace Beldenix
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			Il2CppObjectBase val = (Il2CppObjectBase)(object)values;
-			*ptr = ((object)val != null) ? val.Pointer : IntPtr.Zero;
+			*ptr = (val != null) ? val.Pointer : IntPtr.Zero;
 			IntPtr exception;
 			IL2CPP.il2cpp_runtime_invoke(T05da3ad_25.NativeMethodInfoPtr_M106_Internal_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);

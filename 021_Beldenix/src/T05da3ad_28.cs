@@ -167,7 +167,7 @@ namespace Beldenix {
 			XmlNode result;
 			// A zero pointer maps to null instead of a wrapper around nothing. Callers must check
 			// the result.
-			if (intPtr == (IntPtr)0) {
+			if (intPtr == 0) {
 				result = null;
 			} else {
 				// The pool returns a wrapper for the native object, so a repeated call can yield a
@@ -196,7 +196,7 @@ namespace Beldenix {
 			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(T05da3ad_28.NativeMethodInfoPtr_M123_Private_XmlNode_XmlNodeList_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg3);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg3);
 			XmlNode result;
-			if (intPtr == (IntPtr)0) {
+			if (intPtr == 0) {
 				result = null;
 			} else {
 				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<XmlNode>(intPtr);
@@ -245,7 +245,7 @@ namespace Beldenix {
 			Il2CppSystem.Collections.Generic.List<string> result;
 			// A zero pointer comes back as null, not an empty list, so callers must handle both
 			// cases.
-			if (intPtr == (IntPtr)0) {
+			if (intPtr == 0) {
 				result = null;
 			} else {
 				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(intPtr);
@@ -268,7 +268,7 @@ namespace Beldenix {
 			Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Collections.Generic.List<string>> result;
 			// A zero pointer comes back as null. A missing result is therefore different from an
 			// empty dictionary.
-			if (intPtr == (IntPtr)0) {
+			if (intPtr == 0) {
 				result = null;
 			} else {
 				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Collections.Generic.List<string>>>(intPtr);
@@ -296,7 +296,7 @@ namespace Beldenix {
 				// Reads the raw reference stored in the field.
 				IntPtr intPtr = *(IntPtr*) (void*) arg1;
 				XmlDocument result;
-				if (intPtr == (IntPtr) 0)
+				if (intPtr == 0)
 				{
 					result = null;
 				}
@@ -426,7 +426,7 @@ namespace Beldenix {
 			}
 			set
 			{
-				*(T05da3ad_13*)((IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(T05da3ad_28.NativeFieldInfoPtr_F153)) = (T05da3ad_13)value;
+				*(T05da3ad_13*)((IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(T05da3ad_28.NativeFieldInfoPtr_F153)) = value;
 			}
 		}
 
@@ -485,7 +485,7 @@ namespace Beldenix {
 			}
 			set
 			{
-				*(int*) ((IntPtr) (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(T05da3ad_28.NativeFieldInfoPtr_F157)) = (int) value;
+				*(int*) ((IntPtr) (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(T05da3ad_28.NativeFieldInfoPtr_F157)) = value;
 			}
 		}
 
@@ -498,7 +498,7 @@ namespace Beldenix {
 			}
 			set
 			{
-				*(int*) ((IntPtr) (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(T05da3ad_28.NativeFieldInfoPtr_F158)) = (int) value;
+				*(int*) ((IntPtr) (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(T05da3ad_28.NativeFieldInfoPtr_F158)) = value;
 			}
 		}
 
@@ -512,7 +512,7 @@ namespace Beldenix {
 				IntPtr arg1 = (IntPtr) (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(T05da3ad_28.NativeFieldInfoPtr_F159);
 				IntPtr intPtr = *(IntPtr*) (void*) arg1;
 				XmlNode result;
-				if (intPtr == (IntPtr) 0)
+				if (intPtr == 0)
 				{
 					result = null;
 				}
@@ -554,7 +554,7 @@ namespace Beldenix {
 				IntPtr arg1 = (IntPtr) (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(T05da3ad_28.NativeFieldInfoPtr_F161);
 				IntPtr intPtr = *(IntPtr*) (void*) arg1;
 				Il2CppSystem.Collections.Generic.List<string> result;
-				if (intPtr == (IntPtr) 0)
+				if (intPtr == 0)
 				{
 					result = null;
 				}
@@ -583,7 +583,7 @@ namespace Beldenix {
 				IntPtr arg1 = (IntPtr) (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(T05da3ad_28.NativeFieldInfoPtr_F162);
 				IntPtr intPtr = *(IntPtr*) (void*) arg1;
 				Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Collections.Generic.List<string>> result;
-				if (intPtr == (IntPtr) 0)
+				if (intPtr == 0)
 				{
 					result = null;
 				}
@@ -652,7 +652,7 @@ namespace Beldenix {
 				IntPtr arg1 = (IntPtr) (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(T05da3ad_28.NativeFieldInfoPtr_F166);
 				IntPtr intPtr = *(IntPtr*) (void*) arg1;
 				Il2CppSystem.Collections.Generic.List<string> result;
-				if (intPtr == (IntPtr) 0)
+				if (intPtr == 0)
 				{
 					result = null;
 				}
@@ -677,7 +677,7 @@ namespace Beldenix {
 				IntPtr arg1 = (IntPtr) (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(T05da3ad_28.NativeFieldInfoPtr_F167);
 				IntPtr intPtr = *(IntPtr*) (void*) arg1;
 				Il2CppSystem.Collections.Generic.List<string> result;
-				if (intPtr == (IntPtr) 0)
+				if (intPtr == 0)
 				{
 					result = null;
 				}
@@ -702,7 +702,7 @@ namespace Beldenix {
 				IntPtr arg1 = (IntPtr) (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(T05da3ad_28.NativeFieldInfoPtr_F168);
 				IntPtr intPtr = *(IntPtr*) (void*) arg1;
 				Il2CppSystem.Collections.Generic.List<string> result;
-				if (intPtr == (IntPtr) 0)
+				if (intPtr == 0)
 				{
 					result = null;
 				}
@@ -727,7 +727,7 @@ namespace Beldenix {
 				IntPtr arg1 = (IntPtr) (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(T05da3ad_28.NativeFieldInfoPtr_F169);
 				IntPtr intPtr = *(IntPtr*) (void*) arg1;
 				Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Collections.Generic.List<string>> result;
-				if (intPtr == (IntPtr) 0)
+				if (intPtr == 0)
 				{
 					result = null;
 				}
@@ -757,7 +757,7 @@ namespace Beldenix {
 			}
 			set
 			{
-				*(T05da3ad_13*)((IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(T05da3ad_28.NativeFieldInfoPtr_F170)) = (T05da3ad_13)value;
+				*(T05da3ad_13*)((IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(T05da3ad_28.NativeFieldInfoPtr_F170)) = value;
 			}
 		}
 
@@ -789,10 +789,10 @@ namespace Beldenix {
 				IntPtr arg1;
 				// Copies the static field's stored reference into a local pointer. The result is
 				// then wrapped or mapped to null as in the instance getters.
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(T05da3ad_28.NativeFieldInfoPtr_F172, (void*) &arg1);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(T05da3ad_28.NativeFieldInfoPtr_F172, &arg1);
 				IntPtr intPtr = arg1;
 				Il2CppSystem.Collections.Generic.List<string> result;
-				if (intPtr == (IntPtr) 0)
+				if (intPtr == 0)
 				{
 					result = null;
 				}

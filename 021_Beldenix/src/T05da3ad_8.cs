@@ -40,7 +40,7 @@ namespace Beldenix
       IntPtr exception;
       // A throw inside the native constructor is not raised here. It comes back through the
       // exception out value.
-      IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, out exception);
+      IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arguments, out exception);
       // Rethrows a native failure as a managed exception, so a half-built object never returns
       // silently.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -56,14 +56,14 @@ namespace Beldenix
       {
         // The field offset is looked up on every access rather than cached. It stays valid only
         // while the class pointer resolved in the static constructor is in use.
-        return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F52)));
+        return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F52)));
       }
       set
       {
         // The write goes through the garbage-collector write barrier. A plain pointer store into a
         // managed object could leave the new string untracked and let it be collected while still
         // referenced.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F52)), IL2CPP.ManagedStringToIl2Cpp(value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F52)), IL2CPP.ManagedStringToIl2Cpp(value));
       }
     }
 
@@ -76,16 +76,16 @@ namespace Beldenix
       get
       {
         // Reads the raw reference stored in the native field.
-        IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F53));
+        IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F53));
         // A zero pointer becomes null instead of a wrapper around address zero. Callers must
         // handle a table that has not been created yet.
-        return pointer == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Threading.Tasks.TaskCompletionSource<T05da3ad_8.T05da3ad_9>>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Threading.Tasks.TaskCompletionSource<T05da3ad_8.T05da3ad_9>>>(pointer);
+        return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Threading.Tasks.TaskCompletionSource<T05da3ad_8.T05da3ad_9>>>(pointer);
       }
       set
       {
         // Il2CppObjectBaseToPtr, not the NotNull variant, so assigning null clears the field
         // instead of throwing.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F53)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F53)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -98,14 +98,14 @@ namespace Beldenix
       get
       {
         // Same raw read as F53, against this field's own offset.
-        IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F54));
+        IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F54));
         // A zero pointer becomes null.
-        return pointer == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Threading.Tasks.TaskCompletionSource<T05da3ad_8.T05da3ad_9>>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Threading.Tasks.TaskCompletionSource<T05da3ad_8.T05da3ad_9>>>(pointer);
+        return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Threading.Tasks.TaskCompletionSource<T05da3ad_8.T05da3ad_9>>>(pointer);
       }
       set
       {
         // Write-barriered store. Null is allowed and clears the field.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F54)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F54)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -118,14 +118,14 @@ namespace Beldenix
       get
       {
         // Raw reference read at this field's offset.
-        IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F55));
+        IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F55));
         // A zero pointer becomes null rather than a wrapper.
-        return pointer == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Threading.CancellationTokenSource>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Threading.CancellationTokenSource>>(pointer);
+        return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Threading.CancellationTokenSource>>(pointer);
       }
       set
       {
         // Write-barriered store. Null clears the field.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F55)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F55)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -137,14 +137,14 @@ namespace Beldenix
       get
       {
         // Raw reference read at this field's offset.
-        IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F56));
+        IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F56));
         // A zero pointer becomes null.
-        return pointer == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Threading.CancellationTokenSource>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Threading.CancellationTokenSource>>(pointer);
+        return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Threading.CancellationTokenSource>>(pointer);
       }
       set
       {
         // Write-barriered store. Null clears the field.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F56)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F56)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -156,14 +156,14 @@ namespace Beldenix
       get
       {
         // Raw reference read at this field's offset.
-        IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F57));
+        IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F57));
         // A zero pointer becomes null.
-        return pointer == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.Dictionary<string, string>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, string>>(pointer);
+        return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, string>>(pointer);
       }
       set
       {
         // Write-barriered store. Null clears the field.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F57)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.NativeFieldInfoPtr_F57)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -230,13 +230,13 @@ namespace Beldenix
     {
       // Throws early if this wrapper no longer points at a native object, before any argument is
       // marshalled.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr* arguments = stackalloc IntPtr[1];
       // A null argument goes across as a null pointer.
       arguments[0] = IL2CPP.ManagedStringToIl2Cpp(text);
       IntPtr exception;
       // The raw result is a native string pointer. It is converted only after the exception check.
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.NativeMethodInfoPtr_M46_Private_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.NativeMethodInfoPtr_M46_Private_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arguments, out exception);
       // Rethrows a native failure before the result pointer is touched, so a failed call never
       // converts a garbage pointer.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -252,10 +252,10 @@ namespace Beldenix
     public unsafe void M49()
     {
       // Throws early if this wrapper no longer points at a native object.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
       // Passes a null argument array because the native method takes no parameters.
-      IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.NativeMethodInfoPtr_M49_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+      IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.NativeMethodInfoPtr_M49_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       // Rethrows any native failure as a managed exception.
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -268,13 +268,13 @@ namespace Beldenix
     public unsafe void M50(string key)
     {
       // Throws early if this wrapper no longer points at a native object.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr* arguments = stackalloc IntPtr[1];
       // A null key is passed as a null pointer. Whether a null key is accepted is up to the native
       // method.
       arguments[0] = IL2CPP.ManagedStringToIl2Cpp(key);
       IntPtr exception;
-      IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.NativeMethodInfoPtr_M50_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, out exception);
+      IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.NativeMethodInfoPtr_M50_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arguments, out exception);
       // Rethrows any native failure.
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -287,15 +287,15 @@ namespace Beldenix
     public unsafe void M51(string key, T05da3ad_8.T05da3ad_9 result)
     {
       // Throws early if this wrapper no longer points at a native object.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Two slots, in parameter order: key first, result second. Swapping them would hand a string
       // where an object is expected.
       IntPtr* arguments = stackalloc IntPtr[2];
       arguments[0] = IL2CPP.ManagedStringToIl2Cpp(key);
       // The non-NotNull conversion lets a null result through as a null pointer.
-      arguments[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) result);
+      arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
       IntPtr exception;
-      IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.NativeMethodInfoPtr_M51_Private_Void_String_T05da3ad_9_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, out exception);
+      IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.NativeMethodInfoPtr_M51_Private_Void_String_T05da3ad_9_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arguments, out exception);
       // Rethrows any native failure.
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -308,14 +308,14 @@ namespace Beldenix
     public unsafe void M52(string key, T05da3ad_8.T05da3ad_9 result)
     {
       // Throws early if this wrapper no longer points at a native object.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Two slots, in parameter order: key first, result second.
       IntPtr* arguments = stackalloc IntPtr[2];
       arguments[0] = IL2CPP.ManagedStringToIl2Cpp(key);
       // A null result is passed as a null pointer.
-      arguments[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) result);
+      arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
       IntPtr exception;
-      IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.NativeMethodInfoPtr_M52_Private_Void_String_T05da3ad_9_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, out exception);
+      IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.NativeMethodInfoPtr_M52_Private_Void_String_T05da3ad_9_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arguments, out exception);
       // Rethrows any native failure.
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -341,12 +341,12 @@ namespace Beldenix
         get
         {
           // A bool is a plain value, so it is read straight from the field offset.
-          return *(bool*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__Success_k__BackingField));
+          return *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__Success_k__BackingField));
         }
         // A value store needs no write barrier because it holds no reference.
         set
         {
-          *(bool*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__Success_k__BackingField)) = value;
+          *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__Success_k__BackingField)) = value;
         }
       }
 
@@ -357,12 +357,12 @@ namespace Beldenix
       {
         get
         {
-          return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__Error_k__BackingField)));
+          return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__Error_k__BackingField)));
         }
         set
         {
           // The string store goes through the write barrier so the collector tracks it.
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__Error_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__Error_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
       }
 
@@ -373,14 +373,14 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__Data_k__BackingField));
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__Data_k__BackingField));
           // A zero pointer becomes null rather than an empty array.
-          return pointer == IntPtr.Zero ? (Il2CppStructArray<byte>) null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(pointer);
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(pointer);
         }
         set
         {
           // A write-barriered array store. Null clears the payload.
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__Data_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__Data_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -391,12 +391,12 @@ namespace Beldenix
       {
         get
         {
-          return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__FilePath_k__BackingField)));
+          return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__FilePath_k__BackingField)));
         }
         set
         {
           // Write-barriered string store.
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__FilePath_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__FilePath_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
       }
 
@@ -407,12 +407,12 @@ namespace Beldenix
       {
         get
         {
-          return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__RelativeFilePath_k__BackingField)));
+          return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__RelativeFilePath_k__BackingField)));
         }
         set
         {
           // Write-barriered string store.
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__RelativeFilePath_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__RelativeFilePath_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
       }
 
@@ -423,12 +423,12 @@ namespace Beldenix
       {
         get
         {
-          return *(long*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__ResponseCode_k__BackingField));
+          return *(long*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__ResponseCode_k__BackingField));
         }
         // A value store needs no write barrier.
         set
         {
-          *(long*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__ResponseCode_k__BackingField)) = value;
+          *(long*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__ResponseCode_k__BackingField)) = value;
         }
       }
 
@@ -440,12 +440,12 @@ namespace Beldenix
       {
         get
         {
-          return *(long*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__FileSize_k__BackingField));
+          return *(long*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__FileSize_k__BackingField));
         }
         // A value store needs no write barrier.
         set
         {
-          *(long*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__FileSize_k__BackingField)) = value;
+          *(long*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8.T05da3ad_9.NativeFieldInfoPtr__FileSize_k__BackingField)) = value;
         }
       }
 
@@ -459,10 +459,10 @@ namespace Beldenix
         [CachedScanResults(RefRangeStart = 201258, RefRangeEnd = 201262, XrefRangeStart = 201258, XrefRangeEnd = 201262, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get
         {
-          IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+          IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception;
           // The native call returns the bool boxed as an object.
-          IntPtr result = IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.T05da3ad_9.NativeMethodInfoPtr_get_Success_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.T05da3ad_9.NativeMethodInfoPtr_get_Success_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           // Unboxes the returned object to read the bool. This assumes the call succeeded, which
           // the line above checks.
@@ -479,9 +479,9 @@ namespace Beldenix
         [CallerCount(4)]
         get
         {
-          IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+          IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception;
-          IntPtr result = IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.T05da3ad_9.NativeMethodInfoPtr_get_RelativeFilePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.T05da3ad_9.NativeMethodInfoPtr_get_RelativeFilePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           // A zero result converts to null.
           return IL2CPP.Il2CppStringToManaged(result);
@@ -497,13 +497,13 @@ namespace Beldenix
         [CachedScanResults(RefRangeStart = 127, RefRangeEnd = 210, XrefRangeStart = 127, XrefRangeEnd = 210, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get
         {
-          IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+          IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception;
-          IntPtr result = IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.T05da3ad_9.NativeMethodInfoPtr_get_Data_Public_get_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.T05da3ad_9.NativeMethodInfoPtr_get_Data_Public_get_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           // A zero result becomes null, so a result with no payload gives null rather than an
           // empty array.
-          return result == IntPtr.Zero ? (Il2CppStructArray<byte>) null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(result);
+          return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(result);
         }
       }
 
@@ -516,9 +516,9 @@ namespace Beldenix
         [CallerCount(7)]
         get
         {
-          IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+          IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception;
-          IntPtr result = IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.T05da3ad_9.NativeMethodInfoPtr_get_FilePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(T05da3ad_8.T05da3ad_9.NativeMethodInfoPtr_get_FilePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           // A zero result converts to null.
           return IL2CPP.Il2CppStringToManaged(result);
@@ -596,11 +596,11 @@ namespace Beldenix
       {
         get
         {
-          return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_url)));
+          return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_url)));
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_url)), IL2CPP.ManagedStringToIl2Cpp(value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_url)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
       }
 
@@ -612,12 +612,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__existingDownloadTask___0));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.Threading.Tasks.Task<T05da3ad_8.T05da3ad_9>) null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<T05da3ad_8.T05da3ad_9>>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__existingDownloadTask___0));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<T05da3ad_8.T05da3ad_9>>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__existingDownloadTask___0)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__existingDownloadTask___0)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -629,12 +629,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__tcs___0));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.Threading.Tasks.TaskCompletionSource<T05da3ad_8.T05da3ad_9>) null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.TaskCompletionSource<T05da3ad_8.T05da3ad_9>>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__tcs___0));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.TaskCompletionSource<T05da3ad_8.T05da3ad_9>>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__tcs___0)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__tcs___0)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -646,12 +646,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__cts___0));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.Threading.CancellationTokenSource) null : Il2CppObjectPool.Get<Il2CppSystem.Threading.CancellationTokenSource>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__cts___0));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.CancellationTokenSource>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__cts___0)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__cts___0)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -663,12 +663,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Internal_Object_0));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Internal_Object_0));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Internal_Object_0)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Internal_Object_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -680,11 +680,11 @@ namespace Beldenix
       {
         get
         {
-          return *(bool*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Internal_Boolean_0));
+          return *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Internal_Boolean_0));
         }
         set
         {
-          *(bool*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Internal_Boolean_0)) = value;
+          *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Internal_Boolean_0)) = value;
         }
       }
 
@@ -695,12 +695,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__client___1));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.Net.Http.HttpClient) null : Il2CppObjectPool.Get<Il2CppSystem.Net.Http.HttpClient>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__client___1));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Net.Http.HttpClient>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__client___1)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__client___1)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -711,11 +711,11 @@ namespace Beldenix
       {
         get
         {
-          return *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_timeoutSeconds));
+          return *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_timeoutSeconds));
         }
         set
         {
-          *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_timeoutSeconds)) = value;
+          *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_timeoutSeconds)) = value;
         }
       }
 
@@ -726,12 +726,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__response___2));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.Net.Http.HttpResponseMessage) null : Il2CppObjectPool.Get<Il2CppSystem.Net.Http.HttpResponseMessage>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__response___2));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Net.Http.HttpResponseMessage>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__response___2)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__response___2)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -742,11 +742,11 @@ namespace Beldenix
       {
         get
         {
-          return *(long*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__totalBytes___3));
+          return *(long*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__totalBytes___3));
         }
         set
         {
-          *(long*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__totalBytes___3)) = value;
+          *(long*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__totalBytes___3)) = value;
         }
       }
 
@@ -758,11 +758,11 @@ namespace Beldenix
       {
         get
         {
-          return *(long*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__downloadedBytes___3));
+          return *(long*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__downloadedBytes___3));
         }
         set
         {
-          *(long*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__downloadedBytes___3)) = value;
+          *(long*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__downloadedBytes___3)) = value;
         }
       }
 
@@ -773,12 +773,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__memoryStream___4));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.IO.MemoryStream) null : Il2CppObjectPool.Get<Il2CppSystem.IO.MemoryStream>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__memoryStream___4));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.IO.MemoryStream>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__memoryStream___4)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__memoryStream___4)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -789,12 +789,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__stream___5));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.IO.Stream) null : Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__stream___5));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__stream___5)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__stream___5)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -805,12 +805,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__buffer___6));
-          return pointer == IntPtr.Zero ? (Il2CppStructArray<byte>) null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__buffer___6));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__buffer___6)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__buffer___6)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -821,11 +821,11 @@ namespace Beldenix
       {
         get
         {
-          return *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__bytesRead___6));
+          return *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__bytesRead___6));
         }
         set
         {
-          *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__bytesRead___6)) = value;
+          *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__bytesRead___6)) = value;
         }
       }
 
@@ -836,12 +836,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_progressCallback));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.Action<float>) null : Il2CppObjectPool.Get<Il2CppSystem.Action<float>>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_progressCallback));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<float>>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_progressCallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_progressCallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -852,12 +852,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__data___7));
-          return pointer == IntPtr.Zero ? (Il2CppStructArray<byte>) null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__data___7));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__data___7)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__data___7)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -868,11 +868,11 @@ namespace Beldenix
       {
         get
         {
-          return *(long*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__fileSize___7));
+          return *(long*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__fileSize___7));
         }
         set
         {
-          *(long*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__fileSize___7)) = value;
+          *(long*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__fileSize___7)) = value;
         }
       }
 
@@ -883,12 +883,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__result___7));
-          return pointer == IntPtr.Zero ? (T05da3ad_8.T05da3ad_9) null : Il2CppObjectPool.Get<T05da3ad_8.T05da3ad_9>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__result___7));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<T05da3ad_8.T05da3ad_9>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__result___7)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr__result___7)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -899,12 +899,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Internal_T05da3ad_8_0));
-          return pointer == IntPtr.Zero ? (T05da3ad_8) null : Il2CppObjectPool.Get<T05da3ad_8>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Internal_T05da3ad_8_0));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<T05da3ad_8>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Internal_T05da3ad_8_0)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Internal_T05da3ad_8_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -918,7 +918,7 @@ namespace Beldenix
         {
           // il2cpp_value_box copies the struct out of the field. The wrapper points at the copy,
           // not at the field.
-          return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<T05da3ad_8.T05da3ad_9>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<T05da3ad_8.T05da3ad_9>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Internal_AsyncTaskMethodBuilder_1_T05da3ad_9_0))));
+          return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<T05da3ad_8.T05da3ad_9>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<T05da3ad_8.T05da3ad_9>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Internal_AsyncTaskMethodBuilder_1_T05da3ad_9_0))));
         }
       }
 
@@ -930,11 +930,11 @@ namespace Beldenix
       {
         get
         {
-          return *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Internal_Int32_0));
+          return *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Internal_Int32_0));
         }
         set
         {
-          *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Internal_Int32_0)) = value;
+          *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Internal_Int32_0)) = value;
         }
       }
 
@@ -947,7 +947,7 @@ namespace Beldenix
         {
           // Also a boxed copy. Reading completion through it is fine, but storing into it does not
           // write back.
-          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_T05da3ad_9_0))));
+          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_T05da3ad_9_0))));
         }
       }
 
@@ -958,7 +958,7 @@ namespace Beldenix
       {
         get
         {
-          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Net.Http.HttpResponseMessage>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Net.Http.HttpResponseMessage>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_HttpResponseMessage_0))));
+          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Net.Http.HttpResponseMessage>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Net.Http.HttpResponseMessage>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_HttpResponseMessage_0))));
         }
       }
 
@@ -969,7 +969,7 @@ namespace Beldenix
       {
         get
         {
-          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.IO.Stream>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.IO.Stream>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_Stream_0))));
+          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.IO.Stream>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.IO.Stream>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_Stream_0))));
         }
       }
 
@@ -980,7 +980,7 @@ namespace Beldenix
       {
         get
         {
-          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Private_TaskAwaiter_0))));
+          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Private_TaskAwaiter_0))));
         }
       }
 
@@ -991,7 +991,7 @@ namespace Beldenix
       {
         get
         {
-          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<int>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<int>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_Int32_0))));
+          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<int>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<int>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_Int32_0))));
         }
       }
 
@@ -1006,7 +1006,7 @@ namespace Beldenix
         IntPtr exception;
         // Passes the unboxed address because a value-type method expects a pointer to the struct
         // data. Passing the box would shift every field by the header size.
-        IL2CPP.il2cpp_runtime_invoke(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exception);
         // Rethrows any failure that escapes the state machine.
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
@@ -1020,10 +1020,10 @@ namespace Beldenix
       {
         IntPtr* arguments = stackalloc IntPtr[1];
         // Null passes as a null pointer.
-        arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) stateMachine);
+        arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
         IntPtr exception;
         // Unboxed for the same reason as MoveNext.
-        IL2CPP.il2cpp_runtime_invoke(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeMethodInfoPtr_SetStateMachine_Public_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) arguments, out exception);
+        IL2CPP.il2cpp_runtime_invoke(T05da3ad_8._DownloadToMemoryAsync_c__async0.NativeMethodInfoPtr_SetStateMachine_Public_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
 
@@ -1132,11 +1132,11 @@ namespace Beldenix
       {
         get
         {
-          return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_url)));
+          return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_url)));
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_url)), IL2CPP.ManagedStringToIl2Cpp(value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_url)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
       }
 
@@ -1147,11 +1147,11 @@ namespace Beldenix
       {
         get
         {
-          return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__hashedFilename___0)));
+          return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__hashedFilename___0)));
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__hashedFilename___0)), IL2CPP.ManagedStringToIl2Cpp(value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__hashedFilename___0)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
       }
 
@@ -1163,11 +1163,11 @@ namespace Beldenix
       {
         get
         {
-          return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__finalFilePath___0)));
+          return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__finalFilePath___0)));
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__finalFilePath___0)), IL2CPP.ManagedStringToIl2Cpp(value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__finalFilePath___0)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
       }
 
@@ -1179,12 +1179,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__existingDownloadTask___0));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.Threading.Tasks.Task<T05da3ad_8.T05da3ad_9>) null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<T05da3ad_8.T05da3ad_9>>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__existingDownloadTask___0));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<T05da3ad_8.T05da3ad_9>>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__existingDownloadTask___0)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__existingDownloadTask___0)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -1196,12 +1196,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__tcs___0));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.Threading.Tasks.TaskCompletionSource<T05da3ad_8.T05da3ad_9>) null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.TaskCompletionSource<T05da3ad_8.T05da3ad_9>>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__tcs___0));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.TaskCompletionSource<T05da3ad_8.T05da3ad_9>>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__tcs___0)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__tcs___0)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -1212,12 +1212,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__cts___0));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.Threading.CancellationTokenSource) null : Il2CppObjectPool.Get<Il2CppSystem.Threading.CancellationTokenSource>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__cts___0));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.CancellationTokenSource>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__cts___0)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__cts___0)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -1228,12 +1228,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Object_0));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Object_0));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Object_0)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Object_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -1244,11 +1244,11 @@ namespace Beldenix
       {
         get
         {
-          return *(bool*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Boolean_0));
+          return *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Boolean_0));
         }
         set
         {
-          *(bool*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Boolean_0)) = value;
+          *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Boolean_0)) = value;
         }
       }
 
@@ -1260,11 +1260,11 @@ namespace Beldenix
       {
         get
         {
-          return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__tempFilePath___0)));
+          return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__tempFilePath___0)));
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__tempFilePath___0)), IL2CPP.ManagedStringToIl2Cpp(value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__tempFilePath___0)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
       }
 
@@ -1276,12 +1276,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Object_1));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Object_1));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Object_1)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Object_1)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -1292,11 +1292,11 @@ namespace Beldenix
       {
         get
         {
-          return *(bool*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Boolean_1));
+          return *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Boolean_1));
         }
         set
         {
-          *(bool*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Boolean_1)) = value;
+          *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Boolean_1)) = value;
         }
       }
 
@@ -1308,12 +1308,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__e___1));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.Exception) null : Il2CppObjectPool.Get<Il2CppSystem.Exception>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__e___1));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Exception>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__e___1)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__e___1)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -1324,12 +1324,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__client___2));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.Net.Http.HttpClient) null : Il2CppObjectPool.Get<Il2CppSystem.Net.Http.HttpClient>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__client___2));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Net.Http.HttpClient>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__client___2)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__client___2)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -1340,11 +1340,11 @@ namespace Beldenix
       {
         get
         {
-          return *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_timeoutSeconds));
+          return *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_timeoutSeconds));
         }
         set
         {
-          *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_timeoutSeconds)) = value;
+          *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_timeoutSeconds)) = value;
         }
       }
 
@@ -1355,12 +1355,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__response___3));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.Net.Http.HttpResponseMessage) null : Il2CppObjectPool.Get<Il2CppSystem.Net.Http.HttpResponseMessage>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__response___3));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Net.Http.HttpResponseMessage>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__response___3)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__response___3)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -1371,11 +1371,11 @@ namespace Beldenix
       {
         get
         {
-          return *(long*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__totalBytes___4));
+          return *(long*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__totalBytes___4));
         }
         set
         {
-          *(long*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__totalBytes___4)) = value;
+          *(long*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__totalBytes___4)) = value;
         }
       }
 
@@ -1386,11 +1386,11 @@ namespace Beldenix
       {
         get
         {
-          return *(long*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__downloadedBytes___4));
+          return *(long*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__downloadedBytes___4));
         }
         set
         {
-          *(long*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__downloadedBytes___4)) = value;
+          *(long*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__downloadedBytes___4)) = value;
         }
       }
 
@@ -1402,12 +1402,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__fileStream___5));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.IO.FileStream) null : Il2CppObjectPool.Get<Il2CppSystem.IO.FileStream>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__fileStream___5));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.IO.FileStream>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__fileStream___5)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__fileStream___5)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -1418,12 +1418,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__stream___6));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.IO.Stream) null : Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__stream___6));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__stream___6)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__stream___6)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -1434,12 +1434,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__buffer___7));
-          return pointer == IntPtr.Zero ? (Il2CppStructArray<byte>) null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__buffer___7));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__buffer___7)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__buffer___7)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -1450,11 +1450,11 @@ namespace Beldenix
       {
         get
         {
-          return *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__bytesRead___7));
+          return *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__bytesRead___7));
         }
         set
         {
-          *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__bytesRead___7)) = value;
+          *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__bytesRead___7)) = value;
         }
       }
 
@@ -1465,12 +1465,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_progressCallback));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.Action<float>) null : Il2CppObjectPool.Get<Il2CppSystem.Action<float>>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_progressCallback));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<float>>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_progressCallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_progressCallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -1481,12 +1481,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__e___8));
-          return pointer == IntPtr.Zero ? (Il2CppSystem.Exception) null : Il2CppObjectPool.Get<Il2CppSystem.Exception>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__e___8));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Exception>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__e___8)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__e___8)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -1497,11 +1497,11 @@ namespace Beldenix
       {
         get
         {
-          return *(long*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__fileSize___4));
+          return *(long*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__fileSize___4));
         }
         set
         {
-          *(long*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__fileSize___4)) = value;
+          *(long*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__fileSize___4)) = value;
         }
       }
 
@@ -1512,12 +1512,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__result___4));
-          return pointer == IntPtr.Zero ? (T05da3ad_8.T05da3ad_9) null : Il2CppObjectPool.Get<T05da3ad_8.T05da3ad_9>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__result___4));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<T05da3ad_8.T05da3ad_9>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__result___4)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr__result___4)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -1528,12 +1528,12 @@ namespace Beldenix
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_T05da3ad_8_0));
-          return pointer == IntPtr.Zero ? (T05da3ad_8) null : Il2CppObjectPool.Get<T05da3ad_8>(pointer);
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_T05da3ad_8_0));
+          return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<T05da3ad_8>(pointer);
         }
         set
         {
-          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_T05da3ad_8_0)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_T05da3ad_8_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -1545,7 +1545,7 @@ namespace Beldenix
       {
         get
         {
-          return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<T05da3ad_8.T05da3ad_9>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<T05da3ad_8.T05da3ad_9>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_AsyncTaskMethodBuilder_1_T05da3ad_9_0))));
+          return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<T05da3ad_8.T05da3ad_9>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<T05da3ad_8.T05da3ad_9>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_AsyncTaskMethodBuilder_1_T05da3ad_9_0))));
         }
       }
 
@@ -1556,11 +1556,11 @@ namespace Beldenix
       {
         get
         {
-          return *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Int32_0));
+          return *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Int32_0));
         }
         set
         {
-          *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Int32_0)) = value;
+          *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Internal_Int32_0)) = value;
         }
       }
 
@@ -1572,7 +1572,7 @@ namespace Beldenix
       {
         get
         {
-          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_T05da3ad_9_0))));
+          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_T05da3ad_9_0))));
         }
       }
 
@@ -1580,7 +1580,7 @@ namespace Beldenix
       {
         get
         {
-          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_T05da3ad_9_1))));
+          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_T05da3ad_9_1))));
         }
       }
 
@@ -1588,7 +1588,7 @@ namespace Beldenix
       {
         get
         {
-          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Net.Http.HttpResponseMessage>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Net.Http.HttpResponseMessage>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_HttpResponseMessage_0))));
+          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Net.Http.HttpResponseMessage>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Net.Http.HttpResponseMessage>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_HttpResponseMessage_0))));
         }
       }
 
@@ -1596,7 +1596,7 @@ namespace Beldenix
       {
         get
         {
-          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.IO.Stream>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.IO.Stream>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_Stream_0))));
+          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.IO.Stream>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.IO.Stream>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_Stream_0))));
         }
       }
 
@@ -1604,7 +1604,7 @@ namespace Beldenix
       {
         get
         {
-          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Private_TaskAwaiter_0))));
+          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Private_TaskAwaiter_0))));
         }
       }
 
@@ -1612,7 +1612,7 @@ namespace Beldenix
       {
         get
         {
-          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<int>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<int>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_Int32_0))));
+          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<int>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<int>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_Int32_0))));
         }
       }
 
@@ -1620,7 +1620,7 @@ namespace Beldenix
       {
         get
         {
-          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_T05da3ad_9_2))));
+          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<T05da3ad_8.T05da3ad_9>>.NativeClassPtr, (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeFieldInfoPtr_field_Private_TaskAwaiter_1_T05da3ad_9_2))));
         }
       }
 
@@ -1633,7 +1633,7 @@ namespace Beldenix
       {
         IntPtr exception;
         // Passes the unboxed pointer because the native method works on the struct data.
-        IL2CPP.il2cpp_runtime_invoke(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exception);
         // Rethrows any failure that escapes the state machine.
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
@@ -1646,10 +1646,10 @@ namespace Beldenix
       public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
       {
         IntPtr* arguments = stackalloc IntPtr[1];
-        arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) stateMachine);
+        arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
         IntPtr exception;
         // Unboxed for the same reason as MoveNext.
-        IL2CPP.il2cpp_runtime_invoke(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeMethodInfoPtr_SetStateMachine_Public_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) arguments, out exception);
+        IL2CPP.il2cpp_runtime_invoke(T05da3ad_8._DownloadToDiskAsync_c__async1.NativeMethodInfoPtr_SetStateMachine_Public_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
 

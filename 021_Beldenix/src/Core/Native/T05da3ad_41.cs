@@ -69,7 +69,7 @@ namespace Beldenix.Core.Native
             IntPtr result;
             void** intPtr = null;
             // Static method, so the instance pointer is zero and no argument array is passed.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M143_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr, out result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M143_Private_Static_Void_0, IntPtr.Zero, intPtr, out result);
             // A native exception left in result is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(result);
         }
@@ -83,7 +83,7 @@ namespace Beldenix.Core.Native
             // before the call.
             void** intPtr = stackalloc void*[1];
             *(nint*)intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M144_Internal_Static_Void_String_0, IntPtr.Zero, (void**)intPtr, out result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M144_Internal_Static_Void_String_0, IntPtr.Zero, intPtr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
         }
 
@@ -93,7 +93,7 @@ namespace Beldenix.Core.Native
         {
             IntPtr result;
             void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M149_Internal_Static_Void_0, IntPtr.Zero, (void**)intPtr, out result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M149_Internal_Static_Void_0, IntPtr.Zero, intPtr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
         }
 
@@ -103,7 +103,7 @@ namespace Beldenix.Core.Native
         {
             IntPtr result;
             void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M150_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr, out result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M150_Private_Static_Void_0, IntPtr.Zero, intPtr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
         }
 

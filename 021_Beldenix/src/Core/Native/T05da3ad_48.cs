@@ -146,7 +146,7 @@ namespace Beldenix.Core.Native
                 IntPtr value;
                 // The static value is copied into a local before it is wrapped. A zero pointer
                 // yields null.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F195, (void*) (&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F195, &value);
                 return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<T05da3ad_48>(value);
             }
             set
@@ -160,7 +160,7 @@ namespace Beldenix.Core.Native
             get
             {
                 IntPtr value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F196, (void*) (&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F196, &value);
                 return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Queue<T05da3ad_49>>(value);
             }
             set
@@ -173,7 +173,7 @@ namespace Beldenix.Core.Native
             get
             {
                 IntPtr value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F197, (void*) (&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F197, &value);
                 return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<int, string>>(value);
             }
             set
@@ -188,7 +188,7 @@ namespace Beldenix.Core.Native
                 bool value;
                 // The static bool is copied straight into a local. This property is read-only from
                 // managed code.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F198, (void*) (&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_F198, &value);
                 return value;
             }
         }
