@@ -32,7 +32,7 @@ Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2
         System.IntPtr __exc = default;
         // Goes through the per-TKey/TValue method store, not the open handle. Invoking the open
         // definition would have no concrete instantiation to run.
-        var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary.MethodInfoStoreGeneric_CreateRange_Public_Static_ImmutableDictionary_2_TKey_TValue_IEnumerable_1_KeyValuePair_2_TKey_TValue_0<TKey, TValue>.Pointer, (System.IntPtr)(void*)null, (void**)__args, ref __exc);
+        var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary.MethodInfoStoreGeneric_CreateRange_Public_Static_ImmutableDictionary_2_TKey_TValue_IEnumerable_1_KeyValuePair_2_TKey_TValue_0<TKey, TValue>.Pointer, (System.IntPtr)(void*)null, __args, ref __exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
         return __ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<ImmutableDictionary<TKey, TValue>>(__ret);
     }
