@@ -47,7 +47,7 @@ public sealed class DiagEnumerator<T> : ValueType
             nint objectPointer;
             // A static reference field is read into a local pointer; zero maps to null rather than
             // a wrapper.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_Empty, (void*)(&objectPointer));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_Empty, &objectPointer);
             // Wrappers come from the object pool so the same native object yields a pooled managed
             // proxy instead of a fresh one each read.
             return (objectPointer == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Diagnostics.DiagNode<T>>(objectPointer);
