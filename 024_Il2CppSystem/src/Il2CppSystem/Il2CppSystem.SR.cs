@@ -40,7 +40,7 @@ namespace Il2CppSystem
                 bool __1;
                 // Copies the native static bool straight into the local, so the local's size must
                 // match the native field.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_usingResourceKeys, (void*)(&__1));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_usingResourceKeys, &__1);
                 return __1;
             }
             
@@ -54,7 +54,7 @@ namespace Il2CppSystem
         {
             get {
                 System.IntPtr __1;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_resourceManager, (void*)(&__1));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_resourceManager, &__1);
                 System.IntPtr __0 = __1;
                 Il2CppSystem.Resources.ResourceManager ___0;
                 if (__1 == System.IntPtr.Zero)
@@ -84,7 +84,7 @@ namespace Il2CppSystem
         {
             System.IntPtr __exception = default(System.IntPtr);
             var __params = stackalloc System.IntPtr[1];
-            *(System.IntPtr*)__params = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(resourceKey);
+            *__params = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(resourceKey);
             // Null instance because the target method is static.
             System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResourceString_Private_Static_String_String_0, IntPtr.Zero, (void**)__params, ref __exception);
             // A native exception is rethrown here, before the result pointer is read.
