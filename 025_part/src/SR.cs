@@ -18,7 +18,7 @@ public abstract class SR : Il2CppSystem.Object
 		var NativeException = (nint)(0);
 		// Two slots, one per parameter of the native static method: the format string first, then
 		// the object, in the order the native signature expects.
-		nint* args = stackalloc nint[(int)(1 + (2 - 1))];
+		nint* args = stackalloc nint[(1 + (2 - 1))];
 		args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(resourceFormat);
 		args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(p1);
 		var NativeMethodInfo = NativeMethodInfoPtr_Format_Internal_Static_String_String_Object_0;
