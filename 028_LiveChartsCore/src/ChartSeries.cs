@@ -62,7 +62,7 @@ public class ChartSeries<TModel, TVisual, TLabel, TDrawingContext> : Series<TMod
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DataLabelsPaint_Public_Virtual_Final_New_set_Void_IPaint_1_TDrawingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
         }
@@ -115,7 +115,7 @@ public class ChartSeries<TModel, TVisual, TLabel, TDrawingContext> : Series<TMod
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DataLabelsPadding_Public_Virtual_Final_New_set_Void_Padding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
         }
@@ -138,7 +138,7 @@ public class ChartSeries<TModel, TVisual, TLabel, TDrawingContext> : Series<TMod
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)instance);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(instance);
         // Unlike the property accessors, this resolves the override on the object's actual native
         // class first, because the native method is abstract and has no body of its own to invoke.
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MiniatureEquals_Public_Abstract_Virtual_New_Boolean_IChartSeries_1_TDrawingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
@@ -207,7 +207,7 @@ public class ChartSeries<TModel, TVisual, TLabel, TDrawingContext> : Series<TMod
         {
             // Reads the raw native field at its runtime offset, bypassing the native getter; a
             // zero pointer maps to null.
-            IntPtr ptr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataLabelsPaint));
+            IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataLabelsPaint));
             if (ptr != IntPtr.Zero)
             {
                 return Il2CppObjectPool.Get<global::LiveChartsCore.Drawing.IPaint<TDrawingContext>>(ptr);
@@ -220,7 +220,7 @@ public class ChartSeries<TModel, TVisual, TLabel, TDrawingContext> : Series<TMod
             // Reference fields go through the garbage collector's write barrier rather than a raw
             // pointer store, so the native collector sees the new reference; a null value stores a
             // zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field((nint)intPtr, (IntPtr)(void*)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataLabelsPaint)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataLabelsPaint)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -230,11 +230,11 @@ public class ChartSeries<TModel, TVisual, TLabel, TDrawingContext> : Series<TMod
         {
             // Value-type fields are read and written in place at the field offset with no write
             // barrier, since they hold no references.
-            return *(double*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataLabelsSize));
+            return *(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataLabelsSize));
         }
         set
         {
-            *(double*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataLabelsSize)) = value;
+            *(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataLabelsSize)) = value;
         }
     }
 
@@ -242,11 +242,11 @@ public class ChartSeries<TModel, TVisual, TLabel, TDrawingContext> : Series<TMod
     {
         get
         {
-            return *(double*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataLabelsRotation));
+            return *(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataLabelsRotation));
         }
         set
         {
-            *(double*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataLabelsRotation)) = value;
+            *(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataLabelsRotation)) = value;
         }
     }
 
@@ -254,7 +254,7 @@ public class ChartSeries<TModel, TVisual, TLabel, TDrawingContext> : Series<TMod
     {
         get
         {
-            IntPtr ptr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataLabelsPadding));
+            IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataLabelsPadding));
             if (ptr != IntPtr.Zero)
             {
                 return Il2CppObjectPool.Get<global::LiveChartsCore.Drawing.Padding>(ptr);
@@ -266,7 +266,7 @@ public class ChartSeries<TModel, TVisual, TLabel, TDrawingContext> : Series<TMod
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Padding is stored as a native object reference, so it also goes through the write
             // barrier; a null value clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field((nint)intPtr, (IntPtr)(void*)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataLabelsPadding)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataLabelsPadding)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -276,11 +276,11 @@ public class ChartSeries<TModel, TVisual, TLabel, TDrawingContext> : Series<TMod
         {
             // The native bool field is stored as one byte; any nonzero byte reads as true, and the
             // setter writes only 0 or 1.
-            return *(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsFirstDraw_k__BackingField)) != 0;
+            return *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsFirstDraw_k__BackingField)) != 0;
         }
         set
         {
-            *(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsFirstDraw_k__BackingField)) = (value ? ((byte)1) : ((byte)0));
+            *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsFirstDraw_k__BackingField)) = (value ? ((byte)1) : ((byte)0));
         }
     }
 }

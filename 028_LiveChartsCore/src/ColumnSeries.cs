@@ -69,7 +69,7 @@ public class ColumnSeries<TModel, TVisual, TLabel, TDrawingContext> : BarSeries<
 			void** value = null;
 			// The getter is invoked directly rather than through the virtual table, so a native
 			// override of it would not be reached.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ApplyXPadding_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ApplyXPadding_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns the bool boxed; it is unboxed and read as one byte.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -90,7 +90,7 @@ public class ColumnSeries<TModel, TVisual, TLabel, TDrawingContext> : BarSeries<
 		// A null chart is passed as a null native pointer rather than rejected here; any null
 		// handling is left to the native method.
 		value[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(chart);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invalidate_Public_Virtual_Void_Chart_1_TDrawingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invalidate_Public_Virtual_Void_Chart_1_TDrawingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 		// Converts a native exception reported through the out pointer into a managed throw;
 		// without it failures would be silently ignored.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -103,7 +103,7 @@ public class ColumnSeries<TModel, TVisual, TLabel, TDrawingContext> : BarSeries<
 		IntPtr intPtr;
 		void** value = null;
 		// Takes no arguments, so the argument block stays null.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetRequestedSecondaryOffset_Protected_Virtual_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetRequestedSecondaryOffset_Protected_Virtual_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The double result comes back boxed and must be unboxed before reading; reading the
 		// returned pointer itself as a double would give garbage.
@@ -120,7 +120,7 @@ public class ColumnSeries<TModel, TVisual, TLabel, TDrawingContext> : BarSeries<
 		// this call.
 		void** value = stackalloc void*[1];
 		value[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(chartPoint);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetDefaultPointTransitions_Protected_Virtual_Void_ChartPoint_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetDefaultPointTransitions_Protected_Virtual_Void_ChartPoint_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -136,7 +136,7 @@ public class ColumnSeries<TModel, TVisual, TLabel, TDrawingContext> : BarSeries<
 		value[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(point);
 		value[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(primaryScale);
 		value[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(secondaryScale);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SoftDeleteOrDisposePoint_FamOrAssem_Virtual_Void_ChartPoint_Scaler_Scaler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SoftDeleteOrDisposePoint_FamOrAssem_Virtual_Void_ChartPoint_Scaler_Scaler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -218,7 +218,7 @@ public class ColumnSeries<TModel, TVisual, TLabel, TDrawingContext> : BarSeries<
 		{
 			IntPtr intPtr;
 			void** value = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -231,7 +231,7 @@ public class ColumnSeries<TModel, TVisual, TLabel, TDrawingContext> : BarSeries<
 			void** value = stackalloc void*[1];
 			value[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animation);
 			// Invoked non-virtually, since the closure class is sealed.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Invalidate_b__0_Internal_Void_Animation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Invalidate_b__0_Internal_Void_Animation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -319,7 +319,7 @@ public class ColumnSeries<TModel, TVisual, TLabel, TDrawingContext> : BarSeries<
 		{
 			IntPtr intPtr;
 			void** value = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -331,7 +331,7 @@ public class ColumnSeries<TModel, TVisual, TLabel, TDrawingContext> : BarSeries<
 			IntPtr intPtr;
 			void** value = stackalloc void*[1];
 			value[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animation);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetDefaultPointTransitions_b__0_Internal_Void_Animation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetDefaultPointTransitions_b__0_Internal_Void_Animation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -71,7 +71,7 @@ public class ISeries : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 			void** parameters = null;
 			// The handle stored for the interface method is abstract. Resolving it against the
 			// live object finds the implementation that can actually run.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SeriesId_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SeriesId_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
 			// A native exception comes back through the out parameter and is thrown here as a
 			// managed exception. This has to happen before the result is read, because the result
 			// is not valid when the call failed.
@@ -90,7 +90,7 @@ public class ISeries : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			void** parameters = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SeriesProperties_Public_Abstract_Virtual_New_get_SeriesProperties_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SeriesProperties_Public_Abstract_Virtual_New_get_SeriesProperties_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// SeriesProperties is read straight from the unboxed memory. This only works while the
 			// managed type has the same size and layout as the native value.
@@ -106,7 +106,7 @@ public class ISeries : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			void** parameters = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PaintsChanged_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PaintsChanged_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A native bool is read through the unbox pointer, the same way as the int result
 			// above.
@@ -124,7 +124,7 @@ public class ISeries : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 			void** parameters = null;
 			// Like every getter here, this expects a boxed result. A zero pointer from the native
 			// side is not checked before unboxing.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RequiresFindClosestOnPointerDown_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RequiresFindClosestOnPointerDown_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -138,7 +138,7 @@ public class ISeries : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			void** parameters = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The returned native string is converted to a managed string. A zero pointer is left
 			// to the conversion helper to handle.
@@ -154,7 +154,7 @@ public class ISeries : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
 			void** parameters = obj;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Name_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Name_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -167,7 +167,7 @@ public class ISeries : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			void** parameters = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Values_Public_Abstract_Virtual_New_get_IEnumerable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Values_Public_Abstract_Virtual_New_get_IEnumerable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr ptr = intPtr;
 			// A zero result means the native property returned null, and null is passed through.
@@ -185,7 +185,7 @@ public class ISeries : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 			void** parameters = obj;
 			// The setter returns void, so the invoke result is discarded. Only the exception is
 			// checked.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Values_Public_Abstract_Virtual_New_set_Void_IEnumerable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Values_Public_Abstract_Virtual_New_set_Void_IEnumerable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -200,7 +200,7 @@ public class ISeries : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 			void** parameters = null;
 			// Visibility is read on every access and is not cached. Two reads can differ if native
 			// code changes it in between.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsVisible_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsVisible_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -214,7 +214,7 @@ public class ISeries : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			void** parameters = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsHoverable_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsHoverable_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -228,7 +228,7 @@ public class ISeries : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			void** parameters = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsVisibleAtLegend_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsVisibleAtLegend_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -242,7 +242,7 @@ public class ISeries : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(point);
 		void** parameters = obj;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDataLabelText_Public_Abstract_Virtual_New_String_ChartPoint_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDataLabelText_Public_Abstract_Virtual_New_String_ChartPoint_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -255,7 +255,7 @@ public class ISeries : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(chart);
 		void** parameters = obj;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Fetch_Public_Abstract_Virtual_New_IEnumerable_1_ChartPoint_IChart_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Fetch_Public_Abstract_Virtual_New_IEnumerable_1_ChartPoint_IChart_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr ptr = intPtr;
 		// A null native sequence becomes null here, not an empty sequence. Callers must check for
@@ -271,7 +271,7 @@ public class ISeries : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(point);
 		void** parameters = obj;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPointerEnter_Public_Abstract_Virtual_New_Void_ChartPoint_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPointerEnter_Public_Abstract_Virtual_New_Void_ChartPoint_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -283,7 +283,7 @@ public class ISeries : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(point);
 		void** parameters = obj;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPointerLeft_Public_Abstract_Virtual_New_Void_ChartPoint_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPointerLeft_Public_Abstract_Virtual_New_Void_ChartPoint_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -293,7 +293,7 @@ public class ISeries : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RestartAnimations_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RestartAnimations_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
 		// Any exception raised by the native restart reaches the caller.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -306,7 +306,7 @@ public class ISeries : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(chart);
 		void** parameters = obj;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SoftDeleteOrDispose_Public_Abstract_Virtual_New_Void_IChartView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SoftDeleteOrDispose_Public_Abstract_Virtual_New_Void_IChartView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

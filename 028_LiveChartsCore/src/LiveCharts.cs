@@ -172,7 +172,7 @@ public abstract class LiveCharts : global::Il2CppSystem.Object
 		get
 		{
 			bool value = default(bool);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__EnableLogging_k__BackingField, (void*)(&value));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__EnableLogging_k__BackingField, &value);
 			return value;
 		}
 	}
@@ -182,7 +182,7 @@ public abstract class LiveCharts : global::Il2CppSystem.Object
 		get
 		{
 			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_defaultPaintTask, (void*)(&value));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_defaultPaintTask, &value);
 			IntPtr intPtr = value;
 			// A zero pointer in the field is returned as null. Otherwise the result is a pooled
 			// wrapper, as with DefaultSettings.
@@ -203,7 +203,7 @@ public abstract class LiveCharts : global::Il2CppSystem.Object
 			bool value = default(bool);
 			// Raw backing field of IsConfigured. It agrees with the property only if the native
 			// getter returns the field unchanged.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__IsConfigured_k__BackingField, (void*)(&value));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__IsConfigured_k__BackingField, &value);
 			return value;
 		}
 	}
@@ -213,7 +213,7 @@ public abstract class LiveCharts : global::Il2CppSystem.Object
 		get
 		{
 			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DefaultSettings_k__BackingField, (void*)(&value));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DefaultSettings_k__BackingField, &value);
 			IntPtr intPtr = value;
 			return (!(value == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::LiveChartsCore.Kernel.LiveChartsSettings>(intPtr) : null;
 		}
@@ -229,7 +229,7 @@ public abstract class LiveCharts : global::Il2CppSystem.Object
 		get
 		{
 			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DefaultPaint_k__BackingField, (void*)(&value));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DefaultPaint_k__BackingField, &value);
 			IntPtr intPtr = value;
 			return (!(value == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr) : null;
 		}
@@ -247,7 +247,7 @@ public abstract class LiveCharts : global::Il2CppSystem.Object
 		{
 			// TimeSpan is a value type, so the field's bytes are copied straight into this local.
 			global::Il2CppSystem.TimeSpan result = default(global::Il2CppSystem.TimeSpan);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DisableAnimations, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DisableAnimations, &result);
 			return result;
 		}
 	}

@@ -640,7 +640,7 @@ public class ScatterSeries<TModel, TVisual, TLabel, TDrawingContext> : StrokeAnd
 		IntPtr intPtr4 = intPtr3;
 		// A zero result means the native method returned null. It is mapped to a managed null
 		// rather than wrapped, because the object pool expects a live native object.
-		if (intPtr3 == (IntPtr)0)
+		if (intPtr3 == 0)
 		{
 			return null;
 		}

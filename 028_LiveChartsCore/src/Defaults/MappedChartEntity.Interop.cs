@@ -86,7 +86,7 @@ public unsafe Il2CppSystem.Collections.Generic.Dictionary<IChartView, ChartPoint
 		// A one-slot argument array on the stack holds the object pointer. Null is passed as a
 		// zero pointer.
 		var __ub_value = stackalloc IntPtr[1];
-		*__ub_value = value == null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer;
+		*__ub_value = value == null ? IntPtr.Zero : value.Pointer;
 		IntPtr exc;
 		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ChartPoints_Public_Virtual_Final_New_set_Void_Dictionary_2_IChartView_ChartPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__ub_value, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -113,7 +113,7 @@ public unsafe void UpdateCoordinate (LiveChartsCore.Kernel.ChartPoint chartPoint
 	IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	// Passes the point as a raw pointer, and null goes through as zero to the native method.
 	var __ub_chartPoint = stackalloc IntPtr[1];
-	*__ub_chartPoint = chartPoint == null ? IntPtr.Zero : ((Il2CppObjectBase)chartPoint).Pointer;
+	*__ub_chartPoint = chartPoint == null ? IntPtr.Zero : chartPoint.Pointer;
 	IntPtr exc;
 	var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCoordinate_Internal_Void_ChartPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__ub_chartPoint, out exc);
 	Il2CppException.RaiseExceptionIfNecessary(exc);

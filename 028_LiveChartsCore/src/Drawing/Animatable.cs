@@ -63,7 +63,7 @@ public unsafe class Animatable : Il2CppSystem.Object
 			// runtime_invoke returns value types boxed, so the bool is read from the unboxed
 			// payload. The native exception is checked first, because the result is not usable
 			// when one was thrown.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -91,7 +91,7 @@ public unsafe class Animatable : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentTime_Public_Virtual_Final_New_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
 			// The long result comes back boxed and is unboxed the same way as in IsValid.
-			return *(long*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(long*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -121,7 +121,7 @@ public unsafe class Animatable : Il2CppSystem.Object
 			IntPtr exc_ptr;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RemoveOnCompleted_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -198,7 +198,7 @@ public unsafe class Animatable : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(animation);
 		*(ptr + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(propertyName);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTransition_Public_Virtual_Final_New_Void_Animation_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc_ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTransition_Public_Virtual_Final_New_Void_Animation_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc_ptr);
 		Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
 	}
 
@@ -215,7 +215,7 @@ public unsafe class Animatable : Il2CppSystem.Object
 		IntPtr exc_ptr;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(propertyName);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveTransition_Public_Virtual_Final_New_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc_ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveTransition_Public_Virtual_Final_New_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc_ptr);
 		Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
 	}
 
@@ -235,7 +235,7 @@ public unsafe class Animatable : Il2CppSystem.Object
 		// Unlike the other wrappers, this call resolves the method on the object's runtime class
 		// first. CompleteTransition is virtual without Final, so a native subclass override is the
 		// one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CompleteTransition_Public_Virtual_New_Void_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc_ptr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CompleteTransition_Public_Virtual_New_Void_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc_ptr);
 		Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
 	}
 

@@ -51,7 +51,7 @@ namespace LiveChartsCore.Drawing
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Func<float, float> result2;
 				// A zero native pointer becomes null instead of a wrapper around nothing.
-				if (intPtr == (IntPtr)0)
+				if (intPtr == 0)
 				{
 					result2 = null;
 				}
@@ -105,7 +105,7 @@ namespace LiveChartsCore.Drawing
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			IntPtr intPtr2 = intPtr;
 			Animation result2;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == 0)
 			{
 				result2 = null;
 			}
@@ -153,7 +153,7 @@ namespace LiveChartsCore.Drawing
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Animation.NativeFieldInfoPtr__EasingFunction_k__BackingField));
 				Il2CppSystem.Func<float, float> result;
-				if (intPtr == (IntPtr)0)
+				if (intPtr == 0)
 				{
 					result = null;
 				}
@@ -223,10 +223,10 @@ namespace LiveChartsCore.Drawing
 				{
 					IntPtr intPtr;
 					// The static reference is copied into a local before it is checked for zero.
-					IL2CPP.il2cpp_field_static_get_value(Animation.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
+					IL2CPP.il2cpp_field_static_get_value(Animation.__c.NativeFieldInfoPtr___9, &intPtr);
 					IntPtr intPtr2 = intPtr;
 					Animation.__c result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == 0)
 					{
 						result = null;
 					}
@@ -248,10 +248,10 @@ namespace LiveChartsCore.Drawing
 				get
 				{
 					IntPtr intPtr;
-					IL2CPP.il2cpp_field_static_get_value(Animation.__c.NativeFieldInfoPtr___9__3_0, (void*)(&intPtr));
+					IL2CPP.il2cpp_field_static_get_value(Animation.__c.NativeFieldInfoPtr___9__3_0, &intPtr);
 					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Func<float, float> result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == 0)
 					{
 						result = null;
 					}

@@ -58,14 +58,14 @@ namespace LiveChartsCore.Drawing
         public unsafe virtual LvcSize Measure(IPaint<TDrawingContext> drawableTask)
         {
             // Throws before any native call if this wrapper holds no object.
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___ret = new IntPtr();
             void** ___args = stackalloc void*[1];
             // The paint may be null and is then passed through as a null pointer.
-            ___args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)drawableTask);
+            ___args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(drawableTask);
             // The virtual method is looked up on the runtime object each call, not taken from the
             // interface slot directly.
-            IntPtr objBoxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Measure_Public_Abstract_Virtual_New_LvcSize_IPaint_1_TDrawingContext_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ___args, out ___ret);
+            IntPtr objBoxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Measure_Public_Abstract_Virtual_New_LvcSize_IPaint_1_TDrawingContext_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, out ___ret);
             // A native exception arrives in ___ret and is rethrown here, before the result is
             // unboxed.
             Il2CppException.RaiseExceptionIfNecessary(___ret);

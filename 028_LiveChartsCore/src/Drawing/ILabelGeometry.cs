@@ -62,14 +62,14 @@ namespace LiveChartsCore.Drawing
             {
                 // Fails early with an exception if this wrapper no longer points at a native
                 // object.
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___ret = new IntPtr();
                 void** ___args = stackalloc void*[1];
                 // Padding is passed as an object pointer; a null value becomes a null pointer
                 // rather than an error here.
-                ___args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                ___args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Dispatch goes through the runtime object's own override of the setter.
-                IntPtr objBoxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_set_Padding_Public_Abstract_Virtual_New_set_Void_Padding_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ___args, out ___ret);
+                IntPtr objBoxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Padding_Public_Abstract_Virtual_New_set_Void_Padding_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, out ___ret);
                 // Rethrows any exception the native setter raised; the boxed return is ignored
                 // since the setter returns nothing.
                 Il2CppException.RaiseExceptionIfNecessary(___ret);
@@ -84,13 +84,13 @@ namespace LiveChartsCore.Drawing
             [CallerCount(0)]
             set
             {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___ret = new IntPtr();
                 void** ___args = stackalloc void*[1];
                 // The conversion allocates a new native string each call, so repeated assignments
                 // create repeated copies.
                 ___args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr objBoxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_set_Text_Public_Abstract_Virtual_New_set_Void_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ___args, out ___ret);
+                IntPtr objBoxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Text_Public_Abstract_Virtual_New_set_Void_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, out ___ret);
                 // Native exceptions from the setter surface here as managed exceptions.
                 Il2CppException.RaiseExceptionIfNecessary(___ret);
             }

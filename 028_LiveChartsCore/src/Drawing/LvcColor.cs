@@ -110,11 +110,11 @@ public struct LvcColor
             void** ptr = null;
             // The native call returns a boxed struct, which is unboxed and copied into a managed
             // value below.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Empty_Public_Static_get_LvcColor_0, IntPtr.Zero, (void**)ptr, out num);
-            Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Empty_Public_Static_get_LvcColor_0, IntPtr.Zero, ptr, out num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
             // The copy is valid only because the managed layout matches the native one field for
             // field.
-            return *(LiveChartsCore.Drawing.LvcColor*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr);
+            return *(LiveChartsCore.Drawing.LvcColor*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 }

@@ -115,7 +115,7 @@ namespace LiveChartsCore.Drawing
 				LvcRectangle result;
 				// Writes the whole struct through a pointer to the local, which works only because
 				// the managed layout matches the native one.
-				IL2CPP.il2cpp_field_static_get_value(LvcRectangle.NativeFieldInfoPtr_Empty, (void*)(&result));
+				IL2CPP.il2cpp_field_static_get_value(LvcRectangle.NativeFieldInfoPtr_Empty, &result);
 				return result;
 			}
 		}

@@ -168,7 +168,7 @@ public class Padding : Il2CppSystem.Object
 		{
 			// This uses the variant that accepts null, so assigning null stores a zero pointer and
 			// clears Default.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Default, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Default, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -187,7 +187,7 @@ public class Padding : Il2CppSystem.Object
 		}
 		set
 		{
-			*(float*)(IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Left_k__BackingField)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Left_k__BackingField)) = value;
 		}
 	}
 
@@ -200,7 +200,7 @@ public class Padding : Il2CppSystem.Object
 		}
 		set
 		{
-			*(float*)(IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Right_k__BackingField)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Right_k__BackingField)) = value;
 		}
 	}
 
@@ -213,7 +213,7 @@ public class Padding : Il2CppSystem.Object
 		}
 		set
 		{
-			*(float*)(IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Top_k__BackingField)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Top_k__BackingField)) = value;
 		}
 	}
 
@@ -226,7 +226,7 @@ public class Padding : Il2CppSystem.Object
 		}
 		set
 		{
-			*(float*)(IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Bottom_k__BackingField)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Bottom_k__BackingField)) = value;
 		}
 	}
 }

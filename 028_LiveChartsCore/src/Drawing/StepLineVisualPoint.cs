@@ -76,7 +76,7 @@ public unsafe class StepLineVisualPoint<TDrawingContext, TVisual> : Il2CppSystem
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             // A zero pointer means the native getter returned null, and null is passed on rather
             // than wrapped.
-            var __objectPointer = (IntPtr)__result;
+            var __objectPointer = __result;
             // The pool returns a wrapper for the native object, so repeated reads of the same
             // segment need not build a fresh wrapper each time.
             return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<LiveChartsCore.Drawing.Segments.StepLineSegment>(__objectPointer);
@@ -135,7 +135,7 @@ public unsafe class StepLineVisualPoint<TDrawingContext, TVisual> : Il2CppSystem
             IntPtr il2cppException;
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MainGeometry_Public_Virtual_Final_New_get_IGeometry_1_TDrawingContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-            var __objectPointer = (IntPtr)__result;
+            var __objectPointer = __result;
             return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IGeometry<TDrawingContext>>(__objectPointer);
         }
     }

@@ -104,7 +104,7 @@ namespace LiveChartsCore.Easing
                 // The argument list is null because the native constructor takes none. exc is
                 // non-zero only when the native call threw. The next line then raises it as a
                 // managed exception.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, null, out IntPtr exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out IntPtr exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -126,7 +126,7 @@ namespace LiveChartsCore.Easing
             {
                 get
                 {
-                    global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mY1));
+                    global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mY1));
                     return *(float*)intPtr;
                 }
 
@@ -134,7 +134,7 @@ namespace LiveChartsCore.Easing
                 // barrier is needed.
                 set
                 {
-                    *(float*)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mY1)) = value;
+                    *(float*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mY1)) = value;
                 }
             }
 
@@ -142,13 +142,13 @@ namespace LiveChartsCore.Easing
             {
                 get
                 {
-                    global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mY2));
+                    global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mY2));
                     return *(float*)intPtr;
                 }
 
                 set
                 {
-                    *(float*)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mY2)) = value;
+                    *(float*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mY2)) = value;
                 }
             }
 
@@ -159,7 +159,7 @@ namespace LiveChartsCore.Easing
             {
                 get
                 {
-                    global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sampleValues));
+                    global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sampleValues));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     // A zero pointer maps to null. Otherwise the pooled managed wrapper for that
                     // native array is returned.
@@ -168,7 +168,7 @@ namespace LiveChartsCore.Easing
 
                 set
                 {
-                    IntPtr intPtr = ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer;
+                    IntPtr intPtr = this.Pointer;
                     // Goes through the GC write barrier because the field holds an object
                     // reference. A plain store could leave the collector unaware of the new array.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sampleValues)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -179,13 +179,13 @@ namespace LiveChartsCore.Easing
             {
                 get
                 {
-                    global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mX1));
+                    global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mX1));
                     return *(float*)intPtr;
                 }
 
                 set
                 {
-                    *(float*)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mX1)) = value;
+                    *(float*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mX1)) = value;
                 }
             }
 
@@ -193,13 +193,13 @@ namespace LiveChartsCore.Easing
             {
                 get
                 {
-                    global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mX2));
+                    global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mX2));
                     return *(float*)intPtr;
                 }
 
                 set
                 {
-                    *(float*)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mX2)) = value;
+                    *(float*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mX2)) = value;
                 }
             }
         }

@@ -175,9 +175,9 @@ public class ChartPoint : Il2CppSystem.Object
         // 16 bytes on a 64-bit process.
         checked
         {
-            *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)chart);
-            *(IntPtr*)((byte*)ptr + (nint)1u * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)series);
-            *(IntPtr*)((byte*)ptr + (nint)2u * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)entity);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(chart);
+            *(IntPtr*)((byte*)ptr + (nint)1u * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(series);
+            *(IntPtr*)((byte*)ptr + (nint)2u * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(entity);
         }
         // Any exception thrown by native code comes back through the out pointer instead of
         // unwinding into managed code.

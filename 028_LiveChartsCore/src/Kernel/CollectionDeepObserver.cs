@@ -197,7 +197,7 @@ public class CollectionDeepObserver<T> : global::Il2CppSystem.Object
         *__args = IL2CPP.Il2CppObjectBaseToPtr(source);
         // Zero as the target pointer marks a static call. Passing an object pointer here would not
         // match the native method.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetINotifyPropertyChangedItems_Private_Static_IEnumerable_1_INotifyPropertyChanged_IEnumerable_0, (System.IntPtr)0, (void**)__args, out var exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetINotifyPropertyChangedItems_Private_Static_IEnumerable_1_INotifyPropertyChanged_IEnumerable_0, 0, (void**)__args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
 
         global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.ComponentModel.INotifyPropertyChanged> __unboxedObj = default;

@@ -472,7 +472,7 @@ public static class Extensions
             IntPtr intPtr;
             // The static value is copied into the local pointer. A zero pointer is mapped to null
             // below.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_nullableType, (void*)&intPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_nullableType, &intPtr);
             IntPtr intPtr2 = intPtr;
             Il2CppSystem.Type type;
             if (intPtr2 == IntPtr.Zero)
@@ -1032,7 +1032,7 @@ public static class Extensions
             get
             {
                 IntPtr intPtr;
-                IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, (void*)&intPtr);
+                IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, &intPtr);
                 IntPtr intPtr2 = intPtr;
                 __c _c;
                 if (intPtr2 == IntPtr.Zero)
@@ -1060,7 +1060,7 @@ public static class Extensions
             get
             {
                 IntPtr intPtr;
-                IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__17_1, (void*)&intPtr);
+                IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__17_1, &intPtr);
                 IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Func<__f__AnonymousType0<double, ChartPoint>, double> func;
                 if (intPtr2 == IntPtr.Zero)
@@ -1088,7 +1088,7 @@ public static class Extensions
             get
             {
                 IntPtr intPtr;
-                IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__24_0, (void*)&intPtr);
+                IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__24_0, &intPtr);
                 IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Func<ChartPoint, bool> func;
                 if (intPtr2 == IntPtr.Zero)

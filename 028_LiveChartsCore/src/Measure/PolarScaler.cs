@@ -321,13 +321,13 @@ public class PolarScaler : Il2CppSystem.Object
 		{
 			// Field address is object base plus the field's native offset. The checked add throws
 			// on overflow instead of wrapping.
-			return *(double*)((nint)checked((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__deltaRadius)));
+			return *(double*)((nint)checked(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__deltaRadius)));
 		}
 		// Writes straight into native memory. No native setter runs, so values derived from this
 		// one are not recomputed.
 		set
 		{
-			*(double*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__deltaRadius)) = value;
+			*(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__deltaRadius)) = value;
 		}
 	}
 
@@ -335,11 +335,11 @@ public class PolarScaler : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(double*)((nint)checked((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__innerRadiusOffset)));
+			return *(double*)((nint)checked(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__innerRadiusOffset)));
 		}
 		set
 		{
-			*(double*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__innerRadiusOffset)) = value;
+			*(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__innerRadiusOffset)) = value;
 		}
 	}
 
@@ -347,11 +347,11 @@ public class PolarScaler : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(double*)((nint)checked((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__outerRadiusOffset)));
+			return *(double*)((nint)checked(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__outerRadiusOffset)));
 		}
 		set
 		{
-			*(double*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__outerRadiusOffset)) = value;
+			*(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__outerRadiusOffset)) = value;
 		}
 	}
 
@@ -359,11 +359,11 @@ public class PolarScaler : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(double*)((nint)checked((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__scalableRadius)));
+			return *(double*)((nint)checked(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__scalableRadius)));
 		}
 		set
 		{
-			*(double*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__scalableRadius)) = value;
+			*(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__scalableRadius)) = value;
 		}
 	}
 
@@ -371,11 +371,11 @@ public class PolarScaler : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(double*)((nint)checked((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initialRotation)));
+			return *(double*)((nint)checked(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initialRotation)));
 		}
 		set
 		{
-			*(double*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initialRotation)) = value;
+			*(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initialRotation)) = value;
 		}
 	}
 
@@ -383,11 +383,11 @@ public class PolarScaler : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(double*)((nint)checked((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__deltaAngleVal)));
+			return *(double*)((nint)checked(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__deltaAngleVal)));
 		}
 		set
 		{
-			*(double*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__deltaAngleVal)) = value;
+			*(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__deltaAngleVal)) = value;
 		}
 	}
 
@@ -395,11 +395,11 @@ public class PolarScaler : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(double*)((nint)checked((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__circumference)));
+			return *(double*)((nint)checked(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__circumference)));
 		}
 		set
 		{
-			*(double*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__circumference)) = value;
+			*(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__circumference)) = value;
 		}
 	}
 
@@ -411,11 +411,11 @@ public class PolarScaler : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(float*)((nint)checked((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CenterX_k__BackingField)));
+			return *(float*)((nint)checked(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CenterX_k__BackingField)));
 		}
 		set
 		{
-			*(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CenterX_k__BackingField)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CenterX_k__BackingField)) = value;
 		}
 	}
 
@@ -423,11 +423,11 @@ public class PolarScaler : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(float*)((nint)checked((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CenterY_k__BackingField)));
+			return *(float*)((nint)checked(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CenterY_k__BackingField)));
 		}
 		set
 		{
-			*(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CenterY_k__BackingField)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CenterY_k__BackingField)) = value;
 		}
 	}
 
@@ -439,11 +439,11 @@ public class PolarScaler : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(double*)((nint)checked((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InnerRadius_k__BackingField)));
+			return *(double*)((nint)checked(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InnerRadius_k__BackingField)));
 		}
 		set
 		{
-			*(double*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InnerRadius_k__BackingField)) = value;
+			*(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InnerRadius_k__BackingField)) = value;
 		}
 	}
 
@@ -455,11 +455,11 @@ public class PolarScaler : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(double*)((nint)checked((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxRadius_k__BackingField)));
+			return *(double*)((nint)checked(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxRadius_k__BackingField)));
 		}
 		set
 		{
-			*(double*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxRadius_k__BackingField)) = value;
+			*(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxRadius_k__BackingField)) = value;
 		}
 	}
 
@@ -467,11 +467,11 @@ public class PolarScaler : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(double*)((nint)checked((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MinRadius_k__BackingField)));
+			return *(double*)((nint)checked(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MinRadius_k__BackingField)));
 		}
 		set
 		{
-			*(double*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MinRadius_k__BackingField)) = value;
+			*(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MinRadius_k__BackingField)) = value;
 		}
 	}
 
@@ -479,11 +479,11 @@ public class PolarScaler : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(double*)((nint)checked((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MinAngle_k__BackingField)));
+			return *(double*)((nint)checked(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MinAngle_k__BackingField)));
 		}
 		set
 		{
-			*(double*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MinAngle_k__BackingField)) = value;
+			*(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MinAngle_k__BackingField)) = value;
 		}
 	}
 
@@ -491,11 +491,11 @@ public class PolarScaler : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(double*)((nint)checked((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxAngle_k__BackingField)));
+			return *(double*)((nint)checked(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxAngle_k__BackingField)));
 		}
 		set
 		{
-			*(double*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxAngle_k__BackingField)) = value;
+			*(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxAngle_k__BackingField)) = value;
 		}
 	}
 }

@@ -91,7 +91,7 @@ public partial class SeriesBounds : Il2CppSystem.Object
 		}
 		set
 		{
-			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isPrevious)) = (value ? ((byte)1) : ((byte)0));
+			*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isPrevious)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 

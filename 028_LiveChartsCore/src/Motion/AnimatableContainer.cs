@@ -40,7 +40,7 @@ public class AnimatableContainer : Animatable
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimatableContainer>.NativeClassPtr))
     {
         nint exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         // Rethrows any exception raised by the native call as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -51,9 +51,9 @@ public class AnimatableContainer : Animatable
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 807578, XrefRangeEnd = 807581, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Location_Public_get_LvcPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Location_Public_get_LvcPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the struct boxed, so it is unboxed and copied out by value.
             return *(LvcPoint*)IL2CPP.il2cpp_object_unbox(result);
@@ -66,9 +66,9 @@ public class AnimatableContainer : Animatable
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 807585, XrefRangeEnd = 807588, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Size_Public_get_LvcSize_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Size_Public_get_LvcSize_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(LvcSize*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -80,7 +80,7 @@ public class AnimatableContainer : Animatable
         {
             // The field offset comes from the native field info at run time, not from the managed
             // layout.
-            nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__locationProperty));
+            nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__locationProperty));
             PointMotionProperty result;
             // A zero pointer means the native field holds null.
             if (value != 0)
@@ -96,10 +96,10 @@ public class AnimatableContainer : Animatable
         }
         set
         {
-            nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores through the collector's write barrier so the native GC sees the new
             // reference; a null value stores a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__locationProperty)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__locationProperty)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -107,7 +107,7 @@ public class AnimatableContainer : Animatable
     {
         get
         {
-            nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sizeMotionProperty));
+            nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sizeMotionProperty));
             SizeMotionProperty result;
             if (value != 0)
             {
@@ -121,8 +121,8 @@ public class AnimatableContainer : Animatable
         }
         set
         {
-            nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sizeMotionProperty)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sizeMotionProperty)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -133,13 +133,13 @@ public class AnimatableContainer : Animatable
     {
         get
         {
-            nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             return *(bool*)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HasPreviousState_k__BackingField));
         }
         set
         {
             // A bool is a plain value, so it is written directly without a write barrier.
-            nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             *(bool*)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HasPreviousState_k__BackingField)) = value;
         }
     }

@@ -27,7 +27,7 @@ namespace LiveChartsCore.Motion
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &param_1_ptr, out ret);
             // A nonzero out value means the native constructor threw; it is rethrown as a managed
             // exception.
-            if (((IntPtr) ret) != System.IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(ret);
+            if (ret != System.IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(ret);
         }
         
         // Constructors

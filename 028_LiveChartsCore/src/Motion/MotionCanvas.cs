@@ -192,7 +192,7 @@ public class MotionCanvas<TDrawingContext> : global::Il2CppSystem.Object where T
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr intPtr;
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)task);
+		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(task);
 		// Whether adding a task that is already present creates a duplicate is decided by the
 		// native HashSet, which keeps one entry per task.
 		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDrawableTask_Public_Void_IPaint_1_TDrawingContext_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
@@ -205,7 +205,7 @@ public class MotionCanvas<TDrawingContext> : global::Il2CppSystem.Object where T
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr intPtr;
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)task);
+		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(task);
 		// Removing a task that was never added goes to the native side unchanged. The wrapper does
 		// no check of its own.
 		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemovePaintTask_Public_Void_IPaint_1_TDrawingContext_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
@@ -460,7 +460,7 @@ public class MotionCanvas<TDrawingContext> : global::Il2CppSystem.Object where T
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr;
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)x);
+			*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
 			nint ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MotionCanvas<TDrawingContext>.__c.NativeMethodInfoPtr__DrawFrame_b__30_0_Internal_Double_IPaint_1_TDrawingContext_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The double comes back boxed and is unboxed before it is read.
@@ -476,7 +476,7 @@ public class MotionCanvas<TDrawingContext> : global::Il2CppSystem.Object where T
 				nint intPtr;
 				// Static fields are copied out through the runtime rather than read by offset,
 				// because they do not live inside an instance.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(MotionCanvas<TDrawingContext>.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(MotionCanvas<TDrawingContext>.__c.NativeFieldInfoPtr___9, &intPtr);
 				nint intPtr2 = intPtr;
 				return (intPtr2 == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<MotionCanvas<TDrawingContext>.__c>(intPtr2);
 			}
@@ -491,7 +491,7 @@ public class MotionCanvas<TDrawingContext> : global::Il2CppSystem.Object where T
 			get
 			{
 				nint intPtr;
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(MotionCanvas<TDrawingContext>.__c.NativeFieldInfoPtr___9__30_0, (void*)(&intPtr));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(MotionCanvas<TDrawingContext>.__c.NativeFieldInfoPtr___9__30_0, &intPtr);
 				nint intPtr2 = intPtr;
 				return (intPtr2 == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<global::LiveChartsCore.Drawing.IPaint<TDrawingContext>, double>>(intPtr2);
 			}

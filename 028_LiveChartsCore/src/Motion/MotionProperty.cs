@@ -82,7 +82,7 @@ public class MotionProperty<T> : Il2CppSystem.Object
             Animation result;
             // A zero pointer from native code means no animation is set and maps to null instead
             // of a wrapper.
-            if (intPtr3 == (IntPtr)0)
+            if (intPtr3 == 0)
             {
                 result = null;
             }
@@ -228,7 +228,7 @@ IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MotionProperty<T>>.NativeC
             bool result;
             // Static fields are read through the runtime into a local, since they do not live at
             // an offset inside any instance.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_canBeNull, (void*)(&result));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_canBeNull, &result);
             return result;
         }
     }
@@ -316,7 +316,7 @@ IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MotionProperty<T>>.NativeC
             // The field holds a native object reference; zero means unset and is returned as null.
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             Animation result;
-            if (intPtr2 == (IntPtr)0)
+            if (intPtr2 == 0)
             {
                 result = null;
             }

@@ -237,7 +237,7 @@ public class DefaultPaint<TDrawingContext> : Il2CppSystem.Object where TDrawingC
 	{
 		// A null array is replaced by an empty one, so the native side always receives an array
 		// and never null. The same rule holds in RemoveTransition and CompleteTransition.
-		if ((object)propertyName == null)
+		if (propertyName == null)
 		{
 			propertyName = new Il2CppStringArray(0L);
 		}
@@ -252,7 +252,7 @@ public class DefaultPaint<TDrawingContext> : Il2CppSystem.Object where TDrawingC
 	[CachedScanResults(RefRangeStart = 980, RefRangeEnd = 1370, XrefRangeStart = 980, XrefRangeEnd = 1370, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void RemoveTransition([Optional] Il2CppStringArray propertyName)
 	{
-		if ((object)propertyName == null)
+		if (propertyName == null)
 		{
 			propertyName = new Il2CppStringArray(0L);
 		}
@@ -265,7 +265,7 @@ public class DefaultPaint<TDrawingContext> : Il2CppSystem.Object where TDrawingC
 	[CachedScanResults(RefRangeStart = 980, RefRangeEnd = 1370, XrefRangeStart = 980, XrefRangeEnd = 1370, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void CompleteTransition([Optional] Il2CppStringArray propertyName)
 	{
-		if ((object)propertyName == null)
+		if (propertyName == null)
 		{
 			propertyName = new Il2CppStringArray(0L);
 		}

@@ -60,7 +60,7 @@ public class RectangleHoverArea : HoverArea
 			void** ptr = null;
 			// The method pointer is invoked as is, without the runtime-type lookup that
 			// SuggestTooltipPlacement does.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_X_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_X_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The native getter returns the float boxed. Unboxing gives the address of the value,
 			// which is read here as a float.
@@ -76,7 +76,7 @@ public class RectangleHoverArea : HoverArea
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
 			void** ptr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Y_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Y_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -91,7 +91,7 @@ public class RectangleHoverArea : HoverArea
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
 			void** ptr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Width_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Width_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -106,7 +106,7 @@ public class RectangleHoverArea : HoverArea
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
 			void** ptr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Height_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Height_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -152,7 +152,7 @@ public class RectangleHoverArea : HoverArea
 		nint ex = default(nint);
 		void** ptr = null;
 		// The constructor takes no arguments, so a null argument array is passed.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -170,7 +170,7 @@ public class RectangleHoverArea : HoverArea
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(cartesianContext);
 		// Dispatch goes through the object's runtime type, so a native subclass that overrides
 		// this still gets its own version.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SuggestTooltipPlacement_Public_Virtual_Void_TooltipPlacementContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SuggestTooltipPlacement_Public_Virtual_Void_TooltipPlacementContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -20,7 +20,7 @@ public sealed class VisualElementHandler<TDrawingContext> : Il2CppSystem.Multica
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         void** args = stackalloc void*[2];
-        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)chart);
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(chart);
         args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(visualElementsArgs);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_IChartView_VisualElementsEventArgs_1_TDrawingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         // An exception raised by a native handler is rethrown here as a managed exception.
@@ -69,7 +69,7 @@ public sealed class VisualElementHandler<TDrawingContext> : Il2CppSystem.Multica
     {
         // Remove returns null when nothing is left, and Cast is applied only to a non-null result.
         Il2CppSystem.Delegate remaining = Il2CppSystem.Delegate.Remove(left, right);
-        if ((object)remaining != null)
+        if (remaining != null)
         {
             remaining = remaining.Cast<VisualElementHandler<TDrawingContext>>();
         }

@@ -51,7 +51,7 @@ namespace LiveChartsCore.Kernel.Helpers
                 IntPtr* args = stackalloc IntPtr[1];
                 // A null value converts to a zero pointer, which clears the native label; the cast
                 // requires any non-null value to be an Il2CppObjectBase wrapper.
-                args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr exception;
                 IL2CPP.il2cpp_runtime_invoke(AxisVisualSeprator<TDrawingContext>.NativeMethodInfoPtr_set_Label_Public_Virtual_Final_New_set_Void_ILabelGeometry_1_TDrawingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -74,7 +74,7 @@ namespace LiveChartsCore.Kernel.Helpers
             set
             {
                 IntPtr* args = stackalloc IntPtr[1];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr exception;
                 IL2CPP.il2cpp_runtime_invoke(AxisVisualSeprator<TDrawingContext>.NativeMethodInfoPtr_set_Separator_Public_set_Void_ILineGeometry_1_TDrawingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -97,7 +97,7 @@ namespace LiveChartsCore.Kernel.Helpers
             set
             {
                 IntPtr* args = stackalloc IntPtr[1];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr exception;
                 IL2CPP.il2cpp_runtime_invoke(AxisVisualSeprator<TDrawingContext>.NativeMethodInfoPtr_set_Tick_Public_set_Void_ILineGeometry_1_TDrawingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -263,7 +263,7 @@ namespace LiveChartsCore.Kernel.Helpers
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are stored through the GC write barrier so the native collector
                 // tracks the new reference; a raw pointer write would skip that.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AxisVisualSeprator<TDrawingContext>.NativeFieldInfoPtr__Label_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AxisVisualSeprator<TDrawingContext>.NativeFieldInfoPtr__Label_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -277,7 +277,7 @@ namespace LiveChartsCore.Kernel.Helpers
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AxisVisualSeprator<TDrawingContext>.NativeFieldInfoPtr__Separator_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AxisVisualSeprator<TDrawingContext>.NativeFieldInfoPtr__Separator_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -291,7 +291,7 @@ namespace LiveChartsCore.Kernel.Helpers
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AxisVisualSeprator<TDrawingContext>.NativeFieldInfoPtr__Tick_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AxisVisualSeprator<TDrawingContext>.NativeFieldInfoPtr__Tick_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

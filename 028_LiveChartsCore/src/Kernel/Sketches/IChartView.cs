@@ -81,7 +81,7 @@ namespace LiveChartsCore.Kernel.Sketches
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The result comes back boxed, so it is unboxed and read in place. This assumes
                 // the call succeeded; a zero pointer here would not be checked.
-                return *(bool*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
             }
         }
 
@@ -97,7 +97,7 @@ namespace LiveChartsCore.Kernel.Sketches
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The size is a value type, so it is copied out of the boxed result rather than
                 // wrapped as an object.
-                return *(LiveChartsCore.Drawing.LvcSize*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+                return *(LiveChartsCore.Drawing.LvcSize*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
             }
         }
 
@@ -130,7 +130,7 @@ namespace LiveChartsCore.Kernel.Sketches
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The time span is a copy of the native value; changing it does not change the
                 // chart.
-                return *(Il2CppSystem.TimeSpan*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+                return *(Il2CppSystem.TimeSpan*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
             }
         }
 
@@ -162,7 +162,7 @@ namespace LiveChartsCore.Kernel.Sketches
                 var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_UpdaterThrottler_Public_Abstract_Virtual_New_get_TimeSpan_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Read the same way as the animation speed: unboxed and copied, never null.
-                return *(Il2CppSystem.TimeSpan*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+                return *(Il2CppSystem.TimeSpan*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
             }
         }
 
@@ -178,7 +178,7 @@ namespace LiveChartsCore.Kernel.Sketches
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The enum is unboxed at its native underlying width, so the managed enum must
                 // keep the same underlying type.
-                return *(LiveChartsCore.Measure.LegendPosition*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+                return *(LiveChartsCore.Measure.LegendPosition*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
             }
         }
 
@@ -192,7 +192,7 @@ namespace LiveChartsCore.Kernel.Sketches
                 System.IntPtr* param = null;
                 var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TooltipPosition_Public_Abstract_Virtual_New_get_TooltipPosition_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(LiveChartsCore.Measure.TooltipPosition*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+                return *(LiveChartsCore.Measure.TooltipPosition*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
             }
         }
 
