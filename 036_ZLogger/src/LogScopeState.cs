@@ -156,7 +156,7 @@ namespace ZLogger
             {
                 IntPtr value;
                 // Static fields are copied out into a local. A zero pointer is reported as null.
-                IL2CPP.il2cpp_field_static_get_value(LogScopeState.NativeFieldInfoPtr_cache, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(LogScopeState.NativeFieldInfoPtr_cache, &value);
                 return (!(value == IntPtr.Zero)) ? Il2CppObjectPool.Get<ConcurrentQueue<LogScopeState>>(value) : null;
             }
             set
@@ -258,7 +258,7 @@ namespace ZLogger
                 get
                 {
                     IntPtr value;
-                    IL2CPP.il2cpp_field_static_get_value(LogScopeState.__c.NativeFieldInfoPtr___9, (void*)(&value));
+                    IL2CPP.il2cpp_field_static_get_value(LogScopeState.__c.NativeFieldInfoPtr___9, &value);
                     return (!(value == IntPtr.Zero)) ? Il2CppObjectPool.Get<LogScopeState.__c>(value) : null;
                 }
                 set
@@ -276,7 +276,7 @@ namespace ZLogger
                 get
                 {
                     IntPtr value;
-                    IL2CPP.il2cpp_field_static_get_value(LogScopeState.__c.NativeFieldInfoPtr___9__12_0, (void*)(&value));
+                    IL2CPP.il2cpp_field_static_get_value(LogScopeState.__c.NativeFieldInfoPtr___9__12_0, &value);
                     return (!(value == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Action<Object, List<KeyValuePair<string, Object>>>>(value) : null;
                 }
                 set

@@ -102,7 +102,7 @@ public sealed class MessageSequence : Il2CppSystem.Object
 			*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(literals);
 			// LiteralList is a value type, so the native constructor needs the unboxed data
 			// pointer as its receiver, not the boxed object pointer.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), intPtr, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_String_0, IL2CPP.il2cpp_object_unbox(this.Pointer), intPtr, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -114,7 +114,7 @@ public sealed class MessageSequence : Il2CppSystem.Object
 			void** obj = null;
 			// The native method returns its int boxed, so the result is unboxed and read as a
 			// 32-bit value.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), obj, ref ptr);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(this.Pointer), obj, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -125,8 +125,8 @@ public sealed class MessageSequence : Il2CppSystem.Object
 		{
 			nint ptr = 0;
 			void** intPtr = stackalloc void*[1];
-			*intPtr = (void*)IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)other).Pointer);
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_LiteralList_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), intPtr, ref ptr);
+			*intPtr = (void*)IL2CPP.il2cpp_object_unbox(other.Pointer);
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_LiteralList_0, IL2CPP.il2cpp_object_unbox(this.Pointer), intPtr, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -239,12 +239,12 @@ public sealed class MessageSequence : Il2CppSystem.Object
 		nint ptr = 0;
 		// Argument slots follow the native parameter order: writer, box, parameters.
 		void** intPtr = stackalloc void*[3];
-		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)writer);
-		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)box).Pointer);
-		intPtr[2] = (void*)IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)parameters).Pointer);
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(writer);
+		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(box.Pointer);
+		intPtr[2] = (void*)IL2CPP.il2cpp_object_unbox(parameters.Pointer);
 		// MessageSequence is a reference type, so the boxed object pointer is the receiver here,
 		// unlike the LiteralList calls.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Void_IBufferWriter_1_Byte_MagicalBox_Span_1_InterpolatedStringParameter_0, ((Il2CppObjectBase)this).Pointer, intPtr, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Void_IBufferWriter_1_Byte_MagicalBox_Span_1_InterpolatedStringParameter_0, this.Pointer, intPtr, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -254,9 +254,9 @@ public sealed class MessageSequence : Il2CppSystem.Object
 	{
 		nint ptr = 0;
 		void** intPtr = stackalloc void*[2];
-		*intPtr = (void*)IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)box).Pointer);
-		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)parameters).Pointer);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_String_MagicalBox_Span_1_InterpolatedStringParameter_0, ((Il2CppObjectBase)this).Pointer, intPtr, ref ptr);
+		*intPtr = (void*)IL2CPP.il2cpp_object_unbox(box.Pointer);
+		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(parameters.Pointer);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_String_MagicalBox_Span_1_InterpolatedStringParameter_0, this.Pointer, intPtr, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// A null native string pointer converts to a null managed string.
 		return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -270,7 +270,7 @@ public sealed class MessageSequence : Il2CppSystem.Object
 		void** obj = null;
 		// This override is forwarded to the native ToString, so it does not show the managed
 		// wrapper's own type or pointer.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, ((Il2CppObjectBase)this).Pointer, obj, ref ptr);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, this.Pointer, obj, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}

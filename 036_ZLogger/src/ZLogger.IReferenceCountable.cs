@@ -39,7 +39,7 @@ namespace ZLogger
             void** METHOD_PARAMETERS_ARRAY_DECLARATION = null;
             // The method is resolved on the object's actual class, so the implementation's Retain
             // runs rather than the abstract slot.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Retain_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) METHOD_PARAMETERS_ARRAY_DECLARATION, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Retain_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), METHOD_PARAMETERS_ARRAY_DECLARATION, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -50,7 +50,7 @@ namespace ZLogger
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
             void** METHOD_PARAMETERS_ARRAY_DECLARATION = null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Release_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) METHOD_PARAMETERS_ARRAY_DECLARATION, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Release_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), METHOD_PARAMETERS_ARRAY_DECLARATION, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         public IReferenceCountable(nint pointer) : base(pointer) { }

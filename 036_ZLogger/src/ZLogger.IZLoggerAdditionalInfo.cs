@@ -35,7 +35,7 @@ namespace ZLogger
             void** METHOD_PARAMETERS_ARRAY_DECLARATION = null;
             // There are no arguments. Dispatch uses the object's runtime class, so the
             // implementing type supplies the tuple.
-            nint returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAdditionalInfo_Public_Abstract_Virtual_New_ValueTuple_4_Object_String_String_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) METHOD_PARAMETERS_ARRAY_DECLARATION, ref exc);
+            nint returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAdditionalInfo_Public_Abstract_Virtual_New_ValueTuple_4_Object_String_String_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), METHOD_PARAMETERS_ARRAY_DECLARATION, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The returned pointer is wrapped only after the exception check has passed.
             return new Il2CppSystem.ValueTuple<Il2CppSystem.Object, string, string, int>(returnValue);

@@ -86,7 +86,7 @@ namespace ZLogger
 			IntPtr result = intPtr;
 			// A zero pointer maps to null; otherwise the pool returns a wrapper for the native
 			// object.
-			return (result == (nint)0) ? ((InterpolatedStringLogState)null) : Il2CppObjectPool.Get<InterpolatedStringLogState>(result);
+			return (result == 0) ? null : Il2CppObjectPool.Get<InterpolatedStringLogState>(result);
 		}
 
 		public ZLoggerInterpolatedStringHandler(IntPtr pointer)
@@ -108,9 +108,9 @@ namespace ZLogger
 			get
 			{
 				IntPtr intPtr = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_literalPool, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_literalPool, &intPtr);
 				IntPtr objectPtr = intPtr;
-				return (objectPtr == (nint)0) ? ((List<string>)null) : Il2CppObjectPool.Get<List<string>>(objectPtr);
+				return (objectPtr == 0) ? null : Il2CppObjectPool.Get<List<string>>(objectPtr);
 			}
 			set
 			{
@@ -170,7 +170,7 @@ namespace ZLogger
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr objectPtr = *(IntPtr*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_literals));
-			return (objectPtr == (nint)0) ? ((List<string>)null) : Il2CppObjectPool.Get<List<string>>(objectPtr);
+			return (objectPtr == 0) ? null : Il2CppObjectPool.Get<List<string>>(objectPtr);
 			}
 			set
 			{
@@ -188,7 +188,7 @@ namespace ZLogger
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr objectPtr = *(IntPtr*)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state));
-			return (objectPtr == (nint)0) ? ((InterpolatedStringLogState)null) : Il2CppObjectPool.Get<InterpolatedStringLogState>(objectPtr);
+			return (objectPtr == 0) ? null : Il2CppObjectPool.Get<InterpolatedStringLogState>(objectPtr);
 			}
 			set
 			{
@@ -264,7 +264,7 @@ namespace ZLogger
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(format);
 			// Static method, so a zero instance pointer is passed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOrAdd_Public_Static_ValueTuple_2_String_String_String_0, (IntPtr)0, (void**)ptr, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOrAdd_Public_Static_ValueTuple_2_String_String_String_0, 0, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns the tuple boxed, and the wrapper is built over that box
 			// rather than over a copied value.
@@ -281,9 +281,9 @@ namespace ZLogger
 			get
 			{
 				IntPtr intPtr = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_alternateNameCache, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_alternateNameCache, &intPtr);
 				IntPtr objectPtr = intPtr;
-			return (objectPtr == (nint)0) ? ((ConcurrentDictionary<string, ValueTuple<string, string>>)null) : Il2CppObjectPool.Get<ConcurrentDictionary<string, ValueTuple<string, string>>>(objectPtr);
+			return (objectPtr == 0) ? null : Il2CppObjectPool.Get<ConcurrentDictionary<string, ValueTuple<string, string>>>(objectPtr);
 			}
 			set
 			{
@@ -316,9 +316,9 @@ namespace ZLogger
 				get
 				{
 					IntPtr intPtr = default(IntPtr);
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&intPtr));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &intPtr);
 					IntPtr objectPtr = intPtr;
-				return (objectPtr == (nint)0) ? ((__c)null) : Il2CppObjectPool.Get<__c>(objectPtr);
+				return (objectPtr == 0) ? null : Il2CppObjectPool.Get<__c>(objectPtr);
 				}
 				set
 				{
@@ -331,9 +331,9 @@ namespace ZLogger
 				get
 				{
 					IntPtr intPtr = default(IntPtr);
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__1_0, (void*)(&intPtr));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__1_0, &intPtr);
 					IntPtr objectPtr = intPtr;
-				return (objectPtr == (nint)0) ? ((Func<string, ValueTuple<string, string>>)null) : Il2CppObjectPool.Get<Func<string, ValueTuple<string, string>>>(objectPtr);
+				return (objectPtr == 0) ? null : Il2CppObjectPool.Get<Func<string, ValueTuple<string, string>>>(objectPtr);
 				}
 				set
 				{

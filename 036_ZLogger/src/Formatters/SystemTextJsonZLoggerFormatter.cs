@@ -102,7 +102,7 @@ public class SystemTextJsonZLoggerFormatter : Il2CppSystem.Object
             // Value-type results come back boxed. The value is copied out of the box at the
             // unboxed address. This line is only reached after the exception check, so obj comes
             // from a call that did not throw.
-            return *(IncludeProperties*)(void*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
+            return *(IncludeProperties*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
         }
     }
 
@@ -180,7 +180,7 @@ public class SystemTextJsonZLoggerFormatter : Il2CppSystem.Object
             nint obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseUtcTimestamp_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same unbox-and-copy as IncludeProperties. The native getter returns a boxed Boolean.
-            return *(bool*)(void*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
+            return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
         }
     }
 
@@ -199,7 +199,7 @@ public class SystemTextJsonZLoggerFormatter : Il2CppSystem.Object
         // This uses the converter without the NotNull check, so a null writer or entry is passed
         // on as zero and the native method decides what happens.
         ptr[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)writer);
-        ptr[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)entry);
+        ptr[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(entry);
         void** args = ptr;
         nint exc = default;
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FormatLogEntry_Public_Virtual_Final_New_Void_IBufferWriter_1_Byte_IZLoggerEntry_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, ref exc);
@@ -261,7 +261,7 @@ public class SystemTextJsonZLoggerFormatter : Il2CppSystem.Object
         void** args = ptr;
         nint exc = default;
         // Static call: there is no instance, so the target pointer is zero.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteMutatedJsonKeyName_Internal_Static_Void_ReadOnlySpan_1_Char_Utf8JsonWriter_IKeyNameMutator_0, (nint)0, args, ref exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteMutatedJsonKeyName_Internal_Static_Void_ReadOnlySpan_1_Char_Utf8JsonWriter_IKeyNameMutator_0, 0, args, ref exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -437,7 +437,7 @@ public class SystemTextJsonZLoggerFormatter : Il2CppSystem.Object
         // Writes exactly 1 or 0, so later native reads see a canonical value.
         set
         {
-            *(byte*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseUtcTimestamp_k__BackingField)) = (byte)(value ? 1 : 0);
+            *((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseUtcTimestamp_k__BackingField)) = (byte)(value ? 1 : 0);
         }
     }
 

@@ -78,7 +78,7 @@ namespace ZLogger.Internal
             IntPtr* ptr = null;
             // A static method is invoked with a zero receiver, and a null argument array because
             // it takes no parameters.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodPointer, (IntPtr)0, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodPointer, 0, (void**)ptr, ref intPtr);
             // Any managed exception thrown natively comes back through intPtr and is rethrown
             // here. This happens before the result is unboxed, so a failed call never reads a null
             // result.
@@ -96,7 +96,7 @@ namespace ZLogger.Internal
             IntPtr nativeMethodInfoPtr_ThrowArgumentOutOfRangeException_Private_Static_Void_ = MagicalBox.NativeMethodInfoPtr_ThrowArgumentOutOfRangeException_Private_Static_Void_0;
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_ThrowArgumentOutOfRangeException_Private_Static_Void_, (IntPtr)0, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_ThrowArgumentOutOfRangeException_Private_Static_Void_, 0, (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -126,7 +126,7 @@ namespace ZLogger.Internal
                 // The field slot holds a pointer to the native array. Zero means no array has been
                 // assigned, and the getter then returns null instead of wrapping it.
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                if (!(intPtr2 == (IntPtr)0))
+                if (!(intPtr2 == 0))
                 {
                     // The pool returns the managed wrapper for an existing native object, so
                     // repeated reads of the same pointer do not each need their own wrapper.
@@ -217,7 +217,7 @@ namespace ZLogger.Internal
                 IntPtr nativeMethodPointer = MagicalBox.ReaderCache.MethodInfoStoreGeneric_Register_Public_Static_Void_0<T>.Pointer;
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodPointer, (IntPtr)0, (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodPointer, 0, (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -237,9 +237,9 @@ namespace ZLogger.Internal
                     // A static field is read by copying its value into a local buffer. For a
                     // reference field that value is the object pointer itself, or zero when the
                     // field is unset.
-                    IL2CPP.il2cpp_field_static_get_value(MagicalBox.ReaderCache.NativeFieldInfoPtr_cache, (void*)(&intPtr));
+                    IL2CPP.il2cpp_field_static_get_value(MagicalBox.ReaderCache.NativeFieldInfoPtr_cache, &intPtr);
                     IntPtr intPtr2 = intPtr;
-                    if (!(intPtr2 == (IntPtr)0))
+                    if (!(intPtr2 == 0))
                     {
                         return Il2CppObjectPool.Get<ConcurrentDictionary<Il2CppSystem.Type, MagicalBox.ReaderCache.Handlers>>(intPtr2);
                     }
@@ -375,7 +375,7 @@ namespace ZLogger.Internal
                         // The bool is copied straight from native static storage. Reading this
                         // property triggers the static constructor, which closes the type over T
                         // first.
-                        IL2CPP.il2cpp_field_static_get_value(MagicalBox.ReaderCache.IsRegistered<T>.NativeFieldInfoPtr_Value, (void*)(&result));
+                        IL2CPP.il2cpp_field_static_get_value(MagicalBox.ReaderCache.IsRegistered<T>.NativeFieldInfoPtr_Value, &result);
                         return result;
                     }
                 }

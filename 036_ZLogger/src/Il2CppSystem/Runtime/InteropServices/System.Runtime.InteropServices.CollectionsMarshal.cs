@@ -39,7 +39,7 @@ namespace Il2CppSystem.Runtime.InteropServices
             // instance.
             void** METHOD_PARAMETERS_ARRAY_DECLARATION = stackalloc void*[1];
             METHOD_PARAMETERS_ARRAY_DECLARATION[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(list);
-            nint returnValue = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AsSpan_Internal_Static_Span_1_T_List_1_T_0<T>.Pointer, (nint) 0, (void**) METHOD_PARAMETERS_ARRAY_DECLARATION, ref exc);
+            nint returnValue = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AsSpan_Internal_Static_Span_1_T_List_1_T_0<T>.Pointer, 0, METHOD_PARAMETERS_ARRAY_DECLARATION, ref exc);
             // A native exception is rethrown here, before the return value is used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Span<T>(returnValue);
