@@ -18,7 +18,7 @@ public unsafe partial class VisualElement : Focusable
         // The managed string is converted to a native string for the call; a null name is passed
         // on as given and its handling is left to the native side.
         args[0] = IL2CPP.ManagedStringToIl2Cpp(className);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveFromClassList_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveFromClassList_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         // Any exception thrown by the native method is rethrown here as a managed exception, so
         // callers see failures as usual .NET exceptions.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -33,7 +33,7 @@ public unsafe partial class VisualElement : Focusable
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr* args = stackalloc System.IntPtr[1];
         args[0] = IL2CPP.ManagedStringToIl2Cpp(className);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleInClassList_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleInClassList_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -133,7 +133,7 @@ public unsafe partial class VisualElement : Focusable
         System.IntPtr* args = stackalloc System.IntPtr[1];
         // A null animation is passed as a zero pointer rather than rejected here.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(anim);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterAnimation_Internal_Void_IValueAnimationUpdate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterAnimation_Internal_Void_IValueAnimationUpdate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -146,7 +146,7 @@ public unsafe partial class VisualElement : Focusable
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr* args = stackalloc System.IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(anim);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterAnimation_Internal_Void_IValueAnimationUpdate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterAnimation_Internal_Void_IValueAnimationUpdate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -156,7 +156,7 @@ public unsafe partial class VisualElement : Focusable
     public void UnregisterRunningAnimations()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterRunningAnimations_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterRunningAnimations_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -166,7 +166,7 @@ public unsafe partial class VisualElement : Focusable
     public void RegisterRunningAnimations()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterRunningAnimations_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterRunningAnimations_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -229,7 +229,7 @@ public unsafe partial class VisualElement : Focusable
             // Null is allowed and passed as a zero pointer, which clears the data source on the
             // native side.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_dataSource_Public_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_dataSource_Public_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -240,7 +240,7 @@ public unsafe partial class VisualElement : Focusable
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr* args = stackalloc System.IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_dataSourceUnityObject_Internal_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_dataSourceUnityObject_Internal_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         // The getter has no native counterpart of its own; it reads dataSource and casts, yielding
@@ -266,7 +266,7 @@ public unsafe partial class VisualElement : Focusable
             // PropertyPath is passed as an unboxed struct pointer; a null value throws before the
             // native call.
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_dataSourcePath_Public_set_Void_PropertyPath_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_dataSourcePath_Public_set_Void_PropertyPath_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -278,7 +278,7 @@ public unsafe partial class VisualElement : Focusable
             System.IntPtr* args = stackalloc System.IntPtr[1];
             // The string is marshalled on each set; this property has no getter.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_dataSourcePathString_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_dataSourcePathString_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -304,7 +304,7 @@ public unsafe partial class VisualElement : Focusable
         // binding goes through as a zero pointer.
         args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bindingId));
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(binding);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBinding_Public_Void_BindingId_Binding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBinding_Public_Void_BindingId_Binding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -314,7 +314,7 @@ public unsafe partial class VisualElement : Focusable
         System.IntPtr* args = stackalloc System.IntPtr[2];
         args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bindingId));
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(binding);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterBinding_Private_Void_BindingId_Binding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterBinding_Private_Void_BindingId_Binding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -329,7 +329,7 @@ public unsafe partial class VisualElement : Focusable
         System.IntPtr* args = stackalloc System.IntPtr[2];
         args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bindingId));
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(binding);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddBindingRequest_Internal_Void_BindingId_Binding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddBindingRequest_Internal_Void_BindingId_Binding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -380,7 +380,7 @@ public unsafe partial class VisualElement : Focusable
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr* args = stackalloc System.IntPtr[1];
         args[0] = (System.IntPtr)(&changeType);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IncrementVersion_Internal_Void_VersionChangeType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IncrementVersion_Internal_Void_VersionChangeType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
