@@ -26,7 +26,7 @@ public abstract class ObjectPrivateAbstractSealedInVo2 : Il2CppSystem.Object
 		void** __args = null;
 		// Static method with no parameters, so the instance is IntPtr.Zero and the argument array
 		// is null.
-		IntPtr __returnValueTemp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, __args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, __args, ref exception);
 		// Native exceptions come back through the out pointer and are rethrown as managed
 		// exceptions here.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
