@@ -25,7 +25,7 @@ namespace UnityEngine.Rendering
             void** param = null;
             // The native constructor runs on the object allocated by the chained constructor;
             // arguments are null because it takes none.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HideInDebugUIAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
+            IL2CPP.il2cpp_runtime_invoke(HideInDebugUIAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ptr);
             // A native exception comes back through ptr, so it is rethrown here on the managed
             // side.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
