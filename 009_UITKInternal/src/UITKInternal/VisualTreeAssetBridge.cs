@@ -453,7 +453,7 @@ namespace UITKInternal
 				IntPtr exception = IntPtr.Zero;
 				// Delegates are invoked on the boxed object itself, unlike the value-type methods
 				// above, because a delegate is a reference type.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_TemplateResourceHandleBase_VisualElement_0, self, (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_TemplateResourceHandleBase_VisualElement_0, self, (void**)args, ref exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -571,7 +571,7 @@ namespace UITKInternal
 			args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(creationContext);
 			IntPtr exception = IntPtr.Zero;
 			// The return value of a void method is ignored; only the exception slot is checked.
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloneTree_Internal_Static_Void_TemplateResourceHandleBase_byref_CreationContext_0, IntPtr.Zero, (void**)args, ref exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloneTree_Internal_Static_Void_TemplateResourceHandleBase_byref_CreationContext_0, IntPtr.Zero, (void**)args, ref exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -600,7 +600,7 @@ namespace UITKInternal
 			args[2] = IL2CPP.Il2CppObjectBaseToPtr(templateAsset);
 			args[3] = IL2CPP.Il2CppObjectBaseToPtr(tc);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstantiateTemplateAsset_Private_Static_Void_TemplateResourceHandleBase_byref_CreationContext_TemplateAsset_TemplateContainer_0, IntPtr.Zero, (void**)args, ref exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstantiateTemplateAsset_Private_Static_Void_TemplateResourceHandleBase_byref_CreationContext_TemplateAsset_TemplateContainer_0, IntPtr.Zero, (void**)args, ref exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -615,7 +615,7 @@ namespace UITKInternal
 			// rather than the box.
 			args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnVisualTreeAssetLoaded_Private_Static_Void_TemplateResourceHandleBase_VisualTreeAsset_ValueTuple_3_CreationContext_TemplateAsset_TemplateContainer_0, IntPtr.Zero, (void**)args, ref exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnVisualTreeAssetLoaded_Private_Static_Void_TemplateResourceHandleBase_VisualTreeAsset_ValueTuple_3_CreationContext_TemplateAsset_TemplateContainer_0, IntPtr.Zero, (void**)args, ref exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -671,7 +671,7 @@ namespace UITKInternal
 			// A null completion delegate is passed as a zero pointer.
 			args[3] = IL2CPP.Il2CppObjectBaseToPtr(onCompletion);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloneChildren_Public_Static_Void_TemplateResourceHandleBase_byref_CreationContext_VisualElement_CloneCompleted_0, IntPtr.Zero, (void**)args, ref exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloneChildren_Public_Static_Void_TemplateResourceHandleBase_byref_CreationContext_VisualElement_CloneCompleted_0, IntPtr.Zero, (void**)args, ref exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -684,7 +684,7 @@ namespace UITKInternal
 			args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(creationContext);
 			args[2] = IL2CPP.Il2CppObjectBaseToPtr(target);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloneChildren_Private_Static_Void_TemplateResourceHandleBase_byref_CreationContext_VisualElement_0, IntPtr.Zero, (void**)args, ref exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloneChildren_Private_Static_Void_TemplateResourceHandleBase_byref_CreationContext_VisualElement_0, IntPtr.Zero, (void**)args, ref exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -698,7 +698,7 @@ namespace UITKInternal
 			args[2] = IL2CPP.Il2CppObjectBaseToPtr(target);
 			args[3] = IL2CPP.Il2CppObjectBaseToPtr(childVea);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloneChild_Private_Static_Void_TemplateResourceHandleBase_byref_CreationContext_VisualElement_VisualElementAsset_0, IntPtr.Zero, (void**)args, ref exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloneChild_Private_Static_Void_TemplateResourceHandleBase_byref_CreationContext_VisualElement_VisualElementAsset_0, IntPtr.Zero, (void**)args, ref exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

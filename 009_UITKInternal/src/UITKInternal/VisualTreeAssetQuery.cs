@@ -132,7 +132,7 @@ public abstract class VisualTreeAssetQuery : Il2CppSystem.Object
         {
             // Null argument array because the native constructor takes no parameters.
             void** intPtr = null;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -175,7 +175,7 @@ public abstract class VisualTreeAssetQuery : Il2CppSystem.Object
             *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(result);
             *(intPtr + 2) = IL2CPP.Il2CppObjectBaseToPtr(context);
 
-            var ptr = IL2CPP.il2cpp_runtime_invoke(
+            IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr__Q_b__0_Internal_Void_TemplateResourceHandleBase_VisualTreeAsset_VisualTreeAsset_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -25,7 +25,7 @@ public static class VisualTreeAssetUtils
         __args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
         // The static method has no receiver, so the instance argument is zero. The method pointer
         // is read per closed TKey/TValue pair.
-        IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CopyFrom_Internal_Static_Void_Dictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0<TKey, TValue>.Pointer, 0, __args, out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CopyFrom_Internal_Static_Void_Dictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0<TKey, TValue>.Pointer, 0, __args, out exc);
         // Native failures surface here as managed exceptions after the native call has returned.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
