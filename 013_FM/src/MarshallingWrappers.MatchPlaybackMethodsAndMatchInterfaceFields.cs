@@ -47,7 +47,7 @@ namespace FM {
                         var __retval = new IntPtr();
                         // The call goes through the stored method handle on this object's own
                         // pointer; a void method still returns a result object, which is ignored.
-                        var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PluginDataUpdate_Public_Virtual_Final_New_Void_0, this.Pointer, __args, ref __retval);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PluginDataUpdate_Public_Virtual_Final_New_Void_0, this.Pointer, __args, ref __retval);
                         Il2CppException.RaiseExceptionIfNecessary(__retval);
                     }
                     public virtual unsafe int GetMaxMatchTime() {
@@ -101,7 +101,7 @@ namespace FM {
                     public virtual unsafe void RemoveControlFromUser() {
                         void** __args = null;
                         var __retval = new IntPtr();
-                        var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveControlFromUser_Public_Virtual_Final_New_Void_0, this.Pointer, __args, ref __retval);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveControlFromUser_Public_Virtual_Final_New_Void_0, this.Pointer, __args, ref __retval);
                         Il2CppException.RaiseExceptionIfNecessary(__retval);
                     }
                     public virtual unsafe int GetPreviousAutoHighlightTimeSlice() {
@@ -121,7 +121,7 @@ namespace FM {
                     public virtual unsafe void SkipDeadSimTime() {
                         void** __args = null;
                         var __retval = new IntPtr();
-                        var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SkipDeadSimTime_Public_Virtual_Final_New_Void_0, this.Pointer, __args, ref __retval);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SkipDeadSimTime_Public_Virtual_Final_New_Void_0, this.Pointer, __args, ref __retval);
                         Il2CppException.RaiseExceptionIfNecessary(__retval);
                     }
                     /// <summary>

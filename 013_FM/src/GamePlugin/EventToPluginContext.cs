@@ -87,7 +87,7 @@ public class EventToPluginContext : BRARARIO.Bindable.Events.EventContext<EventT
         // native method decides how to handle it.
         IntPtr* __args = stackalloc IntPtr[1];
         *__args = IL2CPP.Il2CppObjectBaseToPtr(evt);
-        var __retVal = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_EventToPlugin_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_EventToPlugin_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
         // A native exception is rethrown here as a managed exception. Without this check, a
         // failure would be silently ignored.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -115,7 +115,7 @@ public class EventToPluginContext : BRARARIO.Bindable.Events.EventContext<EventT
         var __exception = System.IntPtr.Zero;
         IntPtr* __args = stackalloc IntPtr[1];
         *__args = IL2CPP.Il2CppObjectBaseToPtr(stream);
-        var __retVal = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -125,7 +125,7 @@ public class EventToPluginContext : BRARARIO.Bindable.Events.EventContext<EventT
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __exception = System.IntPtr.Zero;
-        var __retVal = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -134,7 +134,7 @@ public class EventToPluginContext : BRARARIO.Bindable.Events.EventContext<EventT
     public unsafe EventToPluginContext() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EventToPluginContext>.NativeClassPtr))
     {
         var __exception = System.IntPtr.Zero;
-        var __retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 

@@ -213,7 +213,7 @@ namespace FM.GamePlugin
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             // A native exception comes back through intPtr rather than unwinding. The return value
             // is unused because the accessor returns void.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameInteropSubsystem.NativeMethodInfoPtr_add_OnChannelDataChange_Public_add_Void_ValueChangedWithSizeCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(GameInteropSubsystem.NativeMethodInfoPtr_add_OnChannelDataChange_Public_add_Void_ValueChangedWithSizeCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             // Rethrows any native exception as a managed one; without this a failed call would
             // pass silently.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -232,7 +232,7 @@ namespace FM.GamePlugin
             IntPtr intPtr = default;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameInteropSubsystem.NativeMethodInfoPtr_remove_OnChannelDataChange_Public_rem_Void_ValueChangedWithSizeCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(GameInteropSubsystem.NativeMethodInfoPtr_remove_OnChannelDataChange_Public_rem_Void_ValueChangedWithSizeCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             // Native failures surface here as managed exceptions, as they do for add.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -264,7 +264,7 @@ namespace FM.GamePlugin
         public unsafe GameInteropSubsystem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameInteropSubsystem>.NativeClassPtr))
         {
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameInteropSubsystem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(GameInteropSubsystem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -277,7 +277,7 @@ namespace FM.GamePlugin
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameInteropSubsystem.NativeMethodInfoPtr_Initialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(GameInteropSubsystem.NativeMethodInfoPtr_Initialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -290,7 +290,7 @@ namespace FM.GamePlugin
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameInteropSubsystem.NativeMethodInfoPtr_Deinitialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(GameInteropSubsystem.NativeMethodInfoPtr_Deinitialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -304,7 +304,7 @@ namespace FM.GamePlugin
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameInteropSubsystem.NativeMethodInfoPtr_Tick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(GameInteropSubsystem.NativeMethodInfoPtr_Tick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -321,7 +321,7 @@ namespace FM.GamePlugin
             IntPtr intPtr = default;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameInteropSubsystem.NativeMethodInfoPtr_RegisterConditionalActionHandler_Public_Void_ConditionalActionHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(GameInteropSubsystem.NativeMethodInfoPtr_RegisterConditionalActionHandler_Public_Void_ConditionalActionHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -337,7 +337,7 @@ namespace FM.GamePlugin
             IntPtr intPtr = default;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameInteropSubsystem.NativeMethodInfoPtr_UnregisterConditionalActionHandler_Public_Void_ConditionalActionHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(GameInteropSubsystem.NativeMethodInfoPtr_UnregisterConditionalActionHandler_Public_Void_ConditionalActionHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -564,7 +564,7 @@ namespace FM.GamePlugin
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(subsystem);
                 // Passes the subsystem as the native constructor's only argument; null is passed
                 // as zero.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReadTick.NativeMethodInfoPtr__ctor_Public_Void_GameInteropSubsystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(ReadTick.NativeMethodInfoPtr__ctor_Public_Void_GameInteropSubsystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -629,7 +629,7 @@ namespace FM.GamePlugin
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(subsystem);
                 // Passes the subsystem as the native constructor's only argument; null is passed
                 // as zero.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WriteTick.NativeMethodInfoPtr__ctor_Public_Void_GameInteropSubsystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(WriteTick.NativeMethodInfoPtr__ctor_Public_Void_GameInteropSubsystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 

@@ -66,7 +66,7 @@ public abstract class InAppEvents : Il2CppSystem.Object
 	public unsafe static void TrackIfLaunchedWithUrl()
 	{
 		nint exception = default(nint);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrackIfLaunchedWithUrl_Public_Static_Void_0, 0, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrackIfLaunchedWithUrl_Public_Static_Void_0, 0, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -42,7 +42,7 @@ public struct PositionTranslatable
 		IntPtr ex = default;
 		// Static and parameterless, so no instance pointer and no argument array are passed; the
 		// void result is unused.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterFormatType_Private_Static_Void_0, IntPtr.Zero, null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterFormatType_Private_Static_Void_0, IntPtr.Zero, null, ref ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -116,7 +116,7 @@ public struct PositionTranslatable
 		public unsafe __c(): this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			IntPtr ex = default;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 

@@ -41,7 +41,7 @@ public struct TacticalStyleTranslatable
 		IntPtr ex = default;
 		// Static call with no arguments: a zero instance pointer and a null argument array; the
 		// void result is ignored.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterFormatType_Private_Static_Void_0, IntPtr.Zero, null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterFormatType_Private_Static_Void_0, IntPtr.Zero, null, ref ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -115,7 +115,7 @@ public struct TacticalStyleTranslatable
 		public unsafe __c(): this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			IntPtr ex = default;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 

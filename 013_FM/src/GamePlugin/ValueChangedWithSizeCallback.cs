@@ -28,7 +28,7 @@ public sealed class ValueChangedWithSizeCallback : Il2CppSystem.MulticastDelegat
         // receives a pointer to the span's data, not a boxed object; a null span reference throws
         // here.
         args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(sizes));
-        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(FM.GamePlugin.ValueChangedWithSizeCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_ReadOnlySpan_1_UInt64_List_1_TypedValue_ReadOnlySpan_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(FM.GamePlugin.ValueChangedWithSizeCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_ReadOnlySpan_1_UInt64_List_1_TypedValue_ReadOnlySpan_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
         // A managed exception raised by the native callback is rethrown here, after the call has
         // returned.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -101,7 +101,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
 			*(nint*)((byte*)args + 1 * (nint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(auditData));
 			// The call is dispatched on this object's native pointer, so virtual overrides on the
 			// native side apply.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AuditFeature_Public_Virtual_Final_New_Void_String_Span_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AuditFeature_Public_Virtual_Final_New_Void_String_Span_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -117,7 +117,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
 			IntPtr* args = stackalloc IntPtr[2];
 			*args = IL2CPP.ManagedStringToIl2Cpp(name);
 			*(nint*)((byte*)args + 1 * (nint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStoredProperty_Public_Virtual_Final_New_Void_String_Span_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStoredProperty_Public_Virtual_Final_New_Void_String_Span_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -305,7 +305,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)func);
 			// Static native method, so the instance pointer is zero.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FM_GamePlugin_IPluginDataReceiver_SendEvent_SetFuncPtr_Public_Static_Void_FM_GamePlugin_IPluginDataReceiver_SendEvent_Delegate_0, IntPtr.Zero, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FM_GamePlugin_IPluginDataReceiver_SendEvent_SetFuncPtr_Public_Static_Void_FM_GamePlugin_IPluginDataReceiver_SendEvent_Delegate_0, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -316,7 +316,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)func);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FM_GamePlugin_IPluginDataReceiver_SendDataResponse_SetFuncPtr_Public_Static_Void_FM_GamePlugin_IPluginDataReceiver_SendDataResponse_Delegate_0, IntPtr.Zero, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FM_GamePlugin_IPluginDataReceiver_SendDataResponse_SetFuncPtr_Public_Static_Void_FM_GamePlugin_IPluginDataReceiver_SendDataResponse_Delegate_0, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -327,7 +327,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)func);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FM_GamePlugin_IPluginDataReceiver_LanguageChanged_SetFuncPtr_Public_Static_Void_FM_GamePlugin_IPluginDataReceiver_LanguageChanged_Delegate_0, IntPtr.Zero, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FM_GamePlugin_IPluginDataReceiver_LanguageChanged_SetFuncPtr_Public_Static_Void_FM_GamePlugin_IPluginDataReceiver_LanguageChanged_Delegate_0, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -27,7 +27,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(func);
 			// Static native method, so the instance pointer is zero; the single argument slot
 			// holds the native pointer of the delegate.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SI_Core_ICrashReporter_SetAttribute_SetFuncPtr_Public_Static_Void_SI_Core_ICrashReporter_SetAttribute_Delegate_0, IntPtr.Zero, (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SI_Core_ICrashReporter_SetAttribute_SetFuncPtr_Public_Static_Void_SI_Core_ICrashReporter_SetAttribute_Delegate_0, IntPtr.Zero, (void**)ptr, ref zero);
 			// il2cpp_runtime_invoke reports a thrown native exception through the out pointer
 			// rather than throwing, so this rethrows it on the managed side; without it a failed
 			// registration would pass silently.
@@ -119,7 +119,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(func);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SI_Core_IPluginLogger_Log_SetFuncPtr_Public_Static_Void_SI_Core_IPluginLogger_Log_Delegate_0, IntPtr.Zero, (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SI_Core_IPluginLogger_Log_SetFuncPtr_Public_Static_Void_SI_Core_IPluginLogger_Log_Delegate_0, IntPtr.Zero, (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -130,7 +130,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(func);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SI_Core_IPluginLogger_LogExceptions_SetFuncPtr_Public_Static_Void_SI_Core_IPluginLogger_LogExceptions_Delegate_0, IntPtr.Zero, (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SI_Core_IPluginLogger_LogExceptions_SetFuncPtr_Public_Static_Void_SI_Core_IPluginLogger_LogExceptions_Delegate_0, IntPtr.Zero, (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -265,7 +265,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
 			// The method takes no arguments, so a null parameter array is passed instead of a
 			// stack slot.
 			IntPtr* parameters = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoTests_Public_Static_Void_0, IntPtr.Zero, (void**)parameters, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoTests_Public_Static_Void_0, IntPtr.Zero, (void**)parameters, ref zero);
 			// Any exception thrown by a failing self-test surfaces here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}

@@ -149,7 +149,7 @@ namespace FM.GamePlugin.Bindings
                 IntPtr* __params = null;
                 // The result is ignored because the native method returns void. The exception
                 // check is still needed.
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewFrame_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewFrame_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
 
@@ -162,7 +162,7 @@ namespace FM.GamePlugin.Bindings
                 IntPtr* __params = null;
                 // This starts a rendering pass on the native side. How it pairs with EndRendering
                 // is enforced natively, not by this wrapper.
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginRendering_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginRendering_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
 
@@ -187,7 +187,7 @@ namespace FM.GamePlugin.Bindings
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception = IntPtr.Zero;
                 IntPtr* __params = null;
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRendering_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRendering_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
 
@@ -201,7 +201,7 @@ namespace FM.GamePlugin.Bindings
                 // The managed string is converted into a new native string for each call. A null
                 // string is passed as a null pointer.
                 __params[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(stringInput);
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStringInput_Public_Virtual_Final_New_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStringInput_Public_Virtual_Final_New_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
 

@@ -71,7 +71,7 @@ namespace FM.GamePlugin.Bindings
                 // The boxed return object is never read because the native method returns void.
                 // The check's only visible effect is an exception when the layouts disagree, which
                 // surfaces on the next line.
-                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MarshallingWrappers.SI_Match_PluginMatchSetupConfig_Extras.NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, IntPtr.Zero, (void**)arg2, ref arg1);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MarshallingWrappers.SI_Match_PluginMatchSetupConfig_Extras.NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, IntPtr.Zero, (void**)arg2, ref arg1);
                 // This is the only place a layout mismatch reaches managed code. Ignoring or
                 // swallowing this exception lets callers go on sharing a structure whose field
                 // offsets may not match.
@@ -136,7 +136,7 @@ namespace FM.GamePlugin.Bindings
                 nint* arg2 = null;
                 // A layout mismatch is reported only through arg1, so the check on the next line
                 // is required for this call to mean anything.
-                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MarshallingWrappers.SI_Match_AppearanceData_Extras.NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, IntPtr.Zero, (void**)arg2, ref arg1);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MarshallingWrappers.SI_Match_AppearanceData_Extras.NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, IntPtr.Zero, (void**)arg2, ref arg1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg1);
             }
 
@@ -187,7 +187,7 @@ namespace FM.GamePlugin.Bindings
                 nint* arg2 = null;
                 // The void result is ignored. Mismatches surface only as an exception raised from
                 // arg1.
-                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MarshallingWrappers.SI_Match_MatchEntitySetup_Extras.NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, IntPtr.Zero, (void**)arg2, ref arg1);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MarshallingWrappers.SI_Match_MatchEntitySetup_Extras.NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, IntPtr.Zero, (void**)arg2, ref arg1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg1);
             }
 
@@ -238,7 +238,7 @@ namespace FM.GamePlugin.Bindings
                 nint* arg2 = null;
                 // Raises the layout check for the plugin match setup. The exception on the next
                 // line is the only failure signal.
-                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MarshallingWrappers.SI_Match_PluginMatchSetup_Extras.NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, IntPtr.Zero, (void**)arg2, ref arg1);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MarshallingWrappers.SI_Match_PluginMatchSetup_Extras.NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, IntPtr.Zero, (void**)arg2, ref arg1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg1);
             }
 
@@ -288,7 +288,7 @@ namespace FM.GamePlugin.Bindings
                 nint arg1 = default;
                 nint* arg2 = null;
                 // A void native call, so only arg1 carries an outcome.
-                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MarshallingWrappers.SI_Match_MatchEvent_Extras.NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, IntPtr.Zero, (void**)arg2, ref arg1);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MarshallingWrappers.SI_Match_MatchEvent_Extras.NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, IntPtr.Zero, (void**)arg2, ref arg1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg1);
             }
 
@@ -336,7 +336,7 @@ namespace FM.GamePlugin.Bindings
                 nint* arg2 = null;
                 // A mismatch is reported through arg1 and turned into an exception on the next
                 // line.
-                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MarshallingWrappers.SI_Match_StopTimeInfo_Extras.NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, IntPtr.Zero, (void**)arg2, ref arg1);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MarshallingWrappers.SI_Match_StopTimeInfo_Extras.NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, IntPtr.Zero, (void**)arg2, ref arg1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg1);
             }
 
@@ -384,7 +384,7 @@ namespace FM.GamePlugin.Bindings
                 nint arg1 = default;
                 nint* arg2 = null;
                 // The native check result is surfaced only by the exception check that follows.
-                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MarshallingWrappers.SI_Match_UniqueIds_Extras.NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, IntPtr.Zero, (void**)arg2, ref arg1);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MarshallingWrappers.SI_Match_UniqueIds_Extras.NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, IntPtr.Zero, (void**)arg2, ref arg1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg1);
             }
 
@@ -431,7 +431,7 @@ namespace FM.GamePlugin.Bindings
                 nint arg1 = default;
                 nint* arg2 = null;
                 // Void check, so failure is signalled only through arg1.
-                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MarshallingWrappers.SI_Match_MatchInfo_Extras.NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, IntPtr.Zero, (void**)arg2, ref arg1);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MarshallingWrappers.SI_Match_MatchInfo_Extras.NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, IntPtr.Zero, (void**)arg2, ref arg1);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg1);
             }
 

@@ -75,10 +75,10 @@ namespace FM.GamePlugin.Bindings
 			public unsafe static void CheckSize()
 			{
 				System.IntPtr exc = IntPtr.Zero;
-				// CheckSize returns nothing useful; ret is unused and only exc matters. Its
+				// CheckSize returns nothing useful; only exc matters. Its
 				// purpose is to let the native side raise if the managed and native sizes
 				// disagree.
-				var ret = IL2CPP.il2cpp_runtime_invoke(int_Extras.NativeMethodInfoPtr_CheckSize_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(int_Extras.NativeMethodInfoPtr_CheckSize_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			
@@ -139,7 +139,7 @@ namespace FM.GamePlugin.Bindings
 				System.IntPtr exc = IntPtr.Zero;
 				// Called for its side effect of raising a native exception on a size mismatch,
 				// surfaced by the next line.
-				var ret = IL2CPP.il2cpp_runtime_invoke(long_Extras.NativeMethodInfoPtr_CheckSize_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(long_Extras.NativeMethodInfoPtr_CheckSize_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			
@@ -189,7 +189,7 @@ namespace FM.GamePlugin.Bindings
 			public unsafe static void CheckSize()
 			{
 				System.IntPtr exc = IntPtr.Zero;
-				var ret = IL2CPP.il2cpp_runtime_invoke(float_Extras.NativeMethodInfoPtr_CheckSize_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(float_Extras.NativeMethodInfoPtr_CheckSize_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			
@@ -239,7 +239,7 @@ namespace FM.GamePlugin.Bindings
 			public unsafe static void CheckSize()
 			{
 				System.IntPtr exc = IntPtr.Zero;
-				var ret = IL2CPP.il2cpp_runtime_invoke(double_Extras.NativeMethodInfoPtr_CheckSize_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(double_Extras.NativeMethodInfoPtr_CheckSize_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			
@@ -294,7 +294,7 @@ namespace FM.GamePlugin.Bindings
 				System.IntPtr exc = IntPtr.Zero;
 				// Called for its side effect of raising a native exception on a size mismatch,
 				// surfaced by the next line.
-				var ret = IL2CPP.il2cpp_runtime_invoke(BlittableString_Extras.NativeMethodInfoPtr_CheckSize_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(BlittableString_Extras.NativeMethodInfoPtr_CheckSize_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			

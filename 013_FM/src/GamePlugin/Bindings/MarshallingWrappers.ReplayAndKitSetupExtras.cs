@@ -47,7 +47,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
             IntPtr exc = default;
             // Runs the native layout check for HawkeyeReplayInfo with no instance and no
             // arguments.
-            var obj1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, default, (void**) null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, default, (void**) null, ref exc);
             // The result object is not used because the native method returns void; a layout
             // mismatch can only surface as the exception raised here.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -110,7 +110,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
             IntPtr exc = default;
             // Native check for OffsideReplayInfo; failures come back through exc and are thrown on
             // the next line.
-            var obj1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, default, (void**) null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, default, (void**) null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -151,7 +151,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
         public static unsafe void CheckLayoutSignature()
         {
             IntPtr exc = default;
-            var obj1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, default, (void**) null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, default, (void**) null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -190,7 +190,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
         {
             IntPtr exc = default;
             // Runs the native PlayerKitSetup check; any mismatch is raised as a managed exception.
-            var obj1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, default, (void**) null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, default, (void**) null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -227,7 +227,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
         public static unsafe void CheckLayoutSignature()
         {
             IntPtr exc = default;
-            var obj1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, default, (void**) null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, default, (void**) null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -266,7 +266,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
         public static unsafe void CheckLayoutSignature()
         {
             IntPtr exc = default;
-            var obj1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, default, (void**) null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, default, (void**) null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -303,7 +303,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
         public static unsafe void CheckLayoutSignature()
         {
             IntPtr exc = default;
-            var obj1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, default, (void**) null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, default, (void**) null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -343,7 +343,7 @@ public abstract partial class MarshallingWrappers : Il2CppSystem.Object
             IntPtr exc = default;
             // Runs the native MatchEnvironmentSetup check; the void result is ignored and errors
             // surface on the next line.
-            var obj1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, default, (void**) null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, default, (void**) null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -30,7 +30,7 @@ namespace FM.GamePlugin.Bindings
             // A static method takes IntPtr.Zero as its instance, and with no parameters the
             // argument array may stay null. Any managed exception thrown inside the game is not
             // propagated by the invoke call; it is only written into ptr.
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShutdownPlugin_Public_Static_Void_0, System.IntPtr.Zero, (void**)args, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShutdownPlugin_Public_Static_Void_0, System.IntPtr.Zero, (void**)args, ref ptr);
             // The exception pointer must be checked right after every invoke; skipping this check
             // lets a native-side exception pass silently and the method appear to succeed.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -50,7 +50,7 @@ namespace FM.GamePlugin.Bindings
             // as the target method declares, here one.
             System.IntPtr* args = stackalloc System.IntPtr[1];
             *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(func);
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FreeCsharpObject_SetFuncPtr_Public_Static_Void_FreeCSharpObjectCallbackDelegate_0, System.IntPtr.Zero, (void**)args, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FreeCsharpObject_SetFuncPtr_Public_Static_Void_FreeCSharpObjectCallbackDelegate_0, System.IntPtr.Zero, (void**)args, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         
@@ -65,7 +65,7 @@ namespace FM.GamePlugin.Bindings
             System.IntPtr ptr = default;
             System.IntPtr* args = stackalloc System.IntPtr[1];
             *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(func);
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportNativeError_SetFuncPtr_Private_Static_Void_ReportNativeError_Delegate_0, System.IntPtr.Zero, (void**)args, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportNativeError_SetFuncPtr_Private_Static_Void_ReportNativeError_Delegate_0, System.IntPtr.Zero, (void**)args, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         
@@ -80,7 +80,7 @@ namespace FM.GamePlugin.Bindings
         {
             System.IntPtr ptr = default;
             System.IntPtr* args = null;
-            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetManagedCallbacks_Private_Static_Void_0, System.IntPtr.Zero, (void**)args, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetManagedCallbacks_Private_Static_Void_0, System.IntPtr.Zero, (void**)args, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         
@@ -149,7 +149,7 @@ namespace FM.GamePlugin.Bindings
             {
                 System.IntPtr ptr = default;
                 System.IntPtr* args = null;
-                System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, System.IntPtr.Zero, (void**)args, ref ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, System.IntPtr.Zero, (void**)args, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -193,7 +193,7 @@ namespace FM.GamePlugin.Bindings
             {
                 System.IntPtr ptr = default;
                 System.IntPtr* args = null;
-                System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, System.IntPtr.Zero, (void**)args, ref ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, System.IntPtr.Zero, (void**)args, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -235,7 +235,7 @@ namespace FM.GamePlugin.Bindings
             {
                 System.IntPtr ptr = default;
                 System.IntPtr* args = null;
-                System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, System.IntPtr.Zero, (void**)args, ref ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, System.IntPtr.Zero, (void**)args, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -277,7 +277,7 @@ namespace FM.GamePlugin.Bindings
             {
                 System.IntPtr ptr = default;
                 System.IntPtr* args = null;
-                System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, System.IntPtr.Zero, (void**)args, ref ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, System.IntPtr.Zero, (void**)args, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -319,7 +319,7 @@ namespace FM.GamePlugin.Bindings
             {
                 System.IntPtr ptr = default;
                 System.IntPtr* args = null;
-                System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, System.IntPtr.Zero, (void**)args, ref ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, System.IntPtr.Zero, (void**)args, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -361,7 +361,7 @@ namespace FM.GamePlugin.Bindings
             {
                 System.IntPtr ptr = default;
                 System.IntPtr* args = null;
-                System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, System.IntPtr.Zero, (void**)args, ref ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, System.IntPtr.Zero, (void**)args, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -403,7 +403,7 @@ namespace FM.GamePlugin.Bindings
             {
                 System.IntPtr ptr = default;
                 System.IntPtr* args = null;
-                System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, System.IntPtr.Zero, (void**)args, ref ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLayoutSignature_Public_Static_Void_0, System.IntPtr.Zero, (void**)args, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
