@@ -796,7 +796,7 @@ namespace FM.Graphics
             // Unlike the receiver, the argument is converted without a null check. A null urpAsset
             // reaches the native method as a zero pointer, and what happens next is up to that
             // method.
-            IntPtr exc = IL2CPP.il2cpp_runtime_invoke(URPOverrideQualitySettings.NativeMethodInfoPtr_OverrideURPAssetSettings_Public_Void_UniversalRenderPipelineAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(URPOverrideQualitySettings.NativeMethodInfoPtr_OverrideURPAssetSettings_Public_Void_UniversalRenderPipelineAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
             // A native exception thrown while the settings are applied surfaces here as a managed
             // exception. Any changes made to urpAsset before the throw are not rolled back.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -814,7 +814,7 @@ namespace FM.Graphics
             IntPtr intPtr;
             // The native constructor has to run after allocation. Without it, the object's fields
             // keep whatever the bare allocation left in them.
-            IntPtr exc = IL2CPP.il2cpp_runtime_invoke(URPOverrideQualitySettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(URPOverrideQualitySettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

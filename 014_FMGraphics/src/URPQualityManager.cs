@@ -137,7 +137,7 @@ namespace FM.Graphics
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = null;
 				// The argument array is null because the native constructor takes no parameters.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				// A failure inside the native constructor is rethrown here. The native object has
 				// already been allocated by then, and this code does not release it.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -681,7 +681,7 @@ namespace FM.Graphics
 			IntPtr* intPtr2 = null;
 			// A constructor failure is rethrown after the native allocation. The proxy is never
 			// returned to the caller in that case.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -831,7 +831,7 @@ namespace FM.Graphics
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The instance pointer is taken again here for the invoke. The earlier call only
 			// checks the proxy.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnSettingsChanged_Public_Virtual_Final_New_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnSettingsChanged_Public_Virtual_Final_New_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -848,7 +848,7 @@ namespace FM.Graphics
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnSettingsChanged_Public_Virtual_Final_New_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnSettingsChanged_Public_Virtual_Final_New_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1532,7 +1532,7 @@ namespace FM.Graphics
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestorePreviousGameContextQualityOverride_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestorePreviousGameContextQualityOverride_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1547,7 +1547,7 @@ namespace FM.Graphics
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1561,7 +1561,7 @@ namespace FM.Graphics
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deinitialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deinitialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1574,7 +1574,7 @@ namespace FM.Graphics
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceUnloadAssetsAndClearGarbage_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceUnloadAssetsAndClearGarbage_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1588,7 +1588,7 @@ namespace FM.Graphics
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestorePreviousGameContextQualityOverrideInternal_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestorePreviousGameContextQualityOverrideInternal_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1601,7 +1601,7 @@ namespace FM.Graphics
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreGameContextDefaultQualityOverrideInternal_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreGameContextDefaultQualityOverrideInternal_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1617,7 +1617,7 @@ namespace FM.Graphics
 			// One slot holding the converted native string pointer.
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = IL2CPP.ManagedStringToIl2Cpp(qualityName);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCurrentQualityLevelOverride_Private_Static_Void_String_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCurrentQualityLevelOverride_Private_Static_Void_String_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1631,7 +1631,7 @@ namespace FM.Graphics
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadURPGameData_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadURPGameData_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1644,7 +1644,7 @@ namespace FM.Graphics
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadURPGameDataFromAddressables_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadURPGameDataFromAddressables_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1657,7 +1657,7 @@ namespace FM.Graphics
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeDeviceCapabilityRating_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeDeviceCapabilityRating_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1671,7 +1671,7 @@ namespace FM.Graphics
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeQualityTier_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeQualityTier_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1866,7 +1866,7 @@ namespace FM.Graphics
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetColorblindFeature_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetColorblindFeature_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1880,7 +1880,7 @@ namespace FM.Graphics
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUmbraFeature_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUmbraFeature_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1893,7 +1893,7 @@ namespace FM.Graphics
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLowMemory_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLowMemory_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1906,7 +1906,7 @@ namespace FM.Graphics
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogDeviceInfo_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogDeviceInfo_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -90,7 +90,7 @@ namespace FM.Graphics.CharacterBuilder
         {
             IntPtr intPtr;
             void* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HairColourMaterialAssetReferences.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(HairColourMaterialAssetReferences.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -108,7 +108,7 @@ namespace FM.Graphics.CharacterBuilder
             void* ptr = null;
             // The base call allocates the native object. This line then runs its parameterless
             // native constructor and rethrows any native exception.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HairColoursSet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(HairColoursSet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -70,7 +70,7 @@ namespace FM.Graphics.CharacterBuilder
             void* ptr = null;
             // Runs the parameterless native constructor on the object allocated by the base call.
             // A native exception is rethrown here rather than ignored.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutfitColourMaterialAssetReferences.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(OutfitColourMaterialAssetReferences.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -49,7 +49,7 @@ namespace FM.Graphics.Crowd
         public unsafe CrowdAnimationMetadata() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CrowdAnimationMetadata>.NativeClassPtr))
         {
             void** __args = null;
-            nint __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, __args, out var __exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, __args, out var __exception);
             // A native exception thrown during construction is rethrown here as a managed
             // exception, so a failed construction never returns silently.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);

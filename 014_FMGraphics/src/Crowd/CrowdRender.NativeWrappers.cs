@@ -16,7 +16,7 @@ namespace FM.Graphics.Crowd
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Any exception thrown inside the native method comes back through exc instead of
             // propagating.
-            IntPtr a = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScheduleCullingJob_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScheduleCullingJob_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             // This rethrows the native exception as a managed one. It has to run straight after
             // the invoke, before any returned pointer is used.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -27,7 +27,7 @@ namespace FM.Graphics.Crowd
         public unsafe void RenderCulledPeople()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr a = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderCulledPeople_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderCulledPeople_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -36,7 +36,7 @@ namespace FM.Graphics.Crowd
         public unsafe void RenderCulledSeats()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr a = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderCulledSeats_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderCulledSeats_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -55,7 +55,7 @@ namespace FM.Graphics.Crowd
             // peopleInstances goes through the non-checking conversion, so a null reaches the
             // native method as a zero pointer. A null span has already thrown while its slot was
             // being filled, before anything is invoked.
-            IntPtr a = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAnimationState_Private_Void_PeopleInstances_byref_PeopleSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAnimationState_Private_Void_PeopleInstances_byref_PeopleSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -81,7 +81,7 @@ namespace FM.Graphics.Crowd
         public unsafe void Build()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr a = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Build_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Build_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -108,7 +108,7 @@ namespace FM.Graphics.Crowd
             // stored in the slot.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(stadiumStands));
-            IntPtr a = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Private_Void_ReadOnlySpan_1_StandData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Private_Void_ReadOnlySpan_1_StandData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -84,7 +84,7 @@ public sealed class EnvironmentConfig : ScriptableObject
     public unsafe EnvironmentConfig() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnvironmentConfig>.NativeClassPtr))
     {
         IntPtr exc;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
                                                   IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

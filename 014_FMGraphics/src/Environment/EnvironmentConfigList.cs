@@ -52,7 +52,7 @@ public sealed class EnvironmentConfigList : ScriptableObject
         IntPtr exc;
         // Initialise takes no arguments, so the argument pointer is null. A native exception
         // surfaces on the next line.
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Void_0,
                                                   IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -105,7 +105,7 @@ public sealed class EnvironmentConfigList : ScriptableObject
     public unsafe EnvironmentConfigList() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnvironmentConfigList>.NativeClassPtr))
     {
         IntPtr exc;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
                                                   IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -242,7 +242,7 @@ public sealed partial class EnvironmentRenderer : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint ptr2;
 		// The void result pointer is ignored. Only the exception check that follows matters.
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveCamera_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveCamera_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr2);
 		Il2CppException.RaiseExceptionIfNecessary(ptr2);
 	}
 
@@ -252,7 +252,7 @@ public sealed partial class EnvironmentRenderer : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint ptr2;
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCamera_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCamera_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr2);
 		Il2CppException.RaiseExceptionIfNecessary(ptr2);
 	}
 
@@ -264,7 +264,7 @@ public sealed partial class EnvironmentRenderer : MonoBehaviour
 		nint ptr2;
 		// Unity calls OnDestroy on the native side. This wrapper only runs the same native method
 		// when managed code calls it directly.
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr2);
 		Il2CppException.RaiseExceptionIfNecessary(ptr2);
 	}
 
@@ -276,7 +276,7 @@ public sealed partial class EnvironmentRenderer : MonoBehaviour
 		nint ptr2;
 		// This only runs the native method and keeps no portrait state here. Calling it twice, or
 		// together with DisablePortraitCamera, has whatever effect the native code gives it.
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnablePortraitCamera_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnablePortraitCamera_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr2);
 		Il2CppException.RaiseExceptionIfNecessary(ptr2);
 	}
 
@@ -286,7 +286,7 @@ public sealed partial class EnvironmentRenderer : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint ptr2;
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisablePortraitCamera_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisablePortraitCamera_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr2);
 		Il2CppException.RaiseExceptionIfNecessary(ptr2);
 	}
 
@@ -296,7 +296,7 @@ public sealed partial class EnvironmentRenderer : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint ptr2;
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideManagerRenderTexture_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideManagerRenderTexture_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr2);
 		Il2CppException.RaiseExceptionIfNecessary(ptr2);
 	}
 
@@ -306,7 +306,7 @@ public sealed partial class EnvironmentRenderer : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnvironmentRenderer>.NativeClassPtr))
 	{
 		nint ptr2;
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr2);
 		Il2CppException.RaiseExceptionIfNecessary(ptr2);
 	}
 

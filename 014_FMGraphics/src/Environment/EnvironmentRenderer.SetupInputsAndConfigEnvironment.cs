@@ -210,7 +210,7 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
             global::System.IntPtr exc = global::System.IntPtr.Zero;
             // Dispose takes no arguments, so the argument array pointer is left at zero. Any
             // native exception is raised as a managed one on the next line.
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnvironmentRenderer._ConfigEnvironment_d__40.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnvironmentRenderer._ConfigEnvironment_d__40.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -274,7 +274,7 @@ public sealed partial class EnvironmentRenderer : UnityEngine.MonoBehaviour
             IntPtr intPtr;
             *(long*)(&intPtr) = 0L;
             global::System.IntPtr exc = global::System.IntPtr.Zero;
-            global::System.IntPtr ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnvironmentRenderer._ConfigEnvironment_d__40.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnvironmentRenderer._ConfigEnvironment_d__40.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -132,7 +132,7 @@ namespace FM.Graphics.Environment
             IntPtr exc;
             // Null argument array, since the native method takes no parameters.
             IntPtr* param = null;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cancel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cancel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // An exception thrown on the native side comes back in exc and is rethrown here as a
             // managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -145,7 +145,7 @@ namespace FM.Graphics.Environment
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             IntPtr* param = null;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseAssets_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseAssets_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -177,7 +177,7 @@ namespace FM.Graphics.Environment
             IntPtr* param = stackalloc IntPtr[2 * sizeof(IntPtr)];
             *param = IL2CPP.Il2CppObjectBaseToPtr(cam);
             *(IntPtr*)((nuint)param + 1 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(targetTexture);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderEnvironment_Private_Void_Camera_RenderTexture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderEnvironment_Private_Void_Camera_RenderTexture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -191,7 +191,7 @@ namespace FM.Graphics.Environment
         {
             IntPtr exc;
             IntPtr* param = null;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -255,7 +255,7 @@ namespace FM.Graphics.Environment
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 IntPtr* param = null;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -303,7 +303,7 @@ namespace FM.Graphics.Environment
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 IntPtr* param = null;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

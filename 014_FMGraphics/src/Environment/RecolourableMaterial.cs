@@ -249,7 +249,7 @@ public class RecolourableMaterial : Il2CppSystem.Object
 		IntPtr ptr;
 		// No arguments are passed. A non-zero exception pointer from the native call is rethrown
 		// as a managed exception.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		if (ptr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -263,7 +263,7 @@ public class RecolourableMaterial : Il2CppSystem.Object
 		IntPtr ptr;
 		// This runs the native Dispose on the shared native object, so every other wrapper of the
 		// same object sees its effects.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		if (ptr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -279,7 +279,7 @@ public class RecolourableMaterial : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RecolourableMaterial>.NativeClassPtr))
 	{
 		IntPtr ptr;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		if (ptr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(ptr);

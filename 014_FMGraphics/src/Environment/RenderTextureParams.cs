@@ -134,7 +134,7 @@ public class RenderTextureParams : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenderTextureParams>.NativeClassPtr))
 	{
 		IntPtr ptr;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		if (ptr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -198,7 +198,7 @@ public sealed class GenerateSurfaceMeshStep : Il2CppSystem.Object
 		// The argument is passed as the unboxed data pointer, which is how the native method
 		// receives this value. The instance argument is 0 because the method is static.
 		var value = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AppendStep_Public_Static_Void_Context_0, 0, (void**)&value, out num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AppendStep_Public_Static_Void_Context_0, 0, (void**)&value, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -236,7 +236,7 @@ public sealed class GenerateSurfaceMeshStep : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num;
 		var value = IL2CPP.Il2CppObjectBaseToPtr(context);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_GeneratorContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&value, out num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_GeneratorContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&value, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -247,7 +247,7 @@ public sealed class GenerateSurfaceMeshStep : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num;
 		nint* intPtr = null;
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -258,7 +258,7 @@ public sealed class GenerateSurfaceMeshStep : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num;
 		nint* intPtr = null;
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateSurfaceMeshes_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateSurfaceMeshes_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -274,7 +274,7 @@ public sealed class GenerateSurfaceMeshStep : Il2CppSystem.Object
 		*value = IL2CPP.Il2CppObjectBaseToPtr(surfaceMaterial);
 		*(value + 1) = IL2CPP.Il2CppObjectBaseToPtr(points);
 		*(value + 2) = IL2CPP.Il2CppObjectBaseToPtr(holes);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSurfaceData_Private_Void_Material_List_1_Vector2_List_1_List_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSurfaceData_Private_Void_Material_List_1_Vector2_List_1_List_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -301,7 +301,7 @@ public sealed class GenerateSurfaceMeshStep : Il2CppSystem.Object
 	{
 		nint intPtr;
 		nint* intPtr2 = null;
-		nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -425,7 +425,7 @@ public sealed class GenerateSurfaceMeshStep : Il2CppSystem.Object
 			nint* intPtr = null;
 			// The native method gets the unboxed data pointer, not the boxed object, because its
 			// receiver is a value type. Changes it makes land in this boxed copy.
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -436,7 +436,7 @@ public sealed class GenerateSurfaceMeshStep : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num;
 			var value = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)&value, out num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)&value, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 

@@ -65,7 +65,7 @@ namespace FM.Graphics.KitNumber
                 // pointer itself.
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)KitNumberRender.NativeMethodInfoPtr_set_PlayerName_Public_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+                IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)KitNumberRender.NativeMethodInfoPtr_set_PlayerName_Public_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary((IntPtr)((void*)exc));
             }
         }
@@ -91,7 +91,7 @@ namespace FM.Graphics.KitNumber
                 IntPtr exc = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)KitNumberRender.NativeMethodInfoPtr_set_PlayerNumber_Public_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+                IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)KitNumberRender.NativeMethodInfoPtr_set_PlayerNumber_Public_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary((IntPtr)((void*)exc));
             }
         }
@@ -117,7 +117,7 @@ namespace FM.Graphics.KitNumber
         public unsafe KitNumberRender() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KitNumberRender>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)KitNumberRender.NativeMethodInfoPtr__ctor_Public_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)KitNumberRender.NativeMethodInfoPtr__ctor_Public_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr)((void*)exc));
         }
 
@@ -275,7 +275,7 @@ namespace FM.Graphics.KitNumber
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)KitNumberRender._RenderKitNumberCoroutine_d__14.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)KitNumberRender._RenderKitNumberCoroutine_d__14.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary((IntPtr)((void*)exc));
             }
 
@@ -318,7 +318,7 @@ namespace FM.Graphics.KitNumber
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)KitNumberRender._RenderKitNumberCoroutine_d__14.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                IL2CPP.il2cpp_runtime_invoke((IntPtr)((void*)KitNumberRender._RenderKitNumberCoroutine_d__14.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary((IntPtr)((void*)exc));
             }
 

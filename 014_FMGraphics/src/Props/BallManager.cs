@@ -150,7 +150,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         // This one-slot argument array lives on the stack only for the duration of this call.
         nint* nintPtr = stackalloc nint[1];
         *nintPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
-        nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_OnAlbedoLoaded_Private_Void_byref_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nintPtr, out num);
+        IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_OnAlbedoLoaded_Private_Void_byref_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nintPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -162,7 +162,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         nint num;
         nint* nintPtr = stackalloc nint[1];
         *nintPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
-        nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_OnNormalLoaded_Private_Void_byref_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nintPtr, out num);
+        IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_OnNormalLoaded_Private_Void_byref_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nintPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -174,7 +174,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         nint num;
         nint* nintPtr = stackalloc nint[1];
         *nintPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
-        nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_OnAoLoaded_Private_Void_byref_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nintPtr, out num);
+        IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_OnAoLoaded_Private_Void_byref_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nintPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -209,7 +209,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         nintPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(onAoLoaded);
         // Any native exception, including one raised while wiring the callbacks, is rethrown right
         // after this call.
-        nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_LoadTextures_Public_Void_OnAssetsLoaded_OnAssetsLoaded_OnAssetsLoaded_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nintPtr, out num);
+        IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_LoadTextures_Public_Void_OnAssetsLoaded_OnAssetsLoaded_OnAssetsLoaded_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nintPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -228,7 +228,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
         *nintPtr = IL2CPP.Il2CppObjectBaseToPtr(onTextureLoaded);
         nintPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(onNormalLoaded);
         nintPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(onAOLoaded);
-        nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_Unsubscribe_Public_Void_OnAssetsLoaded_OnAssetsLoaded_OnAssetsLoaded_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nintPtr, out num);
+        IL2CPP.il2cpp_runtime_invoke(BallManager.NativeMethodInfoPtr_Unsubscribe_Public_Void_OnAssetsLoaded_OnAssetsLoaded_OnAssetsLoaded_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nintPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -532,7 +532,7 @@ public sealed unsafe class BallManager : Il2CppSystem.Object
             *nintPtr = IL2CPP.Il2CppObjectBaseToPtr(texture);
             // Every target in the native invocation list runs inside this single call. An
             // exception from any target surfaces after it.
-            nint obj = IL2CPP.il2cpp_runtime_invoke(BallManager.OnAssetsLoaded.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nintPtr, out num);
+            IL2CPP.il2cpp_runtime_invoke(BallManager.OnAssetsLoaded.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nintPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 

@@ -225,7 +225,7 @@ namespace FM.Graphics.StadiumBuilder
 				IntPtr* intPtr2 = stackalloc IntPtr[1];
 				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 				// Setters have no meaningful return value. Only the exception slot matters.
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Stadium.NativeMethodInfoPtr_set_TopStandPrefab_Public_set_Void_StandScriptableObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
+				IL2CPP.il2cpp_runtime_invoke(Stadium.NativeMethodInfoPtr_set_TopStandPrefab_Public_set_Void_StandScriptableObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
 				// A native exception from the setter surfaces here as a managed exception, after
 				// the native side may already have run.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -253,7 +253,7 @@ namespace FM.Graphics.StadiumBuilder
 				IntPtr intPtr;
 				IntPtr* intPtr2 = stackalloc IntPtr[1];
 				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Stadium.NativeMethodInfoPtr_set_TopRightStandPrefab_Public_set_Void_StandScriptableObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
+				IL2CPP.il2cpp_runtime_invoke(Stadium.NativeMethodInfoPtr_set_TopRightStandPrefab_Public_set_Void_StandScriptableObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -278,7 +278,7 @@ namespace FM.Graphics.StadiumBuilder
 				IntPtr intPtr;
 				IntPtr* intPtr2 = stackalloc IntPtr[1];
 				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Stadium.NativeMethodInfoPtr_set_RightStandPrefab_Public_set_Void_StandScriptableObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
+				IL2CPP.il2cpp_runtime_invoke(Stadium.NativeMethodInfoPtr_set_RightStandPrefab_Public_set_Void_StandScriptableObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}		
@@ -303,7 +303,7 @@ namespace FM.Graphics.StadiumBuilder
 				IntPtr intPtr;
 				IntPtr* intPtr2 = stackalloc IntPtr[1];
 				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Stadium.NativeMethodInfoPtr_set_BottomRightStandPrefab_Public_set_Void_StandScriptableObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
+				IL2CPP.il2cpp_runtime_invoke(Stadium.NativeMethodInfoPtr_set_BottomRightStandPrefab_Public_set_Void_StandScriptableObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -328,7 +328,7 @@ namespace FM.Graphics.StadiumBuilder
 				IntPtr intPtr;
 				IntPtr* intPtr2 = stackalloc IntPtr[1];
 				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Stadium.NativeMethodInfoPtr_set_BottomStandPrefab_Public_set_Void_StandScriptableObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
+				IL2CPP.il2cpp_runtime_invoke(Stadium.NativeMethodInfoPtr_set_BottomStandPrefab_Public_set_Void_StandScriptableObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -353,7 +353,7 @@ namespace FM.Graphics.StadiumBuilder
 				IntPtr intPtr;
 				IntPtr* intPtr2 = stackalloc IntPtr[1];
 				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Stadium.NativeMethodInfoPtr_set_BottomLeftStandPrefab_Public_set_Void_StandScriptableObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
+				IL2CPP.il2cpp_runtime_invoke(Stadium.NativeMethodInfoPtr_set_BottomLeftStandPrefab_Public_set_Void_StandScriptableObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -378,7 +378,7 @@ namespace FM.Graphics.StadiumBuilder
 				IntPtr intPtr;
 				IntPtr* intPtr2 = stackalloc IntPtr[1];
 				*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Stadium.NativeMethodInfoPtr_set_LeftStandPrefab_Public_set_Void_StandScriptableObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
+				IL2CPP.il2cpp_runtime_invoke(Stadium.NativeMethodInfoPtr_set_LeftStandPrefab_Public_set_Void_StandScriptableObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}	

@@ -95,7 +95,7 @@ namespace FM.Graphics.StadiumBuilder
             // passes a zero pointer.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(instance);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildVirtualAssistant_b__226_0_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildVirtualAssistant_b__226_0_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -108,7 +108,7 @@ namespace FM.Graphics.StadiumBuilder
             // made.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildDugouts_b__227_0_Private_Void_byref_ResourceHandle_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BuildDugouts_b__227_0_Private_Void_byref_ResourceHandle_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

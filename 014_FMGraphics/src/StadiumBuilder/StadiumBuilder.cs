@@ -361,7 +361,7 @@ public sealed partial class StadiumBuilder : MonoBehaviour
                 // pointer itself, and the nullable conversion lets null through as a zero pointer.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Stand_Public_set_Void_StandScriptableObject_0,
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Stand_Public_set_Void_StandScriptableObject_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
@@ -512,7 +512,7 @@ public sealed partial class StadiumBuilder : MonoBehaviour
             IntPtr* ptr = null;
             // The constructor takes no arguments, so the argument array is null and only the new
             // object is passed as the target.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // If the native constructor throws, it is rethrown here and the wrapper is left around
             // a partly initialised object.
@@ -842,7 +842,7 @@ public sealed partial class StadiumBuilder : MonoBehaviour
         // is handled by the native accessor.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_Completed_Public_add_Void_Action_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_Completed_Public_add_Void_Action_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -859,7 +859,7 @@ public sealed partial class StadiumBuilder : MonoBehaviour
         IntPtr intPtr;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_Completed_Public_rem_Void_Action_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_Completed_Public_rem_Void_Action_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -1276,7 +1276,7 @@ public sealed partial class StadiumBuilder : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         IntPtr* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -1290,7 +1290,7 @@ public sealed partial class StadiumBuilder : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         IntPtr* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -1305,7 +1305,7 @@ public sealed partial class StadiumBuilder : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         IntPtr* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAndBuildStadium_Public_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAndBuildStadium_Public_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -1319,7 +1319,7 @@ public sealed partial class StadiumBuilder : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         IntPtr* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTotalCapacity_Public_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTotalCapacity_Public_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -1338,7 +1338,7 @@ public sealed partial class StadiumBuilder : MonoBehaviour
         IntPtr intPtr;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(asyncOperationHandle));
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+        IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_OnStadiumStandsAddressablesLoaded_Private_Void_AsyncOperationHandle_1_IList_1_StandScriptableObject_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -1353,7 +1353,7 @@ public sealed partial class StadiumBuilder : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         IntPtr* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadStandComplete_Private_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadStandComplete_Private_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -1372,7 +1372,7 @@ public sealed partial class StadiumBuilder : MonoBehaviour
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(attributes);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(standData);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+        IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_CopyToStadium_Private_Static_Void_StandAttributes_StandData_0,
             IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -1474,7 +1474,7 @@ public sealed partial class StadiumBuilder : MonoBehaviour
         IntPtr intPtr;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(sso);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+        IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_CompareStandObject_Private_Void_StandScriptableObject_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -1489,7 +1489,7 @@ public sealed partial class StadiumBuilder : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         IntPtr* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAll_Public_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAll_Public_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -1505,7 +1505,7 @@ public sealed partial class StadiumBuilder : MonoBehaviour
         IntPtr intPtr;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(builderData);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+        IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_RandomiseCorporateFacilities_Private_Void_StandAttributes_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -1521,7 +1521,7 @@ public sealed partial class StadiumBuilder : MonoBehaviour
     {
         IntPtr intPtr;
         IntPtr* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

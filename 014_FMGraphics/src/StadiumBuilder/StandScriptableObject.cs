@@ -506,7 +506,7 @@ namespace FM.Graphics.StadiumBuilder
                 // native pointer of the new asset reference.
                 var __arg0 = stackalloc System.IntPtr[1];
                 *__arg0 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StandAssetReference_Public_set_Void_AssetReferenceT_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__arg0, out var __exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StandAssetReference_Public_set_Void_AssetReferenceT_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__arg0, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
@@ -613,7 +613,7 @@ namespace FM.Graphics.StadiumBuilder
             // the slot directly, not boxed.
             var __arg0 = stackalloc System.IntPtr[1];
             *__arg0 = IL2CPP.Il2CppObjectBaseToPtr(prefab);
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateAndSetBounds_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__arg0, out var __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateAndSetBounds_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__arg0, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -763,7 +763,7 @@ namespace FM.Graphics.StadiumBuilder
         {
             // Without this call, the native object would stay in its freshly allocated state with
             // none of its constructor's effects.
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -161,7 +161,7 @@ namespace FM.Graphics.Utility {
         public unsafe ColourUtilityData() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<FM.Graphics.Utility.ColourUtilityData>.NativeClassPtr)) {
             System.IntPtr ptr;
             System.IntPtr* ptr2 = null;
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ColourUtilityData.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ColourUtilityData.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         

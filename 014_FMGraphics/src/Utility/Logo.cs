@@ -43,7 +43,7 @@ public sealed class Logo : Il2CppSystem.Object
 		*(long*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		// The native constructor runs on the object already allocated by the chained constructor;
 		// the argument pointer may be zero when value is null.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Logo.NativeMethodInfoPtr__ctor_Private_Void_Texture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Logo.NativeMethodInfoPtr__ctor_Private_Void_Texture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// Turns a native exception reported through the out pointer into a managed one; the return
 		// value is not used.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -56,7 +56,7 @@ public sealed class Logo : Il2CppSystem.Object
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[(int)(UIntPtr)1];
 		*(long*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Logo.NativeMethodInfoPtr__ctor_Private_Void_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Logo.NativeMethodInfoPtr__ctor_Private_Void_ResourceHandle_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -115,7 +115,7 @@ public sealed class Logo : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		IntPtr* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Logo.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Logo.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

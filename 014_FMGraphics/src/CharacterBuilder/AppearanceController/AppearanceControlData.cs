@@ -289,7 +289,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
                 IntPtr* __args = stackalloc IntPtr[0];
                 // Without this call, the native object keeps the runtime's default field values
                 // and skips whatever the native constructor sets up.
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this.Pointer, (void**)__args, out var __exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this.Pointer, (void**)__args, out var __exception);
                 // If the native constructor throws, the exception surfaces here, after allocation
                 // has already taken place.
                 Il2CppException.RaiseExceptionIfNecessary(__exception);

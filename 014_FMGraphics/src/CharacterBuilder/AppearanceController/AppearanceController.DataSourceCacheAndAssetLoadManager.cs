@@ -43,7 +43,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
                 // Static methods are invoked with a zero instance pointer.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref_ResourceHandle_1_AppearanceDataSources_PDM_0, IntPtr.Zero, (void**)ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref_ResourceHandle_1_AppearanceDataSources_PDM_0, IntPtr.Zero, (void**)ptr, out intPtr);
                 // Native exceptions surface here as managed exceptions after the call returns.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
@@ -58,7 +58,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
                 // A null data source becomes a zero pointer, while the handle must be non-null
                 // because it is boxed from a struct.
                 ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(dataSource);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref_ResourceHandle_1_AppearanceDataSourceAssets_AppearanceDataSource_PDM_0, IntPtr.Zero, (void**)ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref_ResourceHandle_1_AppearanceDataSourceAssets_AppearanceDataSource_PDM_0, IntPtr.Zero, (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -317,7 +317,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.MulticastDelegate>(controllerCallback));
                 // The native constructor runs on the object allocated by the chained constructor
                 // above; a null callback is passed as a zero pointer.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AssetLoadManagerLoadCompleteCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AssetLoadManagerLoadCompleteCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 // Turns any exception raised in native code into a managed exception, so a failing
                 // constructor does not leave silent half-built state.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -333,7 +333,7 @@ namespace FM.Graphics.CharacterBuilder.AppearanceController
                 IntPtr intPtr;
                 void** param = null;
                 // Dispose takes no arguments, so a null argument array is passed.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 

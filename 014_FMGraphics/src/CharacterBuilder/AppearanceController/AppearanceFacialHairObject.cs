@@ -135,7 +135,7 @@ public sealed class AppearanceFacialHairObject : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -153,7 +153,7 @@ public sealed class AppearanceFacialHairObject : MonoBehaviour
 		// pointer. The size expression works out to 1.
 		IntPtr* ptr = stackalloc IntPtr[checked(1 * sizeof(IntPtr)) / sizeof(IntPtr)];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(facialHairMaterial);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFacialHairMaterial_Public_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFacialHairMaterial_Public_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -168,7 +168,7 @@ public sealed class AppearanceFacialHairObject : MonoBehaviour
 		IntPtr exc;
 		IntPtr* ptr = stackalloc IntPtr[checked(1 * sizeof(IntPtr)) / sizeof(IntPtr)];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(facialHairCapMaterial);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFacialHairCapMaterial_Public_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFacialHairCapMaterial_Public_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -184,7 +184,7 @@ public sealed class AppearanceFacialHairObject : MonoBehaviour
 		IntPtr exc;
 		IntPtr* ptr = stackalloc IntPtr[checked(1 * sizeof(IntPtr)) / sizeof(IntPtr)];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(characterRoot);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreTransforms_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreTransforms_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -197,7 +197,7 @@ public sealed class AppearanceFacialHairObject : MonoBehaviour
 	public unsafe AppearanceFacialHairObject() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AppearanceFacialHairObject>.NativeClassPtr))
 	{
 		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -13,7 +13,7 @@ public class EthnicityControlData : Il2CppSystem.Object
 		System.IntPtr intPtr;
 		// A null argument array passes no parameters to the native constructor.
 		System.IntPtr* ptr = null;
-		System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.Graphics.CharacterBuilder.AppearanceController.EthnicityControlData.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.Graphics.CharacterBuilder.AppearanceController.EthnicityControlData.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// A native exception thrown by the constructor comes back through intPtr and is raised
 		// here as a managed one.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);

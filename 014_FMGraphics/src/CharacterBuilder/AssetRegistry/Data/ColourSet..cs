@@ -84,7 +84,7 @@ public class ColourSet : Il2CppSystem.Object
 	{
 		System.IntPtr num = default(System.IntPtr);
 		// Allocation alone leaves the object unconstructed, so the native constructor runs here.
-		System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -126,7 +126,7 @@ public class OutfitSubPartColoursSet : Il2CppSystem.Object
 		System.IntPtr num = default(System.IntPtr);
 		// Runs the native constructor on the newly allocated object and raises any exception it
 		// throws.
-		System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

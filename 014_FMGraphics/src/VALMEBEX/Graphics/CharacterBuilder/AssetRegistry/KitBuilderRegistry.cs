@@ -194,7 +194,7 @@ public sealed class KitBuilderRegistry : ScriptableObject
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KitBuilderRegistry>.NativeClassPtr))
 	{
 		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// A native exception from the constructor surfaces here, after allocation has already
 		// happened.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
