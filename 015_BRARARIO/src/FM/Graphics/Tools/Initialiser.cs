@@ -31,7 +31,7 @@ namespace FM.Graphics.Tools
         {
             IntPtr ex2 = default(IntPtr);
             IntPtr* arg1Ptr = null;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Private_Static_Void_0, IntPtr.Zero, (void**)arg1Ptr, ref ex2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Private_Static_Void_0, IntPtr.Zero, (void**)arg1Ptr, ref ex2);
             // A static native method needs no instance, so IntPtr.Zero stands for the target and a
             // null pointer for the arguments; native exceptions are rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(ex2);

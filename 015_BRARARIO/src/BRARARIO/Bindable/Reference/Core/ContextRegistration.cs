@@ -37,7 +37,7 @@ namespace BRARARIO.Bindable.Reference.Core
         {
             IntPtr ex2 = default(IntPtr);
             IntPtr* arg1Ptr = null;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Static_Void_0, IntPtr.Zero, (void**)arg1Ptr, ref ex2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Static_Void_0, IntPtr.Zero, (void**)arg1Ptr, ref ex2);
             // A native exception is returned through ex2 rather than thrown; this rethrows it as a
             // managed exception.
             Il2CppException.RaiseExceptionIfNecessary(ex2);

@@ -37,7 +37,7 @@ namespace BRARARIO.Bindable.Reference.Core
         {
             IntPtr ex2 = default(IntPtr);
             IntPtr* arg1Ptr = null;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Static_Void_0, IntPtr.Zero, (void**)arg1Ptr, ref ex2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Static_Void_0, IntPtr.Zero, (void**)arg1Ptr, ref ex2);
             // The call passes no instance and no arguments, and any native exception is rethrown
             // here.
             Il2CppException.RaiseExceptionIfNecessary(ex2);

@@ -36,7 +36,7 @@ namespace BRARARIO.Bindable.Reference.Core
         {
             IntPtr ex2 = default(IntPtr);
             IntPtr* arg1Ptr = null;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Static_Void_0, IntPtr.Zero, (void**)arg1Ptr, ref ex2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Static_Void_0, IntPtr.Zero, (void**)arg1Ptr, ref ex2);
             // Native failures come back as a pointer in ex2 and are raised here as managed
             // exceptions.
             Il2CppException.RaiseExceptionIfNecessary(ex2);
