@@ -65,7 +65,7 @@ public class AnimatorCharacterVisuals3D : SI.Anim.Character
                 // call. The runtime reads argument pointers from it for the duration of the call.
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AnimatorCharacterVisuals3D.AnimationUpdate.NativeMethodInfoPtr_set_AnimationState_Public_set_Void_CustomAnimationState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out IntPtr intPtr3);
+                IL2CPP.il2cpp_runtime_invoke(AnimatorCharacterVisuals3D.AnimationUpdate.NativeMethodInfoPtr_set_AnimationState_Public_set_Void_CustomAnimationState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out IntPtr intPtr3);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr3);
             }
         }
@@ -100,7 +100,7 @@ public class AnimatorCharacterVisuals3D : SI.Anim.Character
             {
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AnimatorCharacterVisuals3D.AnimationUpdate.NativeMethodInfoPtr_set_TransformStreamHandles_Public_set_Void_NativeArray_1_TransformStreamHandle_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out IntPtr intPtr3);
+                IL2CPP.il2cpp_runtime_invoke(AnimatorCharacterVisuals3D.AnimationUpdate.NativeMethodInfoPtr_set_TransformStreamHandles_Public_set_Void_NativeArray_1_TransformStreamHandle_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out IntPtr intPtr3);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr3);
             }
         }
@@ -117,7 +117,7 @@ public class AnimatorCharacterVisuals3D : SI.Anim.Character
             {
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AnimatorCharacterVisuals3D.AnimationUpdate.NativeMethodInfoPtr_set_WorldTransforms_Public_set_Void_NativeArray_1_RigidTransform_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out IntPtr intPtr3);
+                IL2CPP.il2cpp_runtime_invoke(AnimatorCharacterVisuals3D.AnimationUpdate.NativeMethodInfoPtr_set_WorldTransforms_Public_set_Void_NativeArray_1_RigidTransform_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out IntPtr intPtr3);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr3);
             }
         }

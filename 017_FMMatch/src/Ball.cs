@@ -123,7 +123,7 @@ public sealed class Ball : UnityEngine.MonoBehaviour
     {
         var il2cppException = default(nint);
         var ptr = (IntPtr*) null;
-        var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out il2cppException);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 

@@ -251,7 +251,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
 		((nint*)ptr)[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(result);
 		// The native method is void, so the returned pointer carries no value; errors arrive only
 		// through the exception pointer.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendConfirmChangesAndClose_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendConfirmChangesAndClose_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -266,7 +266,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
 		((nint*)ptr)[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(a);
 		((nint*)ptr)[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(result);
 		// The native method is void, so errors come back only through the exception pointer.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendCancelChangesAndClose_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendCancelChangesAndClose_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -279,7 +279,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
 		void* ptr = stackalloc byte[1 * sizeof(nint)];
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)eventToPlugin);
 		// The returned pointer is ignored because the native method returns nothing.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendEventAndCloseDialog_Private_Void_EventToPlugin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendEventAndCloseDialog_Private_Void_EventToPlugin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

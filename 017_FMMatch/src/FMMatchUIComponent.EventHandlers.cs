@@ -61,8 +61,8 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* ptr = null;
-        // The method returns void, so only the exception slot is checked and ret is not read.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        // The method returns void, so only the exception slot is checked.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -79,7 +79,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         {
             IL2CPP.Il2CppObjectBaseToPtr(evt)
         };
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSkipReplay_Private_Void_MatchSkipReplayEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSkipReplay_Private_Void_MatchSkipReplayEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -94,7 +94,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* ptr = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopReplay_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopReplay_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -108,7 +108,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         {
             IL2CPP.Il2CppObjectBaseToPtr(evt)
         };
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnShowMatchOverview_Private_Void_MatchShowOverviewEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnShowMatchOverview_Private_Void_MatchShowOverviewEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -126,7 +126,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         {
             IL2CPP.Il2CppObjectBaseToPtr(evt)
         };
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHideMatchOverview_Private_Void_MatchShowHighlightEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHideMatchOverview_Private_Void_MatchShowHighlightEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -140,7 +140,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         {
             IL2CPP.Il2CppObjectBaseToPtr(evt)
         };
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnOpenTactics_Private_Void_MatchOpenTacticsEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnOpenTactics_Private_Void_MatchOpenTacticsEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -187,7 +187,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         };
         // The method info is chosen by its full signature, so the argument block above must match
         // that parameter list exactly in count, order and type.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenPanel_Private_Void_AssetReferenceT_1_PanelID_TransitionCompleteCallback_Il2CppReferenceArray_1_ValueTuple_2_String_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenPanel_Private_Void_AssetReferenceT_1_PanelID_TransitionCompleteCallback_Il2CppReferenceArray_1_ValueTuple_2_String_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -201,7 +201,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         {
             IL2CPP.Il2CppObjectBaseToPtr(evt)
         };
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnContinue_Private_Void_MatchContinueEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnContinue_Private_Void_MatchContinueEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -215,7 +215,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         {
             IL2CPP.Il2CppObjectBaseToPtr(evt)
         };
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnExit_Private_Void_MatchExitEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnExit_Private_Void_MatchExitEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -229,7 +229,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         {
             IL2CPP.Il2CppObjectBaseToPtr(evt)
         };
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEventFromPlugin_Private_Void_EventFromPlugin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEventFromPlugin_Private_Void_EventFromPlugin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -244,7 +244,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* ptr = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadPlaybackScene_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadPlaybackScene_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -263,7 +263,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         {
             IL2CPP.Il2CppObjectBaseToPtr(evt)
         };
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSeek_Private_Void_MatchSeekEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSeek_Private_Void_MatchSeekEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -277,7 +277,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         {
             IL2CPP.Il2CppObjectBaseToPtr(evt)
         };
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSeekLive_Private_Void_MatchSeekLiveEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSeekLive_Private_Void_MatchSeekLiveEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -291,7 +291,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         {
             IL2CPP.Il2CppObjectBaseToPtr(evt)
         };
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTimelineSeek_Private_Void_TimelineSeekEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTimelineSeek_Private_Void_TimelineSeekEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -305,7 +305,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         {
             IL2CPP.Il2CppObjectBaseToPtr(evt)
         };
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTogglePlayPause_Private_Void_MatchTogglePlayPauseEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTogglePlayPause_Private_Void_MatchTogglePlayPauseEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -319,7 +319,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         {
             IL2CPP.Il2CppObjectBaseToPtr(evt)
         };
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSaveMatch_Private_Void_MatchSaveMatchEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSaveMatch_Private_Void_MatchSaveMatchEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -333,7 +333,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         {
             IL2CPP.Il2CppObjectBaseToPtr(evt)
         };
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTeamTalkCommentSelected_Private_Void_TeamTalkEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTeamTalkCommentSelected_Private_Void_TeamTalkEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -347,7 +347,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         {
             IL2CPP.Il2CppObjectBaseToPtr(evt)
         };
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMatchIncidentClickEvent_Private_Void_MatchIncidentClickEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMatchIncidentClickEvent_Private_Void_MatchIncidentClickEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -365,7 +365,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         {
             IL2CPP.Il2CppObjectBaseToPtr(evt)
         };
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSeek_Private_Void_OnSeekEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSeek_Private_Void_OnSeekEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -383,7 +383,7 @@ public sealed partial class FMMatchUIComponent : MatchUIComponent
         {
             IL2CPP.Il2CppObjectBaseToPtr(data)
         };
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnReplayStarted_Private_Void_ReplayStartedData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnReplayStarted_Private_Void_ReplayStartedData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -23,7 +23,7 @@ public sealed partial class FMMatchUIComponent : global::FM.Match.MatchUICompone
             // passed as a zero pointer.
             global::System.IntPtr* intPtr2 = stackalloc global::System.IntPtr[1];
             *intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(p);
-            global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass125_0.NativeMethodInfoPtr__ShowUI_b__0_Internal_Void_Panel_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass125_0.NativeMethodInfoPtr__ShowUI_b__0_Internal_Void_Panel_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // Turns a native exception captured by the invoke into a managed throw. It has to run
             // right after the call, before anything else touches native state.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -100,7 +100,7 @@ public sealed partial class FMMatchUIComponent : global::FM.Match.MatchUICompone
         public unsafe __c__DisplayClass125_0() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.Match.FMMatchUIComponent.__c__DisplayClass125_0>.NativeClassPtr))
         {
             global::System.IntPtr intPtr;
-            global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::FM.Match.FMMatchUIComponent.__c__DisplayClass125_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::FM.Match.FMMatchUIComponent.__c__DisplayClass125_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -227,7 +227,7 @@ public sealed partial class FMMatchUIComponent : global::FM.Match.MatchUICompone
         public unsafe __c__DisplayClass130_0() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.Match.FMMatchUIComponent.__c__DisplayClass130_0>.NativeClassPtr))
         {
             global::System.IntPtr intPtr;
-            global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::FM.Match.FMMatchUIComponent.__c__DisplayClass130_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::FM.Match.FMMatchUIComponent.__c__DisplayClass130_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -291,7 +291,7 @@ public sealed partial class FMMatchUIComponent : global::FM.Match.MatchUICompone
             global::System.IntPtr intPtr;
             global::System.IntPtr* intPtr2 = stackalloc global::System.IntPtr[1];
             *intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(p);
-            global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass136_0.NativeMethodInfoPtr__TryToShowSimulationPanel_b__1_Internal_Void_Panel_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass136_0.NativeMethodInfoPtr__TryToShowSimulationPanel_b__1_Internal_Void_Panel_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -359,7 +359,7 @@ public sealed partial class FMMatchUIComponent : global::FM.Match.MatchUICompone
         public unsafe __c__DisplayClass136_0() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.Match.FMMatchUIComponent.__c__DisplayClass136_0>.NativeClassPtr))
         {
             global::System.IntPtr intPtr;
-            global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::FM.Match.FMMatchUIComponent.__c__DisplayClass136_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::FM.Match.FMMatchUIComponent.__c__DisplayClass136_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

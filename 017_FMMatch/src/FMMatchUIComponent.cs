@@ -31,7 +31,7 @@ namespace FM.Match
             *intPtrPtr = IL2CPP.ManagedStringToIl2Cpp(eventType);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(a);
             intPtrPtr[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(result);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FMMatchUIComponent.NativeMethodInfoPtr_CloseCurrentDialog_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(FMMatchUIComponent.NativeMethodInfoPtr_CloseCurrentDialog_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out intPtr);
             // A nonzero exception pointer is rethrown as a managed exception, so a failure inside
             // the native method reaches the caller instead of being dropped.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -48,7 +48,7 @@ namespace FM.Match
             IntPtr intPtr;
             IntPtr* intPtr2 = null;
             // The native constructor takes no arguments, so a null argument pointer is passed.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FMMatchUIComponent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(FMMatchUIComponent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -66,7 +66,7 @@ namespace FM.Match
             // native method as a zero pointer instead of throwing here.
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(panel);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FMMatchUIComponent.NativeMethodInfoPtr__LoadMatchPanel_b__97_1_Private_Void_Panel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(FMMatchUIComponent.NativeMethodInfoPtr__LoadMatchPanel_b__97_1_Private_Void_Panel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -78,7 +78,7 @@ namespace FM.Match
             IntPtr intPtr;
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(panel);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FMMatchUIComponent.NativeMethodInfoPtr__LoadMatchPanel_b__97_2_Private_Void_Panel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(FMMatchUIComponent.NativeMethodInfoPtr__LoadMatchPanel_b__97_2_Private_Void_Panel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -107,7 +107,7 @@ namespace FM.Match
             IntPtr intPtr;
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(panel);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FMMatchUIComponent.NativeMethodInfoPtr__ShowMatchOverview_b__124_0_Private_Void_Panel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(FMMatchUIComponent.NativeMethodInfoPtr__ShowMatchOverview_b__124_0_Private_Void_Panel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -119,7 +119,7 @@ namespace FM.Match
             IntPtr intPtr;
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(panel);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FMMatchUIComponent.NativeMethodInfoPtr__ShowMatchOverview_b__124_1_Private_Void_Panel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(FMMatchUIComponent.NativeMethodInfoPtr__ShowMatchOverview_b__124_1_Private_Void_Panel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -131,7 +131,7 @@ namespace FM.Match
             IntPtr intPtr;
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(panel);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FMMatchUIComponent.NativeMethodInfoPtr__TryToShowSimulationPanel_b__136_0_Private_Void_Panel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(FMMatchUIComponent.NativeMethodInfoPtr__TryToShowSimulationPanel_b__136_0_Private_Void_Panel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -80,7 +80,7 @@ namespace FM.Match
 		{
 			IntPtr exc;
 			IntPtr* param_base = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameWorldMatchPreferencesContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_base, out exc);
+			IL2CPP.il2cpp_runtime_invoke(GameWorldMatchPreferencesContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_base, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -110,7 +110,7 @@ namespace FM.Match
             void** array = stackalloc void*[1];
             *array = (void*)IL2CPP.Il2CppObjectBaseToPtr(matchPlaybackController);
             IntPtr intPtr2 = NativeMethodInfoPtr__ctor_Public_Void_MatchPlaybackController_0;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
             // A native exception is rethrown as a managed one, so a failed constructor leaves the
             // half-built wrapper unreachable to the caller.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

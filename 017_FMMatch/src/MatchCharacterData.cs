@@ -278,7 +278,7 @@ namespace FM.Match
 		{
 			// Runs the native instance constructor. Without it the object is only allocated, with
 			// its fields left at default values.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

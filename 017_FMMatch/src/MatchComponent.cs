@@ -172,7 +172,7 @@ public class MatchComponent : MonoBehaviour
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         // Calls the resolved method directly with no virtual lookup, matching the final native
         // accessor.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnInitialised_Public_Virtual_Final_New_add_Void_ComponentInitialised_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnInitialised_Public_Virtual_Final_New_add_Void_ComponentInitialised_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
         // Turns an exception thrown in native code into a managed exception. Without it, native
         // failures would pass unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -187,7 +187,7 @@ public class MatchComponent : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnInitialised_Public_Virtual_Final_New_rem_Void_ComponentInitialised_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnInitialised_Public_Virtual_Final_New_rem_Void_ComponentInitialised_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -212,7 +212,7 @@ public class MatchComponent : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The method is looked up on the actual native object, so a native subclass override runs
         // instead of this base version.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -222,7 +222,7 @@ public class MatchComponent : MonoBehaviour
     public virtual unsafe void OnDestroy()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -232,7 +232,7 @@ public class MatchComponent : MonoBehaviour
     public virtual unsafe void OnApplicationQuit()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnApplicationQuit_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnApplicationQuit_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -242,7 +242,7 @@ public class MatchComponent : MonoBehaviour
     public virtual unsafe void PluginShuttingDown()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PluginShuttingDown_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PluginShuttingDown_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -256,7 +256,7 @@ public class MatchComponent : MonoBehaviour
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
         // Also a direct call, like the event accessors. A null controller is passed through as a
         // zero pointer.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CacheController_Public_Virtual_Final_New_Void_MatchPlaybackController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CacheController_Public_Virtual_Final_New_Void_MatchPlaybackController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -270,7 +270,7 @@ public class MatchComponent : MonoBehaviour
         // before the call.
         var ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MatchTick_Public_Virtual_New_Void_byref_MatchFrame_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MatchTick_Public_Virtual_New_Void_byref_MatchFrame_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -280,7 +280,7 @@ public class MatchComponent : MonoBehaviour
     public virtual unsafe void Shutdown()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shutdown_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shutdown_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -290,7 +290,7 @@ public class MatchComponent : MonoBehaviour
     public virtual unsafe void TryInitialise()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryInitialise_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryInitialise_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -316,7 +316,7 @@ public class MatchComponent : MonoBehaviour
     public unsafe MatchComponent()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatchComponent>.NativeClassPtr))
     {
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 

@@ -281,7 +281,7 @@ namespace FM.Match
                 // list's native pointer.
                 global::System.IntPtr* intPtr = stackalloc global::System.IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StopTimeInfos_Public_set_Void_List_1_StopTimeInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StopTimeInfos_Public_set_Void_List_1_StopTimeInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -313,7 +313,7 @@ namespace FM.Match
                 global::System.IntPtr ptr;
                 global::System.IntPtr* intPtr = stackalloc global::System.IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CommentaryEvents_Public_set_Void_List_1_MatchCommentaryEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CommentaryEvents_Public_set_Void_List_1_MatchCommentaryEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -590,7 +590,7 @@ namespace FM.Match
                 global::System.IntPtr ptr;
                 global::System.IntPtr* intPtr = stackalloc global::System.IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ReplayStartedData_Public_set_Void_ReplayStartedData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ReplayStartedData_Public_set_Void_ReplayStartedData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -622,7 +622,7 @@ namespace FM.Match
                 global::System.IntPtr ptr;
                 global::System.IntPtr* intPtr = stackalloc global::System.IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ReplayEndedData_Public_set_Void_ReplayEndedData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ReplayEndedData_Public_set_Void_ReplayEndedData_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }

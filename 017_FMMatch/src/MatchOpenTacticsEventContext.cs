@@ -148,7 +148,7 @@ namespace FM.Match
             // The plain form turns a null evt into a zero pointer instead of throwing on the
             // managed side.
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
-            var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_MatchOpenTacticsEvent_0), ___obj, __args, out __exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_MatchOpenTacticsEvent_0), ___obj, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         
@@ -174,7 +174,7 @@ namespace FM.Match
             IntPtr __exception = default;
             var __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
-            var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), ___obj, __args, out __exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), ___obj, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -185,7 +185,7 @@ namespace FM.Match
             var ___obj = this.Pointer;
             IntPtr __exception = default;
             void** __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), ___obj, __args, out __exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), ___obj, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -200,7 +200,7 @@ namespace FM.Match
             var ___obj = this.Pointer;
             IntPtr __exception = default;
             void** __args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ___obj, __args, out __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ___obj, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -345,7 +345,7 @@ public class MatchPlaybackFSMState : BRARARIO.Core.StateMachine.StateScript
         IntPtr retval;
         // Dispatched virtually, so a derived native state's entry logic runs. Any native exception
         // is rethrown on the managed side.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out retval);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out retval);
         Il2CppException.RaiseExceptionIfNecessary(retval);
     }
 
@@ -356,7 +356,7 @@ public class MatchPlaybackFSMState : BRARARIO.Core.StateMachine.StateScript
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr retval;
         // Dispatched virtually like OnStateEnter, so the exit logic of the runtime type runs.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out retval);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out retval);
         Il2CppException.RaiseExceptionIfNecessary(retval);
     }
 
@@ -368,7 +368,7 @@ public class MatchPlaybackFSMState : BRARARIO.Core.StateMachine.StateScript
         IntPtr retval;
         // Non-virtual members invoke the resolved method pointer directly, so a native subclass
         // cannot change what runs here.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCurrentContinueFlowState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out retval);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCurrentContinueFlowState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out retval);
         Il2CppException.RaiseExceptionIfNecessary(retval);
     }
 
@@ -378,7 +378,7 @@ public class MatchPlaybackFSMState : BRARARIO.Core.StateMachine.StateScript
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr retval;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HandleContinue_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out retval);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HandleContinue_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out retval);
         Il2CppException.RaiseExceptionIfNecessary(retval);
     }
 
@@ -388,7 +388,7 @@ public class MatchPlaybackFSMState : BRARARIO.Core.StateMachine.StateScript
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr retval;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryAddDeferredContinue_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out retval);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryAddDeferredContinue_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out retval);
         Il2CppException.RaiseExceptionIfNecessary(retval);
     }
 
@@ -398,7 +398,7 @@ public class MatchPlaybackFSMState : BRARARIO.Core.StateMachine.StateScript
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr retval;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleDeferredContinue_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out retval);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleDeferredContinue_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out retval);
         Il2CppException.RaiseExceptionIfNecessary(retval);
     }
 
@@ -421,7 +421,7 @@ public class MatchPlaybackFSMState : BRARARIO.Core.StateMachine.StateScript
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatchPlaybackFSMState>.NativeClassPtr))
     {
         IntPtr retval;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out retval);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out retval);
         Il2CppException.RaiseExceptionIfNecessary(retval);
     }
 

@@ -63,7 +63,7 @@ namespace FM.Match
             IntPtr exc;
             IntPtr* __args = null;
             // Invokes the stored method pointer directly, with no override lookup.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExitGameState_Private_Void_0, this.Pointer, (void**)__args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExitGameState_Private_Void_0, this.Pointer, (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -77,7 +77,7 @@ namespace FM.Match
         {
             IntPtr exc;
             IntPtr* __args = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, this.Pointer, (void**)__args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, this.Pointer, (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     

@@ -102,7 +102,7 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
                 // The native constructor takes no arguments, so a null argument array is passed.
                 var __IL2CPP_METHOD_ARG_MARSHALED0 = (System.IntPtr*)null;
                 System.IntPtr __Exception0;
-                var __RET_ARG = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__IL2CPP_METHOD_ARG_MARSHALED0, out __Exception0);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__IL2CPP_METHOD_ARG_MARSHALED0, out __Exception0);
                 // A native exception is reported through the out pointer rather than unwinding, so
                 // it has to be turned into a managed exception here or it would be silently
                 // dropped.
@@ -119,7 +119,7 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
             {
                 var __IL2CPP_METHOD_ARG_MARSHALED0 = (System.IntPtr*)null;
                 System.IntPtr __Exception0;
-                var __RET_ARG = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__59_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__IL2CPP_METHOD_ARG_MARSHALED0, out __Exception0);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__59_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__IL2CPP_METHOD_ARG_MARSHALED0, out __Exception0);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__Exception0);
             }
 
@@ -217,7 +217,7 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
                 System.IntPtr __Exception0;
                 // Exceptions from the native constructor are raised as managed exceptions here,
                 // after the native object has already been allocated.
-                var __RET_ARG = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__IL2CPP_METHOD_ARG_MARSHALED0, out __Exception0);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__IL2CPP_METHOD_ARG_MARSHALED0, out __Exception0);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__Exception0);
             }
 
@@ -231,7 +231,7 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
             {
                 var __IL2CPP_METHOD_ARG_MARSHALED0 = (System.IntPtr*)null;
                 System.IntPtr __Exception0;
-                var __RET_ARG = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__62_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__IL2CPP_METHOD_ARG_MARSHALED0, out __Exception0);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__62_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__IL2CPP_METHOD_ARG_MARSHALED0, out __Exception0);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__Exception0);
             }
 
@@ -320,7 +320,7 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
             {
                 var __IL2CPP_METHOD_ARG_MARSHALED0 = (System.IntPtr*)null;
                 System.IntPtr __Exception0;
-                var __RET_ARG = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__IL2CPP_METHOD_ARG_MARSHALED0, out __Exception0);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__IL2CPP_METHOD_ARG_MARSHALED0, out __Exception0);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__Exception0);
             }
 
@@ -334,7 +334,7 @@ public partial class MatchPreferences : ManualSingleton<MatchPreferences>
             {
                 var __IL2CPP_METHOD_ARG_MARSHALED0 = (System.IntPtr*)null;
                 System.IntPtr __Exception0;
-                var __RET_ARG = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__65_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__IL2CPP_METHOD_ARG_MARSHALED0, out __Exception0);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__65_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__IL2CPP_METHOD_ARG_MARSHALED0, out __Exception0);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__Exception0);
             }
 

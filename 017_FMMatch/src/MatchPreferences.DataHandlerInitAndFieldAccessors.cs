@@ -31,7 +31,7 @@ namespace FM.Match
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(matchPreferences);
                 // The result of invoking a void constructor carries nothing and is not used; only
                 // the exception pointer matters.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MatchPreferences.MatchPreferencesDataHandler.NativeMethodInfoPtr__ctor_Public_Void_MatchPreferences_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+                IL2CPP.il2cpp_runtime_invoke(MatchPreferences.MatchPreferencesDataHandler.NativeMethodInfoPtr__ctor_Public_Void_MatchPreferences_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
                 // Must come straight after the invoke: a native exception is only reported through
                 // this pointer and would otherwise be lost silently.
                 Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -148,7 +148,7 @@ namespace FM.Match
 			// The argument block holds exactly one pointer, the delegate. Il2CppObjectBaseToPtr
 			// does not throw on null the way the NotNull form used for this does, so a null
 			// handler crosses to the native event as a zero pointer.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MatchPreferences.NativeMethodInfoPtr_add_OnReset_Private_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(MatchPreferences.NativeMethodInfoPtr_add_OnReset_Private_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -164,7 +164,7 @@ namespace FM.Match
 			// Uses the same one-pointer argument block as add_OnReset. The native event does the
 			// removal, so the delegate passed here is compared on the native side and not by
 			// managed equality.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MatchPreferences.NativeMethodInfoPtr_remove_OnReset_Private_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(MatchPreferences.NativeMethodInfoPtr_remove_OnReset_Private_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -243,7 +243,7 @@ namespace FM.Match
 			// Looks up the override for this object's runtime type before invoking, so the native
 			// OnDestroy of the actual class runs and not only the method this wrapper names. The
 			// getters here skip that lookup and call their method info directly.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MatchPreferences.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MatchPreferences.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

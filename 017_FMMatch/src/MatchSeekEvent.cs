@@ -84,7 +84,7 @@ namespace FM.Match
             // This calls the stored method pointer directly rather than resolving it virtually, so
             // it always runs this class's native Reset.
             var __this = this;
-            var _result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -96,7 +96,7 @@ namespace FM.Match
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 711632, XrefRangeEnd = 711633, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe MatchSeekEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatchSeekEvent>.NativeClassPtr))
         {
-            var _result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

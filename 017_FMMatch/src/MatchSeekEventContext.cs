@@ -77,7 +77,7 @@ namespace FM.Match
             var __this = this;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
-            var _result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_MatchSeekEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)args, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_MatchSeekEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -106,7 +106,7 @@ namespace FM.Match
             // The stream object's native pointer is the single argument, and it is passed the same
             // way as the event in FillEvent.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
-            var _result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)args, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -118,7 +118,7 @@ namespace FM.Match
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe MatchSeekEventContext() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatchSeekEventContext>.NativeClassPtr))
         {
-            var _result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

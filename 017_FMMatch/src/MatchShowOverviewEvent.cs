@@ -25,7 +25,7 @@ public sealed class MatchShowOverviewEvent : EventBase<MatchShowOverviewEvent>
 		IntPtr exc = default(IntPtr);
 		// Called directly rather than through the virtual table, so exactly this class's native
 		// reset runs. A native exception is rethrown on the next line.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

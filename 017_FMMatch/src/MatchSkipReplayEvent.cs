@@ -25,7 +25,7 @@ public sealed class MatchSkipReplayEvent : EventBase<MatchSkipReplayEvent>
 		IntPtr exc = default(IntPtr);
 		// Invoked directly, not through the virtual table, so this class's native reset is the one
 		// called. Failures are rethrown below.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -55,7 +55,7 @@ namespace FM.Match
             // The stream goes across as its native pointer, passed as a one-element argument
             // array.
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(stream);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, MatchSkipReplayEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), base.Pointer, (void**)(&intPtr), out IntPtr exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, MatchSkipReplayEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), base.Pointer, (void**)(&intPtr), out IntPtr exception);
             // A native exception thrown while writing surfaces here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -68,7 +68,7 @@ namespace FM.Match
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe MatchSkipReplayEventContext() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatchSkipReplayEventContext>.NativeClassPtr))
         {
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MatchSkipReplayEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out IntPtr exception);
+            IL2CPP.il2cpp_runtime_invoke(MatchSkipReplayEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

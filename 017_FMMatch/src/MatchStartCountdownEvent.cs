@@ -56,7 +56,7 @@ namespace FM.Match
         {
             // Runs the native reset on this object; afterwards both properties report whatever
             // values it leaves.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MatchStartCountdownEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, base.Pointer, null, out IntPtr exception);
+            IL2CPP.il2cpp_runtime_invoke(MatchStartCountdownEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, base.Pointer, null, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -68,7 +68,7 @@ namespace FM.Match
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 711754, XrefRangeEnd = 711755, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe MatchStartCountdownEvent() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatchStartCountdownEvent>.NativeClassPtr))
         {
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MatchStartCountdownEvent.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out IntPtr exception);
+            IL2CPP.il2cpp_runtime_invoke(MatchStartCountdownEvent.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

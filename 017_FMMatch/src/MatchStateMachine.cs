@@ -48,7 +48,7 @@ namespace FM.Match
                 // pointer, and null is passed as zero.
                 IntPtr* __args = stackalloc IntPtr[1];
                 *__args = value != null ? value.Pointer : IntPtr.Zero;
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlaybackController_Public_set_Void_MatchPlaybackController_0, this.Pointer, (void**)__args, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlaybackController_Public_set_Void_MatchPlaybackController_0, this.Pointer, (void**)__args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -62,7 +62,7 @@ namespace FM.Match
         {
             IntPtr exc;
             IntPtr* __args = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)__args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

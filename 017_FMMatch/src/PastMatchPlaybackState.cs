@@ -65,7 +65,7 @@ namespace FM.Match
         {
             IntPtr exc;
             IntPtr* __args = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)__args, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     

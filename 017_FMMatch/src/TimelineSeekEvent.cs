@@ -46,7 +46,7 @@ public sealed class TimelineSeekEvent : BRARARIO.Core.EventBase<TimelineSeekEven
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = null;
 		// Reset takes no arguments, so the argument pointer stays null.
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -15,7 +15,7 @@ public sealed class CameraDirectorComponent : MatchComponent
         System.IntPtr* intPtr2 = null;
         // A parameterless method takes a null argument array. The native exception comes back
         // through the out pointer, and the returned pointer is not needed for a void method.
-        System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         // This rethrows a native exception as a managed one. If the check is removed, native
         // failures pass silently.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -27,7 +27,7 @@ public sealed class CameraDirectorComponent : MatchComponent
     {
         System.IntPtr intPtr;
         System.IntPtr* intPtr2 = null;
-        System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -37,7 +37,7 @@ public sealed class CameraDirectorComponent : MatchComponent
     {
         System.IntPtr intPtr;
         System.IntPtr* intPtr2 = null;
-        System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_OnDisable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_OnDisable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -50,7 +50,7 @@ public sealed class CameraDirectorComponent : MatchComponent
         // reference argument. It only lives for this call.
         System.IntPtr* array = stackalloc System.IntPtr[1];
         *array = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_MatchTick_Public_Virtual_Void_byref_MatchFrame_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_MatchTick_Public_Virtual_Void_byref_MatchFrame_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -60,7 +60,7 @@ public sealed class CameraDirectorComponent : MatchComponent
     {
         System.IntPtr intPtr;
         System.IntPtr* intPtr2 = null;
-        System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -71,7 +71,7 @@ public sealed class CameraDirectorComponent : MatchComponent
         System.IntPtr intPtr;
         System.IntPtr* array = stackalloc System.IntPtr[1];
         *array = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_OnCameraZoom_Private_Void_CallbackContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_OnCameraZoom_Private_Void_CallbackContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -82,7 +82,7 @@ public sealed class CameraDirectorComponent : MatchComponent
         System.IntPtr intPtr;
         System.IntPtr* array = stackalloc System.IntPtr[1];
         *array = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(replayStartedData);
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_OnReplayStarted_Private_Void_ReplayStartedData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_OnReplayStarted_Private_Void_ReplayStartedData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -93,7 +93,7 @@ public sealed class CameraDirectorComponent : MatchComponent
         System.IntPtr intPtr;
         System.IntPtr* array = stackalloc System.IntPtr[1];
         *array = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(replayEndedData);
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_OnReplayEnded_Private_Void_ReplayEndedData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_OnReplayEnded_Private_Void_ReplayEndedData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -106,7 +106,7 @@ public sealed class CameraDirectorComponent : MatchComponent
         *array = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(evt);
         // This uses the per-T pointer from the nested store, not the open definition resolved in
         // the static constructor. Each distinct T pays the instantiation cost once, on first use.
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.MethodInfoStoreGeneric_OnMatchPreferenceChanged_Private_Void_MatchPreferenceChangedEvent_1_T_0<T>.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.MethodInfoStoreGeneric_OnMatchPreferenceChanged_Private_Void_MatchPreferenceChangedEvent_1_T_0<T>.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -116,7 +116,7 @@ public sealed class CameraDirectorComponent : MatchComponent
     {
         System.IntPtr intPtr;
         System.IntPtr* intPtr2 = null;
-        System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_SetCameraMode_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_SetCameraMode_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -126,7 +126,7 @@ public sealed class CameraDirectorComponent : MatchComponent
     {
         System.IntPtr intPtr;
         System.IntPtr* intPtr2 = null;
-        System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_SetReplayMode_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr_SetReplayMode_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -136,7 +136,7 @@ public sealed class CameraDirectorComponent : MatchComponent
     {
         System.IntPtr intPtr;
         System.IntPtr* intPtr2 = null;
-        System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraDirectorComponent.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

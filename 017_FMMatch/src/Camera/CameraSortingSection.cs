@@ -94,7 +94,7 @@ namespace FM.Match.Camera
                 // Passing null sends a zero pointer, which clears the camera settings in the
                 // native object.
                 __args_local[0] = (void*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-                var __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CameraInfo_Public_set_Void_ICameraInfo_0,  global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args_local, out var __exception);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CameraInfo_Public_set_Void_ICameraInfo_0,  global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args_local, out var __exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
@@ -117,7 +117,7 @@ namespace FM.Match.Camera
                 // The value is unboxed to its raw struct data because the native setter takes the
                 // nullable by value; a null wrapper throws instead of clearing the event.
                 __args_local[0] = (void*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                var __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CommentaryEvent_Public_set_Void_Nullable_1_MatchCommentaryEvent_0,  global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args_local, out var __exception);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CommentaryEvent_Public_set_Void_Nullable_1_MatchCommentaryEvent_0,  global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args_local, out var __exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }

@@ -60,7 +60,7 @@ public class VerticalScrollingCameraBehaviour : CameraBehaviour
         // The method is looked up on the native object's runtime type, so an override in a native
         // subclass runs instead of this class's Awake. The null argument array matches the
         // parameterless signature.
-        var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(___thisPtr, NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), ___thisPtr, (void**)null, out IntPtr ___exception_ptr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(___thisPtr, NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), ___thisPtr, (void**)null, out IntPtr ___exception_ptr);
         // Turns a native exception into a managed one. Without it, a failure inside Awake would
         // pass unnoticed.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
@@ -70,7 +70,7 @@ public class VerticalScrollingCameraBehaviour : CameraBehaviour
     {
         // Invoked directly, without a virtual lookup, so it always runs this class's own native
         // implementation.
-        var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateInvertedCameraMultiplier_Private_Void_0, this.Pointer, (void**)null, out IntPtr ___exception_ptr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateInvertedCameraMultiplier_Private_Void_0, this.Pointer, (void**)null, out IntPtr ___exception_ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
     }
     /// <summary>
@@ -82,7 +82,7 @@ public class VerticalScrollingCameraBehaviour : CameraBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 724363, XrefRangeEnd = 724364, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe VerticalScrollingCameraBehaviour() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<VerticalScrollingCameraBehaviour>.NativeClassPtr))
     {
-        var ___result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out IntPtr ___exception_ptr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out IntPtr ___exception_ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
     }
     static VerticalScrollingCameraBehaviour()

@@ -302,7 +302,7 @@ public sealed class VisualizationModeDataPreferences : Il2CppSystem.Object
 		IntPtr exc;
 		void** intPtr = stackalloc void*[1];
 		*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(matchVisualizationModeData);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_MatchVisualizationModeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_MatchVisualizationModeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		// An exception thrown on the native side is rethrown here as a managed exception. Without
 		// this, the failure would be silently ignored.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -331,7 +331,7 @@ public sealed class VisualizationModeDataPreferences : Il2CppSystem.Object
 		IntPtr exc;
 		void** intPtr = stackalloc void*[1];
 		*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(matchVisualizationModeData);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Void_MatchVisualizationModeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Void_MatchVisualizationModeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -343,7 +343,7 @@ public sealed class VisualizationModeDataPreferences : Il2CppSystem.Object
 		IntPtr exc;
 		void** intPtr = stackalloc void*[1];
 		*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(matchVisualizationModeData);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_MatchVisualizationModeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_MatchVisualizationModeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -356,7 +356,7 @@ public sealed class VisualizationModeDataPreferences : Il2CppSystem.Object
 		*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(matchVisualizationModeData);
 		// Clear is static, so no instance pointer is passed and the argument array holds only the
 		// data object.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Static_Void_MatchVisualizationModeData_0, IntPtr.Zero, intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Static_Void_MatchVisualizationModeData_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -370,7 +370,7 @@ public sealed class VisualizationModeDataPreferences : Il2CppSystem.Object
 		*(nint*)intPtr = IL2CPP.ManagedStringToIl2Cpp(key);
 		// InternalReset is private on the native side, but its handle lets it be invoked directly
 		// with any key string.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalReset_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalReset_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -49,7 +49,7 @@ public sealed class CrowdMoodAnimationClipPlayable : PlayableBehaviour
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CrowdMoodAnimationClip_Public_set_Void_CrowdMoodAnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CrowdMoodAnimationClip_Public_set_Void_CrowdMoodAnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 	}

@@ -46,7 +46,7 @@ public sealed class CrowdMoodAnimationTrackPlayable : PlayableBehaviour
 			// Holds the one argument for the native setter as a pointer array on the stack.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CrowdMoodAnimationTrack_Public_set_Void_CrowdMoodAnimationTrack_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CrowdMoodAnimationTrack_Public_set_Void_CrowdMoodAnimationTrack_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 	}

@@ -21,7 +21,7 @@ namespace FM.Match.Cutscene
             *(IntPtr*) ptr = newDataPtr;
             // The argument array holds the managed wrapper's native pointer, not the wrapper,
             // because the runtime call reads raw object pointers from it.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CutsceneCharacterInstantiationData_0, this.Pointer,(void**)ptr, out IntPtr exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CutsceneCharacterInstantiationData_0, this.Pointer,(void**)ptr, out IntPtr exc);
             // A managed exception thrown inside the copy constructor comes back through exc and is
             // rethrown here; without this call the failure would be silently ignored.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -30,7 +30,7 @@ public sealed class CutsceneTrophiesData : ScriptableObject
     {
         // The native constructor takes no arguments, so the argument array is null. Any native
         // exception is raised as a managed one on the next line.
-        var ptr = IL2CPP.il2cpp_runtime_invoke(CutsceneTrophiesData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero.ToPointer(), out var ex);
+        IL2CPP.il2cpp_runtime_invoke(CutsceneTrophiesData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero.ToPointer(), out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

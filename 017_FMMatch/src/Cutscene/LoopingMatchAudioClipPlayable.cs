@@ -65,7 +65,7 @@ public sealed class LoopingMatchAudioClipPlayable : PlayableBehaviour
 			// The argument array holds the native pointer of value. A null value passes zero, so
 			// the property can be cleared.
 			IntPtr* void_ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LoopingMatchAudioClipPlayable.NativeMethodInfoPtr_set_LoopingMatchAudioClip_Public_set_Void_LoopingMatchAudioClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)void_ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(LoopingMatchAudioClipPlayable.NativeMethodInfoPtr_set_LoopingMatchAudioClip_Public_set_Void_LoopingMatchAudioClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)void_ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -77,7 +77,7 @@ public sealed class LoopingMatchAudioClipPlayable : PlayableBehaviour
 	{
 		// il2cpp_object_new only allocates. This invoke runs the native constructor so the fields
 		// get their initial values.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LoopingMatchAudioClipPlayable.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
+		IL2CPP.il2cpp_runtime_invoke(LoopingMatchAudioClipPlayable.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

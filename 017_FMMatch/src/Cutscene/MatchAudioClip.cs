@@ -71,7 +71,7 @@ public class MatchAudioClip : PlayableAsset
 			IntPtr intPtr;
 			// Passes the native pointer of value. Null passes zero and clears the clip.
 			IntPtr* void_ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MatchAudioClip.NativeMethodInfoPtr_set_TimelineClip_Public_set_Void_TimelineClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)void_ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(MatchAudioClip.NativeMethodInfoPtr_set_TimelineClip_Public_set_Void_TimelineClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)void_ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -82,7 +82,7 @@ public class MatchAudioClip : PlayableAsset
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatchAudioClip>.NativeClassPtr))
 	{
 		// Allocation alone leaves the object unconstructed. This runs the native constructor.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MatchAudioClip.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
+		IL2CPP.il2cpp_runtime_invoke(MatchAudioClip.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

@@ -46,7 +46,7 @@ public class MatchAudioTrack : TrackAsset
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatchAudioTrack>.NativeClassPtr))
 	{
 		// Runs the native constructor on the freshly allocated object.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MatchAudioTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
+		IL2CPP.il2cpp_runtime_invoke(MatchAudioTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

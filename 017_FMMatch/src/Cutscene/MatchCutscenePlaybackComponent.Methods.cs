@@ -25,7 +25,7 @@ namespace FM.Match.Cutscene
       IntPtr exception;
       // Parameterless native methods get a null argument array. The returned object pointer means
       // nothing for a void method, so it is ignored.
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       // This must come straight after the invoke. The out exception pointer is the only way a
       // native failure reaches managed code.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -37,7 +37,7 @@ namespace FM.Match.Cutscene
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_ReleaseCutsceneInstances_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_ReleaseCutsceneInstances_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -55,7 +55,7 @@ namespace FM.Match.Cutscene
       // place, and a null handle is rejected by the NotNull conversion.
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.MethodInfoStoreGeneric_TryInitialise_Private_Void_byref_ResourceHandle_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.MethodInfoStoreGeneric_TryInitialise_Private_Void_byref_ResourceHandle_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -73,7 +73,7 @@ namespace FM.Match.Cutscene
       // exactly.
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.Il2CppObjectBaseToPtr(component);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_TryInitialise_Private_Void_IMatchComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_TryInitialise_Private_Void_IMatchComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -83,7 +83,7 @@ namespace FM.Match.Cutscene
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_RegisterEvents_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_RegisterEvents_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -97,7 +97,7 @@ namespace FM.Match.Cutscene
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_TryInitialise_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_TryInitialise_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -111,7 +111,7 @@ namespace FM.Match.Cutscene
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -126,7 +126,7 @@ namespace FM.Match.Cutscene
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.Il2CppObjectBaseToPtr(evt);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnEventFromPlugin_Private_Void_EventFromPlugin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnEventFromPlugin_Private_Void_EventFromPlugin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -142,7 +142,7 @@ namespace FM.Match.Cutscene
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.Il2CppObjectBaseToPtr(character);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnAppearanceLoaded_Private_Void_CutsceneCharacter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnAppearanceLoaded_Private_Void_CutsceneCharacter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -152,7 +152,7 @@ namespace FM.Match.Cutscene
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_InitializeCutsceneCharacters_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_InitializeCutsceneCharacters_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -171,7 +171,7 @@ namespace FM.Match.Cutscene
       *args = IL2CPP.Il2CppObjectBaseToPtr(controller);
       // Both arguments use the plain conversion, so either may reach the native side as null.
       args[1] = IL2CPP.Il2CppObjectBaseToPtr(newCharacter);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_InitializeAppearance_Private_Void_AppearanceController_CutsceneCharacter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_InitializeAppearance_Private_Void_AppearanceController_CutsceneCharacter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -181,7 +181,7 @@ namespace FM.Match.Cutscene
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_DestroyCutsceneCharacters_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_DestroyCutsceneCharacters_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -194,7 +194,7 @@ namespace FM.Match.Cutscene
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -210,7 +210,7 @@ namespace FM.Match.Cutscene
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.Il2CppObjectBaseToPtr(playableDirector);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlaybackStopped_Private_Void_PlayableDirector_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlaybackStopped_Private_Void_PlayableDirector_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -226,7 +226,7 @@ namespace FM.Match.Cutscene
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.Il2CppObjectBaseToPtr(evt);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnDynamicPropStartEvent_Private_Void_DynamicCutscenePropEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnDynamicPropStartEvent_Private_Void_DynamicCutscenePropEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -238,7 +238,7 @@ namespace FM.Match.Cutscene
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.Il2CppObjectBaseToPtr(evt);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlayableBehaviourPlay_Private_Void_OnPlayableBehaviourPlayEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlayableBehaviourPlay_Private_Void_OnPlayableBehaviourPlayEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -250,7 +250,7 @@ namespace FM.Match.Cutscene
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.Il2CppObjectBaseToPtr(evt);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlayableBehaviourPause_Private_Void_OnPlayableBehaviourPauseEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlayableBehaviourPause_Private_Void_OnPlayableBehaviourPauseEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -262,7 +262,7 @@ namespace FM.Match.Cutscene
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.Il2CppObjectBaseToPtr(evt);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlayableCreate_Private_Void_OnPlayableCreateEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlayableCreate_Private_Void_OnPlayableCreateEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -274,7 +274,7 @@ namespace FM.Match.Cutscene
       IntPtr exception;
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.Il2CppObjectBaseToPtr(evt);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlayableDestroy_Private_Void_OnPlayableDestroyEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_OnPlayableDestroy_Private_Void_OnPlayableDestroyEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -284,7 +284,7 @@ namespace FM.Match.Cutscene
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_InitializeMainCharacterIDs_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_InitializeMainCharacterIDs_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -294,7 +294,7 @@ namespace FM.Match.Cutscene
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_InitializeCutsceneCharacterIDs_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_InitializeCutsceneCharacterIDs_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -342,7 +342,7 @@ namespace FM.Match.Cutscene
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_ReleaseTrophies_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+      IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.NativeMethodInfoPtr_ReleaseTrophies_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
   }

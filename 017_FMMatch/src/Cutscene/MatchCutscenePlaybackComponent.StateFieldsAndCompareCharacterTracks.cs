@@ -312,7 +312,7 @@ namespace FM.Match.Cutscene {
         IntPtr exc;
         // The constructor takes no arguments, so no argument array is passed.
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.CompareCharacterTracks.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+        IL2CPP.il2cpp_runtime_invoke(MatchCutscenePlaybackComponent.CompareCharacterTracks.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
       

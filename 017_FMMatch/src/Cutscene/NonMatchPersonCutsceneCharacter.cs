@@ -22,7 +22,7 @@ public sealed class NonMatchPersonCutsceneCharacter : CutsceneCharacter
 	{
         // The chain goes through this(pointer) to base(pointer), so only this class's native
         // constructor runs, not the base wrapper's.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -65,7 +65,7 @@ namespace FM.Match.Cutscene {
         [CallerCount(0)]
         public override unsafe void Reset() {
             void* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr ptr2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
         }
 
@@ -73,7 +73,7 @@ namespace FM.Match.Cutscene {
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 723197, XrefRangeEnd = 723198, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe OnOneShotMatchAudioCutsceneBehaviourPausedEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OnOneShotMatchAudioCutsceneBehaviourPausedEvent>.NativeClassPtr)) {
             void* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr ptr2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
         }
 

@@ -198,7 +198,7 @@ public sealed class PropClip : PlayableAsset
 			// as a zero pointer.
 			IntPtr* intPtr3 = stackalloc IntPtr[1];
 			*intPtr3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Character_Private_set_Void_Character_0, intPtr, (void**)intPtr3, out intPtr2);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Character_Private_set_Void_Character_0, intPtr, (void**)intPtr3, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 	}
@@ -227,7 +227,7 @@ public sealed class PropClip : PlayableAsset
 			IntPtr intPtr2 = default(IntPtr);
 			IntPtr* intPtr3 = stackalloc IntPtr[1];
 			*intPtr3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlayableDirector_Private_set_Void_PlayableDirector_0, intPtr, (void**)intPtr3, out intPtr2);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlayableDirector_Private_set_Void_PlayableDirector_0, intPtr, (void**)intPtr3, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 	}
@@ -295,7 +295,7 @@ public sealed class PropClip : PlayableAsset
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

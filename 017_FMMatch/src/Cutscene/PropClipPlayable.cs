@@ -93,7 +93,7 @@ namespace FM.Match.Cutscene
                 // does with it is not decided here.
                 __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(value)
                     );
-                var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PropClip_Public_set_Void_PropClip_0, il2cppMemoryPointer, (void**)__params, out exceptionPointer);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PropClip_Public_set_Void_PropClip_0, il2cppMemoryPointer, (void**)__params, out exceptionPointer);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
             }
         }
@@ -105,7 +105,7 @@ namespace FM.Match.Cutscene
             var il2cppMemoryPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)
                 );
             System.IntPtr exceptionPointer = default;
-            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubscribeToEventSubsystem_Private_Void_0, il2cppMemoryPointer, default, out exceptionPointer);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubscribeToEventSubsystem_Private_Void_0, il2cppMemoryPointer, default, out exceptionPointer);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
         }
 
@@ -121,7 +121,7 @@ namespace FM.Match.Cutscene
             // stopped before the native call.
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(evt)
                 );
-            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGraphBindingComplete_Private_Void_OnGraphBindingComplete_0, il2cppMemoryPointer, (void**)__params, out exceptionPointer);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGraphBindingComplete_Private_Void_OnGraphBindingComplete_0, il2cppMemoryPointer, (void**)__params, out exceptionPointer);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
         }
 
@@ -137,7 +137,7 @@ namespace FM.Match.Cutscene
             var il2cppMemoryPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)
                 );
             System.IntPtr exceptionPointer = default;
-            var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, il2cppMemoryPointer, default, out exceptionPointer);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, il2cppMemoryPointer, default, out exceptionPointer);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
         }
 

@@ -59,7 +59,7 @@ namespace FM.Match.Replays {
             // The controller goes into the buffer through Il2CppObjectBaseToPtr, which allows
             // null, so a null controller reaches native code as a zero pointer. The instance
             // pointer, by contrast, must not be null.
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.NativeMethodInfoPtr_StopReplay_Public_Virtual_Void_MatchPlaybackController_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.NativeMethodInfoPtr_StopReplay_Public_Virtual_Void_MatchPlaybackController_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception comes back through the out pointer instead of unwinding through
             // managed frames. This call turns it into a managed exception, so it must run before
             // anything that relies on the call having succeeded.
@@ -76,7 +76,7 @@ namespace FM.Match.Replays {
             nint exception;
             // The native constructor takes no parameters, so a null argument buffer is passed.
             nint* args = null;
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -270,7 +270,7 @@ namespace FM.Match.Replays {
             public unsafe __c__DisplayClass9_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<OffsideReplayBehaviour.__c__DisplayClass9_0>.NativeClassPtr)) {
                 nint exception;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour.__c__DisplayClass9_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             /// <summary>
@@ -531,7 +531,7 @@ namespace FM.Match.Replays {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             /// <summary>
@@ -583,7 +583,7 @@ namespace FM.Match.Replays {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsideReplayBehaviour._StartReplayInternal_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             /// <summary>

@@ -28,7 +28,7 @@ namespace FM.Game
             var returnException = IntPtr.Zero;
             // Any exception raised inside the native Init reaches managed callers through the
             // check on the next line.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_0, IntPtr.Zero, null, out returnException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_0, IntPtr.Zero, null, out returnException);
             Il2CppException.RaiseExceptionIfNecessary(returnException);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -30,7 +30,7 @@ namespace BRARARIO.Bindable.Reference.Core
             var returnException = IntPtr.Zero;
             // Called on no instance with no arguments; the returned object is not used because the
             // method returns void.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Static_Void_0, IntPtr.Zero, null, out returnException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Static_Void_0, IntPtr.Zero, null, out returnException);
             Il2CppException.RaiseExceptionIfNecessary(returnException);
         }
         public FM_Match_ReferenceRegistration(IntPtr pointer) : base(pointer)

@@ -29,7 +29,7 @@ namespace BRARARIO.Bindable.Reference.Core
         {
             var returnException = IntPtr.Zero;
             // A static method, so the instance pointer is zero and no arguments are passed.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Static_Void_0, IntPtr.Zero, null, out returnException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Static_Void_0, IntPtr.Zero, null, out returnException);
             // Rethrows any native exception as a managed one instead of letting it go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(returnException);
         }
