@@ -45,7 +45,7 @@ public sealed class AdviceOptionsSelectionEvent : BRARARIO.Core.EventBase<FM.UI.
 			// accepts null and passes zero, so assigning null clears the value on the native side.
 			nint* array = stackalloc nint[1];
 			*array = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Target_Public_set_Void_InteropReference_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc_);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Target_Public_set_Void_InteropReference_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc_);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_);
 		}
 	}
@@ -76,7 +76,7 @@ public sealed class AdviceOptionsSelectionEvent : BRARARIO.Core.EventBase<FM.UI.
 			nint exc_;
 			nint* array = stackalloc nint[1];
 			*array = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SelectedOptionIndex_Public_set_Void_TypedValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc_);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SelectedOptionIndex_Public_set_Void_TypedValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc_);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_);
 		}
 	}
@@ -107,7 +107,7 @@ public sealed class AdviceOptionsSelectionEvent : BRARARIO.Core.EventBase<FM.UI.
 			nint exc_;
 			nint* array = stackalloc nint[1];
 			*array = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_InPossession_Public_set_Void_TypedValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc_);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_InPossession_Public_set_Void_TypedValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc_);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_);
 		}
 	}
@@ -137,7 +137,7 @@ public sealed class AdviceOptionsSelectionEvent : BRARARIO.Core.EventBase<FM.UI.
 			nint exc_;
 			nint* array = stackalloc nint[1];
 			*array = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Club_Public_set_Void_TypedValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc_);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Club_Public_set_Void_TypedValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc_);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_);
 		}
 	}
@@ -167,7 +167,7 @@ public sealed class AdviceOptionsSelectionEvent : BRARARIO.Core.EventBase<FM.UI.
 			nint exc_;
 			nint* array = stackalloc nint[1];
 			*array = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Date_Public_set_Void_TypedValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc_);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Date_Public_set_Void_TypedValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc_);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_);
 		}
 	}
@@ -198,7 +198,7 @@ public sealed class AdviceOptionsSelectionEvent : BRARARIO.Core.EventBase<FM.UI.
 			nint exc_;
 			nint* array = stackalloc nint[1];
 			*array = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OpponentTeam_Public_set_Void_TypedValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc_);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OpponentTeam_Public_set_Void_TypedValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc_);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_);
 		}
 	}

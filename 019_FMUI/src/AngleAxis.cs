@@ -96,7 +96,7 @@ public class AngleAxis : global::Il2CppSystem.Object
     public unsafe AngleAxis() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AngleAxis>.NativeClassPtr))
     {
         IntPtr exc;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

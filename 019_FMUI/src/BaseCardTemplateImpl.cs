@@ -262,7 +262,7 @@ namespace FM.UI {
             IntPtr* ptr = stackalloc IntPtr[0];
             // If the native constructor throws, the exception is rethrown on the next line, after
             // this wrapper already points at the allocated object.
-            IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.BaseCardTemplateImpl.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.BaseCardTemplateImpl.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -277,7 +277,7 @@ namespace FM.UI {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
                 IntPtr* ptr = stackalloc IntPtr[0];
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.BaseCardTemplateImpl.NativeMethodInfoPtr_OnClicked_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.BaseCardTemplateImpl.NativeMethodInfoPtr_OnClicked_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -306,7 +306,7 @@ namespace FM.UI {
             *(ptr + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(cardSettings);
             *(ptr + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(element);
             // IntPtr.Zero stands in for the target object because the native method is static.
-            IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.BaseCardTemplateImpl.NativeMethodInfoPtr_OnCardSettingsLoaded_Private_Static_Void_TemplateResourceHandleBase_CardSettings_BaseCardTemplateImpl_0, IntPtr.Zero, (void**)ptr, out exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.BaseCardTemplateImpl.NativeMethodInfoPtr_OnCardSettingsLoaded_Private_Static_Void_TemplateResourceHandleBase_CardSettings_BaseCardTemplateImpl_0, IntPtr.Zero, (void**)ptr, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -317,7 +317,7 @@ namespace FM.UI {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
                 IntPtr* ptr = stackalloc IntPtr[0];
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.BaseCardTemplateImpl.NativeMethodInfoPtr_OnContentCloned_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.BaseCardTemplateImpl.NativeMethodInfoPtr_OnContentCloned_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -664,7 +664,7 @@ namespace FM.UI {
             public unsafe UxmlSerializedData() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<FM.UI.BaseCardTemplateImpl.UxmlSerializedData>.NativeClassPtr)) {
                 IntPtr exception;
                 IntPtr* ptr = stackalloc IntPtr[0];
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.BaseCardTemplateImpl.UxmlSerializedData.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.BaseCardTemplateImpl.UxmlSerializedData.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             
@@ -864,7 +864,7 @@ namespace FM.UI {
             public unsafe DelegateCache() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<FM.UI.BaseCardTemplateImpl.DelegateCache>.NativeClassPtr)) {
                 IntPtr exception;
                 IntPtr* ptr = stackalloc IntPtr[0];
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.BaseCardTemplateImpl.DelegateCache.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.BaseCardTemplateImpl.DelegateCache.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             
@@ -875,7 +875,7 @@ namespace FM.UI {
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception;
                     IntPtr* ptr = stackalloc IntPtr[0];
-                    IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.BaseCardTemplateImpl.DelegateCache.NativeMethodInfoPtr_InvokeConstructorAction_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.BaseCardTemplateImpl.DelegateCache.NativeMethodInfoPtr_InvokeConstructorAction_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
             }

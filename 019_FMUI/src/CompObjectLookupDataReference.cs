@@ -150,7 +150,7 @@ public class CompObjectLookupDataReference : Il2CppSystem.Object
     // list's native pointer, and a null list goes through as a zero pointer.
     IntPtr* intPtr2 = stackalloc IntPtr[1];
     *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(properties);
-    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(
+    IL2CPP.il2cpp_runtime_invoke(
         IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
           NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
         (void**)intPtr2,
@@ -167,7 +167,7 @@ public class CompObjectLookupDataReference : Il2CppSystem.Object
     IntPtr* intPtr2 = stackalloc IntPtr[1];
     *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(properties);
     // Static call whose only argument is the caller's list. The receiver is IntPtr.Zero.
-    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0,
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0,
         IntPtr.Zero,
         (void**)intPtr2,
         out intPtr
@@ -215,7 +215,7 @@ public class CompObjectLookupDataReference : Il2CppSystem.Object
   public unsafe CompObjectLookupDataReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CompObjectLookupDataReference>.NativeClassPtr))
   {
     IntPtr intPtr;
-    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
         (void**)null,
         out intPtr
     );

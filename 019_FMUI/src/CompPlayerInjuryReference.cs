@@ -155,7 +155,7 @@ public class CompPlayerInjuryReference : InteropReference
     // when the list is null.
     IntPtr* intPtr2 = stackalloc IntPtr[1];
     *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(properties);
-    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(
+    IL2CPP.il2cpp_runtime_invoke(
         IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
           NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
         (void**)intPtr2,
@@ -173,7 +173,7 @@ public class CompPlayerInjuryReference : InteropReference
     *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(properties);
     // Static call with no receiver, so the instance pointer is IntPtr.Zero and the list is the
     // only argument.
-    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0,
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0,
         IntPtr.Zero,
         (void**)intPtr2,
         out intPtr
@@ -220,7 +220,7 @@ public class CompPlayerInjuryReference : InteropReference
   public unsafe CompPlayerInjuryReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CompPlayerInjuryReference>.NativeClassPtr))
   {
     IntPtr intPtr;
-    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
         (void**)null,
         out intPtr
     );

@@ -54,7 +54,7 @@ namespace FM.UI
             IntPtr* args = stackalloc IntPtr[1];
             // Null is not checked here and reaches the native method as a null pointer.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -66,7 +66,7 @@ namespace FM.UI
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
             // Static variant: there is no instance and no virtual lookup, so this class's
             // implementation always runs.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**) args, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**) args, out var exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -150,7 +150,7 @@ namespace FM.UI
         [CachedScanResults(RefRangeStart = 980, RefRangeEnd = 1370, XrefRangeStart = 980, XrefRangeEnd = 1370, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe CompWithTotalPlacesReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CompWithTotalPlacesReference>.NativeClassPtr))
         {
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 

@@ -70,9 +70,8 @@ public class CompletedTransferReference : Il2CppSystem.Object
         IntPtr __arg0 = IL2CPP.Il2CppObjectBaseToPtr(properties);
         __args[0] = (void*)__arg0;
         IntPtr exc;
-        // The native method is void, so ptr is never read. Entries reach the caller only through
-        // the list passed in.
-        var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
+        // The native method is void. Entries reach the caller only through the list passed in.
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

@@ -73,7 +73,7 @@ public class ConfirmSelectedManagerEventContext : EventContext<ConfirmSelectedMa
 		// A one-slot argument array. A null evt is passed as a zero pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(evt);
-		IntPtr iL2CPP_RETURN_VALUE = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_ConfirmSelectedManagerEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___il2cpp_invoke_exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_ConfirmSelectedManagerEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___il2cpp_invoke_exception);
 		Il2CppException.RaiseExceptionIfNecessary(___il2cpp_invoke_exception);
 	}
 
@@ -98,7 +98,7 @@ public class ConfirmSelectedManagerEventContext : EventContext<ConfirmSelectedMa
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(stream);
-		IntPtr iL2CPP_RETURN_VALUE = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___il2cpp_invoke_exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___il2cpp_invoke_exception);
 		Il2CppException.RaiseExceptionIfNecessary(___il2cpp_invoke_exception);
 	}
 
@@ -106,7 +106,7 @@ public class ConfirmSelectedManagerEventContext : EventContext<ConfirmSelectedMa
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 181630, XrefRangeEnd = 181636, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void OnSetup()
 	{
-		IntPtr iL2CPP_RETURN_VALUE = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___il2cpp_invoke_exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___il2cpp_invoke_exception);
 		Il2CppException.RaiseExceptionIfNecessary(___il2cpp_invoke_exception);
 	}
 
@@ -117,7 +117,7 @@ public class ConfirmSelectedManagerEventContext : EventContext<ConfirmSelectedMa
 	{
 		// The native object already exists from this(IntPtr), so this call only runs the native
 		// constructor. Skipping it leaves the native fields at their defaults.
-		IntPtr iL2CPP_RETURN_VALUE = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___il2cpp_invoke_exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___il2cpp_invoke_exception);
 		Il2CppException.RaiseExceptionIfNecessary(___il2cpp_invoke_exception);
 	}
 

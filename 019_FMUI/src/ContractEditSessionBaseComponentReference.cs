@@ -210,7 +210,7 @@ namespace FM.UI
 		{
 			IntPtr exception;
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FM.UI.ContractEditSessionBaseComponentReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IL2CPP.il2cpp_runtime_invoke(FM.UI.ContractEditSessionBaseComponentReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		

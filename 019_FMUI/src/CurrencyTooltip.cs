@@ -38,7 +38,7 @@ namespace FM.UI
             // A null list of points goes across as a zero pointer, so the native method decides
             // what a missing list means.
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(tooltipPoints);
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(FM.UI.CurrencyTooltip.NativeMethodInfoPtr_UpdateTooltipContent_Protected_Virtual_Void_IEnumerable_1_ChartPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__params, out var __exception);
+            IL2CPP.il2cpp_runtime_invoke(FM.UI.CurrencyTooltip.NativeMethodInfoPtr_UpdateTooltipContent_Protected_Virtual_Void_IEnumerable_1_ChartPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__params, out var __exception);
             // Rethrows a native exception as a managed one. Without it, a failed native update
             // would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -54,7 +54,7 @@ namespace FM.UI
         {
             var __this = this;
 
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(FM.UI.CurrencyTooltip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var __exception);
+            IL2CPP.il2cpp_runtime_invoke(FM.UI.CurrencyTooltip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -97,7 +97,7 @@ namespace FM.UI
             {
                 var __this = this;
 
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(FM.UI.CurrencyTooltip.UxmlSerializedData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var __exception);
+                IL2CPP.il2cpp_runtime_invoke(FM.UI.CurrencyTooltip.UxmlSerializedData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
 

@@ -19,7 +19,7 @@ namespace FM.UI
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 110079, XrefRangeEnd = 110082, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe DbSummaryCityReference() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DbSummaryCityReference>.NativeClassPtr))
         {
-            var ptr = IL2CPP.il2cpp_runtime_invoke(DbSummaryCityReference.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(DbSummaryCityReference.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             // Any exception thrown inside the native constructor is rethrown here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -36,7 +36,7 @@ namespace FM.UI
             *array = IL2CPP.Il2CppObjectBaseToPtr(ids);
             // The native constructor runs on the object this wrapper was just bound to through the
             // chained constructor.
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out il2CppMethodInfoPtr_PointerException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out il2CppMethodInfoPtr_PointerException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfoPtr_PointerException);
         }
 
@@ -88,7 +88,7 @@ namespace FM.UI
             *array = IL2CPP.Il2CppObjectBaseToPtr(properties);
             // This is virtual dispatch, as for ID, so a native override decides which properties
             // are listed.
-            var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out il2CppMethodInfoPtr_PointerException);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out il2CppMethodInfoPtr_PointerException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfoPtr_PointerException);
         }
 
@@ -101,7 +101,7 @@ namespace FM.UI
             *array = IL2CPP.Il2CppObjectBaseToPtr(properties);
             // This is the static form, so it needs no instance and lists the type's properties
             // without an object.
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)array, out il2CppMethodInfoPtr_PointerException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)array, out il2CppMethodInfoPtr_PointerException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfoPtr_PointerException);
         }
 

@@ -85,7 +85,7 @@ public class DebugBoardRequestReference : Il2CppSystem.Object
         // The native method gets the list by reference in a one-element argument array and fills
         // the caller's list in place. A null list is passed on as a null native reference.
         IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(properties) };
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc_native);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc_native);
         Il2CppException.RaiseExceptionIfNecessary(exc_native);
     }
 
@@ -96,7 +96,7 @@ public class DebugBoardRequestReference : Il2CppSystem.Object
         IntPtr exc_native = default(IntPtr);
         // Same single-argument layout as GetProperties, but called statically with no instance.
         IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(properties) };
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out exc_native);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out exc_native);
         Il2CppException.RaiseExceptionIfNecessary(exc_native);
     }
 
@@ -129,7 +129,7 @@ public class DebugBoardRequestReference : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DebugBoardRequestReference>.NativeClassPtr))
     {
         IntPtr exc_native = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_native);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_native);
         Il2CppException.RaiseExceptionIfNecessary(exc_native);
     }
 

@@ -84,7 +84,7 @@ public class DebugClubFinancesAnalysisItemReference : Il2CppSystem.Object
         // The caller's list is handed over by reference and filled by the native method. Nothing
         // is returned, and a null list is forwarded as a null native pointer.
         IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(properties) };
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc_native);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc_native);
         Il2CppException.RaiseExceptionIfNecessary(exc_native);
     }
 
@@ -95,7 +95,7 @@ public class DebugClubFinancesAnalysisItemReference : Il2CppSystem.Object
         IntPtr exc_native = default(IntPtr);
         // The static variant uses the same argument array but passes IntPtr.Zero as the instance.
         IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(properties) };
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out exc_native);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out exc_native);
         Il2CppException.RaiseExceptionIfNecessary(exc_native);
     }
 
@@ -128,7 +128,7 @@ public class DebugClubFinancesAnalysisItemReference : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DebugClubFinancesAnalysisItemReference>.NativeClassPtr))
     {
         IntPtr exc_native = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_native);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_native);
         Il2CppException.RaiseExceptionIfNecessary(exc_native);
     }
 

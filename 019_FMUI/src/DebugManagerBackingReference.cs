@@ -74,7 +74,7 @@ namespace FM.UI
             nint* ptr2 = stackalloc nint[1];
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(properties);
             // Nothing is returned, so any output reaches the caller only through the list it owns.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -87,7 +87,7 @@ namespace FM.UI
         {
             nint* ptr2 = stackalloc nint[1];
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(properties);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr2, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr2, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -120,7 +120,7 @@ namespace FM.UI
         public unsafe DebugManagerBackingReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DebugManagerBackingReference>.NativeClassPtr))
         {
             // Without this call the allocated native object is never constructed.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

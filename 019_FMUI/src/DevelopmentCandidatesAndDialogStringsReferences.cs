@@ -103,7 +103,7 @@ public class DevelopmentPlayersFirstTeamCandidatesReference : Il2CppSystem.Objec
         var array = stackalloc IntPtr[1];
         // A null list is passed as a zero pointer and the native method receives null.
         array[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
-        var nativeValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out var exc);
         if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -116,7 +116,7 @@ public class DevelopmentPlayersFirstTeamCandidatesReference : Il2CppSystem.Objec
     {
         var array = stackalloc IntPtr[1];
         array[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
-        var nativeValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)array, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)array, out var exc);
         if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -153,7 +153,7 @@ public class DevelopmentPlayersFirstTeamCandidatesReference : Il2CppSystem.Objec
     {
         // The freshly allocated object is the instance argument, and the constructor takes no
         // parameters.
-        var nativeValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -256,7 +256,7 @@ public class DialogStringsReference : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var array = stackalloc IntPtr[1];
         array[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
-        var nativeValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out var exc);
         if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -269,7 +269,7 @@ public class DialogStringsReference : Il2CppSystem.Object
     {
         var array = stackalloc IntPtr[1];
         array[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
-        var nativeValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)array, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)array, out var exc);
         if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -304,7 +304,7 @@ public class DialogStringsReference : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 980, RefRangeEnd = 1370, XrefRangeStart = 980, XrefRangeEnd = 1370, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe DialogStringsReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DialogStringsReference>.NativeClassPtr))
     {
-        var nativeValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -165,7 +165,7 @@ public sealed class DevicesInputHandler : ScriptableObject
         // attempted.
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         System.IntPtr exceptionPtr;
-        System.IntPtr returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DevicesInputHandler.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out exceptionPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DevicesInputHandler.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out exceptionPtr);
         // Every invoke reports a native exception through exceptionPtr. Checking it right after
         // the call rethrows it as a managed exception instead of letting it pass silently.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -177,7 +177,7 @@ public sealed class DevicesInputHandler : ScriptableObject
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         System.IntPtr exceptionPtr;
-        System.IntPtr returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DevicesInputHandler.NativeMethodInfoPtr_Destroy_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out exceptionPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DevicesInputHandler.NativeMethodInfoPtr_Destroy_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -194,7 +194,7 @@ public sealed class DevicesInputHandler : ScriptableObject
         // the native call is made.
         args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)buttonData);
         args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)result);
-        System.IntPtr returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DevicesInputHandler.NativeMethodInfoPtr_DialogOnClick_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exceptionPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DevicesInputHandler.NativeMethodInfoPtr_DialogOnClick_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -203,7 +203,7 @@ public sealed class DevicesInputHandler : ScriptableObject
     public unsafe DevicesInputHandler() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DevicesInputHandler>.NativeClassPtr))
     {
         System.IntPtr exceptionPtr;
-        System.IntPtr returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DevicesInputHandler.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out exceptionPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DevicesInputHandler.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -218,7 +218,7 @@ public sealed class DevicesInputHandler : ScriptableObject
         System.IntPtr exceptionPtr;
         System.IntPtr* args = stackalloc System.IntPtr[1];
         *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)controllerStateChangedEvent);
-        System.IntPtr returnPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DevicesInputHandler.NativeMethodInfoPtr__Init_b__5_0_Private_Void_ControllerStateChangedEvent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exceptionPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DevicesInputHandler.NativeMethodInfoPtr__Init_b__5_0_Private_Void_ControllerStateChangedEvent_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 }

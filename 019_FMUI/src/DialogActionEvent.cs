@@ -61,7 +61,7 @@ public sealed class DialogActionEvent : EventBase<DialogActionEvent>
 			// One argument slot; a null value becomes a zero pointer, passing null natively.
 			IntPtr* argumentsPtr = stackalloc IntPtr[1];
 			*argumentsPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(DialogActionEvent.NativeMethodInfoPtr_set_Payload_Public_set_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argumentsPtr, out exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(DialogActionEvent.NativeMethodInfoPtr_set_Payload_Public_set_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argumentsPtr, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 	}
@@ -72,7 +72,7 @@ public sealed class DialogActionEvent : EventBase<DialogActionEvent>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr;
-		IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(DialogActionEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(DialogActionEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -84,7 +84,7 @@ public sealed class DialogActionEvent : EventBase<DialogActionEvent>
 	public unsafe DialogActionEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DialogActionEvent>.NativeClassPtr))
 	{
 		IntPtr exceptionPtr;
-		IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(DialogActionEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(DialogActionEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 

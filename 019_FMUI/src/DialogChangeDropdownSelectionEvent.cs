@@ -64,7 +64,7 @@ public sealed class DialogChangeDropdownSelectionEvent : EventBase<DialogChangeD
 			// setter.
 			IntPtr* argumentsPtr = stackalloc IntPtr[1];
 			*argumentsPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(DialogChangeDropdownSelectionEvent.NativeMethodInfoPtr_set_SelectedValue_Public_set_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argumentsPtr, out exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(DialogChangeDropdownSelectionEvent.NativeMethodInfoPtr_set_SelectedValue_Public_set_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argumentsPtr, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 	}
@@ -75,7 +75,7 @@ public sealed class DialogChangeDropdownSelectionEvent : EventBase<DialogChangeD
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr;
-		IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(DialogChangeDropdownSelectionEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(DialogChangeDropdownSelectionEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -88,7 +88,7 @@ public sealed class DialogChangeDropdownSelectionEvent : EventBase<DialogChangeD
 	public unsafe DialogChangeDropdownSelectionEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DialogChangeDropdownSelectionEvent>.NativeClassPtr))
 	{
 		IntPtr exceptionPtr;
-		IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(DialogChangeDropdownSelectionEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(DialogChangeDropdownSelectionEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 

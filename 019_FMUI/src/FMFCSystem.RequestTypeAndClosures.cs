@@ -145,7 +145,7 @@ public sealed partial class FMFCSystem : ScriptableObject
 		{
 			nint* intPtr = null;
 			// The constructor takes no arguments, so the argument array pointer is null.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ptr);
 			// A native exception raised by the constructor is rethrown here as a managed
 			// exception.
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -166,7 +166,7 @@ public sealed partial class FMFCSystem : ScriptableObject
 			// The native call takes an array of argument pointers, here one slot holding the
 			// pointer for a.
 			nint* intPtr = &num;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RequestUserInfo_b__0_Internal_Void_AsyncOperation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RequestUserInfo_b__0_Internal_Void_AsyncOperation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -268,7 +268,7 @@ public sealed partial class FMFCSystem : ScriptableObject
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass86_0>.NativeClassPtr))
 		{
 			nint* intPtr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -282,7 +282,7 @@ public sealed partial class FMFCSystem : ScriptableObject
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = IL2CPP.Il2CppObjectBaseToPtr(a);
 			nint* intPtr = &num;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RequestRefreshLogin_b__0_Internal_Void_AsyncOperation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RequestRefreshLogin_b__0_Internal_Void_AsyncOperation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -373,7 +373,7 @@ public sealed partial class FMFCSystem : ScriptableObject
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass87_0>.NativeClassPtr))
 		{
 			nint* intPtr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -387,7 +387,7 @@ public sealed partial class FMFCSystem : ScriptableObject
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = IL2CPP.Il2CppObjectBaseToPtr(a);
 			nint* intPtr = &num;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RequestAutoLogin_b__0_Internal_Void_AsyncOperation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RequestAutoLogin_b__0_Internal_Void_AsyncOperation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 

@@ -90,7 +90,7 @@ namespace FM.UI
                 // value.
                 System.IntPtr* ptr = stackalloc System.IntPtr[1];
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Password_Public_set_Void_String_0, intPtr, (void**)ptr, out var obj);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Password_Public_set_Void_String_0, intPtr, (void**)ptr, out var obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
         }
@@ -102,7 +102,7 @@ namespace FM.UI
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // This calls the method pointer directly, with no virtual lookup. That is enough here
             // because the class is sealed.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, intPtr, null, out var obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, intPtr, null, out var obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -112,7 +112,7 @@ namespace FM.UI
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HumanStatusActionConfirmEvent>.NativeClassPtr))
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out var obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out var obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -224,7 +224,7 @@ namespace FM.UI
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(evt);
             // The NotNull check applies only to this. evt is passed without it, so a null evt
             // reaches the native method as a zero pointer.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_HumanStatusActionConfirmEvent_0), intPtr, (void**)ptr, out var obj);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_HumanStatusActionConfirmEvent_0), intPtr, (void**)ptr, out var obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -262,7 +262,7 @@ namespace FM.UI
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(stream);
             // stream goes through the same unchecked conversion as evt in FillEvent. The virtual
             // lookup lets a subclass's Serialize run.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), intPtr, (void**)ptr, out var obj);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), intPtr, (void**)ptr, out var obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -271,7 +271,7 @@ namespace FM.UI
         public override unsafe void OnSetup()
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), intPtr, null, out var obj);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), intPtr, null, out var obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -283,7 +283,7 @@ namespace FM.UI
             // Same order as the event constructor: allocate the native object first, then run its
             // native constructor on it.
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out var obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out var obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 

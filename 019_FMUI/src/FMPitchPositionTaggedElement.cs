@@ -27,7 +27,7 @@ namespace FM.UI
 			IntPtr intPtr;
 			IntPtr* ptr = null;
 			// The argument array is null because the native constructor takes no arguments.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FMPitchPositionTaggedElement.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(FMPitchPositionTaggedElement.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -103,7 +103,7 @@ public sealed class FMpediaChangeSectionEvent : BRARARIO.Core.EventBase<FM.UI.FM
     [Il2CppInterop.Common.Attributes.CallerCount(26), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 181815, RefRangeEnd = 181841, XrefRangeStart = 181815, XrefRangeEnd = 181815, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe override void Reset()
     {
-        System.IntPtr VALUE_intPtr1 = IL2CPP.il2cpp_runtime_invoke(FM.UI.FMpediaChangeSectionEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var VALUE_intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(FM.UI.FMpediaChangeSectionEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var VALUE_intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(VALUE_intPtr2);
     }
 
@@ -114,7 +114,7 @@ public sealed class FMpediaChangeSectionEvent : BRARARIO.Core.EventBase<FM.UI.FM
     [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 181841, XrefRangeEnd = 181842, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe FMpediaChangeSectionEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FM.UI.FMpediaChangeSectionEvent>.NativeClassPtr))
     {
-        System.IntPtr VALUE_intPtr1 = IL2CPP.il2cpp_runtime_invoke(FM.UI.FMpediaChangeSectionEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var VALUE_intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(FM.UI.FMpediaChangeSectionEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var VALUE_intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(VALUE_intPtr2);
     }
 

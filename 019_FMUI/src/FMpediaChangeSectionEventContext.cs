@@ -111,7 +111,7 @@ public class FMpediaChangeSectionEventContext : BRARARIO.Bindable.Events.EventCo
         *VALUE_intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(evt);
         // The call is dispatched virtually, so an override of FillEvent in a subclass is the one
         // that fills the event.
-        System.IntPtr VALUE_intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.FMpediaChangeSectionEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_FMpediaChangeSectionEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)VALUE_intPtr1, out var VALUE_intPtr3);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.FMpediaChangeSectionEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_FMpediaChangeSectionEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)VALUE_intPtr1, out var VALUE_intPtr3);
         Il2CppException.RaiseExceptionIfNecessary(VALUE_intPtr3);
     }
 
@@ -133,7 +133,7 @@ public class FMpediaChangeSectionEventContext : BRARARIO.Bindable.Events.EventCo
         // pointer.
         System.IntPtr* VALUE_intPtr1 = stackalloc System.IntPtr[1];
         *VALUE_intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(stream);
-        System.IntPtr VALUE_intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.FMpediaChangeSectionEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)VALUE_intPtr1, out var VALUE_intPtr3);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.FMpediaChangeSectionEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)VALUE_intPtr1, out var VALUE_intPtr3);
         Il2CppException.RaiseExceptionIfNecessary(VALUE_intPtr3);
     }
 
@@ -142,7 +142,7 @@ public class FMpediaChangeSectionEventContext : BRARARIO.Bindable.Events.EventCo
     {
         // Virtual dispatch, as for the other overridable members, so a subclass's OnSetup runs
         // instead of this class's.
-        System.IntPtr VALUE_intPtr1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.FMpediaChangeSectionEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var VALUE_intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.FMpediaChangeSectionEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var VALUE_intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(VALUE_intPtr2);
     }
 
@@ -151,7 +151,7 @@ public class FMpediaChangeSectionEventContext : BRARARIO.Bindable.Events.EventCo
     {
         // Runs the native constructor on the object just allocated by il2cpp_object_new in the
         // chained call.
-        System.IntPtr VALUE_intPtr1 = IL2CPP.il2cpp_runtime_invoke(FM.UI.FMpediaChangeSectionEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var VALUE_intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(FM.UI.FMpediaChangeSectionEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var VALUE_intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(VALUE_intPtr2);
     }
 

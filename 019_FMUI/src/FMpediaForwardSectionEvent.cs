@@ -85,7 +85,7 @@ public sealed class FMpediaForwardSectionEvent : BRARARIO.Core.EventBase<FM.UI.F
     [Il2CppInterop.Common.Attributes.CallerCount(390), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 980, RefRangeEnd = 1370, XrefRangeStart = 980, XrefRangeEnd = 1370, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe override void Reset()
     {
-        System.IntPtr VALUE_intPtr1 = IL2CPP.il2cpp_runtime_invoke(FM.UI.FMpediaForwardSectionEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var VALUE_intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(FM.UI.FMpediaForwardSectionEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var VALUE_intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(VALUE_intPtr2);
     }
 
@@ -96,7 +96,7 @@ public sealed class FMpediaForwardSectionEvent : BRARARIO.Core.EventBase<FM.UI.F
     [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 181856, XrefRangeEnd = 181857, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe FMpediaForwardSectionEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FM.UI.FMpediaForwardSectionEvent>.NativeClassPtr))
     {
-        System.IntPtr VALUE_intPtr1 = IL2CPP.il2cpp_runtime_invoke(FM.UI.FMpediaForwardSectionEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var VALUE_intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(FM.UI.FMpediaForwardSectionEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var VALUE_intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(VALUE_intPtr2);
     }
 

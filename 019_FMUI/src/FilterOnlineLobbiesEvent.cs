@@ -73,7 +73,7 @@ namespace FM.UI
                 // rejected here.
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LobbyFilters_Public_set_Void_Record_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LobbyFilters_Public_set_Void_Record_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -86,7 +86,7 @@ namespace FM.UI
             IntPtr exception;
             IntPtr* args = null;
             // Calls this class's native Reset directly; sealing means no override is skipped.
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -98,7 +98,7 @@ namespace FM.UI
             IntPtr* args = null;
             // Allocation happened in the chained constructor; this runs the native constructor on
             // that object.
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         

@@ -97,7 +97,7 @@ public class FinanceWagesDataReference : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ___args = stackalloc IntPtr[1];
         ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out var exc);
         if (exc != null)
         {
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -113,7 +113,7 @@ public class FinanceWagesDataReference : Il2CppSystem.Object
     {
         IntPtr* ___args = stackalloc IntPtr[1];
         ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)___args, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)___args, out var exc);
         if (exc != null)
         {
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -38,7 +38,7 @@ namespace FM.UI
             var __params = stackalloc System.IntPtr[1];
             // Null points become a zero pointer, and the native side handles that case.
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(tooltipPoints);
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(FM.UI.FixtureTooltip.NativeMethodInfoPtr_UpdateTooltipContent_Protected_Virtual_Void_IEnumerable_1_ChartPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__params, out var __exception);
+            IL2CPP.il2cpp_runtime_invoke(FM.UI.FixtureTooltip.NativeMethodInfoPtr_UpdateTooltipContent_Protected_Virtual_Void_IEnumerable_1_ChartPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__params, out var __exception);
             // Any exception raised natively surfaces here as a managed exception instead of being
             // dropped.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -54,7 +54,7 @@ namespace FM.UI
         {
             var __this = this;
 
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(FM.UI.FixtureTooltip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var __exception);
+            IL2CPP.il2cpp_runtime_invoke(FM.UI.FixtureTooltip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -98,7 +98,7 @@ namespace FM.UI
             {
                 var __this = this;
 
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(FM.UI.FixtureTooltip.UxmlSerializedData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var __exception);
+                IL2CPP.il2cpp_runtime_invoke(FM.UI.FixtureTooltip.UxmlSerializedData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
 

@@ -165,7 +165,7 @@ public sealed class GenericActionEvent : global::BRARARIO.Core.EventBase<Generic
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* parameters = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -176,7 +176,7 @@ public sealed class GenericActionEvent : global::BRARARIO.Core.EventBase<Generic
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* parameters = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -89,7 +89,7 @@ namespace FM.UI
             *ptrs = IL2CPP.Il2CppObjectBaseToPtr(properties);
             // The result of the invoke is not read. The caller gets output only through the list
             // passed in, and a null list is passed on as a zero pointer.
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrs, out exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrs, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -104,7 +104,7 @@ namespace FM.UI
             System.IntPtr exc;
             System.IntPtr* ptrs = stackalloc System.IntPtr[1];
             *ptrs = IL2CPP.Il2CppObjectBaseToPtr(properties);
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**) ptrs, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**) ptrs, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -143,7 +143,7 @@ namespace FM.UI
         public unsafe HistorySummaryReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HistorySummaryReference>.NativeClassPtr))
         {
             System.IntPtr exc;
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

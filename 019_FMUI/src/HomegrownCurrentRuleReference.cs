@@ -88,7 +88,7 @@ namespace FM.UI
             *ptrs = IL2CPP.Il2CppObjectBaseToPtr(properties);
             // Nothing useful is returned by the invoke. Output reaches the caller only through the
             // given list, and a null list goes across as a zero pointer.
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrs, out exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrs, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -102,7 +102,7 @@ namespace FM.UI
             System.IntPtr exc;
             System.IntPtr* ptrs = stackalloc System.IntPtr[1];
             *ptrs = IL2CPP.Il2CppObjectBaseToPtr(properties);
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**) ptrs, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**) ptrs, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -140,7 +140,7 @@ namespace FM.UI
         public unsafe HomegrownCurrentRuleReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HomegrownCurrentRuleReference>.NativeClassPtr))
         {
             System.IntPtr exc;
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

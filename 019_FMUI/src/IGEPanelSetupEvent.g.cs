@@ -70,7 +70,7 @@ namespace FM.UI {
             void** __args = stackalloc void*[1];
             var __arg0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             __args[0] = (void*) __arg0;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IGEPanelSetupEvent.NativeMethodInfoPtr_set_PanelID_Public_set_Void_AssetReferenceT_1_PanelID_0, this.Pointer, (void**) __args, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(IGEPanelSetupEvent.NativeMethodInfoPtr_set_PanelID_Public_set_Void_AssetReferenceT_1_PanelID_0, this.Pointer, (void**) __args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -85,12 +85,12 @@ namespace FM.UI {
         [Attributes.CallerCount(0)][Attributes.CachedScanResults(RefRangeStart = 0,RefRangeEnd = 0,XrefRangeStart = 182000,XrefRangeEnd = 182001,MetadataInitTokenRva = 0,MetadataInitFlagRva = 0)]public override unsafe void Reset() {
             // Token       : 100677135
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IL2CPP.il2cpp_runtime_invoke(IGEPanelSetupEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, this.Pointer, (void**) IntPtr.Zero, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(IGEPanelSetupEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, this.Pointer, (void**) IntPtr.Zero, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [Attributes.CallerCount(0)][Attributes.CachedScanResults(RefRangeStart = 0,RefRangeEnd = 0,XrefRangeStart = 182001,XrefRangeEnd = 182002,MetadataInitTokenRva = 0,MetadataInitFlagRva = 0)]public unsafe IGEPanelSetupEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IGEPanelSetupEvent>.NativeClassPtr)) {
             // Token       : 100677136
-            var ret = IL2CPP.il2cpp_runtime_invoke(IGEPanelSetupEvent.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**) IntPtr.Zero, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(IGEPanelSetupEvent.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**) IntPtr.Zero, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         public IGEPanelSetupEvent(IntPtr pointer) : base(pointer) {}

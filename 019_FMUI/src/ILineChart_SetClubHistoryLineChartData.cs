@@ -302,7 +302,7 @@ public sealed class ILineChart_SetClubHistoryLineChartData : BRARARIO.VisualScri
         // null.
         var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // No arguments: the native parameterless constructor.
-        var ret = IL2CPP.il2cpp_runtime_invoke(ILineChart_SetClubHistoryLineChartData.NativeMethodInfoPtr__ctor_Public_Void_0, __pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(ILineChart_SetClubHistoryLineChartData.NativeMethodInfoPtr__ctor_Public_Void_0, __pointer, null, out var exc);
         // A failing native constructor surfaces here as a managed exception, after the native
         // object has already been allocated.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -315,7 +315,7 @@ public sealed class ILineChart_SetClubHistoryLineChartData : BRARARIO.VisualScri
         // Forwards to the native Setup. Sockets and their lists are whatever the native
         // implementation builds; nothing is set on the managed side.
         var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var ret = IL2CPP.il2cpp_runtime_invoke(ILineChart_SetClubHistoryLineChartData.NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, __pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(ILineChart_SetClubHistoryLineChartData.NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, __pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -325,7 +325,7 @@ public sealed class ILineChart_SetClubHistoryLineChartData : BRARARIO.VisualScri
         // Runs the native socket validation on this node. Failures arrive as managed exceptions
         // through the check below.
         var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var ret = IL2CPP.il2cpp_runtime_invoke(ILineChart_SetClubHistoryLineChartData.NativeMethodInfoPtr_ValidateSockets_Private_Void_0, __pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(ILineChart_SetClubHistoryLineChartData.NativeMethodInfoPtr_ValidateSockets_Private_Void_0, __pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -334,7 +334,7 @@ public sealed class ILineChart_SetClubHistoryLineChartData : BRARARIO.VisualScri
     public unsafe void AssignSocketInfo() {
         // Forwards to the native AssignSocketInfo with no arguments.
         var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var ret = IL2CPP.il2cpp_runtime_invoke(ILineChart_SetClubHistoryLineChartData.NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, __pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(ILineChart_SetClubHistoryLineChartData.NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, __pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -343,7 +343,7 @@ public sealed class ILineChart_SetClubHistoryLineChartData : BRARARIO.VisualScri
     public unsafe void AssignSocketAccessors() {
         // Forwards to the native AssignSocketAccessors with no arguments.
         var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var ret = IL2CPP.il2cpp_runtime_invoke(ILineChart_SetClubHistoryLineChartData.NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, __pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(ILineChart_SetClubHistoryLineChartData.NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, __pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -358,7 +358,7 @@ public sealed class ILineChart_SetClubHistoryLineChartData : BRARARIO.VisualScri
         // unlike for this object.
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
         // Runs the node's native execution with the given blackboard context.
-        var ret = IL2CPP.il2cpp_runtime_invoke(ILineChart_SetClubHistoryLineChartData.NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, __pointer, __args, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(ILineChart_SetClubHistoryLineChartData.NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, __pointer, __args, out var exc);
         // Native exceptions from the node's execution are rethrown here, after the native call has
         // returned.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -56,7 +56,7 @@ public sealed class InstantResultEvent : EventBase<InstantResultEvent>
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr obj;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TacticReference_Public_set_Void_TacticReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TacticReference_Public_set_Void_TacticReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -83,7 +83,7 @@ public sealed class InstantResultEvent : EventBase<InstantResultEvent>
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr obj;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DataToSend_Public_set_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DataToSend_Public_set_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -96,7 +96,7 @@ public sealed class InstantResultEvent : EventBase<InstantResultEvent>
 		IntPtr obj;
 		// Protected in the native class but exposed publicly here. It calls this class's own Reset
 		// directly.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -106,7 +106,7 @@ public sealed class InstantResultEvent : EventBase<InstantResultEvent>
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InstantResultEvent>.NativeClassPtr))
 	{
 		IntPtr obj;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 

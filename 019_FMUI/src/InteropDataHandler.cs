@@ -30,7 +30,7 @@ public sealed class InteropDataHandler : Il2CppSystem.Object
             nint exc;
             nint* ptr = stackalloc nint[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropDataHandler.NativeMethodInfoPtr_set_BindingTree_Public_Virtual_Final_New_set_Void_BindingTree_0, 
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropDataHandler.NativeMethodInfoPtr_set_BindingTree_Public_Virtual_Final_New_set_Void_BindingTree_0, 
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -43,7 +43,7 @@ public sealed class InteropDataHandler : Il2CppSystem.Object
         nint exc;
         nint* ptr = stackalloc nint[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(change));
-        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropDataHandler.NativeMethodInfoPtr_OnBindingTreeOnOnChanged_Private_Void_BindingChange_0, 
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropDataHandler.NativeMethodInfoPtr_OnBindingTreeOnOnChanged_Private_Void_BindingChange_0, 
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }//OnBindingTreeOnOnChanged()
@@ -103,7 +103,7 @@ public sealed class InteropDataHandler : Il2CppSystem.Object
         *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(keys));
         *(nint*)((nuint)ptr + 1u * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(values);
         *(nint*)((nuint)ptr + 2u * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(sizes));
-        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropDataHandler.NativeMethodInfoPtr_OnChannelDataChanged_Private_Void_ReadOnlySpan_1_UInt64_List_1_TypedValue_ReadOnlySpan_1_Int64_0, 
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InteropDataHandler.NativeMethodInfoPtr_OnChannelDataChanged_Private_Void_ReadOnlySpan_1_UInt64_List_1_TypedValue_ReadOnlySpan_1_Int64_0, 
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }

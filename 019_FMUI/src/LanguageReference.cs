@@ -29,7 +29,7 @@ public class LanguageReference : DatabaseRecordReference
 	{
 		nint exceptionPtr = default(nint);
 		nint* args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
 		// Turns a native exception into a managed throw. It must run before the result is used,
 		// since the result is not meaningful after a native failure.
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -46,7 +46,7 @@ public class LanguageReference : DatabaseRecordReference
 		nint* argsBuffer = stackalloc nint[1];
 		*argsBuffer = IL2CPP.Il2CppObjectBaseToPtr(ids);
 		nint* args = argsBuffer;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -98,7 +98,7 @@ public class LanguageReference : DatabaseRecordReference
 		nint* argsBuffer = stackalloc nint[1];
 		*argsBuffer = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		nint* args = argsBuffer;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -110,7 +110,7 @@ public class LanguageReference : DatabaseRecordReference
 		nint* argsBuffer = stackalloc nint[1];
 		*argsBuffer = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		nint* args = argsBuffer;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)args, out exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 

@@ -41,7 +41,7 @@ namespace FM.UI
 			IntPtr intPtr;
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(parentRoot);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LicensingToolsDebugMenuPanel.NativeMethodInfoPtr_Open_Public_Virtual_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(LicensingToolsDebugMenuPanel.NativeMethodInfoPtr_Open_Public_Virtual_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 			// A native exception is raised here as a managed one, after the call returns.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -63,7 +63,7 @@ namespace FM.UI
 		public unsafe LicensingToolsDebugMenuPanel() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LicensingToolsDebugMenuPanel>.NativeClassPtr))
 		{
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LicensingToolsDebugMenuPanel.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(LicensingToolsDebugMenuPanel.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

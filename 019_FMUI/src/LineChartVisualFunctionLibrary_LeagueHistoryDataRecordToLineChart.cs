@@ -223,7 +223,7 @@ namespace FM.UI
 			nint* ___args = null;
 			// The return value is ignored. For a void constructor only the exception check that
 			// follows matters.
-			nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LineChartVisualFunctionLibrary_LeagueHistoryDataRecordToLineChart.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___result);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LineChartVisualFunctionLibrary_LeagueHistoryDataRecordToLineChart.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___result);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___result);
 		}
 		

@@ -153,7 +153,7 @@ namespace FM.UI
 			
 			System.IntPtr __exceptionPtr;
 			System.IntPtr* __vcallResult = null;
-			System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__vcallResult, out __exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__vcallResult, out __exceptionPtr);
 			// If the native constructor throws, the exception surfaces here after allocation, and
 			// the wrapper is left pointing at a partly initialised object.
 			Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
@@ -170,7 +170,7 @@ namespace FM.UI
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr __exceptionPtr;
 			System.IntPtr* __vcallResult = null;
-			System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__vcallResult, out __exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__vcallResult, out __exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
 		}
 		
@@ -185,7 +185,7 @@ namespace FM.UI
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr __exceptionPtr;
 			System.IntPtr* __vcallResult = null;
-			System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSockets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__vcallResult, out __exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSockets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__vcallResult, out __exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
 		}
 		
@@ -196,7 +196,7 @@ namespace FM.UI
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr __exceptionPtr;
 			System.IntPtr* __vcallResult = null;
-			System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__vcallResult, out __exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__vcallResult, out __exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
 		}
 		
@@ -211,7 +211,7 @@ namespace FM.UI
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr __exceptionPtr;
 			System.IntPtr* __vcallResult = null;
-			System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__vcallResult, out __exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__vcallResult, out __exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
 		}
 		
@@ -230,7 +230,7 @@ namespace FM.UI
 			System.IntPtr* __vcallResult = stackalloc System.IntPtr[1];
 			// A null context is passed as a zero pointer and is not rejected on the managed side.
 			__vcallResult[0] = IL2CPP.Il2CppObjectBaseToPtr(context);
-			System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__vcallResult, out __exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__vcallResult, out __exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
 		}
 		

@@ -54,7 +54,7 @@ public sealed class LoadManagerEnvironmentEvent : EventBase<LoadManagerEnvironme
         nint a;
         // Calls the stored method directly, without virtual lookup. The native exception pointer
         // is checked straight after, so a failure surfaces as a managed exception.
-        nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out a);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out a);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
     }
 

@@ -85,7 +85,7 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
             // to null.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_Fields_Public_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_Fields_Public_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -202,7 +202,7 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
             // Same one-slot argument as the other setters. A null value clears the native target.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_Target_Public_set_Void_InteropReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_Target_Public_set_Void_InteropReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -262,7 +262,7 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
             // reference.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_PanelID_Public_Virtual_Final_New_set_Void_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_PanelID_Public_Virtual_Final_New_set_Void_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -313,7 +313,7 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
             // the only argument. There is no getter; reads go through _Anchor_k__BackingField.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_Anchor_Public_Virtual_Final_New_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_Anchor_Public_Virtual_Final_New_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -355,7 +355,7 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
             // close-panel reference.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_ClosePanelID_Public_set_Void_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_set_ClosePanelID_Public_set_Void_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -371,7 +371,7 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         IntPtr exc;
         IntPtr* exc2 = null;
         // Reset takes no arguments, so the argument pointer is null.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc2, out exc);
+        IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -384,7 +384,7 @@ public sealed class ManagerEditNamesValidationEvent : BRARARIO.Core.EventBase<Ma
         IntPtr* exc2 = null;
         // A native exception thrown by the constructor surfaces as a managed exception, leaving
         // the wrapper around an object whose constructor did not finish.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc2, out exc);
+        IL2CPP.il2cpp_runtime_invoke(ManagerEditNamesValidationEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -18,7 +18,7 @@ namespace FM.UI
         public ManagerPersonaUIReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ManagerPersonaUIReference>.NativeClassPtr))
         {
             var il2cpp_method_objPtr = ManagerPersonaUIReference.NativeMethodInfoPtr__ctor_Public_Void_0;
-              IntPtr il2cpp_method_ret = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, /* out */ out IntPtr il2cpp_exception);
+              IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, /* out */ out IntPtr il2cpp_exception);
               // A native exception is captured in il2cpp_exception and rethrown here as a managed
               // exception. Without this call, a failed constructor would go unnoticed.
               Il2CppException.RaiseExceptionIfNecessary(il2cpp_exception);
@@ -37,7 +37,7 @@ namespace FM.UI
               *il2cpp_method_param = IL2CPP.Il2CppObjectBaseToPtr(value);
               // The instance pointer is checked as non-null before the call, while the argument is
               // not.
-              IntPtr il2cpp_method_ret = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_method_param, /* out */ out IntPtr il2cpp_exception);
+              IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_method_param, /* out */ out IntPtr il2cpp_exception);
               Il2CppException.RaiseExceptionIfNecessary(il2cpp_exception); } }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace FM.UI
         set { var il2cpp_method_objPtr = ManagerPersonaUIReference.NativeMethodInfoPtr_set_CoachingAttributesSorted_Public_set_Void_List_1_TypedValue_0;
               IntPtr* il2cpp_method_param = stackalloc IntPtr[1];
               *il2cpp_method_param = IL2CPP.Il2CppObjectBaseToPtr(value);
-              IntPtr il2cpp_method_ret = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_method_param, /* out */ out IntPtr il2cpp_exception);
+              IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_method_param, /* out */ out IntPtr il2cpp_exception);
               Il2CppException.RaiseExceptionIfNecessary(il2cpp_exception); } }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace FM.UI
         set { var il2cpp_method_objPtr = ManagerPersonaUIReference.NativeMethodInfoPtr_set_MentalAttributes_Public_set_Void_List_1_TypedValue_0;
               IntPtr* il2cpp_method_param = stackalloc IntPtr[1];
               *il2cpp_method_param = IL2CPP.Il2CppObjectBaseToPtr(value);
-              IntPtr il2cpp_method_ret = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_method_param, /* out */ out IntPtr il2cpp_exception);
+              IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_method_param, /* out */ out IntPtr il2cpp_exception);
               Il2CppException.RaiseExceptionIfNecessary(il2cpp_exception); } }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace FM.UI
         set { var il2cpp_method_objPtr = ManagerPersonaUIReference.NativeMethodInfoPtr_set_MentalAttributesSorted_Public_set_Void_List_1_TypedValue_0;
               IntPtr* il2cpp_method_param = stackalloc IntPtr[1];
               *il2cpp_method_param = IL2CPP.Il2CppObjectBaseToPtr(value);
-              IntPtr il2cpp_method_ret = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_method_param, /* out */ out IntPtr il2cpp_exception);
+              IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_method_param, /* out */ out IntPtr il2cpp_exception);
               Il2CppException.RaiseExceptionIfNecessary(il2cpp_exception); } }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace FM.UI
         set { var il2cpp_method_objPtr = ManagerPersonaUIReference.NativeMethodInfoPtr_set_AttributesItemsList_Public_set_Void_List_1_TypedValue_0;
               IntPtr* il2cpp_method_param = stackalloc IntPtr[1];
               *il2cpp_method_param = IL2CPP.Il2CppObjectBaseToPtr(value);
-              IntPtr il2cpp_method_ret = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_method_param, /* out */ out IntPtr il2cpp_exception);
+              IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_method_param, /* out */ out IntPtr il2cpp_exception);
               Il2CppException.RaiseExceptionIfNecessary(il2cpp_exception); } }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace FM.UI
             var il2cpp_method_objPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ManagerPersonaUIReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0);
               IntPtr* il2cpp_method_param = stackalloc IntPtr[1];
               *il2cpp_method_param = IL2CPP.Il2CppObjectBaseToPtr(properties);
-              IntPtr il2cpp_method_ret = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_method_param, /* out */ out IntPtr il2cpp_exception);
+              IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2cpp_method_param, /* out */ out IntPtr il2cpp_exception);
               Il2CppException.RaiseExceptionIfNecessary(il2cpp_exception);
         }
 
@@ -171,7 +171,7 @@ namespace FM.UI
             var il2cpp_method_objPtr = ManagerPersonaUIReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0;
               IntPtr* il2cpp_method_param = stackalloc IntPtr[1];
               *il2cpp_method_param = IL2CPP.Il2CppObjectBaseToPtr(properties);
-              IntPtr il2cpp_method_ret = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, 0, (void**) il2cpp_method_param, /* out */ out IntPtr il2cpp_exception);
+              IL2CPP.il2cpp_runtime_invoke(il2cpp_method_objPtr, 0, (void**) il2cpp_method_param, /* out */ out IntPtr il2cpp_exception);
               Il2CppException.RaiseExceptionIfNecessary(il2cpp_exception);
         }
 

@@ -85,7 +85,7 @@ public class MatchFocusReference : global::Il2CppSystem.Object
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
         // Native code receives the caller's own list object, so any change it makes shows up in
         // properties after the call.
-        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
     }
     
@@ -98,7 +98,7 @@ public class MatchFocusReference : global::Il2CppSystem.Object
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
         // This is the static counterpart of GetProperties. With no instance and no virtual lookup,
         // it always runs this class's own native method and never an override.
-        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, 0, (void**)ptr, out obj);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, 0, (void**)ptr, out obj);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
     }
     
@@ -136,7 +136,7 @@ public class MatchFocusReference : global::Il2CppSystem.Object
         global::System.IntPtr obj = default(global::System.IntPtr);
         // The native constructor runs on the freshly allocated object. If it throws, the exception
         // surfaces on the next line instead of returning a half-built instance silently.
-        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
     }
     

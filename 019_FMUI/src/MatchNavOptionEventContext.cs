@@ -79,7 +79,7 @@ namespace FM.UI
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
             // The call goes through virtual dispatch so that native overrides of FillEvent are
             // honoured.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, MatchNavOptionEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_MatchNavOptionEvent_0), base.Pointer, ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, MatchNavOptionEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_MatchNavOptionEvent_0), base.Pointer, ptr, out intPtr);
             // A native exception is rethrown here as a managed one, before the method returns
             // normally.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -120,7 +120,7 @@ namespace FM.UI
             IntPtr intPtr;
             void** ptr = stackalloc void*[8 * 1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, MatchNavOptionEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), base.Pointer, ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, MatchNavOptionEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), base.Pointer, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -133,7 +133,7 @@ namespace FM.UI
         public override unsafe void OnSetup()
         {
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, MatchNavOptionEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), base.Pointer, null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, MatchNavOptionEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), base.Pointer, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -148,7 +148,7 @@ namespace FM.UI
             IntPtr intPtr;
             // The constructor is invoked directly, without virtual lookup, because a constructor
             // has exactly one target.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MatchNavOptionEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(MatchNavOptionEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -89,7 +89,7 @@ namespace FM.UI
             // this call.
             var __params = stackalloc global::System.IntPtr[] { global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties) };
             // Dispatched virtually like ID, so a subclass's override decides what is added.
-            var __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ptr), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out var exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ptr), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out var exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -100,7 +100,7 @@ namespace FM.UI
             var ptr = NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0;
             var __params = stackalloc global::System.IntPtr[] { global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties) };
             // A static method, so the instance argument is a zero pointer.
-            var __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ptr, global::System.IntPtr.Zero, (void**)__params, out var exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ptr, global::System.IntPtr.Zero, (void**)__params, out var exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -135,7 +135,7 @@ namespace FM.UI
             var __params = (void**)null;
             // Any exception from the native constructor is raised here, after the wrapper already
             // points at the allocated object.
-            var __retval = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ptr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out var exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ptr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out var exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -138,7 +138,7 @@ namespace FM.UI
             IntPtr* intPtr = null;
             // Constructors are not virtual, so the method pointer is invoked directly without a
             // virtual-table lookup. Its return value carries nothing and is ignored.
-            IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::FM.UI.ModifyTacticEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::FM.UI.ModifyTacticEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             // A throwing native constructor leaves an allocated but unconstructed object behind
             // this wrapper.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);

@@ -68,7 +68,7 @@ public sealed class NewGameLoadDatabaseEvent : BRARARIO.Core.EventBase<FM.UI.New
 		System.IntPtr returnValue;
 		void** pointers = null;
 		// Reset is invoked directly through the stored method pointer, without a virtual lookup.
-		IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, thisPtr, (void**)(IntPtr)pointers, out returnValue);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, thisPtr, (void**)(IntPtr)pointers, out returnValue);
 		if (returnValue != IntPtr.Zero)
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 	}
@@ -80,7 +80,7 @@ public sealed class NewGameLoadDatabaseEvent : BRARARIO.Core.EventBase<FM.UI.New
 		var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr returnValue;
 		void** pointers = null;
-		IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, (void**)(IntPtr)pointers, out returnValue);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, (void**)(IntPtr)pointers, out returnValue);
 		if (returnValue != IntPtr.Zero)
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 	}
@@ -177,7 +177,7 @@ public class NewGameLoadDatabaseEventContext : BRARARIO.Bindable.Events.EventCon
 		};
 		// FillEvent is dispatched virtually like the other overrides here. The single argument
 		// slot holds the event's native pointer.
-		IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_NewGameLoadDatabaseEvent_0), thisPtr, (void**)__params, out returnValue);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_NewGameLoadDatabaseEvent_0), thisPtr, (void**)__params, out returnValue);
 		if (returnValue != IntPtr.Zero)
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 	}
@@ -210,7 +210,7 @@ public class NewGameLoadDatabaseEventContext : BRARARIO.Bindable.Events.EventCon
 		};
 		// The stream is passed as the only argument, and the call resolves virtually against this
 		// object's class.
-		IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), thisPtr, (void**)__params, out returnValue);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), thisPtr, (void**)__params, out returnValue);
 		if (returnValue != IntPtr.Zero)
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 	}
@@ -223,7 +223,7 @@ public class NewGameLoadDatabaseEventContext : BRARARIO.Bindable.Events.EventCon
 		System.IntPtr returnValue;
 		void** pointers = null;
 		// The native constructor is called directly, never through virtual dispatch.
-		IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, (void**)(IntPtr)pointers, out returnValue);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, (void**)(IntPtr)pointers, out returnValue);
 		if (returnValue != IntPtr.Zero)
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 	}
@@ -331,7 +331,7 @@ public sealed class NewGameSelectNationEvent : BRARARIO.Core.EventBase<FM.UI.New
 			};
 			// The setter is invoked directly, not virtually, and passes the reference's native
 			// pointer as its only argument.
-			IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Nation_Public_set_Void_InteropReference_0, thisPtr, (void**)__params, out returnValue);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Nation_Public_set_Void_InteropReference_0, thisPtr, (void**)__params, out returnValue);
 			if (returnValue != IntPtr.Zero)
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 		}
@@ -345,7 +345,7 @@ public sealed class NewGameSelectNationEvent : BRARARIO.Core.EventBase<FM.UI.New
 		var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr returnValue;
 		void** pointers = null;
-		IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, thisPtr, (void**)(IntPtr)pointers, out returnValue);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, thisPtr, (void**)(IntPtr)pointers, out returnValue);
 		if (returnValue != IntPtr.Zero)
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 	}
@@ -357,7 +357,7 @@ public sealed class NewGameSelectNationEvent : BRARARIO.Core.EventBase<FM.UI.New
 		var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr returnValue;
 		void** pointers = null;
-		IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, (void**)(IntPtr)pointers, out returnValue);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, (void**)(IntPtr)pointers, out returnValue);
 		if (returnValue != IntPtr.Zero)
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 	}

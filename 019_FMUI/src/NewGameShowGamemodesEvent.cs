@@ -28,7 +28,7 @@ namespace FM.UI
             System.IntPtr* __args = null;
             // Reset is called through its method pointer directly, with no vtable lookup. This
             // matches the class being sealed, so no subclass override is skipped.
-            System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameShowGamemodesEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr_);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameShowGamemodesEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr_);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_);
         }
 
@@ -37,7 +37,7 @@ namespace FM.UI
         public unsafe NewGameShowGamemodesEvent() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<FM.UI.NewGameShowGamemodesEvent>.NativeClassPtr)) {
             System.IntPtr ptr_;
             System.IntPtr* __args = null;
-            System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameShowGamemodesEvent.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr_);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameShowGamemodesEvent.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr_);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_);
         }
 

@@ -72,7 +72,7 @@ namespace FM.UI
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ptr_;
             System.IntPtr* __args = null;
-            System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.NewGameShowManagerSelectionEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr_);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.NewGameShowManagerSelectionEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr_);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_);
         }
 
@@ -105,7 +105,7 @@ namespace FM.UI
             System.IntPtr ptr_;
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
-            System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.NewGameShowManagerSelectionEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ptr_);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.NewGameShowManagerSelectionEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ptr_);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_);
         }
 
@@ -116,7 +116,7 @@ namespace FM.UI
             System.IntPtr ptr_;
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(evt);
-            System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.NewGameShowManagerSelectionEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_NewGameShowManagerSelectionEvent_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ptr_);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), FM.UI.NewGameShowManagerSelectionEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_NewGameShowManagerSelectionEvent_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ptr_);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_);
         }
 
@@ -125,7 +125,7 @@ namespace FM.UI
         public unsafe NewGameShowManagerSelectionEventContext() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<FM.UI.NewGameShowManagerSelectionEventContext>.NativeClassPtr)) {
             System.IntPtr ptr_;
             System.IntPtr* __args = null;
-            System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameShowManagerSelectionEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr_);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FM.UI.NewGameShowManagerSelectionEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr_);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr_);
         }
 

@@ -21,7 +21,7 @@ public sealed unsafe class NewGenPortraitTextureGenerator : Il2CppSystem.Object
 		*ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(provideHandle));
 		// Native exceptions do not propagate by themselves. They come back through value, and the
 		// next line rethrows them as managed exceptions.
-		var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Provide_Public_Virtual_Final_New_Void_ProvideHandle_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Provide_Public_Virtual_Final_New_Void_ProvideHandle_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -33,7 +33,7 @@ public sealed unsafe class NewGenPortraitTextureGenerator : Il2CppSystem.Object
 		nint value;
 		var ptr = stackalloc IntPtr[1];
 		*ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(provideHandle));
-		var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProvideAsync_Private_Void_ProvideHandle_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProvideAsync_Private_Void_ProvideHandle_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -49,7 +49,7 @@ public sealed unsafe class NewGenPortraitTextureGenerator : Il2CppSystem.Object
 		var ptr = stackalloc IntPtr[2];
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(location);
 		*(ptr + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(texture);
-		var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Public_Virtual_Final_New_Void_IResourceLocation_Texture2D_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Public_Virtual_Final_New_Void_IResourceLocation_Texture2D_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -72,7 +72,7 @@ public sealed unsafe class NewGenPortraitTextureGenerator : Il2CppSystem.Object
 		IntPtr value;
 		// The native constructor takes no arguments, so no argument array is passed.
 		IntPtr* ptr = null;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -116,7 +116,7 @@ public sealed unsafe class NewGenPortraitTextureGenerator : Il2CppSystem.Object
 		{
 			IntPtr value;
 			IntPtr* ptr = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -129,7 +129,7 @@ public sealed unsafe class NewGenPortraitTextureGenerator : Il2CppSystem.Object
 			// A null texture is passed through as a null pointer rather than rejected here.
 			var ptr = stackalloc IntPtr[1];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(texture);
-			var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ProvideAsync_b__0_Internal_Void_Texture_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ProvideAsync_b__0_Internal_Void_Texture_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 

@@ -67,7 +67,7 @@ namespace FM.UI
 			*args = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			// Native code fills the caller's list. The method has no return value, so the result
 			// pointer is not read.
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NewgenAppearanceDescriptionReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NewgenAppearanceDescriptionReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -79,7 +79,7 @@ namespace FM.UI
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			// Static variant that takes the same list argument but no instance.
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NewgenAppearanceDescriptionReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)args, out exception);
+			IL2CPP.il2cpp_runtime_invoke(NewgenAppearanceDescriptionReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -123,7 +123,7 @@ namespace FM.UI
 		{
 			IntPtr exception;
 			void* args = null;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NewgenAppearanceDescriptionReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			IL2CPP.il2cpp_runtime_invoke(NewgenAppearanceDescriptionReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

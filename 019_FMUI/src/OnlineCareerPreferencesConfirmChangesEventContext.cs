@@ -107,7 +107,7 @@ public class OnlineCareerPreferencesConfirmChangesEventContext : EventContext<On
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -133,7 +133,7 @@ public class OnlineCareerPreferencesConfirmChangesEventContext : EventContext<On
 		IntPtr exc = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*(IntPtr*)obj = IL2CPP.Il2CppObjectBaseToPtr(stream);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -145,7 +145,7 @@ public class OnlineCareerPreferencesConfirmChangesEventContext : EventContext<On
 		IntPtr exc = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		*(IntPtr*)obj = IL2CPP.Il2CppObjectBaseToPtr(evt);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_OnlineCareerPreferencesConfirmChangesEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_OnlineCareerPreferencesConfirmChangesEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -38,7 +38,7 @@ public sealed class OpenBookmarkEvent : EventBase<OpenBookmarkEvent>
 			IntPtr exc = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*(IntPtr*)obj = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BookmarkPanelID_Public_set_Void_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BookmarkPanelID_Public_set_Void_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -56,7 +56,7 @@ public sealed class OpenBookmarkEvent : EventBase<OpenBookmarkEvent>
 			IntPtr exc = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*(IntPtr*)obj = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MainTabPanelID_Public_set_Void_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MainTabPanelID_Public_set_Void_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -137,7 +137,7 @@ public sealed class OpenBookmarkEvent : EventBase<OpenBookmarkEvent>
 		IntPtr* intPtr = null;
 		// Invoked directly on this class's Reset method, not looked up on the object's virtual
 		// table.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -168,7 +168,7 @@ namespace FM.UI
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
             // This is a virtual dispatch like SerializableIdentity, so a native override of
             // FillEvent is the one that runs.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OpenSubtabEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_OpenSubtabEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OpenSubtabEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_OpenSubtabEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         private static readonly IntPtr NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_OpenSubtabEvent_0;
@@ -206,7 +206,7 @@ namespace FM.UI
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
             // Virtual dispatch with the stream as the single argument. A null stream is passed as
             // a zero pointer.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OpenSubtabEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OpenSubtabEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0;
@@ -219,7 +219,7 @@ namespace FM.UI
             IntPtr intPtr;
             // Virtual dispatch of the protected native OnSetup. Exceptions surface to the caller
             // through the next line.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OpenSubtabEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OpenSubtabEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         private static readonly IntPtr NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0;
@@ -231,7 +231,7 @@ namespace FM.UI
             IntPtr intPtr;
             // This call goes straight to the constructor's method info with no virtual lookup,
             // because constructors are never overridden.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OpenSubtabEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(OpenSubtabEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -246,7 +246,7 @@ namespace FM.UI
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(asset);
             // The method info is called directly and not through a virtual lookup, so a native
             // override of this method would not be used.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OpenSubtabEventContext.NativeMethodInfoPtr_OnFirstAssetLoaded, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(OpenSubtabEventContext.NativeMethodInfoPtr_OnFirstAssetLoaded, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         private static readonly IntPtr NativeMethodInfoPtr_OnFirstAssetLoaded;
@@ -260,7 +260,7 @@ namespace FM.UI
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(asset);
             // Direct call, the same as in OnFirstAssetLoaded.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OpenSubtabEventContext.NativeMethodInfoPtr_OnSecondAssetLoaded, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(OpenSubtabEventContext.NativeMethodInfoPtr_OnSecondAssetLoaded, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         private static readonly IntPtr NativeMethodInfoPtr_OnSecondAssetLoaded;

@@ -19,7 +19,7 @@ namespace FM.UI
 			IntPtr exception;
 			IntPtr* ptr = null;
 			// The native constructor takes no arguments, so a null argument array is passed.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(PersonFilterReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(PersonFilterReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			// Turns any exception raised on the native side into a managed exception, so a failed
 			// constructor never returns normally.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -34,7 +34,7 @@ namespace FM.UI
 			// signature expects.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(ids);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(PersonFilterReference.NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(PersonFilterReference.NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -84,7 +84,7 @@ namespace FM.UI
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			// The native method returns nothing, so results come back only through the list passed
 			// in.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PersonFilterReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PersonFilterReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -96,7 +96,7 @@ namespace FM.UI
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			// Static call with no target object. The caller's list is the only channel for output.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(PersonFilterReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(PersonFilterReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -88,7 +88,7 @@ namespace FM.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The one-slot argument array is on the stack and is valid only for this call.
             void** ptrParams = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(properties) };
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrParams, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrParams, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -98,7 +98,7 @@ namespace FM.UI
             // This is the static form, so there is no virtual dispatch and no instance check. It
             // works on any caller list in the same way as GetProperties.
             void** ptrParams = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(properties) };
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, ptrParams, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, ptrParams, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -127,7 +127,7 @@ namespace FM.UI
         public unsafe PersonStringReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PersonStringReference>.NativeClassPtr))
         {
             void** ptrParams = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrParams, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrParams, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

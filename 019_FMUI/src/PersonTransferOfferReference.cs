@@ -86,7 +86,7 @@ namespace FM.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // This stack buffer holds the single argument and lives only until the method returns.
             void** ptrParams = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(properties) };
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrParams, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrParams, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -96,7 +96,7 @@ namespace FM.UI
             // This is the static variant: no instance and no vtable lookup, with the same list
             // handling as GetProperties.
             void** ptrParams = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(properties) };
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, ptrParams, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, ptrParams, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -124,7 +124,7 @@ namespace FM.UI
         public unsafe PersonTransferOfferReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PersonTransferOfferReference>.NativeClassPtr))
         {
             void** ptrParams = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrParams, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrParams, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -88,7 +88,7 @@ public class PlayerFormReference : InteropReference
 		IntPtr exc;
 		// This uses virtual dispatch, as ID does. The caller's list is passed by its native
 		// pointer, so anything the native side adds shows up in the same list.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PlayerFormReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), this.Pointer, ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PlayerFormReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), this.Pointer, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

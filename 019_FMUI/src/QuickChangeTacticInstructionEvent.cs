@@ -96,7 +96,7 @@ public sealed class QuickChangeTacticInstructionEvent : BRARARIO.Core.EventBase<
 	public override unsafe void Reset()
 	{
 		nint returnValue;
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, this.Pointer, null, out returnValue);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, this.Pointer, null, out returnValue);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 	}
 
@@ -110,7 +110,7 @@ public sealed class QuickChangeTacticInstructionEvent : BRARARIO.Core.EventBase<
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<QuickChangeTacticInstructionEvent>.NativeClassPtr))
 	{
 		nint returnValue;
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out returnValue);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QuickChangeTacticInstructionEvent.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out returnValue);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 	}
 

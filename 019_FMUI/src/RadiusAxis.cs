@@ -65,7 +65,7 @@ namespace FM.UI
         {
             // Allocating the object does not run its constructor, so the native constructor is
             // invoked here to set the default field values.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 

@@ -120,7 +120,7 @@ namespace FM.UI
         public override unsafe void Reset()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, this.Pointer, null, out IntPtr exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, this.Pointer, null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -134,7 +134,7 @@ namespace FM.UI
         {
             // Without this call the new native object would keep its zeroed fields and skip
             // whatever the constructor sets up.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out IntPtr exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

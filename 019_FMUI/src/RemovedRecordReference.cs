@@ -38,7 +38,7 @@ namespace FM.UI
             var ___nativeException = default(global::System.IntPtr);
             // A null argument array is passed because the native constructor takes no parameters.
             global::System.IntPtr* __args = (global::System.IntPtr*)0;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___nativeException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___nativeException);
             // This must run before the call returns, so a failure inside the native constructor
             // surfaces as a managed exception instead of leaving a half-built object in use.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___nativeException);
@@ -55,7 +55,7 @@ namespace FM.UI
             // A null list becomes a zero pointer. What the native constructor does with a null
             // list is decided on the native side.
             __args[0] = ids == null ? global::System.IntPtr.Zero : ids.Pointer;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___nativeException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___nativeException);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___nativeException);
             return;
         }
@@ -111,7 +111,7 @@ namespace FM.UI
             // A null list becomes a zero pointer. The outcome of that is left to the native
             // method.
             __args[0] = properties == null ? global::System.IntPtr.Zero : properties.Pointer;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___nativeException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ___nativeException);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___nativeException);
             return;
         }
@@ -124,7 +124,7 @@ namespace FM.UI
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             
             __args[0] = properties == null ? global::System.IntPtr.Zero : properties.Pointer;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, global::System.IntPtr.Zero, (void**)__args, out ___nativeException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, global::System.IntPtr.Zero, (void**)__args, out ___nativeException);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___nativeException);
             return;
         }

@@ -66,7 +66,7 @@ public sealed class RequestForgottenPasswordEmailEvent : EventBase<RequestForgot
             // array holds the single converted string.
             var ptr = stackalloc  IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            var native = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Email_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out var exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Email_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -78,7 +78,7 @@ public class RequestForgottenPasswordEmailEventContext : EventContext<RequestFor
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ptr = stackalloc  IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(evt);
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_RequestForgottenPasswordEmailEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_RequestForgottenPasswordEmailEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -104,7 +104,7 @@ public class RequestForgottenPasswordEmailEventContext : EventContext<RequestFor
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ptr = stackalloc  IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(stream);
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     

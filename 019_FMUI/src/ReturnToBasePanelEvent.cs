@@ -31,7 +31,7 @@ namespace FM.UI
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg;
 			// Invoked directly, with no virtual lookup, so this class's native Reset always runs.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			// Turns a native exception into a managed throw.
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}

@@ -95,7 +95,7 @@ namespace FM.UI
                 // target itself is converted with the not-null variant, so calling on a missing
                 // native object throws.
                 __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetHandler_Public_set_Void_InteropReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out var exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetHandler_Public_set_Void_InteropReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -149,7 +149,7 @@ namespace FM.UI
         public override void Reset()
         {
             var __this = (Il2CppObjectBase)this;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -158,7 +158,7 @@ namespace FM.UI
         public RevertPlayerInstructionsEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RevertPlayerInstructionsEvent>.NativeClassPtr))
         {
             var __this = (Il2CppObjectBase)this;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -185,7 +185,7 @@ public class RevertPlayerInstructionsEventContext : EventContext<RevertPlayerIns
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(evt);
 		IntPtr il2cpp_method_info = RevertPlayerInstructionsEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_RevertPlayerInstructionsEvent_0;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2cpp_method_info), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2cpp_method_info), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		// Rethrows any native exception as a managed one; otherwise a failure inside the native
 		// FillEvent would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(num);
@@ -216,7 +216,7 @@ public class RevertPlayerInstructionsEventContext : EventContext<RevertPlayerIns
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(stream);
 		IntPtr il2cpp_method_info = RevertPlayerInstructionsEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2cpp_method_info), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2cpp_method_info), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -228,7 +228,7 @@ public class RevertPlayerInstructionsEventContext : EventContext<RevertPlayerIns
 		IntPtr num = default(IntPtr);
 		void* intPtr = null;
 		IntPtr il2cpp_method_info = RevertPlayerInstructionsEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2cpp_method_info), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2cpp_method_info), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -240,7 +240,7 @@ public class RevertPlayerInstructionsEventContext : EventContext<RevertPlayerIns
 		IntPtr num = default(IntPtr);
 		void* intPtr = null;
 		IntPtr il2cpp_method_info = RevertPlayerInstructionsEventContext.NativeMethodInfoPtr_BindDataBeforeQueue_Protected_Virtual_Void_0;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2cpp_method_info), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2cpp_method_info), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

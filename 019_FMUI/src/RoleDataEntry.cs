@@ -358,7 +358,7 @@ public class RoleDataEntry : ScriptableObject
         // reference-type argument is passed as the pointer itself.
         IntPtr* parameters = stackalloc IntPtr[1];
         *parameters = IL2CPP.Il2CppObjectBaseToPtr(properties);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -373,7 +373,7 @@ public class RoleDataEntry : ScriptableObject
         IntPtr exception;
         IntPtr* parameters = stackalloc IntPtr[1];
         *parameters = IL2CPP.Il2CppObjectBaseToPtr(properties);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)parameters, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -440,7 +440,7 @@ public class RoleDataEntry : ScriptableObject
     {
         IntPtr* parameters = null;
         IntPtr exception;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

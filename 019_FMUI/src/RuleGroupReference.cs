@@ -72,7 +72,7 @@ namespace FM.UI
 			void** __args_arr = null;
 			// Native exceptions come back through __exception_arg rather than unwinding, so the
 			// next line rethrows them as managed exceptions.
-			IntPtr __result0 = IL2CPP.il2cpp_runtime_invoke(RuleGroupReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args_arr, ref __exception_arg);
+			IL2CPP.il2cpp_runtime_invoke(RuleGroupReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args_arr, ref __exception_arg);
 			Il2CppException.RaiseExceptionIfNecessary(__exception_arg);
 		}
 
@@ -84,7 +84,7 @@ namespace FM.UI
 			IntPtr* __args_arr = stackalloc IntPtr[1];
 			// The native constructor receives the list's native object, not the managed wrapper.
 			__args_arr[0] = IL2CPP.Il2CppObjectBaseToPtr(ids);
-			IntPtr __result0 = IL2CPP.il2cpp_runtime_invoke(RuleGroupReference.NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args_arr, ref __exception_arg);
+			IL2CPP.il2cpp_runtime_invoke(RuleGroupReference.NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args_arr, ref __exception_arg);
 			Il2CppException.RaiseExceptionIfNecessary(__exception_arg);
 		}
 
@@ -137,7 +137,7 @@ namespace FM.UI
 			__args_arr[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			// Uses virtual dispatch like ID, so an override in a native subclass decides which
 			// properties are listed.
-			IntPtr __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RuleGroupReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args_arr, ref __exception_arg);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RuleGroupReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args_arr, ref __exception_arg);
 			Il2CppException.RaiseExceptionIfNecessary(__exception_arg);
 		}
 
@@ -149,7 +149,7 @@ namespace FM.UI
 			IntPtr* __args_arr = stackalloc IntPtr[1];
 			__args_arr[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			// Static variant with no instance. It fills the same caller-supplied list.
-			IntPtr __result0 = IL2CPP.il2cpp_runtime_invoke(RuleGroupReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)__args_arr, ref __exception_arg);
+			IL2CPP.il2cpp_runtime_invoke(RuleGroupReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)__args_arr, ref __exception_arg);
 			Il2CppException.RaiseExceptionIfNecessary(__exception_arg);
 		}
 

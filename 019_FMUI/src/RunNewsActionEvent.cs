@@ -37,7 +37,7 @@ public sealed class RunNewsActionEvent : EventBase<RunNewsActionEvent>
 			// with the value's native pointer.
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_NewsItem_Public_set_Void_NewsItemReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_NewsItem_Public_set_Void_NewsItemReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -63,7 +63,7 @@ public sealed class RunNewsActionEvent : EventBase<RunNewsActionEvent>
 			IntPtr exc = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpeakTo_Public_set_Void_SpeakToReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpeakTo_Public_set_Void_SpeakToReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

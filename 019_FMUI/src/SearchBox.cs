@@ -194,7 +194,7 @@ public sealed class SearchBox : BindableTextEditBox
 			// One pointer-sized slot per parameter. A null obj is passed as a zero pointer.
 			void* intPtr = stackalloc void*[1];
 			*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -208,7 +208,7 @@ public sealed class SearchBox : BindableTextEditBox
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr))
 		{
 			void* intPtr = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -262,7 +262,7 @@ public sealed class SearchBox : BindableTextEditBox
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* intPtr = stackalloc void*[1];
 			*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ResultsListAsset_Private_set_Void_AssetReferenceT_1_VisualTreeAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ResultsListAsset_Private_set_Void_AssetReferenceT_1_VisualTreeAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -299,7 +299,7 @@ public sealed class SearchBox : BindableTextEditBox
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void* intPtr = stackalloc void*[1];
 			*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SearchScreenPanel_Private_set_Void_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SearchScreenPanel_Private_set_Void_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -394,7 +394,7 @@ public sealed class SearchBox : BindableTextEditBox
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SearchBox>.NativeClassPtr))
 	{
 		void* intPtr = null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -409,7 +409,7 @@ public sealed class SearchBox : BindableTextEditBox
 		*(IntPtr*)((byte*)intPtr + 1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(searchBox);
 		// The native method is static, so the instance pointer is zero and the element travels as
 		// the second argument instead.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAttachToPanel_Private_Static_Void_AttachToPanelEvent_SearchBox_0, IntPtr.Zero, (void**)intPtr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAttachToPanel_Private_Static_Void_AttachToPanelEvent_SearchBox_0, IntPtr.Zero, (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -422,7 +422,7 @@ public sealed class SearchBox : BindableTextEditBox
 		void* intPtr = stackalloc void*[2];
 		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(evt);
 		*(IntPtr*)((byte*)intPtr + 1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(searchBox);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDetachFromPanel_Private_Static_Void_DetachFromPanelEvent_SearchBox_0, IntPtr.Zero, (void**)intPtr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDetachFromPanel_Private_Static_Void_DetachFromPanelEvent_SearchBox_0, IntPtr.Zero, (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -437,7 +437,7 @@ public sealed class SearchBox : BindableTextEditBox
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void* intPtr = stackalloc void*[1];
 		*(IntPtr*)intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNewValue_Protected_Virtual_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNewValue_Protected_Virtual_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -451,7 +451,7 @@ public sealed class SearchBox : BindableTextEditBox
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void* intPtr = stackalloc void*[1];
 		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(evt);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSearchResultClicked_Private_Void_SearchResultClickedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSearchResultClicked_Private_Void_SearchResultClickedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -465,7 +465,7 @@ public sealed class SearchBox : BindableTextEditBox
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void* intPtr = stackalloc void*[1];
 		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(panel);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPanelOpened_Private_Void_Panel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPanelOpened_Private_Void_Panel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

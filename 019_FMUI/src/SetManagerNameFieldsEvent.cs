@@ -29,7 +29,7 @@ namespace FM.UI
                 var il2cppString = (value != null ? IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero);
                 // Passes the address of the single argument as the argument array. This goes
                 // through the native setter, so any logic inside that setter also runs.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FirstName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &il2cppString, out IntPtr exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FirstName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &il2cppString, out IntPtr exc);
                 // Rethrows a native exception as a managed one, so a failed write never passes
                 // silently.
                 Il2CppException.RaiseExceptionIfNecessary(exc);;
@@ -42,7 +42,7 @@ namespace FM.UI
             set
             {
                 var il2cppString = (value != null ? IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MiddleName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &il2cppString, out IntPtr exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MiddleName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &il2cppString, out IntPtr exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);;
             }
         }
@@ -53,7 +53,7 @@ namespace FM.UI
             set
             {
                 var il2cppString = (value != null ? IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LastName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &il2cppString, out IntPtr exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LastName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &il2cppString, out IntPtr exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);;
             }
         }
@@ -64,7 +64,7 @@ namespace FM.UI
             set
             {
                 var il2cppString = (value != null ? IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AddressAs_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &il2cppString, out IntPtr exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AddressAs_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &il2cppString, out IntPtr exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);;
             }
         }
@@ -74,7 +74,7 @@ namespace FM.UI
         {
             // Runs the native reset with no arguments. This is a public override of a method that
             // is protected on the native side.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);;
         }
         
@@ -84,7 +84,7 @@ namespace FM.UI
         /// </summary>
         [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 186496, XrefRangeEnd = 186497, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public SetManagerNameFieldsEvent() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.UI.SetManagerNameFieldsEvent>.NativeClassPtr)) {
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);;
         }
         

@@ -99,7 +99,7 @@ namespace FM.UI
             System.IntPtr* exc = (System.IntPtr*)(void*)null;
             // Reset is virtual, so the override is looked up on the object's actual native class.
             // A subclass's Reset therefore runs instead of this class's one.
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         [CallerCount(0)]
@@ -109,7 +109,7 @@ namespace FM.UI
         {
             System.IntPtr intPtr;
             System.IntPtr* exc = (System.IntPtr*)(void*)null;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         static SetManagerOutfitColourEvent()

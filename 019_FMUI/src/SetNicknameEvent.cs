@@ -199,7 +199,7 @@ namespace FM.UI
         {
             // Reset is carried out entirely by the native method. Nothing is cleared on the
             // managed wrapper side.
-            var il2cppMethodPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception_);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception_);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception_);
         }
 
@@ -288,7 +288,7 @@ namespace FM.UI
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 186668, XrefRangeEnd = 186669, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public SetNicknameEvent() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.UI.SetNicknameEvent>.NativeClassPtr))
         {
-            var il2cppMethodPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception_);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception_);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception_);
         }
 

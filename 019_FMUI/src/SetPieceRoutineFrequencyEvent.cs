@@ -57,7 +57,7 @@ public sealed class SetPieceRoutineFrequencyEvent : BRARARIO.Core.EventBase<SetP
    // this instance must wrap a live native object.
    var intPtr = stackalloc IntPtr[1];
    *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-   var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Target_Public_set_Void_InteropReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc2);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Target_Public_set_Void_InteropReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc2);
    Il2CppException.RaiseExceptionIfNecessary(exc2);
   }
  }
@@ -83,7 +83,7 @@ public sealed class SetPieceRoutineFrequencyEvent : BRARARIO.Core.EventBase<SetP
   {
    var intPtr = stackalloc IntPtr[1];
    *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-   var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SetPieceRoutineIndex_Public_set_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc2);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SetPieceRoutineIndex_Public_set_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc2);
    Il2CppException.RaiseExceptionIfNecessary(exc2);
   }
  }
@@ -108,7 +108,7 @@ public sealed class SetPieceRoutineFrequencyEvent : BRARARIO.Core.EventBase<SetP
   {
    var intPtr = stackalloc IntPtr[1];
    *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-   var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RoutineFrequency_Public_set_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc2);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RoutineFrequency_Public_set_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc2);
    Il2CppException.RaiseExceptionIfNecessary(exc2);
   }
  }
@@ -119,7 +119,7 @@ public sealed class SetPieceRoutineFrequencyEvent : BRARARIO.Core.EventBase<SetP
  {
   // Runs the native Reset on this object. Native exceptions surface as managed ones on the next
   // line.
-  var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
+  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
   Il2CppException.RaiseExceptionIfNecessary(exc2);
  }
 
@@ -155,7 +155,7 @@ public sealed class SetPieceRoutineFrequencyEvent : BRARARIO.Core.EventBase<SetP
  public unsafe SetPieceRoutineFrequencyEvent()
   : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetPieceRoutineFrequencyEvent>.NativeClassPtr))
  {
-  var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
+  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
   Il2CppException.RaiseExceptionIfNecessary(exc2);
  }
 

@@ -177,7 +177,7 @@ namespace FM.UI
             *args = IL2CPP.Il2CppObjectBaseToPtr(evt);
             // The event is passed by pointer, so the native method fills the caller's own event
             // object and nothing is returned.
-            IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_SetPieceRoutineFrequencyEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_SetPieceRoutineFrequencyEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             bool hasException = exception != 0;
             if (hasException)
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -211,7 +211,7 @@ namespace FM.UI
             IntPtr exception;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(stream);
-            IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             bool hasException = exception != 0;
             if (hasException)
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -224,7 +224,7 @@ namespace FM.UI
             IntPtr exception;
             // Only the virtual dispatch runs here; whatever the native setup does stays on the
             // native side.
-            IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             bool hasException = exception != 0;
             if (hasException)
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -239,7 +239,7 @@ namespace FM.UI
         public unsafe SetPieceRoutineFrequencyEventContext() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetPieceRoutineFrequencyEventContext>.NativeClassPtr))
         {
             IntPtr exception;
-            IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(SetPieceRoutineFrequencyEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             bool hasException = exception != 0;
             if (hasException)
                 Il2CppException.RaiseExceptionIfNecessary(exception);

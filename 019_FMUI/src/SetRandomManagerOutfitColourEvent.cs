@@ -144,7 +144,7 @@ namespace FM.UI
             IntPtr* param = null;
             // The method is looked up through the object's vtable, so an override in a native
             // subclass runs instead of this class's own body.
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -159,7 +159,7 @@ namespace FM.UI
         {
             IntPtr exc = default(IntPtr);
             IntPtr* param = null;
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

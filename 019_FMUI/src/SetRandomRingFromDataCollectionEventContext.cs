@@ -127,7 +127,7 @@ namespace FM.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Dispatched virtually like the other overrides, so a native subclass's setup is the
             // one that runs.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetRandomRingFromDataCollectionEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0),
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetRandomRingFromDataCollectionEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0),
                                   IL2CPP.Il2CppObjectBaseToPtrNotNull(this),(
                                   void**)null,out var exc);
             // Any failure during native setup surfaces here as a managed exception.
@@ -141,7 +141,7 @@ namespace FM.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same virtual dispatch as OnSetup. Only the native body decides what gets bound
             // before queueing.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetRandomRingFromDataCollectionEventContext.NativeMethodInfoPtr_BindDataBeforeQueue_Protected_Virtual_Void_0),
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetRandomRingFromDataCollectionEventContext.NativeMethodInfoPtr_BindDataBeforeQueue_Protected_Virtual_Void_0),
                                   IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                                   (void**)null,out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -168,7 +168,7 @@ namespace FM.UI
             *args = IL2CPP.Il2CppObjectBaseToPtr(asset);
             // This is a direct, non-virtual call to a native private method, so a native override
             // could not intercept it. The returned pointer is not read.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke( SetRandomRingFromDataCollectionEventContext.NativeMethodInfoPtr_OnSetupAssetLoaded0_Private_Void_Object_0,
+            IL2CPP.il2cpp_runtime_invoke( SetRandomRingFromDataCollectionEventContext.NativeMethodInfoPtr_OnSetupAssetLoaded0_Private_Void_Object_0,
                                   IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                                   (void**)args,out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -181,7 +181,7 @@ namespace FM.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(asset);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke( SetRandomRingFromDataCollectionEventContext.NativeMethodInfoPtr_OnSetupAssetLoaded1_Private_Void_Object_0,
+            IL2CPP.il2cpp_runtime_invoke( SetRandomRingFromDataCollectionEventContext.NativeMethodInfoPtr_OnSetupAssetLoaded1_Private_Void_Object_0,
                                   IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                                   (void**)args,out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -194,7 +194,7 @@ namespace FM.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(asset);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke( SetRandomRingFromDataCollectionEventContext.NativeMethodInfoPtr_OnSetupAssetLoaded2_Private_Void_Object_0,
+            IL2CPP.il2cpp_runtime_invoke( SetRandomRingFromDataCollectionEventContext.NativeMethodInfoPtr_OnSetupAssetLoaded2_Private_Void_Object_0,
                                   IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                                   (void**)args,out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -19,7 +19,7 @@ public unsafe class SetTransferStatusReference : FM.UI.EditSessionUndoBufferRefe
 	{
 		nint* ptr = null;
 		// The native constructor takes no arguments, so a null argument array is passed.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SetTransferStatusReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(SetTransferStatusReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		// Any exception thrown on the native side comes back through exc and is rethrown here as a
 		// managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -32,7 +32,7 @@ public unsafe class SetTransferStatusReference : FM.UI.EditSessionUndoBufferRefe
 		// The argument array holds one slot per native parameter, in declaration order. Here that
 		// is the native pointer of the managed list wrapper.
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(ids);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SetTransferStatusReference.NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(SetTransferStatusReference.NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	
@@ -78,7 +78,7 @@ public unsafe class SetTransferStatusReference : FM.UI.EditSessionUndoBufferRefe
 		// The native method fills this list in place. The caller keeps ownership of the list and
 		// sees the added entries after the call.
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out a);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out a);
 		Il2CppException.RaiseExceptionIfNecessary(a);
 	}
 	
@@ -90,7 +90,7 @@ public unsafe class SetTransferStatusReference : FM.UI.EditSessionUndoBufferRefe
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// This is a static native method, so IntPtr.Zero is passed where the instance would go.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out a);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out a);
 		Il2CppException.RaiseExceptionIfNecessary(a);
 	}
 	

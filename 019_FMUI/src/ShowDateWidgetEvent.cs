@@ -57,7 +57,7 @@ public unsafe VisualElement EventCaller
         void** param = stackalloc void*[1]{(void*)IL2CPP.Il2CppObjectBaseToPtr(value) };
         // Called directly rather than through virtual lookup. The setter is non-virtual, so no
         // override can apply.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EventCaller_Public_set_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EventCaller_Public_set_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
         // A native exception is rethrown here as a managed one, so callers can catch it normally.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -70,7 +70,7 @@ public override unsafe void Reset()
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
     void** param = null;
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 
@@ -84,7 +84,7 @@ public unsafe ShowDateWidgetEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassP
 {
     IntPtr exc;
     void** param = null;
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 

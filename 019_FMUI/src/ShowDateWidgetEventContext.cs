@@ -70,7 +70,7 @@ public override unsafe void FillEvent(ShowDateWidgetEvent evt)
     IntPtr exc;
     void** param = stackalloc void*[1]{(void*)IL2CPP.Il2CppObjectBaseToPtr(evt) };
     // The override for the actual runtime type runs, found through virtual lookup.
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_ShowDateWidgetEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_ShowDateWidgetEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 
@@ -94,7 +94,7 @@ public override unsafe void Serialize(SerializationStream stream)
     IntPtr exc;
     // A null stream is passed on as a zero pointer.
     void** param = stackalloc void*[1]{(void*)IL2CPP.Il2CppObjectBaseToPtr(stream) };
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 
@@ -104,7 +104,7 @@ public unsafe ShowDateWidgetEventContext() : this(IL2CPP.il2cpp_object_new(Il2Cp
 {
     IntPtr exc;
     void** param = null;
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 

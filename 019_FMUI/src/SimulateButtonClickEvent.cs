@@ -96,7 +96,7 @@ public sealed class SimulateButtonClickEvent : EventBase<SimulateButtonClickEven
 			// is null.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_SimulateButtonClickEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_SimulateButtonClickEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
 			// Rethrows any exception the native FillEvent raised, after the call has returned.
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
@@ -124,7 +124,7 @@ public sealed class SimulateButtonClickEvent : EventBase<SimulateButtonClickEven
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
 			// The stream is passed by pointer, so whatever the native side writes lands in the
 			// caller's stream object.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -185,7 +185,7 @@ public sealed class SimulateButtonClickEvent : EventBase<SimulateButtonClickEven
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EventCaller_Public_set_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EventCaller_Public_set_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 	}
@@ -210,7 +210,7 @@ public sealed class SimulateButtonClickEvent : EventBase<SimulateButtonClickEven
 			IntPtr obj = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OptionalButtonName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OptionalButtonName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -262,7 +262,7 @@ public sealed class SimulateButtonClickEvent : EventBase<SimulateButtonClickEven
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 

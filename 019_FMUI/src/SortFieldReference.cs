@@ -130,7 +130,7 @@ namespace FM.UI
             var __params = stackalloc global::System.IntPtr[1];
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
             // Static variant: no instance, and the list is the only argument.
-            var ret = IL2CPP.il2cpp_runtime_invoke(SortFieldReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**) __params, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(SortFieldReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**) __params, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -132,7 +132,7 @@ namespace FM.UI
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
             // The return value carries no data for a void method; only the exception output is
             // checked.
-            var ret = IL2CPP.il2cpp_runtime_invoke(SpeakToActionsListReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**) __params, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(SpeakToActionsListReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**) __params, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -89,7 +89,7 @@ public class StageNameReference : DatabaseRecordReference
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StageNameReference>.NativeClassPtr))
 	{
 		System.IntPtr exc;
-		System.IntPtr methodHandle = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -107,7 +107,7 @@ public class StageNameReference : DatabaseRecordReference
 		// expects.
 		void** intPtr = stackalloc void*[1];
 		intPtr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ids);
-		System.IntPtr methodHandle = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -131,7 +131,7 @@ public class StageNameReference : DatabaseRecordReference
 		void** intPtr = stackalloc void*[1];
 		// The caller supplies the list, and the native method is given the same list object.
 		intPtr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
-		System.IntPtr methodHandle = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -145,7 +145,7 @@ public class StageNameReference : DatabaseRecordReference
 		System.IntPtr exc;
 		void** intPtr = stackalloc void*[1];
 		intPtr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
-		System.IntPtr methodHandle = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

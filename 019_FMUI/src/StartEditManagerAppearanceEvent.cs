@@ -221,7 +221,7 @@ namespace FM.UI
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr* param_Reset_Protected_Virtual_Void_0 = null;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(StartEditManagerAppearanceEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_Reset_Protected_Virtual_Void_0, out var ret);
+            IL2CPP.il2cpp_runtime_invoke(StartEditManagerAppearanceEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_Reset_Protected_Virtual_Void_0, out var ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 

@@ -62,7 +62,7 @@ public sealed class StartEditManagerPersonaEvent : EventBase<StartEditManagerPer
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr exc;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Data_Public_set_Void_DynamicReference_0, intPtr, (void**)intPtr2, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Data_Public_set_Void_DynamicReference_0, intPtr, (void**)intPtr2, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

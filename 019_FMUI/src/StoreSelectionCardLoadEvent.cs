@@ -83,7 +83,7 @@ namespace FM.UI
                 // failing.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StoreSelectionCardLoadEvent.NativeMethodInfoPtr_set_DataCollection_Public_set_Void_DataCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(StoreSelectionCardLoadEvent.NativeMethodInfoPtr_set_DataCollection_Public_set_Void_DataCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -109,7 +109,7 @@ namespace FM.UI
                 // The managed value is converted to a native string before the call.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StoreSelectionCardLoadEvent.NativeMethodInfoPtr_set_CardIDColumn_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(StoreSelectionCardLoadEvent.NativeMethodInfoPtr_set_CardIDColumn_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -135,7 +135,7 @@ namespace FM.UI
                 IntPtr intPtr;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StoreSelectionCardLoadEvent.NativeMethodInfoPtr_set_Arguments_Public_set_Void_List_1_ValueTuple_2_String_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(StoreSelectionCardLoadEvent.NativeMethodInfoPtr_set_Arguments_Public_set_Void_List_1_ValueTuple_2_String_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -148,7 +148,7 @@ namespace FM.UI
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StoreSelectionCardLoadEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(StoreSelectionCardLoadEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -160,7 +160,7 @@ namespace FM.UI
         public unsafe StoreSelectionCardLoadEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StoreSelectionCardLoadEvent>.NativeClassPtr))
         {
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StoreSelectionCardLoadEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(StoreSelectionCardLoadEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

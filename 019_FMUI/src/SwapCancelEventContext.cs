@@ -110,7 +110,7 @@ namespace FM.UI
             IntPtr exception;
             IntPtr* param = stackalloc IntPtr[1];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SwapCancelEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_SwapCancelEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SwapCancelEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_SwapCancelEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -143,7 +143,7 @@ namespace FM.UI
             IntPtr exception;
             IntPtr* param = stackalloc IntPtr[1];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SwapCancelEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SwapCancelEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -157,7 +157,7 @@ namespace FM.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             IntPtr* param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SwapCancelEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SwapCancelEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -171,7 +171,7 @@ namespace FM.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             IntPtr* param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SwapCancelEventContext.NativeMethodInfoPtr_BindDataBeforeQueue_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SwapCancelEventContext.NativeMethodInfoPtr_BindDataBeforeQueue_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -185,7 +185,7 @@ namespace FM.UI
         {
             IntPtr exception;
             IntPtr* param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(SwapCancelEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+            IL2CPP.il2cpp_runtime_invoke(SwapCancelEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -275,7 +275,7 @@ namespace FM.UI
             {
                 IntPtr exception;
                 IntPtr* param = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(SwapCancelEventContext.BindingsClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+                IL2CPP.il2cpp_runtime_invoke(SwapCancelEventContext.BindingsClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             

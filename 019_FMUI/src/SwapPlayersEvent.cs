@@ -100,7 +100,7 @@ public sealed class SwapPlayersEvent : BRARARIO.Core.EventBase<SwapPlayersEvent>
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* param0 = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param0, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param0, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -109,7 +109,7 @@ public sealed class SwapPlayersEvent : BRARARIO.Core.EventBase<SwapPlayersEvent>
     public unsafe SwapPlayersEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SwapPlayersEvent>.NativeClassPtr)) {
         IntPtr exc = default(IntPtr);
         IntPtr* param0 = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param0, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param0, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -74,7 +74,7 @@ public class TacticSelectPlayerForPositionDropdownEventContext : EventContext<Ta
         // There is one argument slot. A null evt is passed to the native method as a zero pointer.
         nint* args = stackalloc nint[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(evt);
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_TacticTeamSelectionDropdownEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_TacticTeamSelectionDropdownEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 
@@ -108,7 +108,7 @@ public class TacticSelectPlayerForPositionDropdownEventContext : EventContext<Ta
         nint value;
         nint* args = stackalloc nint[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(stream);
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 
@@ -118,7 +118,7 @@ public class TacticSelectPlayerForPositionDropdownEventContext : EventContext<Ta
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint value;
-        nint value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 
@@ -129,7 +129,7 @@ public class TacticSelectPlayerForPositionDropdownEventContext : EventContext<Ta
         nint value;
         // Constructors are not virtual, so the native .ctor is invoked directly on the freshly
         // allocated object instead of being looked up on the runtime class.
-        nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 

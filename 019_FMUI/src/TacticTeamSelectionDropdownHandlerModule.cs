@@ -120,7 +120,7 @@ public sealed class TacticTeamSelectionDropdownHandlerModule : ScriptableObject
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The native method takes no parameters, so no argument array is passed.
 		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
 		// Turns a native exception caught by the invoke into a managed one. It must run right
 		// after the invoke so a failure is not silently dropped.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -132,7 +132,7 @@ public sealed class TacticTeamSelectionDropdownHandlerModule : ScriptableObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -142,7 +142,7 @@ public sealed class TacticTeamSelectionDropdownHandlerModule : ScriptableObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -152,7 +152,7 @@ public sealed class TacticTeamSelectionDropdownHandlerModule : ScriptableObject
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TacticTeamSelectionDropdownHandlerModule>.NativeClassPtr))
 	{
 		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -253,7 +253,7 @@ public sealed class TacticTeamSelectionDropdownHandlerModule : ScriptableObject
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr))
 		{
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -267,7 +267,7 @@ public sealed class TacticTeamSelectionDropdownHandlerModule : ScriptableObject
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(modifyEvent);
 			// The boxed result is ignored because the native method returns void.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__0_Internal_Void_TacticTeamSelectionDropdownEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__0_Internal_Void_TacticTeamSelectionDropdownEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -139,7 +139,7 @@ namespace FM.UI
             // void** argument array.
             IntPtr* __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return;
         }
@@ -152,7 +152,7 @@ namespace FM.UI
             IntPtr exceptionPtr;
             // A null argument array is passed because the native method takes no parameters.
             IntPtr* arg0 = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arg0, out exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arg0, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return;
         }
@@ -197,7 +197,7 @@ namespace FM.UI
             IntPtr exceptionPtr;
             IntPtr* __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_TacticsPitchPositionEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_TacticsPitchPositionEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return;
         }

@@ -38,7 +38,7 @@ namespace FM.UI
             {
                 (void*)obj0
             };
-            IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_ToggleBookmarkSelectionEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _params_native, out IntPtr exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_ToggleBookmarkSelectionEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _params_native, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -65,7 +65,7 @@ namespace FM.UI
             {
                 (void*)obj0
             };
-            IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _params_native, out IntPtr exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _params_native, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -75,7 +75,7 @@ namespace FM.UI
         {
             // OnSetup is protected on the native side. The virtual lookup still lets a native
             // override run.
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -83,7 +83,7 @@ namespace FM.UI
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe ToggleBookmarkSelectionEventContext() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ToggleBookmarkSelectionEventContext>.NativeClassPtr))
         {
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -98,7 +98,7 @@ namespace FM.UI
             };
             // Called without virtual lookup, passing the asset's native pointer as the only
             // argument.
-            IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnSetup_b__11_2_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _params_native, out IntPtr exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnSetup_b__11_2_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _params_native, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -263,7 +263,7 @@ namespace FM.UI
             IntPtr obj0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Invokes Reset directly, with no virtual lookup. The class is sealed, so no subclass
             // override can be skipped.
-            IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, obj0, (void**) null, out IntPtr exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, obj0, (void**) null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -271,7 +271,7 @@ namespace FM.UI
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 188438, XrefRangeEnd = 188439, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe TogglePhoneNavigationPanelEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TogglePhoneNavigationPanelEvent>.NativeClassPtr))
         {
-            IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -107,7 +107,7 @@ namespace FM.UI
             // The caller keeps the list and reads the added PropertyID values from it after the
             // call.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -118,7 +118,7 @@ namespace FM.UI
             // Static form of GetProperties. It takes no instance and fills the given list.
             System.IntPtr* args = stackalloc System.IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, System.IntPtr.Zero, (void**)args, out System.IntPtr exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, System.IntPtr.Zero, (void**)args, out System.IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -149,7 +149,7 @@ namespace FM.UI
         public TotalToRatioReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FM.UI.TotalToRatioReference>.NativeClassPtr))
         {
             // A native exception here surfaces after allocation has already happened.
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out System.IntPtr exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out System.IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

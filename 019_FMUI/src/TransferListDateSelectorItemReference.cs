@@ -134,7 +134,7 @@ namespace FM.UI
         {
             // il2cpp_object_new only allocates the object. The native constructor has to be
             // invoked here as well, or the object stays uninitialised.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
         }
 

@@ -133,7 +133,7 @@ namespace FM.UI
         {
             // After allocation, the native constructor has to run on the new object. Allocation
             // alone leaves it uninitialised.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
         }
 

@@ -150,7 +150,7 @@ public sealed unsafe class TutorialActionElement : VisualElement
 			// pointer.
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
-			IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -161,7 +161,7 @@ public sealed unsafe class TutorialActionElement : VisualElement
 		{
 			IntPtr intPtr2 = default(IntPtr);
 			void** intPtr = null;
-			IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out intPtr2);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
@@ -253,7 +253,7 @@ public sealed unsafe class TutorialActionElement : VisualElement
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = null;
-		IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -285,7 +285,7 @@ public sealed unsafe class TutorialActionElement : VisualElement
 		// pointer.
 		void** intPtr2 = stackalloc void*[1];
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
-		IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAttachToPanel_Private_Void_AttachToPanelEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAttachToPanel_Private_Void_AttachToPanelEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -297,7 +297,7 @@ public sealed unsafe class TutorialActionElement : VisualElement
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = stackalloc void*[1];
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
-		IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDetachFromPanel_Private_Void_DetachFromPanelEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDetachFromPanel_Private_Void_DetachFromPanelEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -309,7 +309,7 @@ public sealed unsafe class TutorialActionElement : VisualElement
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = stackalloc void*[1];
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
-		IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTutorialActionEvent_Private_Void_TutorialActionEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTutorialActionEvent_Private_Void_TutorialActionEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -110,7 +110,7 @@ namespace FM.UI
             // The caller's list is passed by native pointer. The method returns nothing, so
             // results come back only through that list.
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -124,7 +124,7 @@ namespace FM.UI
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
             // Static variant: it takes the same list argument and uses no instance, so there is no
             // virtual dispatch.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)param, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)param, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -118,7 +118,7 @@ namespace FM.UI
                 // pointer itself, and a null value goes in as a zero pointer.
                 System.IntPtr* ptr = stackalloc System.IntPtr[1];
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElementDataBindLabelGeometry.NativeMethodInfoPtr_set_Text_Public_Virtual_Final_New_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(VisualElementDataBindLabelGeometry.NativeMethodInfoPtr_set_Text_Public_Virtual_Final_New_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -149,7 +149,7 @@ namespace FM.UI
                 // A null padding reaches the native setter as a zero pointer.
                 System.IntPtr* ptr = stackalloc System.IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElementDataBindLabelGeometry.NativeMethodInfoPtr_set_Padding_Public_Virtual_Final_New_set_Void_Padding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                IL2CPP.il2cpp_runtime_invoke(VisualElementDataBindLabelGeometry.NativeMethodInfoPtr_set_Padding_Public_Virtual_Final_New_set_Void_Padding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -196,7 +196,7 @@ namespace FM.UI
             System.IntPtr intPtr;
             // The native constructor takes no parameters, so no argument array is passed.
             System.IntPtr* ptr = null;
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VisualElementDataBindLabelGeometry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(VisualElementDataBindLabelGeometry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

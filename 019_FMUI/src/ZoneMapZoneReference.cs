@@ -59,7 +59,7 @@ namespace FM.UI
             IntPtr exceptionPtr;
             // The native method returns nothing, so its only output is whatever it writes into the
             // list passed in.
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ZoneMapZoneReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ZoneMapZoneReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(
                 exceptionPtr);
         }
@@ -73,7 +73,7 @@ namespace FM.UI
             IntPtr exceptionPtr;
             // Static counterpart of GetProperties: no instance is needed, and the list is the only
             // channel for results.
-            var ret = IL2CPP.il2cpp_runtime_invoke(ZoneMapZoneReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, __args, out exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(ZoneMapZoneReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, __args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(
                 exceptionPtr);
         }
@@ -111,7 +111,7 @@ namespace FM.UI
         public unsafe ZoneMapZoneReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FM.UI.ZoneMapZoneReference>.NativeClassPtr))
         {
             IntPtr exceptionPtr;
-            var ret = IL2CPP.il2cpp_runtime_invoke(ZoneMapZoneReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(ZoneMapZoneReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(
                 exceptionPtr);
         }

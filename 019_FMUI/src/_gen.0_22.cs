@@ -79,7 +79,7 @@ namespace FM.UI
 			// A null list reaches native code as a null pointer.
 			IL2CPP_ARRAY_TO_PTR_INIT[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			// Results come back through the passed list, since the native method returns nothing.
-			var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) IL2CPP_ARRAY_TO_PTR_INIT, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) IL2CPP_ARRAY_TO_PTR_INIT, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
@@ -88,7 +88,7 @@ namespace FM.UI
 			IntPtr* IL2CPP_ARRAY_TO_PTR_INIT = stackalloc IntPtr[1];
 			IL2CPP_ARRAY_TO_PTR_INIT[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			// Static counterpart of GetProperties: no instance and no virtual dispatch.
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**) IL2CPP_ARRAY_TO_PTR_INIT, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**) IL2CPP_ARRAY_TO_PTR_INIT, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
@@ -113,7 +113,7 @@ namespace FM.UI
 		public PlayerAttributeReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerAttributeReference>.NativeClassPtr)) {
 			// Runs the native parameterless constructor on the object just allocated. Without it
 			// the object keeps only its default field values.
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		

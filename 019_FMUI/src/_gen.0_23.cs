@@ -80,7 +80,7 @@ namespace FM.UI
 			IL2CPP_ARRAY_TO_PTR_INIT[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			// The list is passed by reference, so whatever the native side adds is visible through
 			// the caller's wrapper.
-			var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) IL2CPP_ARRAY_TO_PTR_INIT, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) IL2CPP_ARRAY_TO_PTR_INIT, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
@@ -89,7 +89,7 @@ namespace FM.UI
 			IntPtr* IL2CPP_ARRAY_TO_PTR_INIT = stackalloc IntPtr[1];
 			IL2CPP_ARRAY_TO_PTR_INIT[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			// The static variant takes the same list argument but passes no instance.
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**) IL2CPP_ARRAY_TO_PTR_INIT, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**) IL2CPP_ARRAY_TO_PTR_INIT, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
@@ -113,7 +113,7 @@ namespace FM.UI
 		[CallerCount(390), CachedScanResults(RefRangeStart = 980, RefRangeEnd = 1370, XrefRangeStart = 980, XrefRangeEnd = 1370, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public PlayerAttributeTypeReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerAttributeTypeReference>.NativeClassPtr)) {
 			// Without this call the native constructor never runs on the new object.
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		

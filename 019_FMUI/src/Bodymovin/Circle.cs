@@ -41,7 +41,7 @@ namespace FM.UI.Bodymovin
         public unsafe Circle() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Circle>.NativeClassPtr))
         {
             IntPtr exc;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>

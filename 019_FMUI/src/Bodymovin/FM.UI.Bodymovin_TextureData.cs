@@ -27,7 +27,7 @@ namespace FM.UI.Bodymovin
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextureData>.NativeClassPtr))
 		{
 			IntPtr exc;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

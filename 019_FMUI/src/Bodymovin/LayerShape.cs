@@ -35,7 +35,7 @@ namespace FM.UI.Bodymovin
         {
             global::System.IntPtr intPtr;
             void** ptr = null;
-            global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LayerShape.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, ptr, out intPtr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LayerShape.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, ptr, out intPtr);
             // Rethrows any exception raised inside the native constructor as a managed exception.
             // Without this check a failed construction would go unnoticed.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -36,7 +36,7 @@ namespace FM.UI.Bodymovin
         {
             global::System.IntPtr intPtr;
             void** ptr = null;
-            global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsetKeyFrame.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, ptr, out intPtr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsetKeyFrame.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, ptr, out intPtr);
             // Any exception thrown by the native constructor surfaces here as a managed exception
             // instead of being dropped.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
