@@ -40,7 +40,7 @@ public sealed partial class BootToInit
         public unsafe void System_IDisposable_Dispose()
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, num, (void**)null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, num, (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -86,7 +86,7 @@ public sealed partial class BootToInit
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, num, (void**)null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, num, (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

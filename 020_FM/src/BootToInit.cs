@@ -63,7 +63,7 @@ public sealed partial class BootToInit : UnityEngine.MonoBehaviour
     public unsafe void Awake()
     {
         nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, num, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, num, (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -87,7 +87,7 @@ public sealed partial class BootToInit : UnityEngine.MonoBehaviour
     public unsafe void OnDestroy()
     {
         nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, num, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, num, (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -100,7 +100,7 @@ public sealed partial class BootToInit : UnityEngine.MonoBehaviour
     public unsafe BootToInit()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BootToInit>.NativeClassPtr))
     {
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -36,7 +36,7 @@ public sealed class AppleArcadeConfigurationData : BaseConfigurationData
 		IntPtr exception;
 		void** intPtr = null;
 		// The native constructor takes no arguments, so a null argument array is passed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -231,7 +231,7 @@ namespace FM.Game
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(unityDataPath);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(nativeDataPath);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BuildVerifier.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+            IL2CPP.il2cpp_runtime_invoke(BuildVerifier.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             // If the native constructor throws, the exception surfaces here, after the native
             // object is already allocated.
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -305,7 +305,7 @@ namespace FM.Game
             // Null lists are passed as zero pointers; the native method receives them as null.
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(fileList);
             ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(blockingList);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BuildVerifier.NativeMethodInfoPtr_IndexFiles_Private_Void_String_List_1_String_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
+            IL2CPP.il2cpp_runtime_invoke(BuildVerifier.NativeMethodInfoPtr_IndexFiles_Private_Void_String_List_1_String_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

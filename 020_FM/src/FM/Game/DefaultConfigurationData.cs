@@ -46,7 +46,7 @@ public sealed class DefaultConfigurationData : BaseConfigurationData
 	{
 		IntPtr exception;
 		void** intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
 		// A failure in the native constructor surfaces here as a managed exception, so the new
 		// wrapper never reaches the caller.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

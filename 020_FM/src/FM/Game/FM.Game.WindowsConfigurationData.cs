@@ -40,7 +40,7 @@ namespace FM.Game {
     		System.IntPtr* ptr = null;
     		// Il2CppObjectBaseToPtrNotNull throws rather than passing a null pointer to the native
     		// call.
-    		System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WindowsConfigurationData.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+    		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(WindowsConfigurationData.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
     		// Converts the native exception pointer into a managed throw when it is non-zero.
     		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     	}

@@ -38,7 +38,7 @@ namespace FM.Game {
     	{
     		System.IntPtr intPtr;
     		System.IntPtr* ptr = null;
-    		System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XboxConfigurationData.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+    		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(XboxConfigurationData.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
     		// A constructor that throws natively throws here too.
     		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     	}

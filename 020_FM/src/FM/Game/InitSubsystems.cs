@@ -307,7 +307,7 @@ public sealed class InitSubsystems : Il2CppSystem.Object
             // is passed as zero.
             void** ptr = stackalloc void*[(int)(UIntPtr)1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Run_b__0_Internal_Void_SetDatastoreValueEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Run_b__0_Internal_Void_SetDatastoreValueEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -35,7 +35,7 @@ public sealed class MSStoreConfigurationData : BaseConfigurationData
 		IntPtr exception;
 		void** intPtr = null;
 		// The call runs the native constructor on the object allocated in the chained constructor.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -35,7 +35,7 @@ public sealed class PS5ConfigurationData : BaseConfigurationData
 		// Set by the runtime if the native constructor throws. It is checked right after the call.
 		IntPtr exception;
 		void** intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -34,7 +34,7 @@ public sealed class RuntimeOverridesConfigurationProvider : BaseConfigurationPro
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		// Invocation is virtual through the native method info, so a native override of
 		// TriggerLoadingProcess is the one that runs.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerLoadingProcess_Public_Virtual_Void_LoadComplete_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out IntPtr ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerLoadingProcess_Public_Virtual_Void_LoadComplete_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out IntPtr ptr);
 		// Converts a native exception into a managed one; without this, native failures would pass
 		// silently.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -47,7 +47,7 @@ public sealed class RuntimeOverridesConfigurationProvider : BaseConfigurationPro
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Passing a null argument array is valid because the native method takes no parameters.
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out IntPtr ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out IntPtr ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -57,7 +57,7 @@ public sealed class RuntimeOverridesConfigurationProvider : BaseConfigurationPro
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateConfig_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out IntPtr ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateConfig_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out IntPtr ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
