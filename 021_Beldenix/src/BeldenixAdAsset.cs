@@ -105,7 +105,7 @@ namespace Beldenix
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             // The instance pointer is fetched a second time for the invoke itself. If it fails, it
             // fails the same way as the check above.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_add_StatusChangeEvent_Public_add_Void_Action_1_Status_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_add_StatusChangeEvent_Public_add_Void_Action_1_Status_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             // Native exceptions come back through the out parameter rather than unwinding through
             // managed frames. This call turns a non-zero pointer into a managed exception, and it
             // must come before any use of the return value.
@@ -121,7 +121,7 @@ namespace Beldenix
             IntPtr intPtr;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_remove_StatusChangeEvent_Public_rem_Void_Action_1_Status_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_remove_StatusChangeEvent_Public_rem_Void_Action_1_Status_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -216,7 +216,7 @@ namespace Beldenix
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M3_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M3_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -226,7 +226,7 @@ namespace Beldenix
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M4_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M4_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -236,7 +236,7 @@ namespace Beldenix
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M5_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M5_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -246,7 +246,7 @@ namespace Beldenix
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M6_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M6_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -256,7 +256,7 @@ namespace Beldenix
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M7_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M7_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -300,7 +300,7 @@ namespace Beldenix
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M10_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M10_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -312,7 +312,7 @@ namespace Beldenix
             IntPtr intPtr;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(A2);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M11_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M11_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -322,7 +322,7 @@ namespace Beldenix
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M13_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M13_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -332,7 +332,7 @@ namespace Beldenix
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M15_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BeldenixAdAsset.NativeMethodInfoPtr_M15_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

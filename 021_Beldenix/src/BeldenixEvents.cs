@@ -254,7 +254,7 @@ public class BeldenixEvents : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		// The instance argument is IntPtr.Zero because the native method is static; the void
 		// result is never read.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ReadyEvent_Public_Static_add_Void_Action_1_BeldenixReadyEventArgs_0, IntPtr.Zero, (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ReadyEvent_Public_Static_add_Void_Action_1_BeldenixReadyEventArgs_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// A native exception comes back through the out pointer rather than being thrown, so it
 		// must be rethrown here as a managed exception or the failure would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -269,7 +269,7 @@ public class BeldenixEvents : Il2CppSystem.Object
 		IntPtr* intPtrArray = stackalloc IntPtr[1];
 		IntPtr* ptr = intPtrArray;
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ReadyEvent_Public_Static_rem_Void_Action_1_BeldenixReadyEventArgs_0, IntPtr.Zero, (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ReadyEvent_Public_Static_rem_Void_Action_1_BeldenixReadyEventArgs_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -281,7 +281,7 @@ public class BeldenixEvents : Il2CppSystem.Object
 		IntPtr* intPtrArray = stackalloc IntPtr[1];
 		IntPtr* ptr = intPtrArray;
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M63_Internal_Static_Void_BeldenixReadyEventArgs_0, IntPtr.Zero, (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M63_Internal_Static_Void_BeldenixReadyEventArgs_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -291,7 +291,7 @@ public class BeldenixEvents : Il2CppSystem.Object
 	{
 		IntPtr intPtr;
 		// The method takes no parameters, so a null argument array is passed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M64_Private_Static_Void_0, IntPtr.Zero, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M64_Private_Static_Void_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -300,7 +300,7 @@ public class BeldenixEvents : Il2CppSystem.Object
 	public unsafe static void M65()
 	{
 		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M65_Private_Static_Void_0, IntPtr.Zero, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_M65_Private_Static_Void_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

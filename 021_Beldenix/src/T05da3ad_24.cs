@@ -50,7 +50,7 @@ public class T05da3ad_24 : MonoBehaviour
     [CachedScanResults(RefRangeStart = 209660, RefRangeEnd = 209823, XrefRangeStart = 209660, XrefRangeEnd = 209823, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe T05da3ad_24() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T05da3ad_24>.NativeClassPtr))
     {
-        var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var obj);
 
         // A native exception from the constructor is rethrown as a managed one.
@@ -292,7 +292,7 @@ public class T05da3ad_24 : MonoBehaviour
         public unsafe _RunAfterDelayCoroutine_c__Iterator0() : this(
             IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_RunAfterDelayCoroutine_c__Iterator0>.NativeClassPtr))
         {
-            var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var obj);
 
             Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -376,7 +376,7 @@ public class T05da3ad_24 : MonoBehaviour
         public unsafe void Dispose()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0,
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var obj);
 
             Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -387,7 +387,7 @@ public class T05da3ad_24 : MonoBehaviour
         public unsafe void Reset()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0,
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var obj);
 
             Il2CppException.RaiseExceptionIfNecessary(obj);

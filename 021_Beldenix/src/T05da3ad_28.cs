@@ -140,7 +140,7 @@ namespace Beldenix {
 			IntPtr arg3;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(A132);
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(T05da3ad_28.NativeMethodInfoPtr_M117_Public_Void_T05da3ad_28_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg3);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(T05da3ad_28.NativeMethodInfoPtr_M117_Public_Void_T05da3ad_28_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg3);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg3);
 		}
 		
@@ -151,7 +151,7 @@ namespace Beldenix {
 			IntPtr arg3;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(A134);
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(T05da3ad_28.NativeMethodInfoPtr_M119_Private_Void_XmlNode_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg3);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(T05da3ad_28.NativeMethodInfoPtr_M119_Private_Void_XmlNode_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg3);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg3);
 		}
 
@@ -182,7 +182,7 @@ namespace Beldenix {
 		public unsafe void M122 () {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg3;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(T05da3ad_28.NativeMethodInfoPtr_M122_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg3);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(T05da3ad_28.NativeMethodInfoPtr_M122_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg3);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg3);
 		}
 

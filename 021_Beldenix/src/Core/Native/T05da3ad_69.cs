@@ -29,7 +29,7 @@ public class T05da3ad_69 : Il2CppSystem.Object
 		*param = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		// The instance is already allocated by the chained constructor, so this call only runs the
 		// native constructor body on it.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Action_3_String_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Action_3_String_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 		// A native exception is rethrown here as a managed one, so a failed constructor never
 		// returns silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -45,7 +45,7 @@ public class T05da3ad_69 : Il2CppSystem.Object
 		// only that copy's pointer.
 		IntPtr* param = stackalloc IntPtr[1];
 		*param = IL2CPP.ManagedStringToIl2Cpp(message);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleNativeMessage_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleNativeMessage_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
