@@ -48,7 +48,7 @@ namespace LiveChartsCore
 				*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 				global::System.IntPtr exc;
 				// The setter returns void, so the result pointer is ignored and only exc matters.
-				global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, obj, (void**)intPtr2, out exc);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, obj, (void**)intPtr2, out exc);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -138,7 +138,7 @@ namespace LiveChartsCore
 				global::System.IntPtr* intPtr2 = stackalloc global::System.IntPtr[1];
 				*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 				global::System.IntPtr exc;
-				global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, obj, (void**)intPtr2, out exc);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, obj, (void**)intPtr2, out exc);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -235,7 +235,7 @@ namespace LiveChartsCore
 				global::System.IntPtr* intPtr2 = stackalloc global::System.IntPtr[1];
 				*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 				global::System.IntPtr exc;
-				global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, obj, (void**)intPtr2, out exc);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, obj, (void**)intPtr2, out exc);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -296,7 +296,7 @@ namespace LiveChartsCore
 				global::System.IntPtr* intPtr2 = stackalloc global::System.IntPtr[1];
 				*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 				global::System.IntPtr exc;
-				global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, obj, (void**)intPtr2, out exc);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, obj, (void**)intPtr2, out exc);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -344,7 +344,7 @@ namespace LiveChartsCore
 				global::System.IntPtr* intPtr2 = stackalloc global::System.IntPtr[1];
 				*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 				global::System.IntPtr exc;
-				global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, obj, (void**)intPtr2, out exc);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, obj, (void**)intPtr2, out exc);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -379,7 +379,7 @@ namespace LiveChartsCore
 				global::System.IntPtr* intPtr2 = stackalloc global::System.IntPtr[1];
 				*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 				global::System.IntPtr exc;
-				global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, obj, (void**)intPtr2, out exc);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, obj, (void**)intPtr2, out exc);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}

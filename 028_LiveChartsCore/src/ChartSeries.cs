@@ -63,7 +63,7 @@ public class ChartSeries<TModel, TVisual, TLabel, TDrawingContext> : Series<TMod
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DataLabelsPaint_Public_Virtual_Final_New_set_Void_IPaint_1_TDrawingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr arg);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DataLabelsPaint_Public_Virtual_Final_New_set_Void_IPaint_1_TDrawingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
         }
     }
@@ -116,7 +116,7 @@ public class ChartSeries<TModel, TVisual, TLabel, TDrawingContext> : Series<TMod
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DataLabelsPadding_Public_Virtual_Final_New_set_Void_Padding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr arg);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DataLabelsPadding_Public_Virtual_Final_New_set_Void_Padding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
         }
     }

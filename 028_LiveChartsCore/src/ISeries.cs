@@ -154,7 +154,7 @@ public class ISeries : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
 			void** parameters = obj;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Name_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Name_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

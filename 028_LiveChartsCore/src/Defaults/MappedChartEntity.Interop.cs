@@ -88,7 +88,7 @@ public unsafe Il2CppSystem.Collections.Generic.Dictionary<IChartView, ChartPoint
 		var __ub_value = stackalloc IntPtr[1];
 		*__ub_value = value == null ? IntPtr.Zero : value.Pointer;
 		IntPtr exc;
-		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ChartPoints_Public_Virtual_Final_New_set_Void_Dictionary_2_IChartView_ChartPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__ub_value, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ChartPoints_Public_Virtual_Final_New_set_Void_Dictionary_2_IChartView_ChartPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__ub_value, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }
@@ -115,7 +115,7 @@ public unsafe void UpdateCoordinate (LiveChartsCore.Kernel.ChartPoint chartPoint
 	var __ub_chartPoint = stackalloc IntPtr[1];
 	*__ub_chartPoint = chartPoint == null ? IntPtr.Zero : chartPoint.Pointer;
 	IntPtr exc;
-	var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCoordinate_Internal_Void_ChartPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__ub_chartPoint, out exc);
+	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCoordinate_Internal_Void_ChartPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__ub_chartPoint, out exc);
 	Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 
@@ -124,7 +124,7 @@ public unsafe void UpdateCoordinate (LiveChartsCore.Kernel.ChartPoint chartPoint
 public unsafe MappedChartEntity () : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MappedChartEntity>.NativeClassPtr))
 {
 	IntPtr exc;
-	var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 	Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 

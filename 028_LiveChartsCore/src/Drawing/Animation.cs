@@ -31,7 +31,7 @@ namespace LiveChartsCore.Drawing
 			IntPtr result;
 			// The constructor takes no arguments, so a null argument array is passed. Any native
 			// exception comes back through the out value and is rethrown as a managed one.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Animation.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
+			IL2CPP.il2cpp_runtime_invoke(Animation.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 		}
 
@@ -71,7 +71,7 @@ namespace LiveChartsCore.Drawing
 				// passed as a zero pointer.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Animation.NativeMethodInfoPtr_set_EasingFunction_Public_set_Void_Func_2_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
+				IL2CPP.il2cpp_runtime_invoke(Animation.NativeMethodInfoPtr_set_EasingFunction_Public_set_Void_Func_2_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 		}
@@ -209,7 +209,7 @@ namespace LiveChartsCore.Drawing
 			{
 				IntPtr* ptr = null;
 				IntPtr result;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Animation.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
+				IL2CPP.il2cpp_runtime_invoke(Animation.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 

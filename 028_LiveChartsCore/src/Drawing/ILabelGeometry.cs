@@ -69,7 +69,7 @@ namespace LiveChartsCore.Drawing
                 // rather than an error here.
                 ___args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Dispatch goes through the runtime object's own override of the setter.
-                IntPtr objBoxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Padding_Public_Abstract_Virtual_New_set_Void_Padding_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, out ___ret);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Padding_Public_Abstract_Virtual_New_set_Void_Padding_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, out ___ret);
                 // Rethrows any exception the native setter raised; the boxed return is ignored
                 // since the setter returns nothing.
                 Il2CppException.RaiseExceptionIfNecessary(___ret);
@@ -90,7 +90,7 @@ namespace LiveChartsCore.Drawing
                 // The conversion allocates a new native string each call, so repeated assignments
                 // create repeated copies.
                 ___args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr objBoxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Text_Public_Abstract_Virtual_New_set_Void_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, out ___ret);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Text_Public_Abstract_Virtual_New_set_Void_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___args, out ___ret);
                 // Native exceptions from the setter surface here as managed exceptions.
                 Il2CppException.RaiseExceptionIfNecessary(___ret);
             }

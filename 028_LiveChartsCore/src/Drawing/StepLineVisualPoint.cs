@@ -99,7 +99,7 @@ public unsafe class StepLineVisualPoint<TDrawingContext, TVisual> : Il2CppSystem
             // Unlike the receiver, the value may be null and is then passed as a zero pointer,
             // which clears the native path.
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FillPath_Public_set_Void_IVectorGeometry_2_StepLineSegment_TDrawingContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out il2cppException);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FillPath_Public_set_Void_IVectorGeometry_2_StepLineSegment_TDrawingContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out il2cppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
     }
@@ -118,7 +118,7 @@ public unsafe class StepLineVisualPoint<TDrawingContext, TVisual> : Il2CppSystem
             // stroke path.
             var __params = stackalloc IntPtr[1];
             __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StrokePath_Public_set_Void_IVectorGeometry_2_StepLineSegment_TDrawingContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out il2cppException);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StrokePath_Public_set_Void_IVectorGeometry_2_StepLineSegment_TDrawingContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out il2cppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
     }
@@ -148,7 +148,7 @@ public unsafe class StepLineVisualPoint<TDrawingContext, TVisual> : Il2CppSystem
     public StepLineVisualPoint() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<StepLineVisualPoint<TDrawingContext, TVisual>>.NativeClassPtr))
     {
         IntPtr il2cppException;
-        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
         // If the native constructor throws, the exception surfaces here after the native object
         // has already been allocated.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);

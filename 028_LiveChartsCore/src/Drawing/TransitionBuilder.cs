@@ -24,7 +24,7 @@ namespace LiveChartsCore.Drawing
             IntPtr* ptr2 = stackalloc IntPtr[2];
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(target);
             *(IntPtr*)((ulong)(ptr2) + (ulong)sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(properties);
-            IntPtr __RESULT = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IAnimatable_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IAnimatable_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
             // Rethrows a native exception as a managed one before the constructor returns, so a
             // failed native constructor never yields a usable wrapper.
             Il2CppException.RaiseExceptionIfNecessary(ptr);

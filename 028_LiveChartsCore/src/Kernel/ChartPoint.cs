@@ -380,7 +380,7 @@ public class ChartPoint : Il2CppSystem.Object
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The setter returns void, so its result pointer is ignored. Only the exception
             // pointer is checked.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ChartPoint.NativeMethodInfoPtr_set_StackedValue_Public_set_Void_StackedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ChartPoint.NativeMethodInfoPtr_set_StackedValue_Public_set_Void_StackedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }

@@ -93,7 +93,7 @@ namespace LiveChartsCore.Kernel
             *(objArray + 1) = IL2CPP.Il2CppObjectBaseToPtr(series);
             *(objArray + 2) = IL2CPP.Il2CppObjectBaseToPtr(entity);
             // The return value is unused because a constructor returns nothing.
-            var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IChartView_ISeries_IChartEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)objArray, out il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IChartView_ISeries_IChartEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)objArray, out il2cppException);
             // Any exception thrown natively comes back through the out value and is raised here as
             // a managed exception, so failures are never silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -103,7 +103,7 @@ namespace LiveChartsCore.Kernel
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 808785, XrefRangeEnd = 808802, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe ChartPointContext() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChartPointContext>.NativeClassPtr)) {
             var il2cppException = IntPtr.Zero;
-            var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
         
@@ -204,7 +204,7 @@ namespace LiveChartsCore.Kernel
                 // A single slot holds the new value; null passes as a zero pointer.
                 var objArray = stackalloc IntPtr[1];
                 *objArray = IL2CPP.Il2CppObjectBaseToPtr(value);
-                var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DataSource_Internal_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)objArray, out il2cppException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DataSource_Internal_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)objArray, out il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
             }
@@ -235,7 +235,7 @@ namespace LiveChartsCore.Kernel
                 var il2cppException = IntPtr.Zero;
                 var objArray = stackalloc IntPtr[1];
                 *objArray = IL2CPP.Il2CppObjectBaseToPtr(value);
-                var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Visual_Internal_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)objArray, out il2cppException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Visual_Internal_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)objArray, out il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
             }
@@ -266,7 +266,7 @@ namespace LiveChartsCore.Kernel
                 var il2cppException = IntPtr.Zero;
                 var objArray = stackalloc IntPtr[1];
                 *objArray = IL2CPP.Il2CppObjectBaseToPtr(value);
-                var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Label_Internal_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)objArray, out il2cppException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Label_Internal_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)objArray, out il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
             }
@@ -298,7 +298,7 @@ namespace LiveChartsCore.Kernel
                 var il2cppException = IntPtr.Zero;
                 var objArray = stackalloc IntPtr[1];
                 *objArray = IL2CPP.Il2CppObjectBaseToPtr(value);
-                var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_HoverArea_Internal_set_Void_HoverArea_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)objArray, out il2cppException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_HoverArea_Internal_set_Void_HoverArea_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)objArray, out il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
             }

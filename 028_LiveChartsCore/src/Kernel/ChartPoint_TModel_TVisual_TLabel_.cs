@@ -93,7 +93,7 @@ public partial class ChartPoint<TModel, TVisual, TLabel> : ChartPoint
 		// the source point.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(point);
-		nint num = IL2CPP.il2cpp_runtime_invoke(ChartPoint<TModel, TVisual, TLabel>.NativeMethodInfoPtr__ctor_Public_Void_ChartPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(ChartPoint<TModel, TVisual, TLabel>.NativeMethodInfoPtr__ctor_Public_Void_ChartPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -63,7 +63,7 @@ public class ChartUpdateParams : Il2CppSystem.Object
 	{
 		nint exception;
 		nint* args = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(ChartUpdateParams.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IL2CPP.il2cpp_runtime_invoke(ChartUpdateParams.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

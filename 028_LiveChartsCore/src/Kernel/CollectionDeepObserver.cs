@@ -56,7 +56,7 @@ public class CollectionDeepObserver<T> : global::Il2CppSystem.Object
         // Raw pointer arguments go straight to the native method with no type check. The count and
         // order in __args must match the native signature: collection handler, item handler, then
         // the bool.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NotifyCollectionChangedEventHandler_PropertyChangedEventHandler_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NotifyCollectionChangedEventHandler_PropertyChangedEventHandler_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
         // A managed exception thrown by the native code is stored in exc instead of unwinding the
         // stack. This call rethrows it here, so a failure in the native constructor surfaces at
         // this point.
@@ -153,7 +153,7 @@ public class CollectionDeepObserver<T> : global::Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __args = stackalloc System.IntPtr[1];
         *__args = IL2CPP.Il2CppObjectBaseToPtr(instance);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -167,7 +167,7 @@ public class CollectionDeepObserver<T> : global::Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __args = stackalloc System.IntPtr[1];
         *__args = IL2CPP.Il2CppObjectBaseToPtr(instance);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -182,7 +182,7 @@ public class CollectionDeepObserver<T> : global::Il2CppSystem.Object
         var __args = stackalloc System.IntPtr[2];
         *__args = IL2CPP.Il2CppObjectBaseToPtr(sender);
         *(__args + 1) = IL2CPP.Il2CppObjectBaseToPtr(e);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCollectionChanged_Private_Void_Object_NotifyCollectionChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCollectionChanged_Private_Void_Object_NotifyCollectionChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -224,7 +224,7 @@ public class CollectionDeepObserver<T> : global::Il2CppSystem.Object
         public unsafe void System_IDisposable_Dispose()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -249,7 +249,7 @@ public class CollectionDeepObserver<T> : global::Il2CppSystem.Object
         public unsafe void __m__Finally1()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -279,7 +279,7 @@ public class CollectionDeepObserver<T> : global::Il2CppSystem.Object
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

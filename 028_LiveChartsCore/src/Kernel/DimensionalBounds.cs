@@ -56,7 +56,7 @@ namespace LiveChartsCore.Kernel
 		public unsafe DimensionalBounds() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DimensionalBounds>.NativeClassPtr))
 		{
 			IntPtr exception;
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(DimensionalBounds.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(DimensionalBounds.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// This must follow the invoke directly. A native exception is reported only through
 			// the out pointer, and this call rethrows it as a managed exception before any result
 			// is used.
@@ -119,7 +119,7 @@ namespace LiveChartsCore.Kernel
 				// from an array of pointers.
 				IntPtr* arguments = stackalloc IntPtr[1];
 				*arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(DimensionalBounds.NativeMethodInfoPtr_set_PrimaryBounds_Public_set_Void_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+				IL2CPP.il2cpp_runtime_invoke(DimensionalBounds.NativeMethodInfoPtr_set_PrimaryBounds_Public_set_Void_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -155,7 +155,7 @@ namespace LiveChartsCore.Kernel
 				IntPtr exception;
 				IntPtr* arguments = stackalloc IntPtr[1];
 				*arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(DimensionalBounds.NativeMethodInfoPtr_set_SecondaryBounds_Public_set_Void_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+				IL2CPP.il2cpp_runtime_invoke(DimensionalBounds.NativeMethodInfoPtr_set_SecondaryBounds_Public_set_Void_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -191,7 +191,7 @@ namespace LiveChartsCore.Kernel
 				IntPtr exception;
 				IntPtr* arguments = stackalloc IntPtr[1];
 				*arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(DimensionalBounds.NativeMethodInfoPtr_set_TertiaryBounds_Public_set_Void_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+				IL2CPP.il2cpp_runtime_invoke(DimensionalBounds.NativeMethodInfoPtr_set_TertiaryBounds_Public_set_Void_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -227,7 +227,7 @@ namespace LiveChartsCore.Kernel
 				IntPtr exception;
 				IntPtr* arguments = stackalloc IntPtr[1];
 				*arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(DimensionalBounds.NativeMethodInfoPtr_set_VisiblePrimaryBounds_Public_set_Void_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+				IL2CPP.il2cpp_runtime_invoke(DimensionalBounds.NativeMethodInfoPtr_set_VisiblePrimaryBounds_Public_set_Void_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -263,7 +263,7 @@ namespace LiveChartsCore.Kernel
 				IntPtr exception;
 				IntPtr* arguments = stackalloc IntPtr[1];
 				*arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(DimensionalBounds.NativeMethodInfoPtr_set_VisibleSecondaryBounds_Public_set_Void_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+				IL2CPP.il2cpp_runtime_invoke(DimensionalBounds.NativeMethodInfoPtr_set_VisibleSecondaryBounds_Public_set_Void_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -299,7 +299,7 @@ namespace LiveChartsCore.Kernel
 				IntPtr exception;
 				IntPtr* arguments = stackalloc IntPtr[1];
 				*arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(DimensionalBounds.NativeMethodInfoPtr_set_VisibleTertiaryBounds_Public_set_Void_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+				IL2CPP.il2cpp_runtime_invoke(DimensionalBounds.NativeMethodInfoPtr_set_VisibleTertiaryBounds_Public_set_Void_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}

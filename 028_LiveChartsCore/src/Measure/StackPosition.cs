@@ -44,7 +44,7 @@ namespace LiveChartsCore.Measure
                 // One argument slot holds the native pointer of the new stacker.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Stacker_Public_set_Void_Stacker_1_TDrawingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Stacker_Public_set_Void_Stacker_1_TDrawingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
         }
@@ -103,7 +103,7 @@ namespace LiveChartsCore.Measure
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj;
             IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 

@@ -69,7 +69,7 @@ namespace LiveChartsCore.Motion
                 *(System.IntPtr*) param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Dispatch goes through the object's own virtual slot, so derived setters are
                 // honored.
-                System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Animation_Public_Abstract_Virtual_New_set_Void_Animation_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Animation_Public_Abstract_Virtual_New_set_Void_Animation_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
                 // Any native exception from the setter is raised in managed code.
                 if(exc != System.IntPtr.Zero) Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -87,7 +87,7 @@ namespace LiveChartsCore.Motion
             *(System.IntPtr*) param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
             // The copy runs the runtime type's implementation, not necessarily this base
             // contract's.
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CopyFrom_Public_Abstract_Virtual_New_Void_IMotionProperty_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CopyFrom_Public_Abstract_Virtual_New_Void_IMotionProperty_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             // Native failures while copying surface as managed exceptions.
             if(exc != System.IntPtr.Zero) Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }

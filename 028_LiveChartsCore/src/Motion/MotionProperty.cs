@@ -29,7 +29,7 @@ public class MotionProperty<T> : Il2CppSystem.Object
             // converted from propertyName.
             IntPtr* intPtr2 = stackalloc nint[1];
             *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(propertyName);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // Turns a native exception reported through the out pointer into a managed throw;
             // without it a failed native call would return silently.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -102,7 +102,7 @@ public class MotionProperty<T> : Il2CppSystem.Object
             IntPtr intPtr;
             IntPtr* intPtr2 = stackalloc nint[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Animation_Public_Virtual_Final_New_set_Void_Animation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Animation_Public_Virtual_Final_New_set_Void_Animation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -144,7 +144,7 @@ public class MotionProperty<T> : Il2CppSystem.Object
         IntPtr intPtr;
         IntPtr* intPtr2 = stackalloc nint[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(source);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Virtual_Final_New_Void_IMotionProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Virtual_Final_New_Void_IMotionProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

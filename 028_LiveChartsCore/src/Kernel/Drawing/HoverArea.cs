@@ -45,7 +45,7 @@ public class HoverArea : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
 		// Resolves the override for the object's native runtime type, so a native subclass's
 		// placement runs rather than this base entry.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SuggestTooltipPlacement_Public_Abstract_Virtual_New_Void_TooltipPlacementContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SuggestTooltipPlacement_Public_Abstract_Virtual_New_Void_TooltipPlacementContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		// A native exception is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
@@ -57,7 +57,7 @@ public class HoverArea : Il2CppSystem.Object
 	{
 		nint ex = default(nint);
 		void** ptr = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

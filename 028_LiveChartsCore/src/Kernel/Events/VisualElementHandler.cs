@@ -22,7 +22,7 @@ public sealed class VisualElementHandler<TDrawingContext> : Il2CppSystem.Multica
         void** args = stackalloc void*[2];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(chart);
         args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(visualElementsArgs);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_IChartView_VisualElementsEventArgs_1_TDrawingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_IChartView_VisualElementsEventArgs_1_TDrawingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         // An exception raised by a native handler is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

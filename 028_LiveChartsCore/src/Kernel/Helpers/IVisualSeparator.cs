@@ -87,7 +87,7 @@ public class IVisualSeparator<TDrawingContext> : Il2CppInterop.Runtime.InteropTy
             System.IntPtr* ___args = stackalloc System.IntPtr[1];
             // A null value passes a zero pointer, which clears the label on the native side.
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            var ___retval =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Label_Public_Abstract_Virtual_New_set_Void_ILabelGeometry_1_TDrawingContext_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Label_Public_Abstract_Virtual_New_set_Void_ILabelGeometry_1_TDrawingContext_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exc);
             // Native exceptions are rethrown here as managed exceptions.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exc);
         }

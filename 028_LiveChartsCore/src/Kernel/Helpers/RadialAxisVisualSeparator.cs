@@ -99,7 +99,7 @@ public class RadialAxisVisualSeparator<TDrawingContext> : Il2CppSystem.Object
             System.IntPtr* ___args = stackalloc System.IntPtr[1];
             // Null value sends a zero pointer.
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            var ___retval =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Label_Public_Virtual_Final_New_set_Void_ILabelGeometry_1_TDrawingContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Label_Public_Virtual_Final_New_set_Void_ILabelGeometry_1_TDrawingContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
         
@@ -129,7 +129,7 @@ public class RadialAxisVisualSeparator<TDrawingContext> : Il2CppSystem.Object
             System.IntPtr* ___args = stackalloc System.IntPtr[1];
             // Null value sends a zero pointer, leaving no circle set.
             ___args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            var ___retval =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Circle_Public_set_Void_ISizedGeometry_1_TDrawingContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Circle_Public_set_Void_ISizedGeometry_1_TDrawingContext_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
         

@@ -52,7 +52,7 @@ public unsafe class IPlane<TDrawingContext> : Il2CppObjectBase
 		IntPtr intPtr2;
 		IntPtr* num = stackalloc IntPtr[1];
 		*num = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_NamePaint_Public_Abstract_Virtual_New_set_Void_IPaint_1_TDrawingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_NamePaint_Public_Abstract_Virtual_New_set_Void_IPaint_1_TDrawingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 	}
@@ -73,7 +73,7 @@ public unsafe class IPlane<TDrawingContext> : Il2CppObjectBase
 		IntPtr intPtr2;
 		IntPtr* num = stackalloc IntPtr[1];
 		*num = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_LabelsPaint_Public_Abstract_Virtual_New_set_Void_IPaint_1_TDrawingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_LabelsPaint_Public_Abstract_Virtual_New_set_Void_IPaint_1_TDrawingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 	}
@@ -94,7 +94,7 @@ public unsafe class IPlane<TDrawingContext> : Il2CppObjectBase
 		IntPtr intPtr2;
 		IntPtr* num = stackalloc IntPtr[1];
 		*num = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_SeparatorsPaint_Public_Abstract_Virtual_New_set_Void_IPaint_1_TDrawingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_SeparatorsPaint_Public_Abstract_Virtual_New_set_Void_IPaint_1_TDrawingContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 	}
