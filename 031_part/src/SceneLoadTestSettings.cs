@@ -18,7 +18,7 @@ public sealed partial class SceneLoadTestSettings : global::UnityEngine.Scriptab
         System.IntPtr exc = default;
         // Null argument array, since the constructor takes no parameters.
         System.IntPtr* ptr = (System.IntPtr*)null;
-        System.IntPtr obj0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SceneLoadTestSettings.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SceneLoadTestSettings.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         // Rethrows any native exception captured in exc.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
