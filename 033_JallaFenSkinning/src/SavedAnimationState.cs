@@ -91,7 +91,7 @@ public sealed class SavedAnimationState : ScriptableObject
         void** intPtr = null;
         // The chained constructor only allocates; this call runs the native constructor body. A
         // native exception comes back in value, and the next line raises it.
-        IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 
