@@ -46,7 +46,7 @@ namespace ZLogger.Formatters
             // the chained constructor. This call only runs the native constructor body on it. Each
             // slot holds a pointer to unboxed JsonEncodedText data, because value-type arguments
             // go through il2cpp_runtime_invoke by address.
-            var IL2CPP_ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref __exception_local);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_JsonEncodedText_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref __exception_local);
             // If the native constructor throws, the exception is raised here as a managed
             // exception. The wrapper has already been created around the allocated native object
             // by then.

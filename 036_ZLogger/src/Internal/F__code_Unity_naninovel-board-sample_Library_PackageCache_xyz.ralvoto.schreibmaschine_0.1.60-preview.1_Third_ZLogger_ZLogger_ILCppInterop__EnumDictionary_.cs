@@ -79,7 +79,7 @@ namespace ZLogger.Internal
         {
             IntPtr __exception = default;
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

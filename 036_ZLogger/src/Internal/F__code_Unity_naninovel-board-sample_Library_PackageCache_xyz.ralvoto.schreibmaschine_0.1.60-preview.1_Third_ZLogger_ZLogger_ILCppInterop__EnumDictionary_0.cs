@@ -104,7 +104,7 @@ namespace ZLogger.Internal
             __args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(utf8Name);
             __args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(jsonEncoded));
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppStructArray_1_Byte_JsonEncodedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppStructArray_1_Byte_JsonEncodedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -63,7 +63,7 @@ namespace ZLogger.Internal
             // Instance methods of a value type take a pointer to the unboxed data, not to the box,
             // so the boxed wrapper is unboxed before being passed as the receiver. Passing the box
             // itself would make the native constructor write its fields past the object header.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MagicalBox.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(MagicalBox.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -96,7 +96,7 @@ namespace ZLogger.Internal
             IntPtr nativeMethodInfoPtr_ThrowArgumentOutOfRangeException_Private_Static_Void_ = MagicalBox.NativeMethodInfoPtr_ThrowArgumentOutOfRangeException_Private_Static_Void_0;
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_ThrowArgumentOutOfRangeException_Private_Static_Void_, 0, (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_ThrowArgumentOutOfRangeException_Private_Static_Void_, 0, (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -217,7 +217,7 @@ namespace ZLogger.Internal
                 IntPtr nativeMethodPointer = MagicalBox.ReaderCache.MethodInfoStoreGeneric_Register_Public_Static_Void_0<T>.Pointer;
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodPointer, 0, (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(nativeMethodPointer, 0, (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
