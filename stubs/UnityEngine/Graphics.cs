@@ -21,7 +21,7 @@ namespace UnityEngine
         public static int FrameDrawCalls { get; private set; }
 
         public static void DrawMeshInstanced(Mesh mesh, int submeshIndex, Material material, Matrix4x4[] matrices)
-            => DrawMeshInstanced(mesh, submeshIndex, material, matrices, matrices.Length, null, ShadowCastingMode.On, true);
+            => DrawMeshInstanced(mesh, submeshIndex, material, matrices, matrices.Length, null);
 
         /// <summary>Draws count copies of the mesh, one per matrix: Unity refuses more than 1023 in one call.</summary>
         public static void DrawMeshInstanced(Mesh mesh, int submeshIndex, Material material, Matrix4x4[] matrices, int count,

@@ -24,9 +24,8 @@ namespace UnityEngine
         {
             if (p == Native.Parent)
                 return;
-            for (Transform t = p; t != null; t = t.parent)
-                if (t == this)
-                    return;
+            if (p != null && p.IsChildOf(this))
+                return;
             bool wasActive = gameObject.activeInHierarchy;
             Native.Parent?.Native.Children.Remove(this);
             Native.Parent = p;
