@@ -48,9 +48,12 @@ GameObject Assets/Stadium/Arena.prefab
             return json.Append("  }\n}\n").ToString();
         }
 
+        // The stadium's lightmaps, after which Stadium Injection turns PresetLighting off.
+        private const string Lightmaps = @"{ ""lightmapCount"": 1, ""renderers"": [ { ""path"": ""Stands"", ""lightmapIndex"": 0 } ] }";
+
         private static HostRun Game(string config, string match = "")
             => new HostRun().CustomStadium(Bundle, match)
-                .Write(CustomStadium + "arena_lightmaps.json", @"{ ""lightmapCount"": 1, ""renderers"": [ { ""path"": ""Stands"", ""lightmapIndex"": 0 } ] }")
+                .Write(CustomStadium + "arena_lightmaps.json", Lightmaps)
                 .Write(CustomStadium + "arena.json", Json())
                 .Write(Config, config);
 
@@ -144,7 +147,7 @@ GameObject Assets/Stadium/Arena.prefab
             using HostRun run = new HostRun().Write("match.txt", "stadium_id = 4242")
                 .Write("BepInEx/plugins/StadiumInjection/team_mappings.txt", "4242:4242.bundle\n")
                 .Write(CustomStadium + "4242.bundle", Bundle)
-                .Write(CustomStadium + "4242_lightmaps.json", @"{ ""lightmapCount"": 1, ""renderers"": [ { ""path"": ""Stands"", ""lightmapIndex"": 0 } ] }")
+                .Write(CustomStadium + "4242_lightmaps.json", Lightmaps)
                 .Write(CustomStadium + "1000.bundle", Bundle)
                 .Write(CustomStadium + "1000.json", Json())
                 .Write(Config, Gpu).Run(60);
