@@ -130,7 +130,7 @@ namespace UnityEngine.Rendering
         {
             IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(keyword);
+            *intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(keyword));
             // Native errors such as an unknown keyword come back through the exception
             // out-parameter, not as a return value.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableKeyword_Public_Void_byref_GlobalKeyword_0, self, (void**)intPtr, out IntPtr exception);
