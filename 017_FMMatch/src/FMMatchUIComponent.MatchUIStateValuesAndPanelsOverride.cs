@@ -386,11 +386,11 @@ namespace FM.Match
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatchUIEvent>.NativeClassPtr))
             {
                 nint exc;
-                // A single argument slot holds the native pointer of the commentary event. The
-                // by-ref parameter is passed as that object pointer, and a null commentaryEvent
+                // A single argument slot holds the address of the commentary event's data. The
+                // by-ref parameter is passed as its unboxed value, and a null commentaryEvent
                 // throws before the call.
                 void** ptr = stackalloc void*[1];
-                *ptr = (void*)Il2CppObjectBaseToPtrNotNull(commentaryEvent);
+                *ptr = (void*)il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(commentaryEvent));
                 // A value-type instance method takes a pointer to the struct data, not to the box.
                 // That is why the box is unboxed to get the 'this' pointer. Passing the box itself
                 // would shift every field write by the header size.

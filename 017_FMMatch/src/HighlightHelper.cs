@@ -22,7 +22,7 @@ public abstract class HighlightHelper : Il2CppSystem.Object
     {
         // Two slots, in the native parameter order: the event, then the mode data.
         IntPtr* intPtrPtr = stackalloc IntPtr[2];
-        *intPtrPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(commentaryEvent);
+        *intPtrPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(commentaryEvent));
         // Mode data may be null and is passed as a zero pointer.
         intPtrPtr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(highlightModeData);
         // Static call: IntPtr.Zero stands in for the instance.
