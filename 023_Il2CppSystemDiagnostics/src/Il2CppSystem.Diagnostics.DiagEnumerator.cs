@@ -109,8 +109,8 @@ public sealed class DiagEnumerator<T> : ValueType
             // A native exception is reported through il2CppException and rethrown here as a
             // managed exception before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
-            // The result is read as a value of T at the returned address.
-            return IL2CPP.PointerToValueGeneric<T>(intPtr, valueTypeWouldBeBoxed: false, isFieldPointer: true);
+            // The result is the returned object, or a value of T boxed by the call.
+            return IL2CPP.PointerToValueGeneric<T>(intPtr, valueTypeWouldBeBoxed: true, isFieldPointer: false);
         }
     }
 

@@ -37,6 +37,15 @@ namespace Tests.Parts
         }
 
         [Fact]
+        public unsafe void DiagEnumeratorsCurrentIsTheValueThatNativeCodeReturns()
+        {
+            DiagEnumerator<int> enumerator = new DiagEnumerator<int>(New(p => new DiagNode<int>(p)));
+            IL2CPP.SetNativeMethodBody(typeof(DiagEnumerator<int>), "NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0", (obj, args) => IL2CPP.BoxValue(42));
+
+            Assert.Equal(42, enumerator.Current);
+        }
+
+        [Fact]
         public void SystemSRKeepsItsStaticResourceManager()
         {
             ResourceManager manager = New(p => new ResourceManager(p));
