@@ -15,6 +15,13 @@ public static class VisualTreeAssetUtils
 {
     private static readonly IntPtr NativeMethodInfoPtr_CopyFrom_Internal_Static_Void_Dictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0;
 
+    static VisualTreeAssetUtils()
+    {
+        IntPtr classPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UITKInternal", "VisualTreeAssetUtils");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_CopyFrom_Internal_Static_Void_Dictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "CopyFrom", "System.Void", "System.Collections.Generic.Dictionary<TKey,TValue>", "System.Collections.Generic.Dictionary<TKey,TValue>");
+    }
+
     [Il2CppInterop.Common.Attributes.CallerCount(1)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 833192, RefRangeEnd = 833193, XrefRangeStart = 833186, XrefRangeEnd = 833192, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static void CopyFrom<TKey, TValue>(this Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> target, Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> source)
@@ -35,6 +42,6 @@ public static class VisualTreeAssetUtils
     /// </summary>
     private sealed class MethodInfoStoreGeneric_CopyFrom_Internal_Static_Void_Dictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0<TKey, TValue>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_CopyFrom_Internal_Static_Void_Dictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
     }
 }
