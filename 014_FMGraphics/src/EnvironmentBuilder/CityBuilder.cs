@@ -51,7 +51,7 @@ public sealed partial class CityBuilder : MonoBehaviour
         m_generator = new Generator(flowDescription);
         var seed = config.m_matchSeed;
         FM.Util.Diag.ConsoleQueue.scShowMessage($"The run with seed {seed} has been queued");
-        m_output = new GeneratorContext(m_worldBounds.ToCityGenBoundingBox(), config.citySetup.common.worldBuilt);
+        m_output = new GeneratorContext(m_worldBounds.ToCityGenBoundingBox(), config.citySetup.common.worldBuilt) { seed = seed };
         m_tickRoutine = StartCoroutine(GenerationTick());
     }
 
