@@ -213,15 +213,15 @@ namespace FM.Graphics.StadiumBuilder
 
         /// <summary>
         /// With the renderer at the world origin, the result comes from the field size alone: a 105
-        /// by 68 field gives (52.5, 34). Otherwise it is the renderer's x, and its y plus half the
-        /// field width.
+        /// by 68 field gives (52.5, 34). Otherwise it is the renderer's x plus half the field length,
+        /// and its z plus half the field width.
         /// </summary>
         public Vector2 GetGoalLineCenterPosition()
         {
             var pitchCenter = m_pitchRenderer.transform.position;
             if (Vector3.zero != pitchCenter)
             {
-                return new Vector2(pitchCenter.x, pitchCenter.y + (m_fieldWidth / 2f));
+                return new Vector2(pitchCenter.x + (m_fieldLength / 2f), pitchCenter.z + (m_fieldWidth / 2f));
             }
             else
             {
