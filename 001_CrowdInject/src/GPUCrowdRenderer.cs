@@ -1311,8 +1311,8 @@ namespace CrowdInject
                                 if (possibleKey.Length > 5 && !possibleKey.Equals("seats", StringComparison.OrdinalIgnoreCase))
                                 {
                                     currentSection = possibleKey;
-                                    if (!sectionTypeFromFile)
-                                        currentSectionType = ParseSectionTypeFromName(currentSection);
+                                    // A key opens a new section: its own section_type line comes after it.
+                                    currentSectionType = ParseSectionTypeFromName(currentSection);
                                     sectionTypeFromFile = false;
                                 }
                             }

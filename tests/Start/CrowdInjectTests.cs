@@ -89,6 +89,15 @@ GameObject Assets/Stadium/Arena.prefab
             Assert.Contains("Away:    1 batches", run.Log);
         }
 
+        [Fact]
+        public void ASectionWithoutItsOwnTypeTakesItFromItsName()
+        {
+            using HostRun run = Game(Gpu).Write(CustomStadium + "arena.json", Json().Replace("      \"section_type\": \"away\",\n", "")).Run(60);
+
+            Assert.Contains("Home:    1 batches", run.Log);
+            Assert.Contains("Away:    1 batches", run.Log);
+        }
+
         [Theory]
         [InlineData("true", "Rendered=21, FrustumCulled=1", "21 calls in frame 400")]
         [InlineData("false", "Rendered=38, FrustumCulled=0", "38 calls in frame 400")]
