@@ -531,14 +531,14 @@ namespace CrowdInject
             // Try multiple ways to split it
             
             // Common character type suffixes that we might find
-            string[] charTypeKeywords = new string[] { "Girl11", "Girl", "Male_LOD0", "Male", "Man_LOD0", "Man", "Woman", "Boy", "Child" };
+            string[] charTypeKeywords = new string[] { "Girl11", "Girl", "Woman", "Female", "Male_LOD0", "Male", "Man_LOD0", "Man", "Boy", "Child" };
             
             foreach (var charType in charTypeKeywords)
             {
                 int charTypeStart = meshName.IndexOf(charType, StringComparison.OrdinalIgnoreCase);
                 // The keyword must start after index 0, so the animation part is never empty.
                 // Order matters: "Girl11" comes before "Girl" so the digits stay in the character
-                // type.
+                // type, and "Woman"/"Female" before "Man"/"Male", which they contain.
                 if (charTypeStart > 0)
                 {
                     animationName = meshName.Substring(0, charTypeStart).TrimEnd('_');

@@ -77,6 +77,15 @@ GameObject Assets/Stadium/Arena.prefab
         }
 
         [Fact]
+        public void ModelsOfWomenKeepTheirAnimationsWholeNames()
+        {
+            using HostRun run = Game(Gpu).Write(CustomStadium + "arena.bundle",
+                Bundle.Replace("Cheering_Man", "Cheering_Woman").Replace("SittingClap_Man", "SittingClap_Female")).Run(60);
+
+            Assert.Contains("ANIMATIONS AVAILABLE: SittingIdle, Cheering, SittingClap, Defeated", run.Log);
+        }
+
+        [Fact]
         public void TheTeamsColoursFromTheMatchReachTheCrowdSections()
         {
             using HostRun run = Game(Gpu, "home_colours = #00FF00, #FFFFFF\naway_colours = #FF00FF, #000000\n").Run(60);
