@@ -2405,19 +2405,21 @@ namespace CrowdInject
         public static void SetTeamColors(string homeHex, string awayHex)
         {
             Color homeColor;
-            // The hex is expected without '#'. The lookup array is not refreshed here, so Render
-            // keeps the old tint until another colour setter runs.
+            // The hex is expected without '#'.
             if (ColorUtility.TryParseHtmlString("#" + homeHex, out homeColor))
             {
                 _homeTeamColor = homeColor;
+                _colorsApplied = true;
                 _log?.LogInfo($"Home color: #{homeHex}");
             }
             Color awayColor;
             if (ColorUtility.TryParseHtmlString("#" + awayHex, out awayColor))
             {
                 _awayTeamColor = awayColor;
+                _colorsApplied = true;
                 _log?.LogInfo($"Away color: #{awayHex}");
             }
+            UpdateSectionColorLookup();
         }
 
         /// <summary>
