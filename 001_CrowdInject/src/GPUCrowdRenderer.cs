@@ -531,14 +531,14 @@ namespace CrowdInject
             // Try multiple ways to split it
             
             // Common character type suffixes that we might find
-            string[] charTypeKeywords = new string[] { "Girl11", "Girl", "Male_LOD0", "Male", "Man_LOD0", "Man", "Woman", "Boy", "Child" };
+            string[] charTypeKeywords = new string[] { "Girl11", "Girl", "Woman", "Female", "Male_LOD0", "Male", "Man_LOD0", "Man", "Boy", "Child" };
             
             foreach (var charType in charTypeKeywords)
             {
                 int charTypeStart = meshName.IndexOf(charType, StringComparison.OrdinalIgnoreCase);
                 // The keyword must start after index 0, so the animation part is never empty.
                 // Order matters: "Girl11" comes before "Girl" so the digits stay in the character
-                // type.
+                // type, and "Woman"/"Female" before "Man"/"Male", which they contain.
                 if (charTypeStart > 0)
                 {
                     animationName = meshName.Substring(0, charTypeStart).TrimEnd('_');
@@ -1311,8 +1311,8 @@ namespace CrowdInject
                                 if (possibleKey.Length > 5 && !possibleKey.Equals("seats", StringComparison.OrdinalIgnoreCase))
                                 {
                                     currentSection = possibleKey;
-                                    if (!sectionTypeFromFile)
-                                        currentSectionType = ParseSectionTypeFromName(currentSection);
+                                    // A key opens a new section: its own section_type line comes after it.
+                                    currentSectionType = ParseSectionTypeFromName(currentSection);
                                     sectionTypeFromFile = false;
                                 }
                             }
@@ -2405,19 +2405,21 @@ namespace CrowdInject
         public static void SetTeamColors(string homeHex, string awayHex)
         {
             Color homeColor;
-            // The hex is expected without '#'. The lookup array is not refreshed here, so Render
-            // keeps the old tint until another colour setter runs.
+            // The hex is expected without '#'.
             if (ColorUtility.TryParseHtmlString("#" + homeHex, out homeColor))
             {
                 _homeTeamColor = homeColor;
+                _colorsApplied = true;
                 _log?.LogInfo($"Home color: #{homeHex}");
             }
             Color awayColor;
             if (ColorUtility.TryParseHtmlString("#" + awayHex, out awayColor))
             {
                 _awayTeamColor = awayColor;
+                _colorsApplied = true;
                 _log?.LogInfo($"Away color: #{awayHex}");
             }
+            UpdateSectionColorLookup();
         }
 
         /// <summary>

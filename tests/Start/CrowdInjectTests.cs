@@ -77,6 +77,15 @@ GameObject Assets/Stadium/Arena.prefab
         }
 
         [Fact]
+        public void ModelsOfWomenKeepTheirAnimationsWholeNames()
+        {
+            using HostRun run = Game(Gpu).Write(CustomStadium + "arena.bundle",
+                Bundle.Replace("Cheering_Man", "Cheering_Woman").Replace("SittingClap_Man", "SittingClap_Female")).Run(60);
+
+            Assert.Contains("ANIMATIONS AVAILABLE: SittingIdle, Cheering, SittingClap, Defeated", run.Log);
+        }
+
+        [Fact]
         public void TheTeamsColoursFromTheMatchReachTheCrowdSections()
         {
             using HostRun run = Game(Gpu, "home_colours = #00FF00, #FFFFFF\naway_colours = #FF00FF, #000000\n").Run(60);
@@ -85,6 +94,15 @@ GameObject Assets/Stadium/Arena.prefab
             Assert.Contains("[TeamColors] Home team color applied: #00FF00", run.Log);
             Assert.Contains("[TeamColors] Away team color applied: #FF00FF", run.Log);
             Assert.Contains("C_home_lower: 2046 seats, 2 batches, color: RGB(0.00,1.00,0.00)", run.Log);
+            Assert.Contains("Home:    1 batches", run.Log);
+            Assert.Contains("Away:    1 batches", run.Log);
+        }
+
+        [Fact]
+        public void ASectionWithoutItsOwnTypeTakesItFromItsName()
+        {
+            using HostRun run = Game(Gpu).Write(CustomStadium + "arena.json", Json().Replace("      \"section_type\": \"away\",\n", "")).Run(60);
+
             Assert.Contains("Home:    1 batches", run.Log);
             Assert.Contains("Away:    1 batches", run.Log);
         }
