@@ -55,7 +55,7 @@ namespace FM.UI
                 new ColumnSeries<DataPoint>
                 {
                     Name = "Matches",
-                    Mapping = PointMapping,
+                    Mapping = (rating, point) => { PointMapping(rating, point); OnPointCreated(new(point.Pointer)); },
                     Values = m_values.Take(Math.Clamp(value: AmountToDisplay, 0, int.MaxValue)),
                     Fill = new FixedTagPaint {TagOne = RatingBadColour, TagTwo = RatingAverageColour, TagThree = RatingGoodColour},
                     Stroke = null,
@@ -68,8 +68,8 @@ namespace FM.UI
 
         private static void PointMapping(DataPoint rating, LiveChartsCore.Kernel.ChartPoint point)
         {
-            // Only the tertiary value is mapped here; OnPointCreated sets the primary and
-            // secondary values.
+            // Only the tertiary value is mapped here; OnPointCreated, which the series' Mapping
+            // runs next on the same native point, sets the primary and secondary values.
             point.TertiaryValue = rating.Rating;
         }
 
