@@ -129,6 +129,13 @@ public class PolarChart<TDrawingContext> : Chart<TDrawingContext>
             .Cast<IPolarSeries<TDrawingContext>>()
             .ToArray();
 
+        // Each pass starts the axes' bounds empty, so they take only this pass's visible series
+        // and not what earlier passes appended.
+        foreach (var axis in AngleAxes.Concat(RadiusAxes))
+        {
+            axis.DataBounds.IsEmpty = true;
+        }
+
         foreach (var series in Series)
         {
             // ScalesAngleAt and ScalesRadiusAt index straight into the snapshotted axis arrays, so

@@ -4,6 +4,8 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
 using LiveChartsCore;
 using LiveChartsCore.Drawing;
 using LiveChartsCore.Kernel;
@@ -121,8 +123,8 @@ namespace Tests.Parts
         [Fact]
         public void PolarMeasureCopiesTheViewKeepsVisibleSeriesAndFailsPastTheAxes()
         {
-            var angle = new IPolarAxis(New<IPolarAxis>());
-            var radius = new IPolarAxis(New<IPolarAxis>());
+            IPolarAxis angle = new Axis();
+            IPolarAxis radius = new Axis();
             var hidden = new PolarSeries { Visible = false };
             var visible = new PolarSeries { Visible = true, AngleAt = 1 };
             var view = new PolarView { TotalAngle = 270.5, InnerRadius = 12, FitToBounds = true };
@@ -139,6 +141,29 @@ namespace Tests.Parts
             Assert.Equal(new[] { angle }, chart.AngleAxes);
             Assert.Equal(new[] { radius }, chart.RadiusAxes);
             Assert.Equal(new IPolarSeries<DrawingContext>[] { visible }, chart.Series);
+        }
+
+        [Fact]
+        public void PolarMeasureStartsTheAxesBoundsAfreshOnEachPass()
+        {
+            NativeGetter<SeriesBounds>("NativeMethodInfoPtr_get_Bounds_Public_get_DimensionalBounds_0", b => b._Bounds_k__BackingField);
+            NativeGetter<DimensionalBounds>("NativeMethodInfoPtr_get_SecondaryBounds_Public_get_Bounds_0", b => b._SecondaryBounds_k__BackingField);
+            NativeGetter<DimensionalBounds>("NativeMethodInfoPtr_get_PrimaryBounds_Public_get_Bounds_0", b => b._PrimaryBounds_k__BackingField);
+            var angle = new Axis();
+            var radius = new Axis();
+            var series = new PolarSeries { Visible = true, Bounds = Ranges((0, 360), (0, 100)) };
+            var view = new PolarView();
+            view.AngleAxes.Add(angle);
+            view.RadiusAxes.Add(radius);
+            view.Series.Add(series);
+            var chart = new PolarChart<DrawingContext>(view, null, null);
+
+            chart.Measure();
+            series.Bounds = Ranges((90, 180), (2, 10));
+            chart.Measure();
+
+            Assert.Equal((90d, 180d), (angle.DataBounds.Min, angle.DataBounds.Max));
+            Assert.Equal((2d, 10d), (radius.DataBounds.Min, radius.DataBounds.Max));
         }
 
         [Fact]
@@ -202,6 +227,21 @@ namespace Tests.Parts
             Assert.False(bounds.IsEmpty);
             return (bounds.Min, bounds.Max);
         }
+
+        /// <summary>Angle (secondary) and radius (primary) ranges as a polar series gives them.</summary>
+        private static SeriesBounds Ranges((double Min, double Max) angle, (double Min, double Max) radius)
+        {
+            var bounds = new DimensionalBounds { _SecondaryBounds_k__BackingField = new Bounds(), _PrimaryBounds_k__BackingField = new Bounds() };
+            Set(bounds.SecondaryBounds, nameof(Bounds.Min), angle.Min);
+            Set(bounds.SecondaryBounds, nameof(Bounds.Max), angle.Max);
+            Set(bounds.PrimaryBounds, nameof(Bounds.Min), radius.Min);
+            Set(bounds.PrimaryBounds, nameof(Bounds.Max), radius.Max);
+            return new SeriesBounds(New<SeriesBounds>()) { _Bounds_k__BackingField = bounds };
+        }
+
+        /// <summary>A native getter of an auto-property: it returns what the backing field holds.</summary>
+        private static unsafe void NativeGetter<T>(string handle, Func<T, Il2CppObjectBase> field) where T : Il2CppObjectBase
+            => IL2CPP.SetNativeMethodBody(typeof(T), handle, (obj, args) => IL2CPP.Il2CppObjectBaseToPtr(field(Il2CppObjectPool.Get<T>(obj))));
 
         private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
@@ -268,6 +308,7 @@ namespace Tests.Parts
             public List<ChartPoint> Hits { get; } = new List<ChartPoint>();
             public Chart<DrawingContext> AskedChart { get; private set; }
             public Chart<DrawingContext> RemovedFrom { get; private set; }
+            public SeriesBounds Bounds { get; set; }
 
             public override bool IsVisible => Visible;
             public override bool IsHoverable => Hoverable;
@@ -281,6 +322,17 @@ namespace Tests.Parts
             }
 
             public override void RemoveFromUI(Chart<DrawingContext> chart) => RemovedFrom = chart;
+
+            public override SeriesBounds GetBounds(PolarChart<DrawingContext> chart, IPolarAxis angleAxis, IPolarAxis radiusAxis) => Bounds;
+        }
+
+        private sealed class Axis : IPolarAxis
+        {
+            public Axis() : base(New<Axis>())
+            {
+            }
+
+            public override Bounds DataBounds { get; } = new Bounds();
         }
 
         private sealed class Series : StrokeAndFillCartesianSeries<double, Il2CppSystem.Object, Il2CppSystem.Object, DrawingContext>
