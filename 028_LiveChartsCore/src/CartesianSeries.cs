@@ -153,16 +153,16 @@ public abstract class CartesianSeries<TModel, TVisual, TLabel, TDrawingContext> 
         var primaryBoundsOffset = primary.TicksChanged ? 0d : geometrySize + primaryOffset;
 
         // Without a stacker each axis range is widened by half the geometry size plus the
-        // requested offset, so points at the data extremes are not clipped. With geometry size 10
-        // and offset 2, data 0..100 becomes -7..107, PaddingMax becomes 7 and PaddingMin becomes
-        // 3.
+        // requested offset, so points at the data extremes are not clipped; that amount is also
+        // the padding on each side. With geometry size 10 and offset 2, data 0..100 becomes
+        // -7..107, and PaddingMax and PaddingMin both become 7.
         if (stacker == null) return new SeriesBounds(
             new DimensionalBounds
             {
                 Min = secondary.Min - secondaryBoundsOffset,
                 Max = secondary.Max + secondaryBoundsOffset,
                 PaddingMax = secondaryOffset + geometrySize,
-                PaddingMin = geometrySize - secondaryOffset,
+                PaddingMin = secondaryOffset + geometrySize,
                 TicksChanged = secondary.TicksChanged,
                 PaddingMaxChanged = secondary.PaddingMaxChanged,
                 PaddingMinChanged = secondary.PaddingMinChanged,
