@@ -174,7 +174,7 @@ public abstract class CartesianSeries<TModel, TVisual, TLabel, TDrawingContext> 
                 Min = primary.Min - primaryBoundsOffset,
                 Max = primary.Max + primaryBoundsOffset,
                 PaddingMax = primaryOffset + geometrySize,
-                PaddingMin = geometrySize - primaryOffset,
+                PaddingMin = primaryOffset + geometrySize,
                 TicksChanged = primary.TicksChanged,
                 PaddingMaxChanged = primary.PaddingMaxChanged,
                 PaddingMinChanged = primary.PaddingMinChanged,
