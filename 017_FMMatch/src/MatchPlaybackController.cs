@@ -359,7 +359,8 @@ namespace FM.Match
         private IEnumerator Start()
         {
             MatchSetup.Initialise(this, AnimationMode.Cached, OnCurrentVisualsChanged);
-            m_stateMachine._PlaybackController_k__BackingField = this;
+            if (m_stateMachine != null)
+                m_stateMachine._PlaybackController_k__BackingField = this;
 
             InitialiseStateMachine();
             // MatchComponents is read only after MatchSetup.Initialise has filled

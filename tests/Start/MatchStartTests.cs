@@ -21,5 +21,19 @@ namespace Tests.Start
             GameScenes.LeaveMatch();
             PlayerLoopRunner.RunFrames(1);
         }
+
+        [Fact]
+        public void TheControllersOwnStartSetsUpItsStateMachineWhenNoneIsSerialised()
+        {
+            MatchPlaybackController controller = GameScenes.PlayMatch(new MatchFile());
+            controller.m_stateMachine = null;
+
+            PlayerLoopRunner.RunFrames(2);
+
+            Assert.NotNull(controller.StateMachine);
+            Assert.Equal(controller.Pointer, controller.StateMachine._PlaybackController_k__BackingField.Pointer);
+            GameScenes.LeaveMatch();
+            PlayerLoopRunner.RunFrames(1);
+        }
     }
 }
