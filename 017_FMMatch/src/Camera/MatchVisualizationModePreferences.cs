@@ -332,11 +332,12 @@ namespace FM.Match.Camera
                 m_matchVisualizationModesData = new MatchVisualizationModeData[m_matchVisualizationModesDataReferences.Length];
 
                 // The mapping must be built before this lookup, and the indexer throws
-                // KeyNotFoundException for an unknown key. IsInitialised is set last, so a throw
-                // here leaves the instance uninitialised and the next call tries again.
+                // KeyNotFoundException for an unknown key. IsInitialised is set after it, so a throw
+                // here leaves the instance uninitialised and the next call tries again, and before
+                // the check, so the LoadAssets that the check may call does not initialise again.
                 SelectedVisualizationModeDataIndex = m_visualizationModeDataInstanceIDToIndexMap[visualizationModeKey];
-                CheckAndLoadVisualizationModeData(visualizationModeKey);
                 IsInitialised = true;
+                CheckAndLoadVisualizationModeData(visualizationModeKey);
             }
         }
 
