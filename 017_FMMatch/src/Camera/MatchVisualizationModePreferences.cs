@@ -204,10 +204,11 @@ namespace FM.Match.Camera
                     var visualizationModeData = resourceHandle.Asset;
                     var i = context.i;
                     context.vp.m_matchVisualizationModesData[i] = resourceHandle.Asset;
-                    // Dictionary.Add throws ArgumentException if this mode id is already mapped,
-                    // so two assets with the same id fail here. So does an asset loaded again into
-                    // a map that still holds its id.
-                    context.vp.m_visualizationModeDataInstanceIDToIndexMap.Add(visualizationModeData.Id, i);
+                    // The id may already be mapped: by the map that TryInitialise looks the key up
+                    // in, or by an earlier load of the mode (ReleaseAssets keeps the map). The
+                    // indexer maps it to this slot; of two assets with one id, the last to load
+                    // keeps it.
+                    context.vp.m_visualizationModeDataInstanceIDToIndexMap[visualizationModeData.Id] = i;
                     MessageLog.Log($"visualizationModeData.VisualizationModeKey: {visualizationModeData.Id}");
                     //check if this visualization mode data is the one we are looking for
                     if (string.Equals(context.visualizationModeKey, visualizationModeData.Id, StringComparison.InvariantCultureIgnoreCase))
