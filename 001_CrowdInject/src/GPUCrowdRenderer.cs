@@ -1308,7 +1308,7 @@ namespace CrowdInject
                             {
                                 string possibleKey = line.Substring(firstQuote + 1, secondQuote - firstQuote - 1);
                                 // Must be a real section key (not "seats", "jersey", "model", etc.)
-                                if (possibleKey.Length > 5 && !possibleKey.Equals("seats", StringComparison.OrdinalIgnoreCase))
+                                if (possibleKey.Length > 5 && !possibleKey.Equals("seats", StringComparison.OrdinalIgnoreCase) && !possibleKey.Equals("jersey", StringComparison.OrdinalIgnoreCase))
                                 {
                                     currentSection = possibleKey;
                                     // A key opens a new section: its own section_type line comes after it.

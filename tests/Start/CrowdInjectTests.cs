@@ -98,10 +98,14 @@ GameObject Assets/Stadium/Arena.prefab
             Assert.Contains("Away:    1 batches", run.Log);
         }
 
-        [Fact]
-        public void ASectionWithoutItsOwnTypeTakesItFromItsName()
+        // The away section's type line: left out, the section takes its type from its name; followed by
+        // a jersey block, the block's key is no section of its own.
+        [Theory]
+        [InlineData("")]
+        [InlineData("      \"section_type\": \"away\",\n      \"jersey\": {\n        \"number\": 9\n      },\n")]
+        public void EachSectionKeepsTheTypeOfItsOwnKey(string typeLine)
         {
-            using HostRun run = Game(Gpu).Write(CustomStadium + "arena.json", Json().Replace("      \"section_type\": \"away\",\n", "")).Run(60);
+            using HostRun run = Game(Gpu).Write(CustomStadium + "arena.json", Json().Replace("      \"section_type\": \"away\",\n", typeLine)).Run(60);
 
             Assert.Contains("Home:    1 batches", run.Log);
             Assert.Contains("Away:    1 batches", run.Log);
