@@ -381,6 +381,10 @@ namespace FM.Match.Camera
             MessageLog.Log($"Save current visualization mode. count assets:{m_matchVisualizationModesDataReferences.Length}");
             MessageLog.Log($"m_matchVisualizationModesData.Count:{m_matchVisualizationModesData.Length}");
             MessageLog.Log($"visualizationModeKey:{visualizationModeKey}");
+            // MatchInitialised builds the settings cache. A load that completes before it (the
+            // first load, or one after Shutdown) has no cached settings to apply yet.
+            if(m_visualizationModeDataPreferences?[m_visualizationModeDataInstanceIDToIndexMap[visualizationModeKey]] == null)
+                return;
             var visualizationModeData = m_matchVisualizationModesData[m_visualizationModeDataInstanceIDToIndexMap[visualizationModeKey]];
             var i = 0;
             // Values are matched by position, not by DataId: the i-th stored key is paired with
