@@ -481,16 +481,19 @@ namespace FM.Graphics.StadiumBuilder
                     UserSettings.LowQuality? standItem.LowestFloodlitClosedMaterial : !standItem.StandHasFlagPoles? standItem.MediumFloodlitClosedMaterial :standItem.HighestFloodlitClosedMaterial
                 : haslights? UserSettings.LowQuality? standItem.LowestFloodlitMaterial : !standItem.StandHasFlagPoles? standItem.MediumFloodlitMaterial : standItem.HighestFloodlitMaterial : UserSettings.LowQuality? standItem.LowestMaterial : !standItem.StandHasFlagPoles? standItem.MediumMaterial : standItem.HighestMaterial;
                 materials.material.SetFloat(ShaderPropertyStrings.AMBIENT_STRENGTH, 7f);
-                // [^2] reads the second-to-last instance. Each store needs at least two entries,
-                // or this throws.
-                materials.material.SetTexture(ShaderPropertyStrings.PRIMARY_MAIN_TEX, m_primaryMaterialInstances[^2].mainTexture);
-                materials.material.SetTexture(ShaderPropertyStrings.SECONDARY_MAIN_TEX, m_secondaryMaterialInstances[^2].mainTexture);
-                materials.material.SetTexture(ShaderPropertyStrings.PRIMARY_NORMAL, m_primaryMaterialInstances[^2].GetTexture("_BumpMap"));
-                materials.material.SetTexture(ShaderPropertyStrings.SECONDARY_NORMAL, m_secondaryMaterialInstances[^2].GetTexture("_BumpMap"));
-                materials.material.SetTexture(ShaderPropertyStrings.PRIMARY_SPECULAR, m_primaryMaterialInstances[^2].GetTexture(ShaderPropertyStrings.SPECULAR));
-                materials.material.SetTexture(ShaderPropertyStrings.SECONDARY_SPECULAR, m_secondaryMaterialInstances[^2].GetTexture(ShaderPropertyStrings.SPECULAR));
-                materials.material.SetTexture(ShaderPropertyStrings.PRIMARY_OCCLUSION, m_primaryMaterialInstances[^2].GetTexture(ShaderPropertyStrings.METALLIC));
-                materials.material.SetTexture(ShaderPropertyStrings.SECONDARY_OCCLUSION, m_secondaryMaterialInstances[^2].GetTexture(ShaderPropertyStrings.METALLIC));
+                // [^2] reads the second-to-last instance, so the textures are set only while each
+                // store holds at least two.
+                if (m_primaryMaterialInstances.Count >= 2 && m_secondaryMaterialInstances.Count >= 2)
+                {
+                    materials.material.SetTexture(ShaderPropertyStrings.PRIMARY_MAIN_TEX, m_primaryMaterialInstances[^2].mainTexture);
+                    materials.material.SetTexture(ShaderPropertyStrings.SECONDARY_MAIN_TEX, m_secondaryMaterialInstances[^2].mainTexture);
+                    materials.material.SetTexture(ShaderPropertyStrings.PRIMARY_NORMAL, m_primaryMaterialInstances[^2].GetTexture("_BumpMap"));
+                    materials.material.SetTexture(ShaderPropertyStrings.SECONDARY_NORMAL, m_secondaryMaterialInstances[^2].GetTexture("_BumpMap"));
+                    materials.material.SetTexture(ShaderPropertyStrings.PRIMARY_SPECULAR, m_primaryMaterialInstances[^2].GetTexture(ShaderPropertyStrings.SPECULAR));
+                    materials.material.SetTexture(ShaderPropertyStrings.SECONDARY_SPECULAR, m_secondaryMaterialInstances[^2].GetTexture(ShaderPropertyStrings.SPECULAR));
+                    materials.material.SetTexture(ShaderPropertyStrings.PRIMARY_OCCLUSION, m_primaryMaterialInstances[^2].GetTexture(ShaderPropertyStrings.METALLIC));
+                    materials.material.SetTexture(ShaderPropertyStrings.SECONDARY_OCCLUSION, m_secondaryMaterialInstances[^2].GetTexture(ShaderPropertyStrings.METALLIC));
+                }
                 materials.material.SetColor(ShaderPropertyStrings.COLOUR_TINT, ColourConfig.PitchTint * ColourConfig.StadiumMainColour);
                 ApplyAOShader(standItem.Root, FMAOShaderName, FMAOLayeredShaderName);
                 
