@@ -139,9 +139,9 @@ namespace BRARARIO.Bindable
 
             public Picking m_picking;
             public UiToolkitVisuals m_pickerVisuals;
-            public bool m_pickerPrimaryColour;
-            public bool m_pickerSecondaryColour;
-            public bool m_pickerWidth;
+            public Color m_pickerPrimaryColour;
+            public Color m_pickerSecondaryColour;
+            public float m_pickerWidth;
             public Vector2 m_pickerPosition;
             public float? m_errorShakeIntensity;
 

@@ -21,10 +21,10 @@ namespace BRARARIO.Bindable
         }
 
         /// <summary>A native method: it gives the default.</summary>
-        public static bool TryGetColor(this VisualElement e, ColorProps prop, ref bool value) => false;
+        public static bool TryGetColor(this VisualElement e, ColorProps prop, ref Color value) => false;
 
         /// <summary>A native method: it gives the default.</summary>
-        public static bool TryGetStyle(this VisualElement e, FloatStyleProps prop, ref bool value) => false;
+        public static bool TryGetStyle(this VisualElement e, FloatStyleProps prop, ref float value) => false;
 
         public static Color SetAlpha(this Color color, float alpha) => new Color(color.r, color.g, color.b, alpha);
 
